@@ -1,0 +1,17 @@
+using System;
+using Microsoft.AspNetCore.Mvc;
+
+/// <summary>
+/// Turns a content path such as "~/img/a.png" into either the app-relative URL or an absolute URL
+/// built on the current request host.
+/// </summary>
+public static class UrlExtensions
+{
+    public static string Content(this IUrlHelper urlHelper, string contentPath, bool toAbsolute)
+    {
+        var relativeUrl = urlHelper.Content(contentPath);
+        // The scheme is always http here, whatever scheme the request came in on.
+        var uri = new Uri($"http://{urlHelper.ActionContext.HttpContext.Request.Host}{relativeUrl}");
+        return toAbsolute ? uri.AbsoluteUri : relativeUrl;
+    }
+}

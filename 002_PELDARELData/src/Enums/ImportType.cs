@@ -1,0 +1,8 @@
+namespace PELDAREL.Data.Enums
+{
+    public enum ImportType
+    {
+        Employees = 0,
+        Contributions = 1
+    }
+}

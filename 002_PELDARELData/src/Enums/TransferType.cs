@@ -1,0 +1,12 @@
+namespace PELDAREL.Data.Enums
+{
+    /// <summary>
+    /// All is a filter choice, not a real type.
+    /// </summary>
+    public enum TransferType
+    {
+        All,
+        Contribution,
+        Correction
+    }
+}

@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace PELDAREL.StandaloneDataProvider.Migrations
+{
+    public partial class ColumnIsCorrected : Migration
+    {
+    }
+}

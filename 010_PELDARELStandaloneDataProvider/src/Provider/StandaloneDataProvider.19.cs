@@ -1,0 +1,165 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.EntityFrameworkCore;
+using PELDAREL.Data;
+using PELDAREL.Data.Common;
+using PELDAREL.StandaloneDataProvider.Database;
+using PELDAREL.StandaloneDataProvider.Models;
+using PELDAREL.StandaloneDataProvider.Services;
+
+namespace PELDAREL.StandaloneDataProvider.Provider
+{
+    public partial class StandaloneDataProvider : IStandaloneDataProvider, IDataProvider, IUserDataProvider, IConfigurationProvider, IEmployeeDataProvider, ICompanyDataProvider, IInternalDataProvider
+    {
+        public async Task<bool> CheckIfUserEmailConfirmedAsync(
+            IUser user)
+        {
+            User user1 = this.standaloneDbContext.Users.Find(user.Id);
+            // An already confirmed user skips the remote check.
+            if (user1.EmailConfirmed)
+                return true;
+
+            try
+            {
+                // A failed remote check is stored as unconfirmed.
+                user1.EmailConfirmed = await this.standaloneIdentityApi.CheckIfUserEmailConfirmedAsync(user1.Id);
+            }
+            catch
+            {
+                user1.EmailConfirmed = false;
+            }
+            this.standaloneDbContext.SaveChanges();
+            return user1.EmailConfirmed;
+        }
+
+        public async Task<bool> ConfirmUserRegistration(
+            string login,
+            string password)
+        {
+            // First throws when no user has this email.
+            User user = this.standaloneDbContext.Users.First(u => u.Email == login);
+            try
+            {
+                // This is the same derivation used in InitConfig, so the remote key matches the
+                // local database key.
+                string key = Security.DeriveKey(login, password);
+                user.UserCreatedConfirmed = await this.standaloneIdentityApi.RegisterUserAsync(user.Id, login, key);
+                return user.UserCreatedConfirmed;
+            }
+            catch
+            {
+                user.DataConfirmationSent = false;
+            }
+            await this.standaloneDbContext.SaveChangesAsync();
+            return false;
+        }
+
+        public async Task<IStandaloneUser> InitConfig(
+            string login,
+            string password)
+        {
+            this.standaloneDbContext = StandaloneDbContext.CreateContext(null, false);
+            using (StandaloneConfigurationWriter configurationWriter = StandaloneConfigurationWriter.Create())
+            {
+                string str = Security.DeriveKey(login, password);
+                User user = new User()
+                {
+                    Login = login,
+                    Name = login,
+                    Email = login,
+                    Id = Guid.NewGuid().ToString(),
+                    SecurityStamp = Guid.NewGuid().ToString(),
+                    EmailConfirmed = false
+                };
+                // The user id is set in configuration before the remote call, whatever that call's
+                // outcome.
+                configurationWriter.Set(PELDAREL.StandaloneDataProvider.SharedConstants.StandaloneUserIdentifierKey, user.Id);
+                try
+                {
+                    Task<bool> registerTask = this.standaloneIdentityApi.RegisterUserAsync(user.Id, user.Email, str);
+                    user.DataConfirmationSent = await registerTask;
+                    // Awaiting the same task twice gives the same result without a second
+                    // registration call, so both flags always hold the same value.
+                    user.UserCreatedConfirmed = await registerTask;
+                }
+                catch
+                {
+                    user.DataConfirmationSent = false;
+                    user.UserCreatedConfirmed = false;
+                }
+                // The new database is encrypted with the key derived from login and password, the
+                // same key sent to the identity service.
+                this.standaloneDbContext.ChangePassword(str);
+                this.standaloneDbContext.Users.Add(user);
+                await this.standaloneDbContext.SaveChangesAsync();
+                return user;
+            }
+        }
+
+        public async Task<IUser> LoginAndUpdateUserData(
+            IUser user,
+            string password,
+            string newLogin,
+            string newPassword)
+        {
+            User user1 = this.standaloneDbContext.Users.Find(user.Id);
+            string key1 = Security.DeriveKey(user.Email, password);
+            // A null new login or password keeps the current value, so the derived key matches
+            // what is sent to the service.
+            string key2 = Security.DeriveKey(newLogin ?? user.Email, newPassword ?? password);
+            // The old key is derived from the current email and old password. On a mismatch this
+            // returns null and nothing is changed.
+            if (!this.standaloneDbContext.CheckIfValidPassword(key1))
+                return null;
+            this.standaloneDbContext.ChangePassword(key2);
+            user1.Email = newLogin ?? user.Email;
+            if (newLogin != null)
+            {
+                user1.Email = newLogin;
+                user1.EmailConfirmed = false;
+                // The global e-mail setting is overwritten only when it already holds a value.
+                if (!string.IsNullOrEmpty(this.GetGlobalConfig(PersonalDataProtection.Common.StandaloneConstants.StandaloneUserEmailGlobalConfigKey)))
+                    this.SaveGlobalConfig(PersonalDataProtection.Common.StandaloneConstants.StandaloneUserEmailGlobalConfigKey, newLogin);
+            }
+            try
+            {
+                user1.DataConfirmationSent = await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, newLogin ?? user.Email, key2);
+                user1.UserAccessDataConfirmed = true;
+            }
+            catch
+            {
+                user1.DataConfirmationSent = false;
+                user1.UserAccessDataConfirmed = false;
+            }
+            await this.standaloneDbContext.SaveChangesAsync();
+            return user1;
+        }
+
+        public async Task<IUser> RecoverUserAccess(
+            string password,
+            string newPassword)
+        {
+            try
+            {
+                // The password opens the database. Any failure, such as a wrong password or a user
+                // count other than exactly one, returns null.
+                this.standaloneDbContext = StandaloneDbContext.CreateContext(password, false);
+                User user = this.standaloneDbContext.Users.Single();
+                string key = Security.DeriveKey(user.Email, newPassword);
+                // The local key changes only after the identity service accepts the new key, so
+                // local and remote credentials change together.
+                if (await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, user.Email, key))
+                {
+                    this.standaloneDbContext.ChangePassword(key);
+                    return user;
+                }
+                return null;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+    }
+}

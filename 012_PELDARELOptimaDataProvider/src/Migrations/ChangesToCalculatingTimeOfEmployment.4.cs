@@ -1,0 +1,152 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    public partial class ChangesToCalculatingTimeOfEmployment : Migration
+    {
+        [Serializable]
+        private sealed class EntityConfigurations
+        {
+            /// <summary>
+            /// This records the snapshot of the first table's columns, primary key and table name.
+            /// The model differ compares it with the current model to decide what the next
+            /// migration must change.
+            /// </summary>
+            internal void ConfigureFirstEntity(EntityTypeBuilder @as)
+            {
+                // The key property is an identity column, so SQL Server assigns its value on
+                // insert and EF Core leaves it out of the INSERT. It must remain the same property
+                // passed to HasKey below.
+                @as.Property<int>(a.h.뚊뙟()).ValueGeneratedOnAdd().HasColumnName(a.h.뚊뙭()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+                // A nullable byte maps to a nullable tinyint in SQL Server, so this column accepts
+                // 0 to 255 or NULL.
+                @as.Property<byte?>(a.h.뚊뙈()).HasColumnName(a.h.뚊뙦());
+                @as.Property<int>(a.h.뚥뙎()).HasColumnName(a.h.뚥뚟());
+                // No maximum length is set on any string property here, so the SQL Server provider
+                // maps each one to a nullable nvarchar(max) column.
+                @as.Property<string>(a.h.뚥뙠()).HasColumnName(a.h.뚥뙏());
+                // Non-nullable DateTime properties become NOT NULL datetime2 columns. A row must
+                // always carry a value here, even though the ERP source may have none.
+                @as.Property<DateTime>(a.h.뚥뚊()).HasColumnName(a.h.뚥뚥());
+                @as.Property<DateTime>(a.h.뚥뙖()).HasColumnName(a.h.뚥뚌());
+                @as.Property<string>(a.h.뚥뚫()).HasColumnName(a.h.뚥뙡());
+                @as.Property<string>(a.h.뚥뛀()).HasColumnName(a.h.뚥뚭());
+                @as.Property<string>(a.h.뚥뚓()).HasColumnName(a.h.뚥뚛());
+                @as.Property<string>(a.h.뚥뙓()).HasColumnName(a.h.뚥뙺());
+                @as.Property<string>(a.h.뚥뙣()).HasColumnName(a.h.뚥뚶());
+                @as.Property<string>(a.h.뚥뙌()).HasColumnName(a.h.뚥뚬());
+                @as.Property<string>(a.h.뚥뚹()).HasColumnName(a.h.뚥뙇());
+                @as.Property<string>(a.h.뚥뙋()).HasColumnName(a.h.뚥뚀());
+                @as.Property<string>(a.h.뚥뚼()).HasColumnName(a.h.뚥뚷());
+                @as.Property<string>(a.h.뚥뚒()).HasColumnName(a.h.뚥뚠());
+                @as.Property<string>(a.h.뚥뚘()).HasColumnName(a.h.뚥뙲());
+                @as.Property<string>(a.h.뚥뙶()).HasColumnName(a.h.뚥뚆());
+                @as.Property<string>(a.h.뚥뚴()).HasColumnName(a.h.뚥뙮());
+                @as.Property<string>(a.h.뚥뚦()).HasColumnName(a.h.뚥뚍());
+                @as.Property<string>(a.h.뚥뙧()).HasColumnName(a.h.뚥뙘());
+                @as.Property<string>(a.h.뚥뚣()).HasColumnName(a.h.뚥뙴());
+                @as.Property<string>(a.h.뚥뙿()).HasColumnName(a.h.뚥뙍());
+                @as.Property<string>(a.h.뚥뛃()).HasColumnName(a.h.뚥뙬());
+                @as.Property<string>(a.h.뚥뚏()).HasColumnName(a.h.뚥뙆());
+                @as.Property<string>(a.h.뚥뙊()).HasColumnName(a.h.뚥뙽());
+                @as.Property<string>(a.h.뚥뙔()).HasColumnName(a.h.뚥뙷());
+                @as.Property<string>(a.h.뚥뙝()).HasColumnName(a.h.뚥뚡());
+                @as.Property<int?>(a.h.뚥뙾()).HasColumnName(a.h.뚥뚖());
+                @as.Property<string>(a.h.뚥뙰()).HasColumnName(a.h.뚥뚳());
+                @as.Property<string>(a.h.뚥뛂()).HasColumnName(a.h.뚥뙛());
+                @as.Property<int?>(a.h.뚥뙥()).HasColumnName(a.h.뚥뚅());
+                @as.Property<string>(a.h.뚥뚕()).HasColumnName(a.h.뚥뚗());
+                @as.Property<string>(a.h.뚥뚩()).HasColumnName(a.h.뚥뙱());
+                @as.Property<string>(a.h.뚥뚃()).HasColumnName(a.h.뚥뙯());
+                @as.Property<string>(a.h.뚥뙕()).HasColumnName(a.h.뚥뚲());
+                @as.Property<string>(a.h.뚥뚾()).HasColumnName(a.h.뚥뛁());
+                @as.Property<string>(a.h.뚥뙉()).HasColumnName(a.h.뚥뚐());
+                @as.Property<string>(a.h.뚥뙨()).HasColumnName(a.h.뚥뚽());
+                @as.Property<int?>(a.h.뚥뚻()).HasColumnName(a.h.뚥뚺());
+                @as.Property<int?>(a.h.뚥뚜()).HasColumnName(a.h.뚥뙻());
+                @as.Property<string>(a.h.뚥뚇()).HasColumnName(a.h.뚥뙗());
+                // This is the only nullable date in this entity, so only this date may be stored
+                // as NULL.
+                @as.Property<DateTime?>(a.h.뚥뚄()).HasColumnName(a.h.뚥뙐());
+                @as.Property<DateTime>(a.h.뚥뚂()).HasColumnName(a.h.뚥뚪());
+                @as.Property<DateTime>(a.h.뚥뚎()).HasColumnName(a.h.뚥뙩());
+                @as.Property<string>(a.h.뚥뚰()).HasColumnName(a.h.뚥뚢());
+                @as.Property<string>(a.h.뚥뙤()).HasColumnName(a.h.뚥뚉());
+                @as.Property<string>(a.h.뚥뚈()).HasColumnName(a.h.뚥뚤());
+                @as.Property<string>(a.h.뚥뚧()).HasColumnName(a.h.뚥뚨());
+
+                // HasName fixes the primary key constraint name. Renaming it makes the next
+                // migration drop and recreate the key.
+                @as.HasKey(a.h.뚊뙟()).HasName(a.h.뚥뚝());
+
+                // The second argument is the schema. The second entity passes the same expression,
+                // so both tables live in one schema.
+                @as.ToTable(a.h.뚥뙚(), a.h.뙠뛃());
+            }
+
+            /// <summary>
+            /// This records the second table in the same way. Its column types and nullability
+            /// follow the same rules as the first table.
+            /// </summary>
+            internal void ConfigureSecondEntity(EntityTypeBuilder @as)
+            {
+                // The second table's key is likewise an identity column generated by SQL Server on
+                // insert.
+                @as.Property<int>(a.h.뚥뚑()).ValueGeneratedOnAdd().HasColumnName(a.h.뚥뚵()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+                @as.Property<byte?>(a.h.뚥뚿()).HasColumnName(a.h.뚥뚔());
+                @as.Property<int>(a.h.뚥뙜()).HasColumnName(a.h.뚥뚞());
+                @as.Property<DateTime>(a.h.뚥뙫()).HasColumnName(a.h.뚥뛄());
+                @as.Property<DateTime>(a.h.뚥뙢()).HasColumnName(a.h.뚥뛅());
+                @as.Property<string>(a.h.뚥뚙()).HasColumnName(a.h.뚥뙵());
+                @as.Property<string>(a.h.뚥뚱()).HasColumnName(a.h.뚥뙑());
+                @as.Property<string>(a.h.뚥뚯()).HasColumnName(a.h.뚥뙙());
+                @as.Property<string>(a.h.뚥뚸()).HasColumnName(a.h.뚥뚚());
+                @as.Property<string>(a.h.뚥뙪()).HasColumnName(a.h.뚥뙞());
+                @as.Property<string>(a.h.뚥뙳()).HasColumnName(a.h.뚥뙹());
+                @as.Property<string>(a.h.뚥뚮()).HasColumnName(a.h.뚥뚁());
+                @as.Property<string>(a.h.뚥뙸()).HasColumnName(a.h.뚥뙼());
+                @as.Property<string>(a.h.뚥뚋()).HasColumnName(a.h.뚥뙒());
+                @as.Property<string>(a.h.뚥뙟()).HasColumnName(a.h.뚥뙭());
+                @as.Property<string>(a.h.뚥뙈()).HasColumnName(a.h.뚥뙦());
+                @as.Property<string>(a.h.뙖뙎()).HasColumnName(a.h.뙖뚟());
+                @as.Property<string>(a.h.뙖뙠()).HasColumnName(a.h.뙖뙏());
+                @as.Property<string>(a.h.뙖뚊()).HasColumnName(a.h.뙖뚥());
+                @as.Property<string>(a.h.뙖뙖()).HasColumnName(a.h.뙖뚌());
+                @as.Property<string>(a.h.뙖뚫()).HasColumnName(a.h.뙖뙡());
+                @as.Property<int?>(a.h.뙖뛀()).HasColumnName(a.h.뙖뚭());
+                @as.Property<string>(a.h.뙖뚓()).HasColumnName(a.h.뙖뚛());
+                @as.Property<string>(a.h.뙖뙓()).HasColumnName(a.h.뙖뙺());
+                @as.Property<int?>(a.h.뙖뙣()).HasColumnName(a.h.뙖뚶());
+                @as.Property<string>(a.h.뙖뙌()).HasColumnName(a.h.뙖뚬());
+                @as.Property<string>(a.h.뙖뚹()).HasColumnName(a.h.뙖뙇());
+                @as.Property<string>(a.h.뙖뙋()).HasColumnName(a.h.뙖뚀());
+                @as.Property<string>(a.h.뙖뚼()).HasColumnName(a.h.뙖뚷());
+                @as.Property<string>(a.h.뙖뚒()).HasColumnName(a.h.뙖뚠());
+                @as.Property<int?>(a.h.뙖뚘()).HasColumnName(a.h.뙖뙲());
+                @as.Property<int?>(a.h.뙖뙶()).HasColumnName(a.h.뙖뚆());
+                @as.Property<string>(a.h.뙖뚴()).HasColumnName(a.h.뙖뙮());
+                // This nullable date is the only date column in this table that may hold NULL. The
+                // two dates below are NOT NULL.
+                @as.Property<DateTime?>(a.h.뙖뚦()).HasColumnName(a.h.뙖뚍());
+                @as.Property<DateTime>(a.h.뙖뙧()).HasColumnName(a.h.뙖뙘());
+                @as.Property<DateTime>(a.h.뙖뚣()).HasColumnName(a.h.뙖뙴());
+                @as.Property<string>(a.h.뙖뙿()).HasColumnName(a.h.뙖뙍());
+                @as.Property<string>(a.h.뙖뛃()).HasColumnName(a.h.뙖뙬());
+                @as.Property<string>(a.h.뙖뚏()).HasColumnName(a.h.뙖뙆());
+                @as.Property<string>(a.h.뙖뙊()).HasColumnName(a.h.뙖뙽());
+
+                // The key property must match the identity property configured at the top of this
+                // method. The constraint name is fixed here, so renaming it alters the schema.
+                @as.HasKey(a.h.뚥뚑()).HasName(a.h.뙖뙔());
+
+                // This uses the same schema expression as the first table, so the two tables share
+                // one schema.
+                @as.ToTable(a.h.뙖뙷(), a.h.뙠뛃());
+            }
+        }
+    }
+}

@@ -1,0 +1,264 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+	internal partial class CompanyDbContextModelSnapshot : ModelSnapshot
+	{
+		private sealed partial class EntityBuilders
+		{
+			/// <summary>
+			/// Applies the full column, key and index layout of one table to the snapshot model.
+			/// The next migration is computed by diffing the live model against this description,
+			/// so any mismatch here turns into spurious column or index changes in that migration.
+			/// </summary>
+			internal void ConfigureEntity(EntityTypeBuilder entity)
+			{
+				// The key is filled from a database sequence using the hi-lo strategy. EF reserves
+				// a block of values from the sequence and assigns them on the client before the
+				// INSERT runs, so new rows have their key before SaveChanges completes. Values can
+				// skip numbers whenever a reserved block goes unused.
+				entity.Property<int>(a.h.뙓뙕()).ValueGeneratedOnAdd().HasColumnName(a.h.뙓뚲()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.SequenceHiLo);
+				// IsRequired makes the column NOT NULL. Strings without IsUnicode(false) map to
+				// nvarchar, so the limit of 40 counts UTF-16 characters.
+				entity.Property<string>(a.h.뙓뚾()).IsRequired(true).HasColumnName(a.h.뙓뛁()).HasMaxLength(40);
+				entity.Property<byte>(a.h.뙓뙉()).HasColumnName(a.h.뙓뚐());
+				entity.Property<Guid?>(a.h.뙓뙨()).HasColumnName(a.h.뙓뚽());
+				entity.Property<byte>(a.h.뙓뚻()).HasColumnName(a.h.뙓뚺());
+				entity.Property<int?>(a.h.뙓뚜()).HasColumnName(a.h.뙓뙻());
+				entity.Property<short>(a.h.뙓뚇()).HasColumnName(a.h.뙓뙗());
+				entity.Property<byte>(a.h.뙓뚄()).HasColumnName(a.h.뙓뙐());
+				entity.Property<int?>(a.h.뙓뚂()).HasColumnName(a.h.뙓뚪());
+				entity.Property<short?>(a.h.뙓뚎()).HasColumnName(a.h.뙓뙩());
+				// All DateTime columns in this table share one store type expression. Change it
+				// here and at the other DateTime columns together, or the diff will alter only
+				// some of them.
+				entity.Property<DateTime?>(a.h.뙓뚰()).HasColumnName(a.h.뙓뚢()).HasColumnType(a.h.뙓뙤());
+				// ValueGeneratedOnAdd plus a SQL default means that when the property is left null
+				// on insert, EF omits the column and the database default fills it. The column is
+				// still NOT NULL. Several string columns below reuse this same default expression.
+				entity.Property<string>(a.h.뙓뚉()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙓뚈()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+				entity.Property<string>(a.h.뙓뚧()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙓뚨()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(127);
+				entity.Property<int?>(a.h.뙓뚝()).HasColumnName(a.h.뙓뙚());
+				// IsUnicode(false) maps to varchar, so only characters in the column's code page
+				// are stored as-is.
+				entity.Property<string>(a.h.뙓뚑()).IsRequired(true).HasColumnName(a.h.뙓뚵()).IsUnicode(false).HasMaxLength(16);
+				entity.Property<string>(a.h.뙓뚿()).IsRequired(true).HasColumnName(a.h.뙓뚔()).HasMaxLength(127);
+				entity.Property<byte>(a.h.뙓뙜()).HasColumnName(a.h.뙓뚞());
+				entity.Property<byte>(a.h.뙓뙫()).HasColumnName(a.h.뙓뛄());
+				entity.Property<string>(a.h.뙓뙢()).IsRequired(true).HasColumnName(a.h.뙓뛅()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<byte>(a.h.뙓뚙()).HasColumnName(a.h.뙓뙵());
+				// A byte left at 0 counts as unset, so EF leaves this column out of the INSERT and
+				// the SQL default applies. Explicitly writing 0 therefore also yields the default,
+				// not 0.
+				entity.Property<byte>(a.h.뙓뚱()).ValueGeneratedOnAdd().HasColumnName(a.h.뙓뙑()).HasDefaultValueSql(a.h.뙓뚯());
+				entity.Property<byte>(a.h.뙓뙙()).HasColumnName(a.h.뙓뚸());
+				entity.Property<byte>(a.h.뙓뚚()).HasColumnName(a.h.뙓뙪());
+				entity.Property<int?>(a.h.뙓뙞()).HasColumnName(a.h.뙓뙳());
+				entity.Property<int?>(a.h.뙓뙹()).HasColumnName(a.h.뙓뚮());
+				entity.Property<short?>(a.h.뙓뚁()).HasColumnName(a.h.뙓뙸());
+				entity.Property<int?>(a.h.뙓뙼()).HasColumnName(a.h.뙓뚋());
+				entity.Property<short?>(a.h.뙓뙒()).HasColumnName(a.h.뙓뙟());
+				entity.Property<int?>(a.h.뙓뙭()).HasColumnName(a.h.뙓뙈());
+				entity.Property<string>(a.h.뙓뙦()).IsRequired(true).HasColumnName(a.h.뙺뙎()).IsUnicode(false).HasMaxLength(13);
+				entity.Property<string>(a.h.뙺뚟()).IsRequired(true).HasColumnName(a.h.뙺뙠()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뙏()).IsRequired(true).HasColumnName(a.h.뙺뚊()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<short>(a.h.뙺뚥()).HasColumnName(a.h.뙺뙖());
+				entity.Property<string>(a.h.뙺뚌()).HasColumnName(a.h.뙺뚫()).IsUnicode(false).HasMaxLength(5);
+				// This column is nullable, and a filtered unique index is built on it further
+				// down.
+				entity.Property<string>(a.h.뙺뙡()).HasColumnName(a.h.뙺뛀()).IsUnicode(false).HasMaxLength(36);
+				entity.Property<byte>(a.h.뙺뚭()).HasColumnName(a.h.뙺뚓());
+				entity.Property<int?>(a.h.뙺뚛()).HasColumnName(a.h.뙺뙓());
+				entity.Property<int?>(a.h.뙺뙺()).HasColumnName(a.h.뙺뙣());
+				entity.Property<string>(a.h.뙺뚶()).IsRequired(true).HasColumnName(a.h.뙺뙌()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<string>(a.h.뙺뚬()).IsRequired(true).HasColumnName(a.h.뙺뚹()).IsUnicode(false).HasMaxLength(10);
+				entity.Property<string>(a.h.뙺뙇()).IsRequired(true).HasColumnName(a.h.뙺뙋()).HasMaxLength(2);
+				entity.Property<byte>(a.h.뙺뚀()).HasColumnName(a.h.뙺뚼());
+				entity.Property<string>(a.h.뙺뚷()).HasColumnName(a.h.뙺뚒()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뚠()).HasColumnName(a.h.뙺뚘()).HasMaxLength(256);
+				entity.Property<string>(a.h.뙺뙲()).HasColumnName(a.h.뙺뙶()).HasMaxLength(256);
+				entity.Property<string>(a.h.뙺뚆()).IsRequired(true).HasColumnName(a.h.뙺뚴()).HasMaxLength(50);
+				entity.Property<string>(a.h.뙺뙮()).IsRequired(true).HasColumnName(a.h.뙺뚦()).HasMaxLength(50);
+				entity.Property<string>(a.h.뙺뚍()).HasColumnName(a.h.뙺뙧()).IsUnicode(false).HasMaxLength(10);
+				entity.Property<string>(a.h.뙺뙘()).HasColumnName(a.h.뙺뚣()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뙴()).HasColumnName(a.h.뙺뙿()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뙍()).HasColumnName(a.h.뙺뛃()).HasMaxLength(10);
+				entity.Property<string>(a.h.뙺뙬()).HasColumnName(a.h.뙺뚏()).HasMaxLength(10);
+				entity.Property<string>(a.h.뙺뙆()).HasColumnName(a.h.뙺뙊()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뙽()).HasColumnName(a.h.뙺뙔()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뙷()).IsRequired(true).HasColumnName(a.h.뙺뙝()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙺뚡()).IsRequired(true).HasColumnName(a.h.뙺뙾()).HasMaxLength(9);
+				entity.Property<byte>(a.h.뙺뚖()).HasColumnName(a.h.뙺뙰());
+				// These three decimal columns share one column type expression. The decimal at the
+				// later position uses a different one.
+				entity.Property<decimal>(a.h.뙺뚳()).HasColumnName(a.h.뙺뛂()).HasColumnType(a.h.뙺뙛());
+				entity.Property<string>(a.h.뙺뙥()).IsRequired(true).HasColumnName(a.h.뙺뚅()).IsUnicode(false).HasMaxLength(3);
+				entity.Property<decimal>(a.h.뙺뚕()).HasColumnName(a.h.뙺뚗()).HasColumnType(a.h.뙺뙛());
+				entity.Property<byte>(a.h.뙺뚩()).HasColumnName(a.h.뙺뙱());
+				entity.Property<decimal>(a.h.뙺뚃()).HasColumnName(a.h.뙺뙯()).HasColumnType(a.h.뙺뙛());
+				entity.Property<string>(a.h.뙺뙕()).HasColumnName(a.h.뙺뚲()).HasMaxLength(256);
+				entity.Property<int>(a.h.뙺뚾()).HasColumnName(a.h.뙺뛁());
+				entity.Property<byte>(a.h.뙺뙉()).HasColumnName(a.h.뙺뚐());
+				entity.Property<short>(a.h.뙺뙨()).HasColumnName(a.h.뙺뚽());
+				entity.Property<byte>(a.h.뙺뚻()).HasColumnName(a.h.뙺뚺());
+				entity.Property<byte>(a.h.뙺뚜()).HasColumnName(a.h.뙺뙻());
+				entity.Property<string>(a.h.뙺뚇()).IsRequired(true).HasColumnName(a.h.뙺뙗()).HasMaxLength(40);
+				entity.Property<int?>(a.h.뙺뚄()).HasColumnName(a.h.뙺뙐());
+				entity.Property<byte>(a.h.뙺뚂()).HasColumnName(a.h.뙺뚪());
+				entity.Property<string>(a.h.뙺뚎()).IsRequired(true).HasColumnName(a.h.뙺뙩()).HasMaxLength(50);
+				entity.Property<string>(a.h.뙺뚰()).IsRequired(true).HasColumnName(a.h.뙺뚢()).HasMaxLength(50);
+				entity.Property<string>(a.h.뙺뙤()).IsRequired(true).HasColumnName(a.h.뙺뚉()).HasMaxLength(250);
+				entity.Property<byte>(a.h.뙺뚈()).HasColumnName(a.h.뙺뚤());
+				entity.Property<byte>(a.h.뙺뚧()).HasColumnName(a.h.뙺뚨());
+				entity.Property<byte>(a.h.뙺뚝()).HasColumnName(a.h.뙺뙚());
+				entity.Property<byte>(a.h.뙺뚑()).HasColumnName(a.h.뙺뚵());
+				entity.Property<string>(a.h.뙺뚿()).IsRequired(true).HasColumnName(a.h.뙺뚔()).HasMaxLength(20);
+				entity.Property<string>(a.h.뙺뙜()).IsRequired(true).HasColumnName(a.h.뙺뚞()).HasMaxLength(20);
+				entity.Property<string>(a.h.뙺뙫()).IsRequired(true).HasColumnName(a.h.뙺뛄()).IsUnicode(false).HasMaxLength(2);
+				entity.Property<string>(a.h.뙺뙢()).IsRequired(true).HasColumnName(a.h.뙺뛅()).HasMaxLength(10);
+				entity.Property<string>(a.h.뙺뚙()).IsRequired(true).HasColumnName(a.h.뙺뙵()).HasMaxLength(10);
+				entity.Property<int?>(a.h.뙺뚱()).HasColumnName(a.h.뙺뙑());
+				entity.Property<int?>(a.h.뙺뚯()).HasColumnName(a.h.뙺뙙());
+				entity.Property<string>(a.h.뙺뚸()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙺뚚()).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20);
+				entity.Property<string>(a.h.뙺뙪()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙺뙞()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+				entity.Property<int?>(a.h.뙺뙳()).HasColumnName(a.h.뙺뙹());
+				entity.Property<string>(a.h.뙺뚮()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙺뚁()).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20);
+				entity.Property<string>(a.h.뙺뙸()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙺뙼()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+				entity.Property<byte?>(a.h.뙺뚋()).HasColumnName(a.h.뙺뙒());
+				entity.Property<int?>(a.h.뙺뙟()).HasColumnName(a.h.뙺뙭());
+				entity.Property<byte?>(a.h.뙺뙈()).HasColumnName(a.h.뙺뙦());
+				entity.Property<int?>(a.h.뙣뙎()).HasColumnName(a.h.뙣뚟());
+				entity.Property<short?>(a.h.뙣뙠()).HasColumnName(a.h.뙣뙏());
+				entity.Property<byte?>(a.h.뙣뚊()).HasColumnName(a.h.뙣뚥());
+				entity.Property<int?>(a.h.뙣뙖()).HasColumnName(a.h.뙣뚌());
+				entity.Property<short?>(a.h.뙣뚫()).HasColumnName(a.h.뙣뙡());
+				entity.Property<short?>(a.h.뙣뛀()).HasColumnName(a.h.뙣뚭());
+				// No max length is set, so this maps to nvarchar(max). SQL Server cannot use such
+				// a column as an index key column, and none of the indexes below name it.
+				entity.Property<string>(a.h.뙣뚓()).IsRequired(true).HasColumnName(a.h.뙣뚛());
+				entity.Property<string>(a.h.뙣뙓()).IsRequired(true).HasColumnName(a.h.뙣뙺()).HasMaxLength(256);
+				entity.Property<string>(a.h.뙣뙣()).IsRequired(true).HasColumnName(a.h.뙣뚶()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뙌()).IsRequired(true).HasColumnName(a.h.뙣뚬()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뚹()).IsRequired(true).HasColumnName(a.h.뙣뙇()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<string>(a.h.뙣뙋()).IsRequired(true).HasColumnName(a.h.뙣뚀()).IsUnicode(false).HasMaxLength(10);
+				entity.Property<string>(a.h.뙣뚼()).IsRequired(true).HasColumnName(a.h.뙣뚷()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뚒()).IsRequired(true).HasColumnName(a.h.뙣뚠()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뚘()).IsRequired(true).HasColumnName(a.h.뙣뙲()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뙶()).IsRequired(true).HasColumnName(a.h.뙣뚆()).HasMaxLength(10);
+				entity.Property<string>(a.h.뙣뚴()).IsRequired(true).HasColumnName(a.h.뙣뙮()).HasMaxLength(10);
+				entity.Property<byte>(a.h.뙣뚦()).HasColumnName(a.h.뙣뚍());
+				entity.Property<string>(a.h.뙣뙧()).IsRequired(true).HasColumnName(a.h.뙣뙘()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뚣()).IsRequired(true).HasColumnName(a.h.뙣뙴()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뙿()).IsRequired(true).HasColumnName(a.h.뙣뙍()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<string>(a.h.뙣뛃()).IsRequired(true).HasColumnName(a.h.뙣뙬()).HasMaxLength(20);
+				entity.Property<string>(a.h.뙣뚏()).IsRequired(true).HasColumnName(a.h.뙣뙆()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뙊()).IsRequired(true).HasColumnName(a.h.뙣뙽()).HasMaxLength(40);
+				entity.Property<string>(a.h.뙣뙔()).IsRequired(true).HasColumnName(a.h.뙣뙷()).HasMaxLength(11);
+				entity.Property<string>(a.h.뙣뙝()).IsRequired(true).HasColumnName(a.h.뙣뚡()).HasMaxLength(40);
+				entity.Property<byte>(a.h.뙣뙾()).HasColumnName(a.h.뙣뚖());
+				// Nullable short with a SQL default. A null value is treated as unset, so a null
+				// write on insert is replaced by the default rather than stored.
+				entity.Property<short?>(a.h.뙣뙰()).ValueGeneratedOnAdd().HasColumnName(a.h.뙣뚳()).HasDefaultValueSql(a.h.뙓뚯());
+				entity.Property<string>(a.h.뙣뛂()).IsRequired(true).HasColumnName(a.h.뙣뙛()).HasMaxLength(40);
+				entity.Property<byte>(a.h.뙣뙥()).HasColumnName(a.h.뙣뚅());
+				entity.Property<string>(a.h.뙣뚕()).IsRequired(true).HasColumnName(a.h.뙣뚗()).HasMaxLength(51);
+				// Computed column: EF never writes it and reads its value back after every insert
+				// and update. Its length of 51 equals that of the required column just above. The
+				// expression itself lives in the database, so changing it needs a migration.
+				entity.Property<string>(a.h.뙣뚩()).ValueGeneratedOnAddOrUpdate().HasColumnName(a.h.뙣뙱()).HasComputedColumnSql(a.h.뙣뚃()).HasMaxLength(51);
+				entity.Property<string>(a.h.뙣뙯()).IsRequired(true).HasColumnName(a.h.뙣뙕()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<byte>(a.h.뙣뚲()).HasColumnName(a.h.뙣뚾());
+				entity.Property<byte>(a.h.뙣뛁()).HasColumnName(a.h.뙣뙉());
+				entity.Property<byte>(a.h.뙣뚐()).HasColumnName(a.h.뙣뙨());
+				entity.Property<byte>(a.h.뙣뚽()).HasColumnName(a.h.뙣뚻());
+				entity.Property<byte>(a.h.뙣뚺()).HasColumnName(a.h.뙣뚜());
+				entity.Property<byte>(a.h.뙣뙻()).HasColumnName(a.h.뙣뚇());
+				entity.Property<byte>(a.h.뙣뙗()).HasColumnName(a.h.뙣뚄());
+				entity.Property<byte>(a.h.뙣뙐()).HasColumnName(a.h.뙣뚂());
+				entity.Property<int?>(a.h.뙣뚪()).HasColumnName(a.h.뙣뚎());
+				entity.Property<int?>(a.h.뙣뙩()).HasColumnName(a.h.뙣뚰());
+				entity.Property<string>(a.h.뙣뚢()).IsRequired(true).HasColumnName(a.h.뙣뙤()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<string>(a.h.뙣뚉()).IsRequired(true).HasColumnName(a.h.뙣뚈()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<string>(a.h.뙣뚤()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙣뚧()).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20);
+				entity.Property<short>(a.h.뙣뚨()).HasColumnName(a.h.뙣뚝());
+				entity.Property<byte>(a.h.뙣뙚()).HasColumnName(a.h.뙣뚑());
+				entity.Property<short>(a.h.뙣뚵()).HasColumnName(a.h.뙣뚿());
+				entity.Property<DateTime?>(a.h.뙣뚔()).HasColumnName(a.h.뙣뙜()).HasColumnType(a.h.뙓뙤());
+				entity.Property<DateTime>(a.h.뙣뚞()).HasColumnName(a.h.뙣뙫()).HasColumnType(a.h.뙓뙤());
+				entity.Property<DateTime>(a.h.뙣뛄()).HasColumnName(a.h.뙣뙢()).HasColumnType(a.h.뙓뙤());
+				entity.Property<byte?>(a.h.뙣뛅()).HasColumnName(a.h.뙣뚙());
+				entity.Property<string>(a.h.뙣뙵()).IsRequired(true).HasColumnName(a.h.뙣뚱()).HasMaxLength(40);
+				entity.Property<byte>(a.h.뙣뙑()).HasColumnName(a.h.뙣뚯());
+				entity.Property<decimal>(a.h.뙣뙙()).HasColumnName(a.h.뙣뚸()).HasColumnType(a.h.뙣뚚());
+				entity.Property<string>(a.h.뙣뙪()).IsRequired(true).HasColumnName(a.h.뙣뙞()).IsUnicode(false).HasMaxLength(254);
+				entity.Property<string>(a.h.뙣뙳()).HasColumnName(a.h.뙣뙹()).HasMaxLength(30);
+				entity.Property<int?>(a.h.뙣뚮()).HasColumnName(a.h.뙣뚁());
+				entity.Property<string>(a.h.뙣뙸()).HasColumnName(a.h.뙣뙼()).HasMaxLength(10);
+				// Required varchar(3) with the shared SQL default. An unset value on insert takes
+				// the database default, not an empty string from the client.
+				entity.Property<string>(a.h.뙣뚋()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙣뙒()).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(3);
+				entity.Property<string>(a.h.뙣뙟()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뙣뙭()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(127);
+				entity.Property<int?>(a.h.뙣뙈()).HasColumnName(a.h.뙣뙦());
+				entity.Property<int?>(a.h.뚶뙎()).HasColumnName(a.h.뚶뚟());
+				entity.Property<string>(a.h.뚶뙠()).IsRequired(true).ValueGeneratedOnAdd().HasColumnName(a.h.뚶뙏()).HasDefaultValueSql(a.h.뙓뚤()).IsUnicode(false).HasMaxLength(20);
+				entity.Property<string>(a.h.뚶뚊()).IsRequired(true).HasColumnName(a.h.뚶뚥()).HasMaxLength(40);
+				entity.Property<byte>(a.h.뚶뙖()).HasColumnName(a.h.뚶뚌());
+				entity.Property<string>(a.h.뚶뚫()).IsRequired(true).HasColumnName(a.h.뚶뙡()).HasMaxLength(40);
+				entity.Property<byte>(a.h.뚶뛀()).HasColumnName(a.h.뚶뚭());
+				entity.Property<byte>(a.h.뚶뚓()).HasColumnName(a.h.뚶뚛());
+				// The primary key uses the sequence-generated property and carries an explicit
+				// constraint name. Renaming it makes the next migration drop and recreate the key.
+				entity.HasKey(a.h.뙓뙕()).HasName(a.h.뚶뙓());
+				entity.HasIndex(a.h.뙓뚜()).HasName(a.h.뚶뙺());
+				// Without HasName, EF's convention name (IX_ plus table and column names) is used.
+				// Renaming the property or the table therefore renames this index.
+				entity.HasIndex(a.h.뙓뚂());
+				entity.HasIndex(a.h.뙓뚑()).HasName(a.h.뚶뙣());
+				entity.HasIndex(a.h.뙓뙞()).HasName(a.h.뚶뚶());
+				// Unique only among rows that pass the filter. Rows excluded by the filter may
+				// repeat the value freely.
+				entity.HasIndex(a.h.뙺뙡()).HasName(a.h.뚶뙌()).IsUnique(true).HasFilter(a.h.뚶뚬());
+				entity.HasIndex(a.h.뙺뚛()).HasName(a.h.뚶뚹());
+				entity.HasIndex(a.h.뙺뙺()).HasName(a.h.뚶뙇());
+				// The index name is the same string as the property name, and it is unique on that
+				// single column. The two-column unique index below that includes this column is
+				// therefore implied by this one.
+				entity.HasIndex(a.h.뙺뚶()).HasName(a.h.뙺뚶()).IsUnique(true);
+				entity.HasIndex(a.h.뙺뚄());
+				entity.HasIndex(a.h.뙺뚱()).HasName(a.h.뚶뙋());
+				// Index on the computed column, which is possible because the column has a bounded
+				// length.
+				entity.HasIndex(a.h.뙣뚩()).HasName(a.h.뙣뚩());
+				entity.HasIndex(a.h.뙺뙏(), a.h.뙺뚶()).HasName(a.h.뚶뚀()).IsUnique(true);
+				// Leading with the key column means lookups by the second column alone cannot seek
+				// on this index.
+				entity.HasIndex(a.h.뙓뙕(), a.h.뙓뙭()).HasName(a.h.뚶뚼());
+				entity.HasIndex(a.h.뙓뙕(), a.h.뙺뚄()).HasName(a.h.뚶뚷());
+				// The key is already unique, so any index that contains it is unique by itself.
+				// The unique flag adds no constraint, and the index serves ordering and seeks on
+				// the first column.
+				entity.HasIndex(a.h.뙺뚎(), a.h.뙓뙕()).HasName(a.h.뚶뚒()).IsUnique(true);
+				entity.HasIndex(a.h.뙺뚿(), a.h.뙓뙕()).HasName(a.h.뚶뚠()).IsUnique(true);
+				entity.HasIndex(a.h.뙺뙟(), a.h.뙣뛀()).HasName(a.h.뚶뚘());
+				entity.HasIndex(a.h.뙓뙒(), a.h.뙓뙹(), a.h.뙓뙼()).HasName(a.h.뚶뙲());
+				// Also contains the key, so uniqueness follows from the key alone.
+				entity.HasIndex(a.h.뙺뙏(), a.h.뙺뚎(), a.h.뙓뙕()).HasName(a.h.뚶뙶()).IsUnique(true);
+				// Same five columns as the next index in reverse order. This one is non-unique and
+				// the next is unique, so the column order decides which queries can seek on each.
+				entity.HasIndex(a.h.뙓뙕(), a.h.뙺뚶(), a.h.뙺뚿(), a.h.뙺뚎(), a.h.뙺뚑()).HasName(a.h.뙺뚑());
+				entity.HasIndex(a.h.뙺뚑(), a.h.뙺뚎(), a.h.뙺뚿(), a.h.뙺뚶(), a.h.뙓뙕()).HasName(a.h.뚶뚆()).IsUnique(true);
+				// Covers a lookup led by the column that also has its own unique index. The
+				// nullable Guid is last, and since it is nullable, null values are also kept in
+				// the index.
+				entity.HasIndex(a.h.뙺뚶(), a.h.뙣뚢(), a.h.뙣뚉(), a.h.뙓뚿(), a.h.뙣뙪(), a.h.뙓뙨()).HasName(a.h.뚶뚴());
+				// Sets both the table name and the schema. Changing either makes the next
+				// migration move or rename the table instead of leaving it in place.
+				entity.ToTable(a.h.뚶뙮(), a.h.뙠뛃());
+			}
+		}
+	}
+}

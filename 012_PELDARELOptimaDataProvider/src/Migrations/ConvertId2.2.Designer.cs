@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20200714091715_ConvertId2")]
+    public partial class ConvertId2 : Migration
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    /// <summary>
+    /// The Migration id orders this step by its timestamp prefix and is recorded in the migrations
+    /// history; DbContext ties it to CompanyDbContext.
+    /// </summary>
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20200707132049_IdConversion")]
+    public class IdConversion : Migration
+    {
+    }
+}

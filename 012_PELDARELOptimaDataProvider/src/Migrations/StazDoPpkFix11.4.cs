@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations.Builders;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20201124105435_StazDoPpkFix11")]
+    public partial class StazDoPpkFix11 : Migration
+    {
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Migrations.Operations.Builders;
+using PELDAREL.OptimaDataProvider.Model;
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    /// <summary>
+    /// Klasa obslugująca migrację bazy danych z PPK FIX 5
+    /// </summary>
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20200324105456_StazDoPpkFix5")]
+    public partial class StazDoPpkFix5 : Migration
+    {
+        protected override void Up(MigrationBuilder 가)
+        {
+            қ(가);
+        }
+
+        protected override void Down(MigrationBuilder 갂)
+        {
+            뗨(갂);
+        }
+
+        /// <summary>
+        /// Every property and column name here comes from a.h lookups, so the table layout can only
+        /// be checked against the built model, not by reading this file; changing the entity class
+        /// without a new migration leaves this configuration out of step.
+        /// </summary>
+        private static void ConfigureEntity(EntityTypeBuilder entity)
+        {
+            // The key is an identity column filled by SQL Server on insert, so inserts must leave
+            // it unset; the same name is used again by HasKey below.
+            entity.Property<int>(a.h.뚬뙑()).ValueGeneratedOnAdd().HasColumnName(a.h.뚬뚯()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+            entity.Property<byte>(a.h.뚬뙙()).HasColumnName(a.h.뚬뚸());
+            entity.Property<decimal?>(a.h.뚬뚚()).HasColumnName(a.h.뚬뙪()).HasColumnType(a.h.뙺뙛());
+            entity.Property<int?>(a.h.뚬뙞()).HasColumnName(a.h.뚬뙳());
+            // Required, at most 50 characters and stored as non-Unicode, so characters outside the
+            // database code page cannot be kept exactly.
+            entity.Property<string>(a.h.뚬뙹()).IsRequired().HasColumnName(a.h.뚬뚮()).HasMaxLength(50).IsUnicode(false);
+            entity.Property<byte?>(a.h.뚬뚁()).HasColumnName(a.h.뚬뙸());
+            entity.Property<decimal>(a.h.뚬뙼()).HasColumnName(a.h.뚬뚋()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal?>(a.h.뚬뙒()).HasColumnName(a.h.뚬뙟()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚬뙭()).HasColumnName(a.h.뚬뙈()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚬뙦()).HasColumnName(a.h.뚹뙎()).HasColumnType(a.h.뙺뙛());
+            // Required and capped at 128 characters, but Unicode, unlike the non-Unicode code
+            // columns.
+            entity.Property<string>(a.h.뚹뚟()).IsRequired().HasColumnName(a.h.뚹뙠()).HasMaxLength(128);
+            entity.Property<decimal>(a.h.뚹뙏()).HasColumnName(a.h.뚹뚊()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚥()).HasColumnName(a.h.뚹뙖()).HasColumnType(a.h.뙺뙛());
+            entity.Property<int?>(a.h.뚹뚌()).HasColumnName(a.h.뚹뚫());
+            entity.Property<int?>(a.h.뚹뙡()).HasColumnName(a.h.뚹뛀());
+            // The column default is a SQL expression run by the server, so a row inserted without
+            // this value still satisfies IsRequired; ValueGeneratedOnAdd tells EF Core to read the
+            // generated value back.
+            entity.Property<string>(a.h.뚹뚭()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚹뚓()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            // Same server default as the column above, but this one allows 50 Unicode characters
+            // rather than 20 non-Unicode ones.
+            entity.Property<string>(a.h.뚹뚛()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚹뙓()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            entity.Property<int?>(a.h.뚹뙺()).HasColumnName(a.h.뚹뙣());
+            entity.Property<string>(a.h.뚹뚶()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚹뙌()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            entity.Property<string>(a.h.뚹뚬()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚹뚹()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            entity.Property<decimal>(a.h.뚹뙇()).HasColumnName(a.h.뚹뙋()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚀()).HasColumnName(a.h.뚹뚼()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚷()).HasColumnName(a.h.뚹뚒()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal?>(a.h.뚹뚠()).HasColumnName(a.h.뚹뚘()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙲()).HasColumnName(a.h.뚹뙶()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚆()).HasColumnName(a.h.뚹뚴()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙮()).HasColumnName(a.h.뚹뚦()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal?>(a.h.뚹뚍()).HasColumnName(a.h.뚹뙧()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal?>(a.h.뚹뙘()).HasColumnName(a.h.뚹뚣()).HasColumnType(a.h.뙺뙛());
+            entity.Property<int?>(a.h.뚹뙴()).HasColumnName(a.h.뚹뙿());
+            entity.Property<decimal>(a.h.뚹뙍()).HasColumnName(a.h.뚹뛃()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal?>(a.h.뚹뙬()).HasColumnName(a.h.뚹뚏()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙆()).HasColumnName(a.h.뚹뙊()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙽()).HasColumnName(a.h.뚹뙔()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙷()).HasColumnName(a.h.뚹뙝()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚡()).HasColumnName(a.h.뚹뙾()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚖()).HasColumnName(a.h.뚹뙰()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚳()).HasColumnName(a.h.뚹뛂()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙛()).HasColumnName(a.h.뚹뙥()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚅()).HasColumnName(a.h.뚹뚕()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚗()).HasColumnName(a.h.뚹뚩()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙱()).HasColumnName(a.h.뚹뚃()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙯()).HasColumnName(a.h.뚹뙕()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚲()).HasColumnName(a.h.뚹뚾()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal?>(a.h.뚹뛁()).HasColumnName(a.h.뚹뙉()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚐()).HasColumnName(a.h.뚹뙨()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚽()).HasColumnName(a.h.뚹뚻()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚺()).HasColumnName(a.h.뚹뚜()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뙻()).HasColumnName(a.h.뚹뚇()).HasColumnType(a.h.뙺뙛());
+            entity.Property<int?>(a.h.뚹뙗()).HasColumnName(a.h.뚹뚄());
+            entity.Property<int?>(a.h.뚹뙐()).HasColumnName(a.h.뚹뚂());
+            entity.Property<int>(a.h.뚹뚪()).HasColumnName(a.h.뚹뚎());
+            // Both date columns share one column type, and neither is nullable, so every row must
+            // supply both dates.
+            entity.Property<DateTime>(a.h.뚹뙩()).HasColumnName(a.h.뚹뚰()).HasColumnType(a.h.뙓뙤());
+            entity.Property<DateTime>(a.h.뚹뚢()).HasColumnName(a.h.뚹뙤()).HasColumnType(a.h.뙓뙤());
+            entity.Property<int?>(a.h.뚹뚉()).HasColumnName(a.h.뚹뚈());
+            entity.Property<int>(a.h.뚹뚤()).HasColumnName(a.h.뚹뚧());
+            entity.Property<decimal>(a.h.뚹뚨()).HasColumnName(a.h.뚹뚝()).HasColumnType(a.h.뙺뙛());
+            // Required and at most 3 non-Unicode characters; longer values fail at the database.
+            entity.Property<string>(a.h.뚹뙚()).IsRequired().HasColumnName(a.h.뚹뚑()).HasMaxLength(3).IsUnicode(false);
+            entity.Property<decimal>(a.h.뚹뚵()).HasColumnName(a.h.뚹뚿()).HasColumnType(a.h.뙺뙛());
+            entity.Property<decimal>(a.h.뚹뚔()).HasColumnName(a.h.뚹뙜()).HasColumnType(a.h.뙺뙛());
+            entity.Property<int>(a.h.뚹뚞()).HasColumnName(a.h.뚹뙫());
+            entity.Property<decimal>(a.h.뚹뛄()).HasColumnName(a.h.뚹뙢()).HasColumnType(a.h.뙺뙛());
+
+            // The primary key name is set explicitly, so renaming it later needs its own migration
+            // step rather than a change to EF Core naming.
+            entity.HasKey(a.h.뚬뙑()).HasName(a.h.뚹뛅());
+            // Each HasIndex covers a single column, so queries filtering on several of these
+            // columns together get no composite index.
+            entity.HasIndex(a.h.뚬뙞()).HasName(a.h.뚹뚙());
+            entity.HasIndex(a.h.뚹뙴()).HasName(a.h.뚹뙵());
+            entity.HasIndex(a.h.뚹뚉()).HasName(a.h.뚹뚱());
+            // Unlike the other three indexed columns, this one is a non-nullable int, so every row
+            // appears in this index with a value.
+            entity.HasIndex(a.h.뚹뚞()).HasName(a.h.뚹뙑());
+
+            // The table is mapped with an explicit schema name as well as a table name; leaving
+            // the schema out would place it in the connection's default schema.
+            entity.ToTable(a.h.뚹뚯(), a.h.뙠뛃());
+        }
+    }
+}

@@ -1,0 +1,472 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20191112143001_Ubezpieczony")]
+    public partial class Ubezpieczony : Migration
+    {
+        /// <summary>
+        /// Maps one copied table. The property name and column name in each pair are separate
+        /// strings, so a property can be renamed in the model without renaming its column, and the
+        /// reverse.
+        /// </summary>
+        private static void ConfigureFirstEntity(EntityTypeBuilder builder)
+        {
+            // The key is an identity column, so SQL Server assigns it on insert. Rows must be
+            // added without a value here, or the insert is rejected unless IDENTITY_INSERT is
+            // switched on.
+            builder.Property<int>(a.h.뚭뚼())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뚭뚷())
+                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+
+            // A byte maps to tinyint, which holds only 0 to 255. Larger source values fail on
+            // save, not here.
+            builder.Property<byte>(a.h.뚭뚒())
+                .HasColumnName(a.h.뚭뚠());
+
+            builder.Property<byte>(a.h.뚭뚘())
+                .HasColumnName(a.h.뚭뙲());
+
+            // Nullable CLR types such as DateTime? and int? give NULL-able columns. Non-nullable
+            // ones such as byte and DateTime give NOT NULL columns that need a value on every row.
+            builder.Property<DateTime?>(a.h.뚭뙶())
+                .HasColumnName(a.h.뚭뚆());
+
+            builder.Property<DateTime?>(a.h.뚭뚴())
+                .HasColumnName(a.h.뚭뙮());
+
+            // Strings with no length or required setting become nullable nvarchar(max) columns.
+            // Adding a length later makes a migration that can truncate or fail on longer stored
+            // text.
+            builder.Property<string>(a.h.뚭뚦())
+                .HasColumnName(a.h.뚭뚍());
+
+            builder.Property<string>(a.h.뚭뙧())
+                .HasColumnName(a.h.뚭뙘());
+
+            builder.Property<string>(a.h.뚭뚣())
+                .HasColumnName(a.h.뚭뙴());
+
+            builder.Property<string>(a.h.뚭뙿())
+                .HasColumnName(a.h.뚭뙍());
+
+            builder.Property<string>(a.h.뚭뛃())
+                .HasColumnName(a.h.뚭뙬());
+
+            builder.Property<string>(a.h.뚭뚏())
+                .HasColumnName(a.h.뚭뙆());
+
+            builder.Property<byte>(a.h.뚭뙊())
+                .HasColumnName(a.h.뚭뙽());
+
+            builder.Property<int?>(a.h.뚭뙔())
+                .HasColumnName(a.h.뚭뙷());
+
+            builder.Property<DateTime?>(a.h.뚭뙝())
+                .HasColumnName(a.h.뚭뚡());
+
+            // The primary key is built on the identity property. HasName sets the constraint name,
+            // so changing it drops and recreates the key.
+            builder.HasKey(a.h.뚭뚼())
+                .HasName(a.h.뚭뙾());
+
+            // The second argument is the schema. All four tables use the same schema string, so
+            // changing it in one place moves only that table.
+            builder.ToTable(a.h.뚭뚖(), a.h.뙠뛃());
+        }
+
+        /// <summary>
+        /// Maps the second copied table, which holds many required dates and amounts.
+        /// </summary>
+        private static void ConfigureSecondEntity(EntityTypeBuilder builder)
+        {
+            // This is the identity key for this table. It follows the same insert rule as the
+            // first table's key.
+            builder.Property<int>(a.h.뚭뙰())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뚭뚳())
+                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+
+            // Non-nullable DateTime maps to datetime2 NOT NULL. A row copied without a date gets
+            // default(DateTime) (0001-01-01) unless the copying code sets one.
+            builder.Property<DateTime>(a.h.뚭뛂())
+                .HasColumnName(a.h.뚭뙛());
+
+            // Decimals here have no stated precision, so the provider falls back to its default
+            // decimal(18,2). An amount of 1234.5678 is stored as 1234.57.
+            builder.Property<decimal>(a.h.뚭뙥())
+                .HasColumnName(a.h.뚭뚅());
+
+            builder.Property<byte>(a.h.뚭뚕())
+                .HasColumnName(a.h.뚭뚗());
+
+            builder.Property<byte>(a.h.뚭뚩())
+                .HasColumnName(a.h.뚭뙱());
+
+            builder.Property<DateTime>(a.h.뚭뚃())
+                .HasColumnName(a.h.뚭뙯());
+
+            builder.Property<decimal>(a.h.뚭뙕())
+                .HasColumnName(a.h.뚭뚲());
+
+            builder.Property<byte>(a.h.뚭뚾())
+                .HasColumnName(a.h.뚭뛁());
+
+            builder.Property<byte>(a.h.뚭뙉())
+                .HasColumnName(a.h.뚭뚐());
+
+            builder.Property<int>(a.h.뚭뙨())
+                .HasColumnName(a.h.뚭뚽());
+
+            builder.Property<int>(a.h.뚭뚻())
+                .HasColumnName(a.h.뚭뚺());
+
+            builder.Property<byte>(a.h.뚭뚜())
+                .HasColumnName(a.h.뚭뙻());
+
+            builder.Property<int>(a.h.뚭뚇())
+                .HasColumnName(a.h.뚭뙗());
+
+            builder.Property<int>(a.h.뚭뚄())
+                .HasColumnName(a.h.뚭뙐());
+
+            builder.Property<DateTime>(a.h.뚭뚂())
+                .HasColumnName(a.h.뚭뚪());
+
+            builder.Property<decimal>(a.h.뚭뚎())
+                .HasColumnName(a.h.뚭뙩());
+
+            builder.Property<DateTime>(a.h.뚭뚰())
+                .HasColumnName(a.h.뚭뚢());
+
+            builder.Property<decimal>(a.h.뚭뙤())
+                .HasColumnName(a.h.뚭뚉());
+
+            builder.Property<string>(a.h.뚭뚈())
+                .HasColumnName(a.h.뚭뚤());
+
+            builder.Property<DateTime>(a.h.뚭뚧())
+                .HasColumnName(a.h.뚭뚨());
+
+            builder.Property<DateTime>(a.h.뚭뚝())
+                .HasColumnName(a.h.뚭뙚());
+
+            // This is one of the few optional numbers in this table. A NULL here means no value,
+            // which is different from 0.
+            builder.Property<int?>(a.h.뚭뚑())
+                .HasColumnName(a.h.뚭뚵());
+
+            builder.Property<string>(a.h.뚭뚿())
+                .HasColumnName(a.h.뚭뚔());
+
+            builder.Property<string>(a.h.뚭뙜())
+                .HasColumnName(a.h.뚭뚞());
+
+            builder.Property<int?>(a.h.뚭뙫())
+                .HasColumnName(a.h.뚭뛄());
+
+            builder.Property<string>(a.h.뚭뙢())
+                .HasColumnName(a.h.뚭뛅());
+
+            builder.Property<string>(a.h.뚭뚙())
+                .HasColumnName(a.h.뚭뙵());
+
+            builder.Property<string>(a.h.뚭뚱())
+                .HasColumnName(a.h.뚭뙑());
+
+            builder.Property<int?>(a.h.뚭뚯())
+                .HasColumnName(a.h.뚭뙙());
+
+            builder.Property<byte>(a.h.뚭뚸())
+                .HasColumnName(a.h.뚭뚚());
+
+            builder.Property<DateTime>(a.h.뚭뙪())
+                .HasColumnName(a.h.뚭뙞());
+
+            builder.Property<decimal>(a.h.뚭뙳())
+                .HasColumnName(a.h.뚭뙹());
+
+            builder.Property<DateTime>(a.h.뚭뚮())
+                .HasColumnName(a.h.뚭뚁());
+
+            builder.Property<decimal>(a.h.뚭뙸())
+                .HasColumnName(a.h.뚭뙼());
+
+            builder.Property<int>(a.h.뚭뚋())
+                .HasColumnName(a.h.뚭뙒());
+
+            builder.Property<DateTime>(a.h.뚭뙟())
+                .HasColumnName(a.h.뚭뙭());
+
+            builder.Property<decimal>(a.h.뚭뙈())
+                .HasColumnName(a.h.뚭뙦());
+
+            builder.Property<DateTime>(a.h.뚓뙎())
+                .HasColumnName(a.h.뚓뚟());
+
+            builder.Property<decimal>(a.h.뚓뙠())
+                .HasColumnName(a.h.뚓뙏());
+
+            builder.Property<int>(a.h.뚓뚊())
+                .HasColumnName(a.h.뚓뚥());
+
+            builder.Property<int?>(a.h.뚓뙖())
+                .HasColumnName(a.h.뚓뚌());
+
+            builder.Property<int?>(a.h.뚓뚫())
+                .HasColumnName(a.h.뚓뙡());
+
+            builder.Property<DateTime>(a.h.뚓뛀())
+                .HasColumnName(a.h.뚓뚭());
+
+            builder.Property<DateTime>(a.h.뚓뚓())
+                .HasColumnName(a.h.뚓뚛());
+
+            builder.Property<DateTime>(a.h.뚓뙓())
+                .HasColumnName(a.h.뚓뙺());
+
+            builder.Property<DateTime>(a.h.뚓뙣())
+                .HasColumnName(a.h.뚓뚶());
+
+            builder.Property<decimal>(a.h.뚓뙌())
+                .HasColumnName(a.h.뚓뚬());
+
+            builder.Property<byte>(a.h.뚓뚹())
+                .HasColumnName(a.h.뚓뙇());
+
+            // The key is on the identity property declared first, not on any of the copied
+            // columns. The same source row copied twice is therefore not rejected as a duplicate.
+            builder.HasKey(a.h.뚭뙰())
+                .HasName(a.h.뚓뙋());
+
+            builder.ToTable(a.h.뚓뚀(), a.h.뙠뛃());
+        }
+
+        /// <summary>
+        /// Maps the third copied table. It has a mix of nullable and required byte, int and date
+        /// columns.
+        /// </summary>
+        private static void ConfigureThirdEntity(EntityTypeBuilder builder)
+        {
+            // This is the identity key, generated by SQL Server on insert.
+            builder.Property<int>(a.h.뚓뚼())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뚓뚷())
+                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+
+            builder.Property<int>(a.h.뚓뚒())
+                .HasColumnName(a.h.뚓뚠());
+
+            builder.Property<int>(a.h.뚓뚘())
+                .HasColumnName(a.h.뚓뙲());
+
+            builder.Property<int>(a.h.뚓뙶())
+                .HasColumnName(a.h.뚓뚆());
+
+            builder.Property<string>(a.h.뚓뚴())
+                .HasColumnName(a.h.뚓뙮());
+
+            builder.Property<DateTime?>(a.h.뚓뚦())
+                .HasColumnName(a.h.뚓뚍());
+
+            builder.Property<string>(a.h.뚓뙧())
+                .HasColumnName(a.h.뚓뙘());
+
+            // A byte? column allows NULL as well as 0 to 255. Changing it to byte makes existing
+            // NULLs block the migration.
+            builder.Property<byte?>(a.h.뚓뚣())
+                .HasColumnName(a.h.뚓뙴());
+
+            builder.Property<byte>(a.h.뚓뙿())
+                .HasColumnName(a.h.뚓뙍());
+
+            builder.Property<string>(a.h.뚓뛃())
+                .HasColumnName(a.h.뚓뙬());
+
+            // A required date. Rows without one get default(DateTime) unless the copying code sets
+            // it.
+            builder.Property<DateTime>(a.h.뚓뚏())
+                .HasColumnName(a.h.뚓뙆());
+
+            builder.Property<DateTime>(a.h.뚓뙊())
+                .HasColumnName(a.h.뚓뙽());
+
+            builder.Property<int?>(a.h.뚓뙔())
+                .HasColumnName(a.h.뚓뙷());
+
+            builder.Property<string>(a.h.뚓뙝())
+                .HasColumnName(a.h.뚓뚡());
+
+            builder.Property<string>(a.h.뚓뙾())
+                .HasColumnName(a.h.뚓뚖());
+
+            builder.Property<int?>(a.h.뚓뙰())
+                .HasColumnName(a.h.뚓뚳());
+
+            builder.Property<string>(a.h.뚓뛂())
+                .HasColumnName(a.h.뚓뙛());
+
+            builder.Property<string>(a.h.뚓뙥())
+                .HasColumnName(a.h.뚓뚅());
+
+            builder.Property<string>(a.h.뚓뚕())
+                .HasColumnName(a.h.뚓뚗());
+
+            builder.Property<int?>(a.h.뚓뚩())
+                .HasColumnName(a.h.뚓뙱());
+
+            builder.Property<byte?>(a.h.뚓뚃())
+                .HasColumnName(a.h.뚓뙯());
+
+            builder.Property<byte?>(a.h.뚓뙕())
+                .HasColumnName(a.h.뚓뚲());
+
+            builder.Property<int>(a.h.뚓뚾())
+                .HasColumnName(a.h.뚓뛁());
+
+            builder.Property<byte>(a.h.뚓뙉())
+                .HasColumnName(a.h.뚓뚐());
+
+            builder.Property<byte?>(a.h.뚓뙨())
+                .HasColumnName(a.h.뚓뚽());
+
+            builder.Property<int>(a.h.뚓뚻())
+                .HasColumnName(a.h.뚓뚺());
+
+            builder.Property<DateTime?>(a.h.뚓뚜())
+                .HasColumnName(a.h.뚓뙻());
+
+            builder.Property<byte?>(a.h.뚓뚇())
+                .HasColumnName(a.h.뚓뙗());
+
+            builder.Property<string>(a.h.뚓뚄())
+                .HasColumnName(a.h.뚓뙐());
+
+            builder.Property<int?>(a.h.뚓뚂())
+                .HasColumnName(a.h.뚓뚪());
+
+            builder.Property<int?>(a.h.뚓뚎())
+                .HasColumnName(a.h.뚓뙩());
+
+            builder.Property<int?>(a.h.뚓뚰())
+                .HasColumnName(a.h.뚓뚢());
+
+            builder.Property<byte?>(a.h.뚓뙤())
+                .HasColumnName(a.h.뚓뚉());
+
+            builder.Property<DateTime>(a.h.뚓뚈())
+                .HasColumnName(a.h.뚓뚤());
+
+            builder.Property<DateTime>(a.h.뚓뚧())
+                .HasColumnName(a.h.뚓뚨());
+
+            builder.Property<int>(a.h.뚓뚝())
+                .HasColumnName(a.h.뚓뙚());
+
+            builder.Property<byte>(a.h.뚓뚑())
+                .HasColumnName(a.h.뚓뚵());
+
+            builder.Property<int?>(a.h.뚓뚿())
+                .HasColumnName(a.h.뚓뚔());
+
+            builder.Property<int?>(a.h.뚓뙜())
+                .HasColumnName(a.h.뚓뚞());
+
+            builder.Property<byte>(a.h.뚓뙫())
+                .HasColumnName(a.h.뚓뛄());
+
+            builder.Property<byte>(a.h.뚓뙢())
+                .HasColumnName(a.h.뚓뛅());
+
+            builder.Property<DateTime?>(a.h.뚓뚙())
+                .HasColumnName(a.h.뚓뙵());
+
+            builder.Property<DateTime?>(a.h.뚓뚱())
+                .HasColumnName(a.h.뚓뙑());
+
+            // The primary key is named separately from the table, so renaming the table leaves the
+            // constraint name as set here.
+            builder.HasKey(a.h.뚓뚼())
+                .HasName(a.h.뚓뚯());
+
+            builder.ToTable(a.h.뚓뙙(), a.h.뙠뛃());
+        }
+
+        /// <summary>
+        /// Maps the fourth copied table, which has mostly optional text and number columns.
+        /// </summary>
+        private static void ConfigureFourthEntity(EntityTypeBuilder builder)
+        {
+            // This is the identity key, assigned by SQL Server.
+            builder.Property<int>(a.h.뚓뚸())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뚓뚚())
+                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+
+            builder.Property<string>(a.h.뚓뙪())
+                .HasColumnName(a.h.뚓뙞());
+
+            builder.Property<string>(a.h.뚓뙳())
+                .HasColumnName(a.h.뚓뙹());
+
+            builder.Property<byte>(a.h.뚓뚮())
+                .HasColumnName(a.h.뚓뚁());
+
+            builder.Property<int?>(a.h.뚓뙸())
+                .HasColumnName(a.h.뚓뙼());
+
+            builder.Property<DateTime?>(a.h.뚓뚋())
+                .HasColumnName(a.h.뚓뙒());
+
+            builder.Property<DateTime?>(a.h.뚓뙟())
+                .HasColumnName(a.h.뚓뙭());
+
+            builder.Property<int?>(a.h.뚓뙈())
+                .HasColumnName(a.h.뚓뙦());
+
+            builder.Property<string>(a.h.뚛뙎())
+                .HasColumnName(a.h.뚛뚟());
+
+            builder.Property<string>(a.h.뚛뙠())
+                .HasColumnName(a.h.뚛뙏());
+
+            builder.Property<byte>(a.h.뚛뚊())
+                .HasColumnName(a.h.뚛뚥());
+
+            builder.Property<string>(a.h.뚛뙖())
+                .HasColumnName(a.h.뚛뚌());
+
+            builder.Property<string>(a.h.뚛뚫())
+                .HasColumnName(a.h.뚛뙡());
+
+            builder.Property<int?>(a.h.뚛뛀())
+                .HasColumnName(a.h.뚛뚭());
+
+            builder.Property<string>(a.h.뚛뚓())
+                .HasColumnName(a.h.뚛뚛());
+
+            // These two trailing ints are NOT NULL. Rows that leave them unset are stored with 0,
+            // not NULL.
+            builder.Property<int>(a.h.뚛뙓())
+                .HasColumnName(a.h.뚛뙺());
+
+            builder.Property<int>(a.h.뚛뙣())
+                .HasColumnName(a.h.뚛뚶());
+
+            // The key name must stay unique across the schema, because SQL Server constraint names
+            // share one namespace per schema.
+            builder.HasKey(a.h.뚓뚸())
+                .HasName(a.h.뚛뙌());
+
+            builder.ToTable(a.h.뚛뚬(), a.h.뙠뛃());
+        }
+    }
+}

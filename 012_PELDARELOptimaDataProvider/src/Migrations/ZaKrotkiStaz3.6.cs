@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20200312101849_ZaKrotkiStaz3")]
+    public partial class ZaKrotkiStaz3 : Migration
+    {
+
+    }
+}

@@ -1,0 +1,13 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20191202132922_addEmployeeTfiIds2")]
+    public partial class addEmployeeTfiIds2 : Migration
+    {
+    }
+}

@@ -1,0 +1,497 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20191105094031_alterStazDoPPk")]
+    public partial class alterStazDoPPk : Migration
+    {
+        private static void ConfigureOfertaStaz(EntityTypeBuilder b)
+        {
+            // Identity column: SQL Server assigns the value, and inserts must leave it unset. The
+            // key below is built on this property.
+            b.Property<int>(a.h.뚹뙙())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뚹뚸())
+                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+
+            // A byte maps to tinyint, so stored values range from 0 to 255; larger codes cannot be
+            // kept here without widening the type.
+            b.Property<byte>(a.h.뚹뚚())
+                .HasColumnName(a.h.뚹뙪());
+
+            b.Property<DateTime>(a.h.뚹뙞())
+                .HasColumnName(a.h.뚹뙳())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime?>(a.h.뚹뙹())
+                .HasColumnName(a.h.뚹뚮())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime?>(a.h.뚹뚁())
+                .HasColumnName(a.h.뚹뙸())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<int?>(a.h.뚹뙼())
+                .HasColumnName(a.h.뚹뚋());
+
+            b.Property<int>(a.h.뚹뙒())
+                .HasColumnName(a.h.뚹뙟());
+
+            b.Property<decimal>(a.h.뚹뙭())
+                .HasColumnName(a.h.뚹뙈())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<DateTime>(a.h.뚹뙦())
+                .HasColumnName(a.h.뙇뙎())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<int?>(a.h.뙇뚟())
+                .HasColumnName(a.h.뙇뙠());
+
+            // A required string of up to 128 characters. SQL Server rejects longer values at save
+            // time instead of cutting them short.
+            b.Property<string>(a.h.뙇뙏())
+                .IsRequired()
+                .HasColumnName(a.h.뙇뚊())
+                .HasMaxLength(128);
+
+            b.Property<DateTime>(a.h.뙇뚥())
+                .HasColumnName(a.h.뙇뙖())
+                .HasColumnType(a.h.뙓뙤());
+
+            // EF uses the SQL default only when the property is still DateTime.MinValue at insert.
+            // Any other value, even a placeholder, is stored as given.
+            b.Property<DateTime>(a.h.뙇뚌())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뚫())
+                .HasColumnType(a.h.뙓뙤())
+                .HasDefaultValueSql(a.h.뙇뙡());
+
+            b.Property<int>(a.h.뙇뛀())
+                .HasColumnName(a.h.뙇뚭());
+
+            b.Property<int?>(a.h.뙇뚓())
+                .HasColumnName(a.h.뙇뚛());
+
+            // A null string at insert lets the database default fill this required column. An
+            // empty string is sent as is and overrides the default.
+            b.Property<string>(a.h.뙇뙓())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뙺())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(20)
+                .IsUnicode(false);
+
+            // Same default rule as above, but this column is Unicode, so the text is not limited
+            // to the varchar code page.
+            b.Property<string>(a.h.뙇뙣())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뚶())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(50);
+
+            b.Property<int?>(a.h.뙇뙌())
+                .HasColumnName(a.h.뙇뚬());
+
+            b.Property<string>(a.h.뙇뚹())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뙇())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(20)
+                .IsUnicode(false);
+
+            b.Property<string>(a.h.뙇뙋())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뚀())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(50);
+
+            b.Property<int?>(a.h.뙇뚼())
+                .HasColumnName(a.h.뙇뚷());
+
+            b.Property<decimal?>(a.h.뙇뚒())
+                .HasColumnName(a.h.뙇뚠())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<decimal>(a.h.뙇뚘())
+                .HasColumnName(a.h.뙇뙲())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<int>(a.h.뙇뙶())
+                .HasColumnName(a.h.뙇뚆());
+
+            b.Property<byte>(a.h.뙇뚴())
+                .HasColumnName(a.h.뙇뙮());
+
+            b.Property<decimal>(a.h.뙇뚦())
+                .HasColumnName(a.h.뙇뚍())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<decimal>(a.h.뙇뙧())
+                .HasColumnName(a.h.뙇뙘())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<int?>(a.h.뙇뚣())
+                .HasColumnName(a.h.뙇뙴());
+
+            b.Property<decimal>(a.h.뙇뙿())
+                .HasColumnName(a.h.뙇뙍())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<byte>(a.h.뙇뛃())
+                .HasColumnName(a.h.뙇뙬());
+
+            b.Property<int?>(a.h.뙇뚏())
+                .HasColumnName(a.h.뙇뙆());
+
+            b.Property<int?>(a.h.뙇뙊())
+                .HasColumnName(a.h.뙇뙽());
+
+            b.Property<DateTime>(a.h.뙇뙔())
+                .HasColumnName(a.h.뙇뙷())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime>(a.h.뙇뙝())
+                .HasColumnName(a.h.뙇뚡())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<int>(a.h.뙇뙾())
+                .HasColumnName(a.h.뙇뚖());
+
+            b.Property<decimal>(a.h.뙇뙰())
+                .HasColumnName(a.h.뙇뚳())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<decimal>(a.h.뙇뛂())
+                .HasColumnName(a.h.뙇뙛())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<decimal>(a.h.뙇뙥())
+                .HasColumnName(a.h.뙇뚅())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<decimal>(a.h.뙇뚕())
+                .HasColumnName(a.h.뙇뚗())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<int>(a.h.뙇뚩())
+                .HasColumnName(a.h.뙇뙱());
+
+            b.Property<int>(a.h.뙇뚃())
+                .HasColumnName(a.h.뙇뙯());
+
+            b.Property<int?>(a.h.뙇뙕())
+                .HasColumnName(a.h.뙇뚲());
+
+            b.Property<int?>(a.h.뙇뚾())
+                .HasColumnName(a.h.뙇뛁());
+
+            b.Property<int>(a.h.뙇뙉())
+                .HasColumnName(a.h.뙇뚐());
+
+            // Primary key on the identity column with a fixed constraint name.
+            b.HasKey(a.h.뚹뙙())
+                .HasName(a.h.뙇뙨());
+
+            // Indexes on single columns support lookups and joins on each column. Nullable columns
+            // are indexed including their nulls.
+            b.HasIndex(a.h.뚹뙼())
+                .HasName(a.h.뙇뚽());
+
+            b.HasIndex(a.h.뙇뚼())
+                .HasName(a.h.뙇뚻());
+
+            b.HasIndex(a.h.뙇뙶())
+                .HasName(a.h.뙇뚺());
+
+            b.HasIndex(a.h.뙇뙾())
+                .HasName(a.h.뙇뚜());
+
+            b.HasIndex(a.h.뙇뚩())
+                .HasName(a.h.뙇뙻());
+
+            b.HasIndex(a.h.뙇뚃())
+                .HasName(a.h.뙇뚇());
+
+            // Column order in this composite index matters. Lookups that filter on the first
+            // column alone can use it; lookups on only the second column cannot seek it.
+            b.HasIndex(a.h.뙇뚾(), a.h.뙇뚣())
+                .HasName(a.h.뙇뙗());
+
+            // Table and schema are given explicitly, so renaming the entity class does not move
+            // the table.
+            b.ToTable(a.h.뙇뚄(), a.h.뙠뛃());
+        }
+
+        private static void ConfigureOfertaPojStaz(EntityTypeBuilder b)
+        {
+            // Identity key generated by SQL Server; leave it unset on insert.
+            b.Property<int>(a.h.뙇뙐())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뚂())
+                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+
+            // tinyint column; values outside 0 to 255 cannot be stored.
+            b.Property<byte>(a.h.뙇뚪())
+                .HasColumnName(a.h.뙇뚎());
+
+            b.Property<decimal>(a.h.뙇뙩())
+                .HasColumnName(a.h.뙇뚰())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<DateTime>(a.h.뙇뚢())
+                .HasColumnName(a.h.뙇뙤())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime>(a.h.뙇뚉())
+                .HasColumnName(a.h.뙇뚈())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime>(a.h.뙇뚤())
+                .HasColumnName(a.h.뙇뚧())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<int>(a.h.뙇뚨())
+                .HasColumnName(a.h.뙇뚝());
+
+            b.Property<int>(a.h.뙇뙚())
+                .HasColumnName(a.h.뙇뚑());
+
+            b.Property<int?>(a.h.뙇뚵())
+                .HasColumnName(a.h.뙇뚿());
+
+            // varchar column: characters outside the database code page may not survive a round
+            // trip.
+            b.Property<string>(a.h.뙇뚔())
+                .IsRequired()
+                .HasColumnName(a.h.뙇뙜())
+                .HasMaxLength(50)
+                .IsUnicode(false);
+
+            b.Property<byte>(a.h.뙇뚞())
+                .HasColumnName(a.h.뙇뙫());
+
+            b.Property<byte>(a.h.뙇뛄())
+                .HasColumnName(a.h.뙇뙢());
+
+            b.Property<int>(a.h.뙇뛅())
+                .HasColumnName(a.h.뙇뚙());
+
+            b.Property<int>(a.h.뙇뙵())
+                .HasColumnName(a.h.뙇뚱());
+
+            // With a SQL default and ValueGeneratedOnAdd, EF leaves this column out of the INSERT
+            // when the property still holds 0. A deliberate 0 is therefore replaced by the
+            // database default on insert, though it is written normally on update.
+            b.Property<decimal>(a.h.뙇뙑())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뚯())
+                .HasColumnType(a.h.뙌뚁())
+                .HasDefaultValueSql(a.h.뙓뚯());
+
+            b.Property<decimal>(a.h.뙇뙙())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뚸())
+                .HasColumnType(a.h.뙌뚁())
+                .HasDefaultValueSql(a.h.뙓뚯());
+
+            // The column type differs from the two columns above, so changing the default
+            // expression must suit this type as well.
+            b.Property<decimal>(a.h.뙇뚚())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뙪())
+                .HasColumnType(a.h.뙌뙟())
+                .HasDefaultValueSql(a.h.뙓뚯());
+
+            b.Property<decimal>(a.h.뙇뙞())
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙇뙳())
+                .HasColumnType(a.h.뙌뙟())
+                .HasDefaultValueSql(a.h.뙓뚯());
+
+            b.Property<int>(a.h.뙇뙹())
+                .HasColumnName(a.h.뙇뚮());
+
+            b.Property<byte>(a.h.뙇뚁())
+                .HasColumnName(a.h.뙇뙸());
+
+            // Required Unicode string; values over 40 characters fail on save.
+            b.Property<string>(a.h.뙇뙼())
+                .IsRequired()
+                .HasColumnName(a.h.뙇뚋())
+                .HasMaxLength(40);
+
+            b.Property<int>(a.h.뙇뙒())
+                .HasColumnName(a.h.뙇뙟());
+
+            // EF never writes this column; SQL Server computes it on insert and update, and EF
+            // reads the value back after each save. Setting the property in code has no effect on
+            // the stored value.
+            b.Property<string>(a.h.뙇뙭())
+                .ValueGeneratedOnAddOrUpdate()
+                .HasColumnName(a.h.뙇뙈())
+                .HasComputedColumnSql(a.h.뙇뙦())
+                .HasMaxLength(30);
+
+            // Non-Unicode and capped at 31 characters; both limits apply when data is copied in
+            // from the source system.
+            b.Property<string>(a.h.뙋뙎())
+                .IsRequired()
+                .HasColumnName(a.h.뙋뚟())
+                .HasMaxLength(31)
+                .IsUnicode(false);
+
+            b.Property<byte>(a.h.뙋뙠())
+                .HasColumnName(a.h.뙋뙏());
+
+            b.Property<decimal>(a.h.뙋뚊())
+                .HasColumnName(a.h.뙋뚥())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<int?>(a.h.뙋뙖())
+                .HasColumnName(a.h.뙋뚌());
+
+            b.Property<string>(a.h.뙋뚫())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙋뙡())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(20)
+                .IsUnicode(false);
+
+            b.Property<string>(a.h.뙋뛀())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙋뚭())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(50);
+
+            b.Property<int?>(a.h.뙋뚓())
+                .HasColumnName(a.h.뙋뚛());
+
+            b.Property<string>(a.h.뙋뙓())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙋뙺())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(20)
+                .IsUnicode(false);
+
+            b.Property<string>(a.h.뙋뙣())
+                .IsRequired()
+                .ValueGeneratedOnAdd()
+                .HasColumnName(a.h.뙋뚶())
+                .HasDefaultValueSql(a.h.뙓뚤())
+                .HasMaxLength(50);
+
+            b.Property<int?>(a.h.뙋뙌())
+                .HasColumnName(a.h.뙋뚬());
+
+            b.Property<int>(a.h.뙋뚹())
+                .HasColumnName(a.h.뙋뙇());
+
+            b.Property<int>(a.h.뙋뙋())
+                .HasColumnName(a.h.뙋뚀());
+
+            b.Property<int?>(a.h.뙋뚼())
+                .HasColumnName(a.h.뙋뚷());
+
+            b.Property<int?>(a.h.뙋뚒())
+                .HasColumnName(a.h.뙋뚠());
+
+            b.Property<int>(a.h.뙋뚘())
+                .HasColumnName(a.h.뙋뙲());
+
+            b.Property<DateTime?>(a.h.뙋뙶())
+                .HasColumnName(a.h.뙋뚆())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime?>(a.h.뙋뚴())
+                .HasColumnName(a.h.뙋뙮())
+                .HasColumnType(a.h.뙓뙤());
+
+            b.Property<DateTime?>(a.h.뙋뚦())
+                .HasColumnName(a.h.뙋뚍())
+                .HasColumnType(a.h.뙓뙤());
+
+            // short maps to smallint, so values range from -32768 to 32767.
+            b.Property<short>(a.h.뙋뙧())
+                .HasColumnName(a.h.뙋뙘());
+
+            b.Property<decimal>(a.h.뙋뚣())
+                .HasColumnName(a.h.뙋뙴())
+                .HasColumnType(a.h.뙺뙛());
+
+            b.Property<byte>(a.h.뙋뙿())
+                .HasColumnName(a.h.뙋뙍());
+
+            // Primary key on the identity column; the constraint name is fixed so later migrations
+            // can refer to it.
+            b.HasKey(a.h.뙇뙐())
+                .HasName(a.h.뙋뛃());
+
+            b.HasIndex(a.h.뙇뚨())
+                .HasName(a.h.뙋뙬());
+
+            b.HasIndex(a.h.뙇뙚())
+                .HasName(a.h.뙋뚏());
+
+            b.HasIndex(a.h.뙇뚵())
+                .HasName(a.h.뙋뙆());
+
+            b.HasIndex(a.h.뙇뙹())
+                .HasName(a.h.뙋뙊());
+
+            b.HasIndex(a.h.뙋뙌())
+                .HasName(a.h.뙋뙽());
+
+            b.HasIndex(a.h.뙋뚹())
+                .HasName(a.h.뙋뙔());
+
+            // Uniqueness holds only for rows that pass the filter; rows outside it may repeat the
+            // pair freely. Because the first key column is computed, its value depends on the SQL
+            // expression and cannot be set directly in code.
+            b.HasIndex(a.h.뙇뙭(), a.h.뙋뚘())
+                .IsUnique()
+                .HasName(a.h.뙇뙭())
+                .HasFilter(a.h.뙋뙷());
+
+            b.ToTable(a.h.뙋뙝(), a.h.뙠뛃());
+        }
+
+        /// <summary>
+        /// One-to-many link. The dependent table holds the foreign key, and the constraint name is
+        /// pinned so the database name does not depend on naming conventions.
+        /// </summary>
+        private static void ConfigureFirstRelationship(EntityTypeBuilder b)
+        {
+            b.HasOne(a.h.뙠뙹(), a.h.뚼뚨())
+                .WithMany(a.h.뚀뙼())
+                .HasForeignKey(a.h.뚀뙿())
+                .HasConstraintName(a.h.뚼뚝());
+        }
+
+        /// <summary>
+        /// A second one-to-many link, set up the same way as the first but between another pair of
+        /// entities.
+        /// </summary>
+        private static void ConfigureSecondRelationship(EntityTypeBuilder b)
+        {
+            b.HasOne(a.h.뙠뙩(), a.h.뙋뚡())
+                .WithMany(a.h.뙋뙾())
+                .HasForeignKey(a.h.뚬뙮())
+                .HasConstraintName(a.h.뙋뚖());
+        }
+    }
+}

@@ -1,0 +1,301 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
+    public partial class transactions : Migration
+    {
+        [System.Serializable]
+        private sealed partial class EntityBuilders
+        {
+            internal void BuildEntityA(EntityTypeBuilder b)
+            {
+                // The key comes from a SQL Server sequence using the hi-lo pattern: EF reserves a
+                // block of values and assigns keys on the client before insert. The sequence must
+                // exist in the database, and keys are unique but not gap-free or strictly in
+                // insert order.
+                b.Property<int>(a.h.뚹뙙()).ValueGeneratedOnAdd().HasColumnName(a.h.뚹뚸())
+                    .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.SequenceHiLo);
+
+                // byte maps to tinyint, so only values 0 to 255 fit.
+                b.Property<byte>(a.h.뚹뚚()).HasColumnName(a.h.뚹뙪());
+
+                b.Property<DateTime>(a.h.뚹뙞()).HasColumnName(a.h.뚹뙳()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime?>(a.h.뚹뙹()).HasColumnName(a.h.뚹뚮()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime?>(a.h.뚹뚁()).HasColumnName(a.h.뚹뙸()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<int?>(a.h.뚹뙼()).HasColumnName(a.h.뚹뚋());
+
+                b.Property<int>(a.h.뚹뙒()).HasColumnName(a.h.뚹뙟());
+
+                b.Property<decimal>(a.h.뚹뙭()).HasColumnName(a.h.뚹뙈()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<DateTime>(a.h.뚹뙦()).HasColumnName(a.h.뙇뙎()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<int?>(a.h.뙇뚟()).HasColumnName(a.h.뙇뙠());
+
+                // Required with no default, so inserting null fails at the database.
+                b.Property<string>(a.h.뙇뙏()).IsRequired().HasColumnName(a.h.뙇뚊()).HasMaxLength(128);
+
+                b.Property<DateTime>(a.h.뙇뚥()).HasColumnName(a.h.뙇뙖()).HasColumnType(a.h.뙓뙤());
+
+                // EF sends this column only when the property holds a value other than DateTime's
+                // default. At default, the column is left out of the INSERT and the SQL default
+                // fills it, then is read back.
+                b.Property<DateTime>(a.h.뙇뚌()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚫()).HasColumnType(a.h.뙓뙤())
+                    .HasDefaultValueSql(a.h.뙇뙡());
+
+                b.Property<int>(a.h.뙇뛀()).HasColumnName(a.h.뙇뚭());
+
+                b.Property<int?>(a.h.뙇뚓()).HasColumnName(a.h.뙇뚛());
+
+                // A null string counts as unset, so the SQL default is used instead.
+                // IsUnicode(false) makes this varchar rather than nvarchar, so non-ANSI characters
+                // may not survive.
+                b.Property<string>(a.h.뙇뙓()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙺())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+
+                b.Property<string>(a.h.뙇뙣()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚶())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+
+                b.Property<int?>(a.h.뙇뙌()).HasColumnName(a.h.뙇뚬());
+
+                b.Property<string>(a.h.뙇뚹()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙇())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+
+                b.Property<string>(a.h.뙇뙋()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚀())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+
+                b.Property<int?>(a.h.뙇뚼()).HasColumnName(a.h.뙇뚷());
+
+                b.Property<decimal?>(a.h.뙇뚒()).HasColumnName(a.h.뙇뚠()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<decimal>(a.h.뙇뚘()).HasColumnName(a.h.뙇뙲()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<int>(a.h.뙇뙶()).HasColumnName(a.h.뙇뚆());
+
+                b.Property<byte>(a.h.뙇뚴()).HasColumnName(a.h.뙇뙮());
+
+                b.Property<decimal>(a.h.뙇뚦()).HasColumnName(a.h.뙇뚍()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<decimal>(a.h.뙇뙧()).HasColumnName(a.h.뙇뙘()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<int?>(a.h.뙇뚣()).HasColumnName(a.h.뙇뙴());
+
+                b.Property<decimal>(a.h.뙇뙿()).HasColumnName(a.h.뙇뙍()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<byte>(a.h.뙇뛃()).HasColumnName(a.h.뙇뙬());
+
+                b.Property<int?>(a.h.뙇뚏()).HasColumnName(a.h.뙇뙆());
+
+                b.Property<int?>(a.h.뙇뙊()).HasColumnName(a.h.뙇뙽());
+
+                b.Property<DateTime>(a.h.뙇뙔()).HasColumnName(a.h.뙇뙷()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime>(a.h.뙇뙝()).HasColumnName(a.h.뙇뚡()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<int>(a.h.뙇뙾()).HasColumnName(a.h.뙇뚖());
+
+                b.Property<decimal>(a.h.뙇뙰()).HasColumnName(a.h.뙇뚳()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<decimal>(a.h.뙇뛂()).HasColumnName(a.h.뙇뙛()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<decimal>(a.h.뙇뙥()).HasColumnName(a.h.뙇뚅()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<decimal>(a.h.뙇뚕()).HasColumnName(a.h.뙇뚗()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<int>(a.h.뙇뚩()).HasColumnName(a.h.뙇뙱());
+
+                b.Property<int>(a.h.뙇뚃()).HasColumnName(a.h.뙇뙯());
+
+                b.Property<int?>(a.h.뙇뙕()).HasColumnName(a.h.뙇뚲());
+
+                b.Property<int?>(a.h.뙇뚾()).HasColumnName(a.h.뙇뛁());
+
+                b.Property<int>(a.h.뙇뙉()).HasColumnName(a.h.뙇뚐());
+
+                // Naming the primary key constraint explicitly keeps it stable across migrations
+                // instead of letting EF generate the name.
+                b.HasKey(a.h.뚹뙙()).HasName(a.h.뙇뙨());
+
+                b.HasIndex(a.h.뚹뙼()).HasName(a.h.뙇뚽());
+
+                b.HasIndex(a.h.뙇뚼()).HasName(a.h.뙇뚻());
+
+                b.HasIndex(a.h.뙇뙶()).HasName(a.h.뙇뚺());
+
+                b.HasIndex(a.h.뙇뙾()).HasName(a.h.뙇뚜());
+
+                b.HasIndex(a.h.뙇뚩()).HasName(a.h.뙇뙻());
+
+                b.HasIndex(a.h.뙇뚃()).HasName(a.h.뙇뚇());
+
+                // Column order matters in a composite index: it serves lookups on the first column
+                // alone, but not on the second alone.
+                b.HasIndex(a.h.뙇뚾(), a.h.뙇뚣()).HasName(a.h.뙇뙗());
+
+                // Both tables use the same schema argument, so they live side by side.
+                b.ToTable(a.h.뙇뚄(), a.h.뙠뛃());
+            }
+            /// <summary>
+            /// Second table. Same rules as above for tinyint columns, defaults and varchar strings.
+            /// </summary>
+            internal void BuildEntityB(EntityTypeBuilder b)
+            {
+                // Also keyed from a hi-lo sequence, using the same annotation name as the first
+                // table.
+                b.Property<int>(a.h.뙇뙐()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚂())
+                    .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.SequenceHiLo);
+
+                b.Property<byte>(a.h.뙇뚪()).HasColumnName(a.h.뙇뚎());
+
+                b.Property<decimal>(a.h.뙇뙩()).HasColumnName(a.h.뙇뚰()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<DateTime>(a.h.뙇뚢()).HasColumnName(a.h.뙇뙤()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime>(a.h.뙇뚉()).HasColumnName(a.h.뙇뚈()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime>(a.h.뙇뚤()).HasColumnName(a.h.뙇뚧()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<int>(a.h.뙇뚨()).HasColumnName(a.h.뙇뚝());
+
+                b.Property<int>(a.h.뙇뙚()).HasColumnName(a.h.뙇뚑());
+
+                b.Property<int?>(a.h.뙇뚵()).HasColumnName(a.h.뙇뚿());
+
+                b.Property<string>(a.h.뙇뚔()).IsRequired().HasColumnName(a.h.뙇뙜()).HasMaxLength(50).IsUnicode(false);
+
+                b.Property<byte>(a.h.뙇뚞()).HasColumnName(a.h.뙇뙫());
+
+                b.Property<byte>(a.h.뙇뛄()).HasColumnName(a.h.뙇뙢());
+
+                b.Property<int>(a.h.뙇뛅()).HasColumnName(a.h.뙇뚙());
+
+                b.Property<int>(a.h.뙇뙵()).HasColumnName(a.h.뙇뚱());
+
+                // A value of 0 is the CLR default, so it is never sent. The SQL default applies
+                // instead, and an explicit zero cannot be told apart from "unset".
+                b.Property<decimal>(a.h.뙇뙑()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚯()).HasColumnType(a.h.뙌뚁())
+                    .HasDefaultValueSql(a.h.뙓뚯());
+
+                b.Property<decimal>(a.h.뙇뙙()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚸()).HasColumnType(a.h.뙌뚁())
+                    .HasDefaultValueSql(a.h.뙓뚯());
+
+                // These two use a different column type from the pair above, so precision or scale
+                // can differ between them.
+                b.Property<decimal>(a.h.뙇뚚()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙪()).HasColumnType(a.h.뙌뙟())
+                    .HasDefaultValueSql(a.h.뙓뚯());
+
+                b.Property<decimal>(a.h.뙇뙞()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙳()).HasColumnType(a.h.뙌뙟())
+                    .HasDefaultValueSql(a.h.뙓뚯());
+
+                b.Property<int>(a.h.뙇뙹()).HasColumnName(a.h.뙇뚮());
+
+                b.Property<byte>(a.h.뙇뚁()).HasColumnName(a.h.뙇뙸());
+
+                b.Property<string>(a.h.뙇뙼()).IsRequired().HasColumnName(a.h.뙇뚋()).HasMaxLength(40);
+
+                b.Property<int>(a.h.뙇뙒()).HasColumnName(a.h.뙇뙟());
+
+                // Computed by the database: EF never writes it and re-reads it after every insert
+                // and update. Assigning it in code has no effect on the stored value.
+                b.Property<string>(a.h.뙇뙭()).ValueGeneratedOnAddOrUpdate().HasColumnName(a.h.뙇뙈())
+                    .HasComputedColumnSql(a.h.뙇뙦()).HasMaxLength(30);
+
+                // Required varchar capped at 31 characters. Longer values are rejected by SQL
+                // Server on insert.
+                b.Property<string>(a.h.뙋뙎()).IsRequired().HasColumnName(a.h.뙋뚟()).HasMaxLength(31).IsUnicode(false);
+
+                b.Property<byte>(a.h.뙋뙠()).HasColumnName(a.h.뙋뙏());
+
+                b.Property<decimal>(a.h.뙋뚊()).HasColumnName(a.h.뙋뚥()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<int?>(a.h.뙋뙖()).HasColumnName(a.h.뙋뚌());
+
+                b.Property<string>(a.h.뙋뚫()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뙡())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+
+                b.Property<string>(a.h.뙋뛀()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뚭())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+
+                b.Property<int?>(a.h.뙋뚓()).HasColumnName(a.h.뙋뚛());
+
+                b.Property<string>(a.h.뙋뙓()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뙺())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+
+                b.Property<string>(a.h.뙋뙣()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뚶())
+                    .HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+
+                b.Property<int?>(a.h.뙋뙌()).HasColumnName(a.h.뙋뚬());
+
+                b.Property<int>(a.h.뙋뚹()).HasColumnName(a.h.뙋뙇());
+
+                b.Property<int>(a.h.뙋뙋()).HasColumnName(a.h.뙋뚀());
+
+                b.Property<int?>(a.h.뙋뚼()).HasColumnName(a.h.뙋뚷());
+
+                b.Property<int?>(a.h.뙋뚒()).HasColumnName(a.h.뙋뚠());
+
+                b.Property<int>(a.h.뙋뚘()).HasColumnName(a.h.뙋뙲());
+
+                b.Property<DateTime?>(a.h.뙋뙶()).HasColumnName(a.h.뙋뚆()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime?>(a.h.뙋뚴()).HasColumnName(a.h.뙋뙮()).HasColumnType(a.h.뙓뙤());
+
+                b.Property<DateTime?>(a.h.뙋뚦()).HasColumnName(a.h.뙋뚍()).HasColumnType(a.h.뙓뙤());
+
+                // short maps to smallint, range -32768 to 32767.
+                b.Property<short>(a.h.뙋뙧()).HasColumnName(a.h.뙋뙘());
+
+                b.Property<decimal>(a.h.뙋뚣()).HasColumnName(a.h.뙋뙴()).HasColumnType(a.h.뙺뙛());
+
+                b.Property<byte>(a.h.뙋뙿()).HasColumnName(a.h.뙋뙍());
+
+                b.HasKey(a.h.뙇뙐()).HasName(a.h.뙋뛃());
+
+                b.HasIndex(a.h.뙇뚨()).HasName(a.h.뙋뙬());
+
+                b.HasIndex(a.h.뙇뙚()).HasName(a.h.뙋뚏());
+
+                b.HasIndex(a.h.뙇뚵()).HasName(a.h.뙋뙆());
+
+                b.HasIndex(a.h.뙇뙹()).HasName(a.h.뙋뙊());
+
+                b.HasIndex(a.h.뙋뙌()).HasName(a.h.뙋뙽());
+
+                b.HasIndex(a.h.뙋뚹()).HasName(a.h.뙋뙔());
+
+                // Unique over the computed column together with a second column, but only for rows
+                // that pass the filter; rows outside it may repeat. The index name reuses the same
+                // string as the property name.
+                b.HasIndex(a.h.뙇뙭(), a.h.뙋뚘()).IsUnique().HasName(a.h.뙇뙭()).HasFilter(a.h.뙋뙷());
+
+                b.ToTable(a.h.뙋뙝(), a.h.뙠뛃());
+            }
+            /// <summary>
+            /// Single link from the first entity to a principal type, with a named constraint so
+            /// the foreign key name stays fixed.
+            /// </summary>
+            internal void BuildRelationsA(EntityTypeBuilder b)
+            {
+                b.HasOne(a.h.뙠뙩(), a.h.뙋뚡()).WithMany(a.h.뙋뙾()).HasForeignKey(a.h.뚬뙮()).HasConstraintName(a.h.뙋뚖());
+            }
+            internal void BuildRelationsB(EntityTypeBuilder b)
+            {
+                // Three links to the same principal type. Each has its own navigation pair and
+                // foreign key, which lets EF tell them apart; sharing a navigation between two of
+                // them would make the model ambiguous.
+                b.HasOne(a.h.뙠뙥(), a.h.뚶뚩()).WithMany(a.h.뚶뙱()).HasForeignKey(a.h.뙓뚂()).HasConstraintName(a.h.뚶뚃());
+
+                b.HasOne(a.h.뙠뙥(), a.h.뚶뙯()).WithMany(a.h.뚶뙕()).HasForeignKey(a.h.뙺뚄()).HasConstraintName(a.h.뚶뚲());
+
+                b.HasOne(a.h.뙠뙥(), a.h.뚶뙋()).WithMany(a.h.뚶뚾()).HasForeignKey(a.h.뙺뚱()).HasConstraintName(a.h.뚶뛁());
+            }
+        }
+    }
+}

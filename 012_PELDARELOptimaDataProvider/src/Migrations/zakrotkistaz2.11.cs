@@ -1,0 +1,165 @@
+using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace PELDAREL.OptimaDataProvider.Migrations {
+    public partial class zakrotkistaz2 : Migration {
+        /// <summary>
+        /// Maps the first employee-related table: every property name, column name, column type and
+        /// default text comes from a.h, so this method only fixes CLR types, nullability, lengths,
+        /// value generation and indexes.
+        /// </summary>
+        private static void ConfigureFirstTable(EntityTypeBuilder b) {
+            // The key uses the SQL Server HiLo sequence strategy, so key values come from a
+            // database sequence and the application reserves blocks of them before insert instead
+            // of reading back an identity value.
+            b.Property<int>(a.h.뚹뙙()).ValueGeneratedOnAdd().HasColumnName(a.h.뚹뚸()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.SequenceHiLo);
+            b.Property<byte>(a.h.뚹뚚()).HasColumnName(a.h.뚹뙪());
+            b.Property<DateTime>(a.h.뚹뙞()).HasColumnName(a.h.뚹뙳()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime?>(a.h.뚹뙹()).HasColumnName(a.h.뚹뚮()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime?>(a.h.뚹뚁()).HasColumnName(a.h.뚹뙸()).HasColumnType(a.h.뙓뙤());
+            b.Property<int?>(a.h.뚹뙼()).HasColumnName(a.h.뚹뚋());
+            b.Property<int>(a.h.뚹뙒()).HasColumnName(a.h.뚹뙟());
+            b.Property<decimal>(a.h.뚹뙭()).HasColumnName(a.h.뚹뙈()).HasColumnType(a.h.뙺뙛());
+            b.Property<DateTime>(a.h.뚹뙦()).HasColumnName(a.h.뙇뙎()).HasColumnType(a.h.뙓뙤());
+            b.Property<int?>(a.h.뙇뚟()).HasColumnName(a.h.뙇뙠());
+            b.Property<string>(a.h.뙇뙏()).IsRequired().HasColumnName(a.h.뙇뚊()).HasMaxLength(128);
+            b.Property<DateTime>(a.h.뙇뚥()).HasColumnName(a.h.뙇뙖()).HasColumnType(a.h.뙓뙤());
+            // Because of ValueGeneratedOnAdd with a SQL default, EF Core omits this column on
+            // insert while it holds the CLR default, and the server value is read back after the
+            // insert.
+            b.Property<DateTime>(a.h.뙇뚌()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚫()).HasColumnType(a.h.뙓뙤()).HasDefaultValueSql(a.h.뙇뙡());
+            b.Property<int>(a.h.뙇뛀()).HasColumnName(a.h.뙇뚭());
+            b.Property<int?>(a.h.뙇뚓()).HasColumnName(a.h.뙇뚛());
+            // Required yet server-defaulted: a null is rejected by EF, while an unset value is
+            // left to the default SQL, so callers may leave it empty.
+            b.Property<string>(a.h.뙇뙓()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙺()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뙇뙣()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚶()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            b.Property<int?>(a.h.뙇뙌()).HasColumnName(a.h.뙇뚬());
+            b.Property<string>(a.h.뙇뚹()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙇()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뙇뙋()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚀()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            b.Property<int?>(a.h.뙇뚼()).HasColumnName(a.h.뙇뚷());
+            b.Property<decimal?>(a.h.뙇뚒()).HasColumnName(a.h.뙇뚠()).HasColumnType(a.h.뙺뙛());
+            b.Property<decimal>(a.h.뙇뚘()).HasColumnName(a.h.뙇뙲()).HasColumnType(a.h.뙺뙛());
+            b.Property<int>(a.h.뙇뙶()).HasColumnName(a.h.뙇뚆());
+            b.Property<byte>(a.h.뙇뚴()).HasColumnName(a.h.뙇뙮());
+            b.Property<decimal>(a.h.뙇뚦()).HasColumnName(a.h.뙇뚍()).HasColumnType(a.h.뙺뙛());
+            b.Property<decimal>(a.h.뙇뙧()).HasColumnName(a.h.뙇뙘()).HasColumnType(a.h.뙺뙛());
+            b.Property<int?>(a.h.뙇뚣()).HasColumnName(a.h.뙇뙴());
+            b.Property<decimal>(a.h.뙇뙿()).HasColumnName(a.h.뙇뙍()).HasColumnType(a.h.뙺뙛());
+            b.Property<byte>(a.h.뙇뛃()).HasColumnName(a.h.뙇뙬());
+            b.Property<int?>(a.h.뙇뚏()).HasColumnName(a.h.뙇뙆());
+            b.Property<int?>(a.h.뙇뙊()).HasColumnName(a.h.뙇뙽());
+            b.Property<DateTime>(a.h.뙇뙔()).HasColumnName(a.h.뙇뙷()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime>(a.h.뙇뙝()).HasColumnName(a.h.뙇뚡()).HasColumnType(a.h.뙓뙤());
+            b.Property<int>(a.h.뙇뙾()).HasColumnName(a.h.뙇뚖());
+            b.Property<decimal>(a.h.뙇뙰()).HasColumnName(a.h.뙇뚳()).HasColumnType(a.h.뙺뙛());
+            b.Property<decimal>(a.h.뙇뛂()).HasColumnName(a.h.뙇뙛()).HasColumnType(a.h.뙺뙛());
+            b.Property<decimal>(a.h.뙇뙥()).HasColumnName(a.h.뙇뚅()).HasColumnType(a.h.뙺뙛());
+            b.Property<decimal>(a.h.뙇뚕()).HasColumnName(a.h.뙇뚗()).HasColumnType(a.h.뙺뙛());
+            b.Property<int>(a.h.뙇뚩()).HasColumnName(a.h.뙇뙱());
+            b.Property<int>(a.h.뙇뚃()).HasColumnName(a.h.뙇뙯());
+            b.Property<int?>(a.h.뙇뙕()).HasColumnName(a.h.뙇뚲());
+            b.Property<int?>(a.h.뙇뚾()).HasColumnName(a.h.뙇뛁());
+            b.Property<int>(a.h.뙇뙉()).HasColumnName(a.h.뙇뚐());
+            // Primary key and the indexes below take explicit names so the generated SQL matches
+            // the existing database objects instead of the conventional names.
+            b.HasKey(a.h.뚹뙙()).HasName(a.h.뙇뙨());
+            b.HasIndex(a.h.뚹뙼()).HasName(a.h.뙇뚽());
+            b.HasIndex(a.h.뙇뚼()).HasName(a.h.뙇뚻());
+            b.HasIndex(a.h.뙇뙶()).HasName(a.h.뙇뚺());
+            b.HasIndex(a.h.뙇뙾()).HasName(a.h.뙇뚜());
+            b.HasIndex(a.h.뙇뚩()).HasName(a.h.뙇뙻());
+            b.HasIndex(a.h.뙇뚃()).HasName(a.h.뙇뚇());
+            // Composite index: column order matters, so queries that filter on the first column
+            // alone can use it, but those that filter only on the second cannot.
+            b.HasIndex(a.h.뙇뚾(), a.h.뙇뚣()).HasName(a.h.뙇뙗());
+            // Table and schema names both come from a.h; the second table uses the same schema
+            // helper.
+            b.ToTable(a.h.뙇뚄(), a.h.뙠뛃());
+        }
+
+        /// <summary>
+        /// Maps the second employee-related table with the same pattern, adding computed columns
+        /// and a filtered unique index.
+        /// </summary>
+        private static void ConfigureSecondTable(EntityTypeBuilder b) {
+            b.Property<int>(a.h.뙇뙐()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚂()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.SequenceHiLo);
+            b.Property<byte>(a.h.뙇뚪()).HasColumnName(a.h.뙇뚎());
+            b.Property<decimal>(a.h.뙇뙩()).HasColumnName(a.h.뙇뚰()).HasColumnType(a.h.뙺뙛());
+            b.Property<DateTime>(a.h.뙇뚢()).HasColumnName(a.h.뙇뙤()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime>(a.h.뙇뚉()).HasColumnName(a.h.뙇뚈()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime>(a.h.뙇뚤()).HasColumnName(a.h.뙇뚧()).HasColumnType(a.h.뙓뙤());
+            b.Property<int>(a.h.뙇뚨()).HasColumnName(a.h.뙇뚝());
+            b.Property<int>(a.h.뙇뙚()).HasColumnName(a.h.뙇뚑());
+            b.Property<int?>(a.h.뙇뚵()).HasColumnName(a.h.뙇뚿());
+            b.Property<string>(a.h.뙇뚔()).IsRequired().HasColumnName(a.h.뙇뙜()).HasMaxLength(50).IsUnicode(false);
+            b.Property<byte>(a.h.뙇뚞()).HasColumnName(a.h.뙇뙫());
+            b.Property<byte>(a.h.뙇뛄()).HasColumnName(a.h.뙇뙢());
+            b.Property<int>(a.h.뙇뛅()).HasColumnName(a.h.뙇뚙());
+            b.Property<int>(a.h.뙇뙵()).HasColumnName(a.h.뙇뚱());
+            // These four decimals share one default SQL and, unlike the columns mapped through 뙺뙛,
+            // use their own column types.
+            b.Property<decimal>(a.h.뙇뙑()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚯()).HasColumnType(a.h.뙌뚁()).HasDefaultValueSql(a.h.뙓뚯());
+            b.Property<decimal>(a.h.뙇뙙()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뚸()).HasColumnType(a.h.뙌뚁()).HasDefaultValueSql(a.h.뙓뚯());
+            b.Property<decimal>(a.h.뙇뚚()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙪()).HasColumnType(a.h.뙌뙟()).HasDefaultValueSql(a.h.뙓뚯());
+            b.Property<decimal>(a.h.뙇뙞()).ValueGeneratedOnAdd().HasColumnName(a.h.뙇뙳()).HasColumnType(a.h.뙌뙟()).HasDefaultValueSql(a.h.뙓뚯());
+            b.Property<int>(a.h.뙇뙹()).HasColumnName(a.h.뙇뚮());
+            b.Property<byte>(a.h.뙇뚁()).HasColumnName(a.h.뙇뙸());
+            b.Property<string>(a.h.뙇뙼()).IsRequired().HasColumnName(a.h.뙇뚋()).HasMaxLength(40);
+            b.Property<int>(a.h.뙇뙒()).HasColumnName(a.h.뙇뙟());
+            // Computed column: ValueGeneratedOnAddOrUpdate makes EF Core never write it and
+            // re-read it after every insert and update, so values set in code are ignored.
+            b.Property<string>(a.h.뙇뙭()).ValueGeneratedOnAddOrUpdate().HasColumnName(a.h.뙇뙈()).HasComputedColumnSql(a.h.뙇뙦()).HasMaxLength(30);
+            // Maximum length 31 with non-Unicode storage; longer values fail on save, either in
+            // the database or in validation.
+            b.Property<string>(a.h.뙋뙎()).IsRequired().HasColumnName(a.h.뙋뚟()).HasMaxLength(31).IsUnicode(false);
+            b.Property<byte>(a.h.뙋뙠()).HasColumnName(a.h.뙋뙏());
+            b.Property<decimal>(a.h.뙋뚊()).HasColumnName(a.h.뙋뚥()).HasColumnType(a.h.뙺뙛());
+            b.Property<int?>(a.h.뙋뙖()).HasColumnName(a.h.뙋뚌());
+            b.Property<string>(a.h.뙋뚫()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뙡()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뙋뛀()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뚭()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            b.Property<int?>(a.h.뙋뚓()).HasColumnName(a.h.뙋뚛());
+            b.Property<string>(a.h.뙋뙓()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뙺()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뙋뙣()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뙋뚶()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            b.Property<int?>(a.h.뙋뙌()).HasColumnName(a.h.뙋뚬());
+            b.Property<int>(a.h.뙋뚹()).HasColumnName(a.h.뙋뙇());
+            b.Property<int>(a.h.뙋뙋()).HasColumnName(a.h.뙋뚀());
+            b.Property<int?>(a.h.뙋뚼()).HasColumnName(a.h.뙋뚷());
+            b.Property<int?>(a.h.뙋뚒()).HasColumnName(a.h.뙋뚠());
+            b.Property<int>(a.h.뙋뚘()).HasColumnName(a.h.뙋뙲());
+            b.Property<DateTime?>(a.h.뙋뙶()).HasColumnName(a.h.뙋뚆()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime?>(a.h.뙋뚴()).HasColumnName(a.h.뙋뙮()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime?>(a.h.뙋뚦()).HasColumnName(a.h.뙋뚍()).HasColumnType(a.h.뙓뙤());
+            b.Property<short>(a.h.뙋뙧()).HasColumnName(a.h.뙋뙘());
+            b.Property<decimal>(a.h.뙋뚣()).HasColumnName(a.h.뙋뙴()).HasColumnType(a.h.뙺뙛());
+            b.Property<byte>(a.h.뙋뙿()).HasColumnName(a.h.뙋뙍());
+            b.HasKey(a.h.뙇뙐()).HasName(a.h.뙋뛃());
+            b.HasIndex(a.h.뙇뚨()).HasName(a.h.뙋뙬());
+            b.HasIndex(a.h.뙇뙚()).HasName(a.h.뙋뚏());
+            b.HasIndex(a.h.뙇뚵()).HasName(a.h.뙋뙆());
+            b.HasIndex(a.h.뙇뙹()).HasName(a.h.뙋뙊());
+            b.HasIndex(a.h.뙋뙌()).HasName(a.h.뙋뙽());
+            b.HasIndex(a.h.뙋뚹()).HasName(a.h.뙋뙔());
+            // Unique across two columns but only for the rows that match the filter, so rows
+            // outside the filter may repeat the pair. The index name is the same helper value as
+            // the first property name.
+            b.HasIndex(a.h.뙇뙭(), a.h.뙋뚘()).IsUnique().HasName(a.h.뙇뙭()).HasFilter(a.h.뙋뙷());
+            b.ToTable(a.h.뙋뙝(), a.h.뙠뛃());
+        }
+
+        private static void ConfigureFirstRelationship(EntityTypeBuilder b) {
+            // Links the two entities with a named foreign key constraint; the navigation and key
+            // property names come from a.h, and the delete behaviour stays at the EF Core default.
+            b.HasOne(a.h.뙠뙹(), a.h.뚼뚨()).WithMany(a.h.뚀뙼()).HasForeignKey(a.h.뚀뙿()).HasConstraintName(a.h.뚼뚝());
+        }
+
+        private static void ConfigureSecondRelationship(EntityTypeBuilder b) {
+            // Same shape as the first relationship, one principal to many dependents, with its own
+            // constraint name.
+            b.HasOne(a.h.뙠뙩(), a.h.뙋뚡()).WithMany(a.h.뙋뙾()).HasForeignKey(a.h.뚬뙮()).HasConstraintName(a.h.뙋뚖());
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PELDAREL.OptimaDataProvider.Models.Config
+{
+    /// <summary>
+    /// Declares no members.
+    /// </summary>
+    public class OptimaDataProvider
+    {
+    }
+}

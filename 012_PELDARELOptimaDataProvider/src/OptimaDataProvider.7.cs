@@ -1,0 +1,111 @@
+using System;
+using PELDAREL.Data;
+using System.Collections.Generic;
+using PELDAREL.Data.Common;
+using PELDAREL.OptimaDataProvider.Models.Custom;
+using PELDAREL.OptimaDataProvider.Entities;
+using Microsoft.EntityFrameworkCore;
+using System.Linq;
+using PELDAREL.OptimaDataProvider.Model;
+
+namespace PELDAREL.OptimaDataProvider
+{
+    public partial class OptimaDataProvider : IDataProvider, IUserDataProvider, IConfigurationProvider, IEmployeeDataProvider, ICompanyDataProvider, IInternalDataProvider
+    {
+        /// <summary>
+        /// The company argument is not used; the database comes from CompanyDb. Filters on calendar
+        /// month and year only, so month 3 of 2020 matches every day of March 2020.
+        /// </summary>
+        public IEnumerable<IContribution> GetContributionsSentToFinancialInstitution(ICompany company, int month, int year)
+        {
+            using (var db = CompanyDb)
+            {
+                // Read-only query; AsNoTracking avoids change tracking, and ToList runs it before
+                // the context is disposed.
+                return db.PpkSkladkiTfi
+                    .AsNoTracking()
+                    .Where(x => x.ContributionDate.Month.Equals(month) && x.ContributionDate.Year.Equals(year))
+                    .Select(x => new Contribution
+                    {
+                        EmployeeId = x.EmployeeId,
+                        ContributionDate = x.ContributionDate,
+                        BasePay = x.BasePay,
+                        EmployeeBase = x.EmployeeBase,
+                        EmployerBase = x.EmployerBase,
+                        EmployerExtra = x.EmployerExtra,
+                        EmployeeExtra = x.EmployeeExtra,
+                        EmployeeBaseDecresed = x.EmployeeBaseDecresed                        
+                    })
+                    .ToList();
+            }
+        }
+        public IEnumerable<IEmployeeBasicInfo> GetPpkParticipantsWithNoPpkContributions(ICompany company, int month, int year)
+        {
+            // The company argument is ignored; false selects participants without contributions.
+            return GetEmployeesWithPpkContributions(false, month, year);
+        }
+
+        public IEnumerable<IEmployeeBasicInfo> GetEmployeesWithPpkContributions(ICompany company, int month, int year)
+        {
+            // The company argument is ignored; true selects employees with contributions.
+            return GetEmployeesWithPpkContributions(true, month, year);
+        }
+
+        public void SaveContributionsSentToFinancialInstitution(ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
+        {
+            using (var db = CompanyDb)
+            {
+                // Deletes every stored row whose employee, month and year match an incoming item,
+                // so re-sending a month replaces rather than duplicates it. The join is against an
+                // in-memory collection, so EF Core may evaluate it on the client after loading the
+                // table.
+                db.PpkSkladkiTfi.RemoveRange(db.PpkSkladkiTfi.Join(
+                    financialInstitutionData,
+                    tfi => new { EmployeeId = tfi.EmployeeId, Month = tfi.ContributionDate.Month, Year = tfi.ContributionDate.Year },
+                    fid => new { EmployeeId = fid.EmployeeId, Month = fid.ContributionDate.Month, Year = fid.ContributionDate.Year },
+                    (tfi, fid) => tfi
+                ));
+
+                // Added after the removal but saved in the same SaveChanges call, so the deletes
+                // and inserts commit together. Several incoming items for the same employee and
+                // month are all inserted.
+                db.PpkSkladkiTfi.AddRange(financialInstitutionData.Select(x => new EmployeeTfiContribution
+                {
+                    EmployeeId = x.EmployeeId,
+                    BasePay = x.BasePay,
+                    ContributionDate = x.ContributionDate,
+                    EmployeeBase = x.EmployeeBase,
+                    EmployerBase = x.EmployerBase,
+                    EmployeeExtra = x.EmployeeExtra,
+                    EmployerExtra = x.EmployerExtra,
+                    EmployeeBaseDecresed = x.EmployeeBaseDecresed
+                }));
+
+                db.SaveChanges();
+            }
+        }
+
+        public void SaveHistoryOfContributionsSentToFinancialInstitution(ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
+        {
+            using (var db = CompanyDb)
+            {
+                // History is only appended, never replaced, so saving the same data twice stores
+                // it twice.
+                var historyEntities = financialInstitutionData.Select(x => new EmployeeTfiContributionHistory
+                {
+                    EmployeeId = x.EmployeeId,
+                    BasePay = x.BasePay,
+                    ContributionDate = x.ContributionDate,
+                    EmployeeBase = x.EmployeeBase,
+                    EmployerBase = x.EmployerBase,
+                    EmployeeExtra = x.EmployeeExtra,
+                    EmployerExtra = x.EmployerExtra,
+                    EmployeeBaseDecresed = x.EmployeeBaseDecresed
+                });
+
+                db.PpkSkladkiTfiHistoria.AddRange(historyEntities);
+                db.SaveChanges();
+            }
+        }
+    }
+}

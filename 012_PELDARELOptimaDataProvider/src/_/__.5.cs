@@ -1,0 +1,8 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+
+namespace 뚟
+{
+    partial class 뚟뛅 : ModelSnapshot
+    {
+    }
+}
