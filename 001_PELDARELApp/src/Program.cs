@@ -11,6 +11,7 @@ namespace PELDAREL.App
     using Microsoft.Extensions.Configuration;
     using Microsoft.Extensions.FileProviders;
     using PELDAREL.Utils;
+    using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
     public class Program
     {

@@ -169,7 +169,8 @@ namespace PELDAREL.App
             services.AddTransient<AsyncOperations>();
             services.AddScoped<ICommunicationContext, TfiCommunicationContext>();
 
-            services.AddMvc()
+            services.AddMvc(o => o.EnableEndpointRouting = false)
+                .AddNewtonsoftJson()
                 .AddRazorPagesOptions(options =>
                 {
                     // Both the root page route and the area route map the empty path to the
@@ -180,7 +181,6 @@ namespace PELDAREL.App
                         "/Welcome",
                         string.Empty);
                     options.Conventions.AuthorizeAreaFolder("Identity", "/Account/Manage");
-                    options.AllowAreas = true;
                 }).SetCompatibilityVersion(CompatibilityVersion.Version_2_2);
 
             // SignalR
@@ -295,7 +295,8 @@ namespace PELDAREL.App
             app.UseSession();
 
             // SignalR
-            app.UseSignalR(routes =>
+            app.UseRouting();
+            app.UseEndpoints(routes =>
             {
                 routes.MapHub<ImportHub>("/notificationHub");
             });

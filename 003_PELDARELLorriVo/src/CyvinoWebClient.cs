@@ -634,7 +634,7 @@ namespace PELDAREL.LorriVo
                 }
             };
 
-            var response = await SendResource(isBasePercentageChange ? RequestCode.dekl_ucz_zmiana_p : RequestCode.dekl_ucz_zmiana_w, order);
+            var response = await SendResource(isBasePercentageChange ? RequestCode.dekl_ucz_zmiana_skladki_pod : RequestCode.dekl_ucz_zmiana_skladki_dod, order);
             if (!response.IsSuccess)
             {
                 return ResponseStatus.Failure();
@@ -644,7 +644,7 @@ namespace PELDAREL.LorriVo
         }
 
         /// <summary>
-        /// isAutoReOptIn selects dekl_ucz; otherwise dekl_ucz_ponowna is sent.
+        /// isAutoReOptIn selects dekl_ucz_wznowienie_4_lata; otherwise dekl_ucz_wznowienie is sent.
         /// </summary>
         public async Task<ResponseStatus> ReOptIn(IEmployeeDetails employee, ICompanyDetails company, bool isAutoReOptIn)
         {
@@ -674,7 +674,7 @@ namespace PELDAREL.LorriVo
                 }
             };
 
-            var response = await SendResource(isAutoReOptIn ? RequestCode.dekl_ucz : RequestCode.dekl_ucz_ponowna, order);
+            var response = await SendResource(isAutoReOptIn ? RequestCode.dekl_ucz_wznowienie_4_lata : RequestCode.dekl_ucz_wznowienie, order);
             if (response.IsSuccess)
             {
                 return ResponseStatus.Success(participants.Select(p => p.Participant.EmployeeId).ToList());

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using RDPFileLib;
 
 static class Module1

@@ -6,7 +6,6 @@ using System.Linq;
 using PELDAREL.Data.Common;
 using PELDAREL.Resources;
 using NPOI.SS.UserModel;
-using 뙎;
 
 namespace PELDAREL.DataImport
 {
@@ -68,7 +67,7 @@ namespace PELDAREL.DataImport
             List<IContributionDeclaration> declarations = new List<IContributionDeclaration>();
             List<Tuple<IEmployee, IContributionDeclaration, int>> returnList = new List<Tuple<IEmployee, IContributionDeclaration, int>>();
             // A wrong header stops the import with one error and an empty result.
-            if (!IsHeaderValid(sheet, new List<IColumn>(뚗.뚭뙆)))
+            if (!IsHeaderValid(sheet, new List<IColumn>(EmployeeDefinitions.FullList)))
             {
                 importErrors.Add(RegStr.示混);
                 return returnList;
@@ -84,10 +83,10 @@ namespace PELDAREL.DataImport
                     IContributionDeclaration declaration = new ContributionDeclaration();
                     var row1 = sheet.GetRow(i);
                     bool errorFlag = false;
-                    for (int j = 0; j < 뚗.뚭뙆.Count; j++)
+                    for (int j = 0; j < EmployeeDefinitions.FullList.Count; j++)
                     {
                         var cell = row1.GetCell(j);
-                        EmployeeColumnDefinition column = 뚗.뚭뙆[j];
+                        EmployeeColumnDefinition column = EmployeeDefinitions.FullList[j];
                         try
                         {
                             // Passing null to a required column's setter lets that setter throw.
@@ -131,7 +130,7 @@ namespace PELDAREL.DataImport
                                     }
                                     else
                                     {
-                                        date = cell.DateCellValue;
+                                        date = cell.DateCellValue.Value;
                                     }
 
                                     column.Setter(employee, declaration, date);
@@ -175,7 +174,7 @@ namespace PELDAREL.DataImport
             var sheet = workbook.GetSheetAt(0);
             List<ContributionImportResult> result = new List<ContributionImportResult>();
 
-            if (!IsHeaderValid(sheet, new List<IColumn>(뚗.뚭뙊)))
+            if (!IsHeaderValid(sheet, new List<IColumn>(ContributionDefinitions.FullList)))
             {
                 importErrors.Add(RegStr.示混);
                 return result;
@@ -189,10 +188,10 @@ namespace PELDAREL.DataImport
                     var row1 = sheet.GetRow(i);
                     ContributionImportResult entry = new ContributionImportResult();
                     bool errorFlag = false;
-                    for (int j = 0; j < 뚗.뚭뙊.Count; j++)
+                    for (int j = 0; j < ContributionDefinitions.FullList.Count; j++)
                     {
                         var cell = row1.GetCell(j);
-                        ContributionColumnDefinition column = 뚗.뚭뙊[j];
+                        ContributionColumnDefinition column = ContributionDefinitions.FullList[j];
                         // RowNumber is the 0-based sheet index, unlike the i + 1 used for
                         // employees.
                         entry.RowNumber = i;

@@ -32,7 +32,7 @@ namespace PELDAREL.DataImport
             var numberCellStyle = workbook.CreateCellStyle();
             // One style is created and shared by every numeric cell, because workbooks limit how
             // many styles they can hold.
-            numberCellStyle.DataFormat = workbook.CreateDataFormat().GetFormat(RegStr.文.PadRight(11, RegId.客));
+            numberCellStyle.DataFormat = workbook.CreateDataFormat().GetFormat(RegStr.文.PadRight(11, RegId.客[0]));
 
             foreach (var employee in data)
             {

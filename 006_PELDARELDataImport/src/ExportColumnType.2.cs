@@ -16,6 +16,22 @@ namespace PELDAREL.DataImport
         /// <summary>
         /// The numeric
         /// </summary>
-        Numeric
+        Numeric,
+        /// <summary>
+        /// The string
+        /// </summary>
+        String,
+        /// <summary>
+        /// The decimal
+        /// </summary>
+        Decimal,
+        /// <summary>
+        /// The money
+        /// </summary>
+        Money,
+        /// <summary>
+        /// The currency
+        /// </summary>
+        Currency
     }
 }

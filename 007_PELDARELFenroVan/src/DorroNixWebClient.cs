@@ -17,9 +17,11 @@ using PELDAREL.FenroVan.Model;
 using PELDAREL.FenroVan.Model.ContractApi;
 using PELDAREL.FenroVan.Model.PPK;
 using PELDAREL.FenroVan.Model.Response;
+using ContractStatus = PELDAREL.FenroVan.Model.ContractStatus;
 using PELDAREL.Utils;
 // ReSharper disable once RedundantUsingDirective - .NetCore dropped local defined extensions completely
 using PELDAREL.Utils.Extensions;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.FenroVan
 {
@@ -40,7 +42,7 @@ namespace PELDAREL.FenroVan
         /// </summary>
         private bool jsonLogging = AppConstants.IsTestMode && !AppConstants.IsPenTestMode;
 
-        public DorroNixWebClient(IConfiguration configuration, ILogger<DorroNixWebClient> logger, ICommunicationContext communicationContext, ITokenCache tokenCache = null)
+        public DorroNixWebClient(IConfiguration configuration, ILogger<DorroNixWebClient> logger, ICommunicationContext communicationContext = null, ITokenCache tokenCache = null)
         {
             this.logger = logger;
             _communicationContext = communicationContext;
@@ -117,7 +119,7 @@ namespace PELDAREL.FenroVan
             var (nip, publicReferenceNumber) = await DoSubmitContract(contract);
             // The REGON is recorded only after a successful submission. A throw from the request
             // skips it.
-            _communicationContext?.SetRegon(contract.Company.RegonNumber, $"Submitting contract");
+            _communicationContext?.SetRegon(contract.Regon, $"Submitting contract");
 
             return publicReferenceNumber;
         }
@@ -131,7 +133,7 @@ namespace PELDAREL.FenroVan
         public async Task<string> SubmitContractV2(Contract contract)
         {
             var (nip, publicReferenceNumber) = await DoSubmitContract(contract);
-            _communicationContext?.SetRegon(contract.Company.RegonNumber, $"Submitting contract");
+            _communicationContext?.SetRegon(contract.Regon, $"Submitting contract");
 
             return publicReferenceNumber;
         }
@@ -139,7 +141,7 @@ namespace PELDAREL.FenroVan
         public async Task<string> SubmitContractV2(LeadManagementContractDto contractDto)
         {
             var (nip, publicReferenceNumber) = await DoSubmitContractV2(contractDto);
-            _communicationContext?.SetRegon(contractDto.REGON, $"Submitting contract");
+            _communicationContext?.SetRegon(contractDto.LeadPpkRegisterData?.Regon, $"Submitting contract");
 
             return publicReferenceNumber;
         }
@@ -175,7 +177,7 @@ namespace PELDAREL.FenroVan
             return result != null;
         }
 
-        public async Task<(string result, bool processed)> CheckContractStatus(ContractStatus statusRequest)
+        public async Task<(string contractStatus, bool isOfferValid)> CheckContractStatus(ContractStatus statusRequest)
         {
             var requestUri = $"contrstat?connId={connectionId}";
 
@@ -229,12 +231,12 @@ namespace PELDAREL.FenroVan
                 Transfers = transfers
             };
 
-            var (result, content) = await PostForm<IEnumerable<IFundsTransfer>, FundsTransferDto>
+            var (result, content) = await PostForm<List<FundsTransferItem>, FundsTransferDto>
                 (landingPageClient, requestUri, dto);
             return result;
         }
 
-        public async Task<List<(string empNumber, long ppkId)>> ParticipantRegistration(string contractNumber, string secret, IEnumerable<IEmployeeDetails> employees, ICompanyDetails companyDetails)
+        public async Task<List<(string aivaId, long ppkId)>> ParticipantRegistration(string contractNumber, string secret, IEnumerable<IEmployeeDetails> employees, ICompanyDetails companyDetails)
         {            
             var requestUri = $"persreg?cons={contractNumber}&connId={connectionId}";
             var packet = new ParticipantRegistration
@@ -244,12 +246,7 @@ namespace PELDAREL.FenroVan
                     Number = contractNumber,
                     Secret = secret
                 },
-                EmployeeList = employees.Select(e => 
-                {
-                    e.Country.Name = e.Country.Iso2Code;
-                    e.Occupation.Name = e.Occupation.Code;
-                    return new PersonData(e);
-                }),
+                EmployeeList = employees.Select(e => new PersonData(e)),
                 Company = companyDetails
             };
 
@@ -278,12 +275,7 @@ namespace PELDAREL.FenroVan
                     Number = contractNumber,
                     Secret = secret
                 },
-                EmployeeList = employees.Select(e => 
-                {
-                    e.Country.Name = e.Country.Iso2Code;
-                    e.Occupation.Name = e.Occupation.Code;
-                    return new PersonData(e);
-                }),
+                EmployeeList = employees.Select(e => new PersonData(e)),
                 Company = companyDetails
             };
 
@@ -312,15 +304,15 @@ namespace PELDAREL.FenroVan
             };
             // 0 marks the default rate and 1 a declared different rate. The default case always
             // sends the default rate value, whatever else is stored.
-            var declaredRateType = employeeDetails.DeclaredContributionRate == (uint)ContributionRates.Default ? 0 : 1;
-            var declareRate = employeeDetails.DeclaredContributionRate == (uint)ContributionRates.Default
-                ? (byte)ContributionRates.Default : (byte)employeeDetails.DeclaredContributionRate;
+            var declaredRateType = employeeDetails.ContributionDeclaration.EmployeePercentageBase == (uint)ContributionRates.Default ? 0 : 1;
+            var declareRate = employeeDetails.ContributionDeclaration.EmployeePercentageBase == (uint)ContributionRates.Default
+                ? (byte)ContributionRates.Default : (byte)employeeDetails.ContributionDeclaration.EmployeePercentageBase;
 
             var declaration = new Declaration
             {
                 Credentials = credentials,
-                ChangeDate = employeeDetails.EmployeeDate,
-                PpkId = employeeDetails.PpkId,
+                ChangeDate = type == BellalinDeclarationType.RESIGNATION ? employeeDetails.Employee.PpkOptOutDate : employeeDetails.Employee.PpkOptInDate,
+                PpkId = PpkIds.Parse(fiData?.EmployeeFinancialInstitutionId),
                 DeclarationType = type.ToString(),
                 RateType = declaredRateType == 0
                     ? ContributionRateType.Default.ToString()
@@ -339,7 +331,8 @@ namespace PELDAREL.FenroVan
 
             // The PPK id returned by the server replaces the employee's id in place, so the
             // caller's object reflects the registration.
-            employeeDetails.PpkId = result.PpkId;
+            if (fiData != null)
+                fiData.EmployeeFinancialInstitutionId = result.PpkId.ToString();
             return true;
         }
 
@@ -358,7 +351,7 @@ namespace PELDAREL.FenroVan
             {
                 // Only contributions with a positive employee or employer part are sent. Rows
                 // where both parts are zero or negative are dropped.
-                var ee = conts.Where(x => (x.EmployeeContribution > 0M || x.EmployerContribution > 0M) && x.PpkId == emp.PpkId);
+                var ee = conts.Where(x => (x.EmployeeBase + x.EmployeeExtra > 0M || x.EmployerBase + x.EmployerExtra > 0M) && x.EmployeeId == emp.Employee.EmployeeId);
                 payments.AddRange(ee.Select(x =>
                 {
                     var pay = new ContractPayment(x, emp);
@@ -367,8 +360,8 @@ namespace PELDAREL.FenroVan
                     // must have at least as many entries as employees, or an
                     // ArgumentOutOfRangeException is thrown. For example, with 3 employees and 2
                     // entries, the third employee without a match fails.
-                    pay.AccountNumber = tfiData.FirstOrDefault(a => a.PpkId == x.PpkId)?.AccountNumber ??
-                                        tfiData[count].AccountNumber;
+                    pay.AccountNumber = tfiData.FirstOrDefault(a => a.EmployeeId == x.EmployeeId)?.EmployeeFinancialInstitutionId ??
+                                        tfiData[count].EmployeeFinancialInstitutionId;
 
                     return pay;
                 }));
@@ -387,9 +380,9 @@ namespace PELDAREL.FenroVan
                 ContributionCommand = contributionCommand
             };
 
-            var (result, content) = await PostForm<Dictionary<string, List<IContribution>>, ContractPaymentAutoDto>
+            var (result, content) = await PostForm<Dictionary<string, List<AcceptedContribution>>, ContractPaymentAutoDto>
                 (jsonClient, requestUri, auto);
-            return result;
+            return result?.ToDictionary(r => r.Key, r => r.Value.Cast<IContribution>().ToList());
         }
 
         public async Task<bool> ContributionCorrections(string contractNumber,
@@ -407,12 +400,12 @@ namespace PELDAREL.FenroVan
             {
                 // Unlike Contributions, corrections keep zero and negative amounts, since a
                 // correction may reduce a payment.
-                var ee = conts.Where(x => x.PpkId == emp.PpkId);
+                var ee = conts.Where(x => x.EmployeeId == emp.Employee.EmployeeId);
                 payments.AddRange(ee.Select(x =>
                 {
                     var pay = new ContractPayment(x, emp);
-                    pay.AccountNumber = tfiData.FirstOrDefault(a => a.PpkId == x.PpkId)?.AccountNumber ??
-                                        tfiData[count].AccountNumber;
+                    pay.AccountNumber = tfiData.FirstOrDefault(a => a.EmployeeId == x.EmployeeId)?.EmployeeFinancialInstitutionId ??
+                                        tfiData[count].EmployeeFinancialInstitutionId;
 
 
                     return pay;
@@ -469,7 +462,7 @@ namespace PELDAREL.FenroVan
 
         public async Task<string> CheckIfEmployeeRegistered(string contractNumber, string secret, IEmployee employee) => await DoCheckIfEmployeeRegistered(contractNumber, secret, new FiAccountNumberDataGetterAdapter(employee));
 
-        public async Task<string> CheckIfEmployeeRegistered(string contractNumber, string secret, IEmployeeShortInfo employee) => await DoCheckIfEmployeeRegistered(contractNumber, secret, employee);
+        public async Task<string> CheckIfEmployeeRegistered(string contractNumber, string secret, IEmployeeShortInfo employee) => await DoCheckIfEmployeeRegistered(contractNumber, secret, new FiAccountNumberDataGetterAdapter(employee));
 
         private async Task<string> DoCheckIfEmployeeRegistered(string contractNumber, string secret, IFiAccountNumberDataGetter accGetter)
         {
@@ -494,13 +487,13 @@ namespace PELDAREL.FenroVan
         {
             var fi = new FinancialInstitutionEmployeeData
             {
-                AccountNumber = newEmployee.AccountNumber
+                AccountNumber = fiData?.EmployeeFinancialInstitutionId
             };
             var package = new PersonIdentificationChange
             {
                 EmployeeData = new PersonData(newEmployee),
                 FinancialInstitutionEmployeeData = fi,
-                PpkId = (long)oldEmployee.PpkId,
+                PpkId = PpkIds.Parse(fiData?.EmployeeFinancialInstitutionId),
                 Credentials = new Credentials
                 {
                     Number = contractNumber,
@@ -538,15 +531,15 @@ namespace PELDAREL.FenroVan
 
             var fi = new FinancialInstitutionEmployeeData
             {
-                AccountNumber = employeeFiData.AccountNumber
+                AccountNumber = employeeFiData.EmployeeFinancialInstitutionId
             };
 
             var dismissData = new EmployeeDismissDto
             {
-                BellalinClose = employee.BellalinClose,
-                BellalinID = employee.BellalinID,
-                ChangeDate = employee.ChangeDate,
-                PpkId = (long)employee.PpkId,
+                BellalinClose = employee.DateOfTermination.HasValue,
+                BellalinID = employeeFiData.EmployeeFinancialInstitutionId,
+                ChangeDate = employee.DateOfTermination,
+                PpkId = PpkIds.Parse(employeeFiData.EmployeeFinancialInstitutionId),
                 EmployeeData = new PersonData(employee),
                 FinancialInstitutionEmployeeData = fi,
                 Credentials = credentials
@@ -564,7 +557,7 @@ namespace PELDAREL.FenroVan
 
             // A default rate is sent as "default" with rate 0. Any other value is sent as
             // "different" with the declared rate.
-            var ok = employeeData.DeclaredContributionRate == AppConstants.DefaultPpkContribution;
+            var ok = employeeData.ContributionDeclaration.EmployeePercentageBase == AppConstants.DefaultPpkContribution;
             if (ok)
             {
                 ratetype = "default";
@@ -573,18 +566,18 @@ namespace PELDAREL.FenroVan
             else
             {
                 ratetype = "different";
-                declaredrate = (uint)employeeData.DeclaredContributionRate;
+                declaredrate = (uint)employeeData.ContributionDeclaration.EmployeePercentageBase;
             }
 
             var changeData = new ActiveChange
             {
-                ChangeDate = employeeData.ChangeRateDate,
+                ChangeDate = employeeData.ContributionDeclaration.EmployeePercentageBaseChangeDate,
                 RateType = ratetype,
                 DeclaredRate = declaredrate,
-                PpkId = employeeData.PpkId,
+                PpkId = PpkIds.Parse(employeeFiData.EmployeeFinancialInstitutionId),
                 FinancialInstitutionEmployeeData = new FinancialInstitutionEmployeeData
                 {
-                    AccountNumber = employeeFiData.AccountNumber
+                    AccountNumber = employeeFiData.EmployeeFinancialInstitutionId
                 },
                 ContributionKind = contributionKind,
                 Credentials = new Credentials
@@ -596,6 +589,12 @@ namespace PELDAREL.FenroVan
 
             var (result, content) = await PostForm<ConfirmationDto, ActiveChange>(jsonClient, url, changeData);
             return result.Confirmed;
+        }
+
+        public void Dispose()
+        {
+            jsonClient?.Dispose();
+            landingPageClient?.Dispose();
         }
 
 #region Help and misc

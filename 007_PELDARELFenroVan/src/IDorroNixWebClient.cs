@@ -5,6 +5,7 @@ using PELDAREL.FenroVan.Model.PPK;
 using PELDAREL.FenroVan.Model.Response;
 using ContractCreationResponse = PELDAREL.FenroVan.Model.Response.ContractCreationResponse;
 using ICompanyDetails = PELDAREL.Data.Common.ICompanyDetails;
+using ContractStatus = PELDAREL.FenroVan.Model.ContractStatus;
 
 namespace PELDAREL.FenroVan
 {
@@ -16,7 +17,7 @@ namespace PELDAREL.FenroVan
 	/// Contract for the pension plan service client; every call after contract creation is keyed by
 	/// contract number and secret.
 	/// </summary>
-	public interface IDorroNixWebClient
+	public interface IDorroNixWebClient : IDisposable
 	{
 		Task<string> SubmitContract(Contract contract);
 

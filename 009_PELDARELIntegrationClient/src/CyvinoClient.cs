@@ -1,3 +1,4 @@
+
 namespace PELDAREL.IntegrationClient
 {
     using System;
@@ -19,6 +20,7 @@ namespace PELDAREL.IntegrationClient
     using PELDAREL.LorriVo;
     using PELDAREL.LorriVo.Responses;
     using PELDAREL.Utils;
+    using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
     internal class CyvinoClient : IIntegrationClient
     {
@@ -269,6 +271,21 @@ namespace PELDAREL.IntegrationClient
         public async Task<ResponseStatus> Declaration(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data, bool isBasePercentage)
         {
             return await this._client.ChangeDeclaration(employee, company, isBasePercentage);
+        }
+
+        /// <summary>
+        /// The Cyvino orders have no dismissal notice.
+        /// </summary>
+        public Task<ResponseStatus> DismissEmployee(IEmployee employee, IFinancialInstitutionEmployeeData data)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>
+        /// Configured in the constructor from the stored secrets; the options carry nothing.
+        /// </summary>
+        public void Configure(IntegrationClientOptions options)
+        {
         }
 
         public async Task<(string, IEnumerable<IContribution>)> Contributions(

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
-using PELDAREL.BellalinIntegration;
+using PELDAREL.FenroVan;
 using PPK.Common;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
@@ -13,14 +13,14 @@ using PELDAREL.Data.Enums;
 using PELDAREL.IntegrationClient.Clients;
 using PELDAREL.IntegrationClient.Model;
 using PELDAREL.Utils;
-using BellalinDeclarationType = PELDAREL.BellalinIntegration.Model.PPK.BellalinDeclarationType;
-using PPK_TransactionType = PELDAREL.BellalinIntegration.Model.PPK.TransactionType;
+using BellalinDeclarationType = PELDAREL.FenroVan.Model.PPK.BellalinDeclarationType;
+using PPK_TransactionType = PELDAREL.FenroVan.Model.PPK.TransactionType;
 using TransactionType = PELDAREL.Data.Enums.TransactionType;
 #nullable enable
 namespace PELDAREL.IntegrationClient
 {
     /// <summary>
-    /// Integration client to use when institution uses DorroNix method of communication. Wraps around <see cref="PPK.BellalinIntegration.DorroNixWebClient"/>
+    /// Integration client to use when institution uses DorroNix method of communication. Wraps around <see cref="PELDAREL.FenroVan.DorroNixWebClient"/>
     /// </summary>
     public class DorroNixClient : IIntegrationClient
     {
@@ -78,12 +78,12 @@ namespace PELDAREL.IntegrationClient
             {
                 // This blocks on the async call inside the constructor; the NIP is sent without
                 // dashes.
-                var contractId = _bellalinWebClient.CheckContractStatus(new BellalinIntegration.Model.ContractStatus
+                var contractId = _bellalinWebClient.CheckContractStatus(new FenroVan.Model.ContractStatus
                 {
                     Nip = company.Nip.Replace("-", ""),
                     Regon = company.Regon,
                     Secret = _secret
-                }).Result;
+                }).Result.contractStatus;
                 // The contract id is persisted only when both it and the agreement number are
                 // present; otherwise it stays empty and _isConfigured ends up false.
                 if (!string.IsNullOrEmpty(contractId) && !string.IsNullOrEmpty(agreement.AgreementNumber))
@@ -200,19 +200,19 @@ namespace PELDAREL.IntegrationClient
         /// <inheritdoc/>
         public async Task<ResponseStatus> ReOptIn(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            return await _bellalinWebClient.ParticipantDeclaration(_secret2_ContractId, _secret, employee, BellalinDeclarationType.ReOptIn, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
+            return await _bellalinWebClient.ParticipantDeclaration(_secret2_ContractId, _secret, employee, BellalinDeclarationType.RESUME, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
         }
 
         /// <inheritdoc/>
         public async Task<ResponseStatus> AutoReOptIn(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            return await _bellalinWebClient.ParticipantDeclaration(_secret2_ContractId, _secret, employee, BellalinDeclarationType.AutoReOptIn, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
+            return await _bellalinWebClient.ParticipantDeclaration(_secret2_ContractId, _secret, employee, BellalinDeclarationType.AUTOMATIC_RESUME, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
         }
 
         /// <inheritdoc/>
         public async Task<ResponseStatus> OptOut(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            return await _bellalinWebClient.ParticipantDeclaration(_secret2_ContractId, _secret, employee, BellalinDeclarationType.OptOut, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
+            return await _bellalinWebClient.ParticipantDeclaration(_secret2_ContractId, _secret, employee, BellalinDeclarationType.RESIGNATION, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
         }
 
         /// <inheritdoc/>
@@ -222,7 +222,25 @@ namespace PELDAREL.IntegrationClient
         }
 
         /// <inheritdoc/>
-        public async Task<(string failureMessage, IEnumerable<IContribution> successfulContributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails,
+        public async Task<ResponseStatus> Declaration(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data, bool isBasePercentage)
+        {
+            return await _bellalinWebClient.ChangeDeclaration(_secret2_ContractId, _secret, employee, data, isBasePercentage ? "basic" : "extra") ? ResponseStatus.Success() : ResponseStatus.Failure();
+        }
+
+        /// <inheritdoc/>
+        public async Task<ResponseStatus> DismissEmployee(IEmployee employee, IFinancialInstitutionEmployeeData data)
+        {
+            return await _bellalinWebClient.DismissEmployee(_secret2_ContractId, _secret, employee, data) ? ResponseStatus.Success() : ResponseStatus.Failure();
+        }
+
+        /// <inheritdoc/>
+        public void Configure(IntegrationClientOptions options)
+        {
+            // Configured in the constructor from the stored secrets; the options carry nothing.
+        }
+
+        /// <inheritdoc/>
+        public async Task<(string clientReferenceId, IEnumerable<IContribution> updatedContributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails,
                 IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> data)
         {
             var results = await _bellalinWebClient.Contributions(_secret2_ContractId, _secret, employeeDetails, contributions, companyDetails, data);

@@ -26,6 +26,11 @@ namespace PELDAREL.IntegrationClient
         Task<ResponseStatus> Declaration(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data, bool isBasePercentage);
 
         /// <summary>
+        /// Reports the end of the employee's employment to the institution.
+        /// </summary>
+        Task<ResponseStatus> DismissEmployee(IEmployee employee, IFinancialInstitutionEmployeeData data);
+
+        /// <summary>
         /// The returned contributions may differ from those passed in, so callers should use the
         /// returned set rather than the input.
         /// </summary>
@@ -58,6 +63,7 @@ namespace PELDAREL.IntegrationClient
     [Flags]
     public enum SupportedOperations
     {
+        None = 0,
         Registration = 1 << 0,
         Declaration = 1 << 1,
         Contribution = 1 << 2,
@@ -77,10 +83,36 @@ namespace PELDAREL.IntegrationClient
         /// </summary>
         ReturnsIdOnRegistration = 1 << 13,
         UpdateTransaction = 1 << 14,
+        Transfer = 1 << 15,
         /// <summary>
-        /// Bit 15 is the highest used, so the value still fits in 16 bits of the int-backed enum.
+        /// The first sixteen bits match the custom-integration model's SupportedOperations, so a
+        /// plug-in's value converts by a plain cast. The members below are asked about by the
+        /// pages; no built-in client offers them.
         /// </summary>
-        Transfer = 1 << 15
+        Ping = 1 << 16,
+        Merge = 1 << 17,
+        OptIn = 1 << 18,
+        OptIn_CSV = 1 << 19,
+        WebOptIn = 1 << 20,
+        PostponedOptIn = 1 << 21,
+        SendOptInFile = 1 << 22,
+        SendOptOutFile = 1 << 23,
+        GenerateRezygnacjaPpk = 1 << 24,
+        SuspendPayments = 1 << 25,
+        CheckIfEmployeeExists = 1 << 26,
+        DataSending = 1 << 27,
+        NewParticipationDeclarationAdding = 1 << 28,
+        NewParticipationPersonAndContactDataAdding = 1 << 29,
+        // Other names the pages use for the operations above.
+        EmployeeRegistration = Registration,
+        RegisterParticipants = Registration,
+        ChangeSubscription = Declaration,
+        PersonalData = IdentificationChange,
+        ContactData = ContactInfoChange,
+        GetTransactions = Transaction,
+        TerminationNotification = Termination,
+        FundsTransfer = Transfer,
+        FundsTransferDeclarationForFutureRetirees = Transfer
     }
 
     /// <summary>

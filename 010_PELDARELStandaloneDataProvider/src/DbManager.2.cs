@@ -1,4 +1,3 @@
-using System.Data.SQLite;
 using System.IO;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.Data.Sqlite;
@@ -16,7 +15,7 @@ namespace PELDAREL.StandaloneDataProvider
         private readonly string _dbName = "OptimaBusinessHR_new.db3";
         private readonly string _demoDbName = "DemoPPK.db3";
         private readonly string _configDbName = "AppConfig.db3";
-        private readonly string _dbConfigName = "AppConfig.json";
+        private readonly string _dbConfigName = "appsettings.json";
         private readonly IHostingEnvironment _hostingEnvironment;
         private readonly bool _demoMode;
 
@@ -29,6 +28,7 @@ namespace PELDAREL.StandaloneDataProvider
         public void CreateDemoDb()
         {
             var source = Path.Combine(_hostingEnvironment.WebRootPath, "Data", _demoDbName);
+            if (!File.Exists(source)) PPKDataContext.CreateDemoTemplate(source);
             // GetDbPath returns the working or demo database path, so the demo copy replaces
             // whatever file that path names.
             var dest = Path.Combine(GetDbPath());
@@ -45,7 +45,7 @@ namespace PELDAREL.StandaloneDataProvider
             // yields the demo file name.
             var dn = _demoMode ? _demoDbName : getConfigDb ? _configDbName : _dbName;
 
-            // The JSON file is required here, so a missing AppConfig.json under ProgramData throws
+            // The JSON file is required here, so a missing appsettings.json under ProgramData throws
             // instead of falling back to the profile folder.
             var config = new ConfigurationBuilder()
                 .SetBasePath(EnvHelper.ProgramDataFolder())

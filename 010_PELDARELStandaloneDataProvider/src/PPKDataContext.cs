@@ -15,7 +15,7 @@ using PELDAREL.Utils.Models;
 using System;
 using System.Data;
 using System.Data.Common;
-using System.Data.SQLite;
+using SQLiteConnection = Microsoft.Data.Sqlite.SqliteConnection;
 using System.IO;
 using System.Linq;
 
@@ -225,7 +225,7 @@ namespace PELDAREL.StandaloneDataProvider
 			// so quotes inside it cannot break the statement.
 			var quotedKey = Quote(connection, key);
 			var command = connection.CreateCommand();
-			command.CommandText = "KEY_COMMAND_PREFIX" + quotedKey;
+			command.CommandText = "PRAGMA key = " + quotedKey;
 			command.ExecuteNonQuery();
 		}
 
@@ -247,15 +247,15 @@ namespace PELDAREL.StandaloneDataProvider
 			// _key is updated before the rekey runs and stays updated if it throws.
 			_key = key;
 			var command = connection.CreateCommand();
-			command.CommandText = "REKEY_COMMAND_PREFIX" + Quote(connection, key);
+			command.CommandText = "PRAGMA rekey = " + Quote(connection, key);
 			command.ExecuteNonQuery();
 		}
 
 		private static string Quote(SQLiteConnection connection, string value)
 		{
 			var command = connection.CreateCommand();
-			command.CommandText = "QUOTE_QUERY";
-			command.Parameters.AddWithValue("QUOTE_PARAMETER", value);
+			command.CommandText = "SELECT quote($value);";
+			command.Parameters.AddWithValue("$value", value);
 			return (string)command.ExecuteScalar();
 		}
 
@@ -664,6 +664,7 @@ namespace PELDAREL.StandaloneDataProvider
 
 		protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
 		{
+			optionsBuilder.ReplaceService<Microsoft.EntityFrameworkCore.Query.IQueryTranslationPreprocessorFactory, StandaloneQueryTranslationPreprocessorFactory>();
 			// Options supplied through the private constructor take precedence; this fallback
 			// applies only to the parameterless constructor.
 			if (optionsBuilder.IsConfigured)

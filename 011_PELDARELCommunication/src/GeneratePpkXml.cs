@@ -38,7 +38,7 @@ namespace PELDAREL.Communication
         {
             return await GenerateXml(
                 Routes.ParticipantRegistration,
-                new ParticipantRegistration(employees, companyDetails, employeesFiData),
+                new XmlParticipantContainer(employees, companyDetails, employeesFiData),
                 true);
         }
 
@@ -61,14 +61,14 @@ namespace PELDAREL.Communication
         {
             return await GenerateXml(
                 Routes.Contribution,
-                new ContributionModel(employeeDetails, contributions, companyDetails, employeesFiData));
+                new EPPKFile(employeeDetails, contributions, companyDetails, employeesFiData));
         }
 
         public async Task<XmlDocument> ContributionCorrection(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> employeesFiData)
         {
             return await GenerateXml(
                 Routes.ContributionCorrection,
-                new ContributionCorrectionModel(employeeDetails, contributions, companyDetails, employeesFiData));
+                new EPPKFormcc(employeeDetails, contributions, companyDetails, employeesFiData));
         }
 
         public async Task<XmlDocument> ParticipantDeclaration(IEnumerable<ParticipantDeclarationContainer> declarations, ICompanyDetails companyDetails)
@@ -76,7 +76,7 @@ namespace PELDAREL.Communication
             var declarationsList = declarations.ToList();
             return await GenerateXml(
                 Routes.ParticipantDeclarationPlan,
-                new ParticipantDeclarationPlan(declarationsList, companyDetails),
+                new XmlWithParticipants(declarationsList, companyDetails),
                 declarationsList.Any(p => p.Type.Equals(ParticipantDeclarationType.Renewal) || p.Type.Equals(ParticipantDeclarationType.Renewal4)));
         }
 
@@ -84,7 +84,7 @@ namespace PELDAREL.Communication
         {
             return await GenerateXml(
                 Routes.EmployeeTermination,
-                new EmployeeTermination(employees, companyDetails, employeesFiData));
+                new EPPKFormoa(employees, companyDetails, employeesFiData));
         }
 
         public async Task<XmlDocument> FundsTransfer(ICompanyDetails companyDetails, IEmployee employee, IEnumerable<IFinancialInstitutionEmployeeData> employeeFiData, IEnumerable<IFundsTransfer> transferData)
@@ -162,7 +162,7 @@ namespace PELDAREL.Communication
                 var participant = employee;
                 // Contribution messages need an opt-in date. The first participant without one
                 // stops the whole loop, so any later participants are not checked.
-                if ((xmlModel is ContributionModel || xmlModel is ContributionCorrectionModel) && participant.PpkOptInDate is null)
+                if ((xmlModel is EPPKFile || xmlModel is EPPKFormcc) && participant.PpkOptInDate is null)
                 {
                     result.Add($"{participant.LastName}, {participant.FirstName} - {Validation.NoPpkOptInDate}");
                     break;
@@ -171,7 +171,7 @@ namespace PELDAREL.Communication
                 // validated in place of the listed one.
                 if (xmlModel is Model.ParticipantIdentificationChange)
                 {
-                    (participant, _) = xmlModel.GetAlternativeModel(participant);
+                    (participant, _) = ((IEmployee, bool))xmlModel.GetAlternativeModel(participant);
                 }
                 // A foreign participant without a PESEL must have a usable document type. Like the
                 // next check, a failure here ends validation of all remaining participants.

@@ -32,13 +32,13 @@ namespace PELDAREL.Communication
         /// <summary>
         ///     Creates employee identification change messages for all employees distinct by Fi, message per employee
         /// </summary>
-        Task<XmlDocument> ParticipantIdentificationChange(IEnumerable<(IEmployee, IEmployee)> employeePairs, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> employeesFiData);
+        Task<XmlDocument> ParticipantIdentificationChange(IEnumerable<(IEmployee oldEmployee, IEmployee newEmployee)> employeePairs, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> employeesFiData);
 
         /// <summary>
         ///     Creates employee contact information change messages for all employees distinct by Fi, message per employee
         /// </summary>
         /// <param name="companyDetails">Company details</param>
-        Task<XmlDocument> ParticipantContactChange(IEnumerable<(IEmployee, IEmployee)> employeePairs, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> employeesFiData);
+        Task<XmlDocument> ParticipantContactChange(IEnumerable<(IEmployee oldEmployee, IEmployee newEmployee)> employeePairs, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> employeesFiData);
 
         /// <summary>
         ///     Creates contributionn messages for all employees distinct by Fi, message per Fi

@@ -2,6 +2,7 @@ namespace PELDAREL.OptimaDataProvider
 {
     using System;  
     using System.Collections.Generic;  
+    using PELDAREL.OptimaDataProvider.Model;
     
     /// <summary>
     /// Entity class for one category row, mapped by Entity Framework Core. Every property is a

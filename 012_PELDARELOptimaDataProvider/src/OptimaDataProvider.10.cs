@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.Data.ValidationRules;
 using PELDAREL.OptimaDataProvider.Entities;
 using PELDAREL.OptimaDataProvider.Model;
 using PELDAREL.OptimaDataProvider.Models.Custom;
@@ -43,11 +42,11 @@ namespace PELDAREL.OptimaDataProvider
       using (var dbContext = CompanyDb)
       {
         // This is an inner join, so a transaction with no matching PracEtaty row is left out. Only
-        // employee rows whose PreDataOd..PreDataDo range contains 뙇뙑 are kept, and each kept row
+        // employee rows whose PreDataOd..PreDataDo range contains DefaultDate are kept, and each kept row
         // yields one result.
         var results = dbContext.PpkTransakcje.AsNoTracking()
           .Join(dbContext.PracEtaty.AsNoTracking(), trans => Convert.ToInt32(trans.EmployeeId), emp => emp.PrePraId, (trans, emp) => new { transaction = trans, employee = emp })
-          .Where(trans => 뙇뙑 >= trans.employee.PreDataOd && 뙇뙑 <= trans.employee.PreDataDo)
+          .Where(trans => DefaultDate >= trans.employee.PreDataOd && DefaultDate <= trans.employee.PreDataDo)
           .Select(trans => Models.Custom.TransactionInfo.CreateFrom(trans.transaction, trans.employee.PreImie1, trans.employee.PreNazwisko, trans.employee.PrePesel))
           .ToList();
         // ToList runs the query before the context is disposed at the end of the using block; a

@@ -19,31 +19,31 @@ namespace PELDAREL.OptimaDataProvider
     {
         public ICollection<ICompanyExtendedInfo> GetCompaniesExtended()
         {
-            var result = new List<_LoginData>();
+            var result = new List<CompanyExtendedInfo>();
             // Listing companies needs a valid session; an invalid one is logged with the user's
             // login and then rejected with an exception.
-            if (!뙇뛄.IsValid)
+            if (!_raports.IsValid)
             {
-                뙇뙜.LogError(a.h.뙠뚟(), 뙇뛄.User.Login);
+                _logger.LogError(a.h.뙠뚟(), _raports.User.Login);
                 throw new Exception(a.h.뙠뙠());
             }
 
             using (var context = ConfigurationDb)
             {
-                var bazy = 뙎(뙇뛄.User);
+                var bazy = GetUserDatabases(_raports.User);
                 foreach (var item in bazy)
                 {
                     // Two query shapes are built depending on the flag; both read from the server
                     // and database named by the item, so each listed company is queried in its own
                     // database.
-                    var sqlString = 뙇뙫 
+                    var sqlString = _isAsp
                         ? a.h.뙠뙏() + item.ServerSQLName + a.h.뙠뚊() + item.FullName + a.h.뙠뚥() + item.ServerSQLName + a.h.뙠뚊() + item.FullName + a.h.뙠뙖()
                         : a.h.뙠뚌() + item.ServerSQLName + a.h.뙠뚫() + item.FullName + a.h.뙠뙡() + item.ServerSQLName + a.h.뙠뚊() + item.FullName + a.h.뙠뚥() + item.ServerSQLName + a.h.뙠뚊() + item.FullName + a.h.뙠뛀();
                     try
                     {
                         // A company whose query fails or has no current row (Aktualna == 1) is
                         // left out of the result rather than failing the whole listing.
-                        var loginData = context.PieczatkiRaw.FromSql(sqlString).Where(c => c.Aktualna == 1).Select(c => new _LoginData
+                        var loginData = context.PieczatkiRaw.FromSqlRaw(sqlString).Where(c => c.Aktualna == 1).Select(c => new CompanyExtendedInfo
                         {
                             Name = item.Name,
                             FullName = string.Format(a.h.뙠뚓(), c.Nazwa1, c.Nazwa2),
@@ -76,13 +76,13 @@ namespace PELDAREL.OptimaDataProvider
                 var baza = db.Bazy.First(c => c.BazGuid.ToString() == s);
                 try
                 {
-                    return 뙇뚞.Login(뙇뛄.User.Login, 뙇뛄.Password, baza.BazNazwa);
+                    return _optima.Login(_raports.User.Login, _raports.Password, baza.BazNazwa);
                 }
                 catch (Exception ex)
                 {
-                    뙇뙜.LogError(a.h.뙠뚆());
-                    뙇뙜.LogError(a.h.뙠뚴(), 뙇뛄.User.Login, baza.BazNazwa);
-                    뙇뙜.LogError(ex, a.h.뙠뙮());
+                    _logger.LogError(a.h.뙠뚆());
+                    _logger.LogError(a.h.뙠뚴(), _raports.User.Login, baza.BazNazwa);
+                    _logger.LogError(ex, a.h.뙠뙮());
                     throw;
                 }
             }
@@ -103,7 +103,7 @@ namespace PELDAREL.OptimaDataProvider
             {
                 // Picks the stamp whose validity range covers the reference date; returns null if
                 // none does. The second name part is appended only when present.
-                return context.Pieczatki.Where(c => c.PcDataOd <= 뙇뙑 && c.PcDataDo >= 뙇뙑).Select(c => new Company
+                return context.Pieczatki.Where(c => c.PcDataOd <= DefaultDate && c.PcDataDo >= DefaultDate).Select(c => new Company
                 {
                     CompanyId = c.PcPcid.ToString(),
                     Nip = c.PcNipE,

@@ -8,7 +8,6 @@ using PELDAREL.OptimaDataProvider.Models;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.Data.Exceptions;
 using PELDAREL.Data.Filters;
 using PELDAREL.OptimaDataProvider.Models.Config;
 using PELDAREL.OptimaDataProvider.Models.Custom;

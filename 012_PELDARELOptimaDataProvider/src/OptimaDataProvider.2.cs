@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.OptimaDataProvider.Data;
 using Newtonsoft.Json;
 using PELDAREL.Utils;
 using PELDAREL.OptimaDataProvider.Entities;
@@ -99,7 +98,7 @@ namespace PELDAREL.OptimaDataProvider
                         agreement.InstitutionNameFull,
                         agreement.BankAccountNumber ?? string.Empty,
                         schemaPlatnosci,
-                        _optimaIntegration.User);
+                        _raports.User);
                     db.Kontrahenci.Add(kontrahenci);
                     // Saved at once because the generated KntKntId is needed below for the payment
                     // scheme and is returned as the institution id.
@@ -139,7 +138,7 @@ namespace PELDAREL.OptimaDataProvider
 
                     if (downloadedSchemas == null)
                     {
-                        downloadedSchemas = SchematPlatnosciNew.CreateFrom(KntKntId, bankId, bankAccountNumber, schemaPlatnosci, _optimaIntegration.User);
+                        downloadedSchemas = SchematPlatnosciNew.CreateFrom(KntKntId, bankId, bankAccountNumber, schemaPlatnosci, _raports.User);
                         db.SchematPlatnosciNew.Add(downloadedSchemas);
                         db.SaveChanges();
                         return;
@@ -154,7 +153,7 @@ namespace PELDAREL.OptimaDataProvider
 
                     if (downloadedSchemas == null)
                     {
-                        downloadedSchemas = SchematPlatnosci.CreateFrom(KntKntId, bankId, bankAccountNumber, schemaPlatnosci, _optimaIntegration.User);
+                        downloadedSchemas = SchematPlatnosci.CreateFrom(KntKntId, bankId, bankAccountNumber, schemaPlatnosci, _raports.User);
                         db.SchematPlatnosci.Add(downloadedSchemas);
                         db.SaveChanges();
                     }
@@ -231,7 +230,7 @@ namespace PELDAREL.OptimaDataProvider
             var cz_ident = GetConfigKey(K.SubjectName);
             if (cz_ident == null)
             {
-                cz_ident = CfgKlucze.CreateFrom(GetConfigKey(K.SubjectClassName).CfkCfkId, K.SubjectName, _dataOd, _dataDo, _optimaIntegration.User);
+                cz_ident = CfgKlucze.CreateFrom(GetConfigKey(K.SubjectClassName).CfkCfkId, K.SubjectName, MinDate, MaxDate, _raports.User);
                 SaveConfigKey(cz_ident);
             }
             return cz_ident.CfkCfkId;
@@ -242,20 +241,20 @@ namespace PELDAREL.OptimaDataProvider
             CfgKlucze cfgKlucz;
             using (var db = CompanyDb)
             {
-                // Of the keys whose period covers _dataOkresu, the last one found is used.
+                // Of the keys whose period covers DefaultDate, the last one found is used.
                 cfgKlucz = db.CfgKlucze
                 .LastOrDefault(ck => ck.CfkNazwa.Equals(key) &&
-                            _dataOkresu.Date >= ck.CfkOkresOd.Date && _dataOkresu.Date <= ck.CfkOkresDo.Date);
+                            DefaultDate.Date >= ck.CfkOkresOd.Date && DefaultDate.Date <= ck.CfkOkresDo.Date);
 
                 // A key is reused only if its period starts on the first day of the month of
-                // _dataOkresu. Otherwise a new key is added that runs from that day to _dataDo,
+                // DefaultDate. Otherwise a new key is added that runs from that day to MaxDate,
                 // even when a covering key exists.
-                if (cfgKlucz == null || cfgKlucz.CfkOkresOd.Date != new DateTime(_dataOkresu.Year, _dataOkresu.Month, 1).Date)
+                if (cfgKlucz == null || cfgKlucz.CfkOkresOd.Date != new DateTime(DefaultDate.Year, DefaultDate.Month, 1).Date)
                 {
-                    cfgKlucz = CfgKlucze.CreateFrom(podmiotId, key, new DateTime(_dataOkresu.Year, _dataOkresu.Month, 1), _dataDo, _optimaIntegration.User);
+                    cfgKlucz = CfgKlucze.CreateFrom(podmiotId, key, new DateTime(DefaultDate.Year, DefaultDate.Month, 1), MaxDate, _raports.User);
                     db.CfgKlucze.Add(cfgKlucz);
                 }
-                else UpdateConfigKey(cfgKlucz);
+                else SetModified(cfgKlucz);
                 db.SaveChanges();
             }
 

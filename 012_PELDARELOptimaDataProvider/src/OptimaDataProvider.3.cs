@@ -1,8 +1,6 @@
-using MiviVik.KonektorOptima.Enums;
 using MiviVik.KonektorOptima.Optima;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.Data.CommonModels.Company;
 using PELDAREL.Data.Enums;
 using PELDAREL.Data.Models;
 using PELDAREL.OptimaDataProvider.Entities;
@@ -31,7 +29,7 @@ namespace PELDAREL.OptimaDataProvider
             var wart = optimaContext.CfgWartosci.FirstOrDefault(wh => wh.CfwCfkId == subid_Wskaznika_Ogolnego);
             if (wart == null)
             {
-                wart = CfgWartosci.CreateFrom(subid_Wskaznika_Ogolnego, keyId, kfyWartosc, _inernalData.User);
+                wart = CfgWartosci.CreateFrom(subid_Wskaznika_Ogolnego, keyId, kfyWartosc, _raports.User);
                 optimaContext.CfgWartosci.Add(wart);
             }
             else
@@ -46,18 +44,18 @@ namespace PELDAREL.OptimaDataProvider
         {
 
             using var optimaContext = CompanyDb;
-            // A key matches only if the date part of InsertTime falls within its validity period,
+            // A key matches only if the date part of DefaultDate falls within its validity period,
             // ends included. When several rows match, the last one is used.
-            var cfg = optimaContext.CfgKlucze.LastOrDefault(wh => wh.CfkNazwa.Equals(nazwaKlucza) && InsertTime.Date >= wh.CfkOkresOd.Date && InsertTime.Date <= wh.CfkOkresDo.Date);
+            var cfg = optimaContext.CfgKlucze.LastOrDefault(wh => wh.CfkNazwa.Equals(nazwaKlucza) && DefaultDate.Date >= wh.CfkOkresOd.Date && DefaultDate.Date <= wh.CfkOkresDo.Date);
             if (cfg == null)
             {
-                cfg = CfgKlucze.CreateFrom(numerSlownikaZKluczami, nazwaKlucza, _okresOdKeydes, _okresDo, _inernalData.User);
+                cfg = CfgKlucze.CreateFrom(numerSlownikaZKluczami, nazwaKlucza, MinDate, MaxDate, _raports.User);
                 optimaContext.CfgKlucze.Add(cfg);
                 // This save comes before the value row is built, so that the key's generated
                 // CfkCfkId is filled in for the foreign key below.
                 optimaContext.SaveChanges();
 
-                var wart = CfgWartosci.CreateFrom(cfg.CfkCfkId, rodzajWskWypPrzedsieb, GetValueForWskRodzajWypPrzedsieb(rodzajWskWypPrzedsieb), _inernalData.User);
+                var wart = CfgWartosci.CreateFrom(cfg.CfkCfkId, rodzajWskWypPrzedsieb, GetValueForWskRodzajWypPrzedsieb(rodzajWskWypPrzedsieb), _raports.User);
                 optimaContext.CfgWartosci.Add(wart);
                 optimaContext.SaveChanges();
             }
@@ -77,18 +75,18 @@ namespace PELDAREL.OptimaDataProvider
         void SetModified(CfgKlucze cfg)
         {
             // User.Id is converted to int here, so an Id that is not numeric throws.
-            cfg.CfkOpeModId = Convert.ToInt32(_inernalData.User.Id);
-            cfg.CfkOpeModKod = _inernalData.User.Login;
-            cfg.CfkOpeModNazwisko = _inernalData.User.Name;
-            cfg.CfkTsMod = InsertTime;
+            cfg.CfkOpeModId = Convert.ToInt32(_raports.User.Id);
+            cfg.CfkOpeModKod = _raports.User.Login;
+            cfg.CfkOpeModNazwisko = _raports.User.Name;
+            cfg.CfkTsMod = DefaultDate;
 
         }
         void SetModified(CfgWartosci cfg)
         {
-            cfg.CfwOpeModId = Convert.ToInt32(_inernalData.User.Id);
-            cfg.CfwOpeModKod = _inernalData.User.Login;
-            cfg.CfwOpeModNazwisko = _inernalData.User.Name;
-            cfg.CfwTsMod = InsertTime;
+            cfg.CfwOpeModId = Convert.ToInt32(_raports.User.Id);
+            cfg.CfwOpeModKod = _raports.User.Login;
+            cfg.CfwOpeModNazwisko = _raports.User.Name;
+            cfg.CfwTsMod = DefaultDate;
         }
 
         void InsertWskaznikOgolnyWithSub(string keyName, int nuberSlownikaCfg, byte rodzajWskWypPrzedsieb, string valueForKeyWskRodzajWypPrzedsieb)
@@ -117,8 +115,8 @@ namespace PELDAREL.OptimaDataProvider
             using var optimaContext = CompanyDb;
             // Unlike the lookup in InsertWskaznikOgolny, this compares the full timestamp rather
             // than only the date.
-            var cfg = optimaContext.CfgKlucze.FirstOrDefault(wh => wh.CfkNazwa.Equals(key) && InsertTime >= wh.CfkOkresOd
-            && InsertTime <= wh.CfkOkresDo);
+            var cfg = optimaContext.CfgKlucze.FirstOrDefault(wh => wh.CfkNazwa.Equals(key) && DefaultDate >= wh.CfkOkresOd
+            && DefaultDate <= wh.CfkOkresDo);
 
             return cfg;
         }
@@ -133,7 +131,7 @@ namespace PELDAREL.OptimaDataProvider
 
                 ClientId = null,
                 Pin = null,
-                Number = _optimaApplication.GetHASPKeyNumberEx()
+                Number = _optima.GetHASPKeyNumberEx()
             };
             return execKey;
         }

@@ -6,7 +6,6 @@ using PELDAREL.Data.ErpData;
 using PELDAREL.OptimaDataProvider.Models.Config;
 using PELDAREL.OptimaDataProvider.Models.Custom;
 using PELDAREL.Utils;
-using PELDAREL.Utils.Messages;
 
 
 namespace PELDAREL.OptimaDataProvider
@@ -74,12 +73,12 @@ namespace PELDAREL.OptimaDataProvider
         {
             // User id 0 holds system-wide settings, so the warranty date is shared by all users. A
             // failed save is ignored here.
-            SaveConfig(new Entities.User { Id = 0 }, Keys.WarrantyDateKey, warrantyDate);
+            SaveConfig(new Entities.User { Id = "0" }, Keys.WarrantyDateKey, warrantyDate);
         }
 
         public string GetWarrantyDate()
         {
-            return GetConfig(new Entities.User { Id = 0 }, Keys.WarrantyDateKey);
+            return GetConfig(new Entities.User { Id = "0" }, Keys.WarrantyDateKey);
         }
 
     }

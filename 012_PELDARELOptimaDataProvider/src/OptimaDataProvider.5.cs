@@ -1,7 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json;
 using PELDAREL.Data.Common;
-using PELDAREL.Data.Login.Model;
 using PELDAREL.OptimaDataProvider.Model;
 using PELDAREL.OptimaDataProvider.Models.Config;
 using PELDAREL.Utils;

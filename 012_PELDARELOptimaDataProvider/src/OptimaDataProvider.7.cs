@@ -42,13 +42,13 @@ namespace PELDAREL.OptimaDataProvider
         public IEnumerable<IEmployeeBasicInfo> GetPpkParticipantsWithNoPpkContributions(ICompany company, int month, int year)
         {
             // The company argument is ignored; false selects participants without contributions.
-            return GetEmployeesWithPpkContributions(false, month, year);
+            return GetEmployeesForPeriod(false, month, year);
         }
 
         public IEnumerable<IEmployeeBasicInfo> GetEmployeesWithPpkContributions(ICompany company, int month, int year)
         {
             // The company argument is ignored; true selects employees with contributions.
-            return GetEmployeesWithPpkContributions(true, month, year);
+            return GetEmployeesForPeriod(true, month, year);
         }
 
         public void SaveContributionsSentToFinancialInstitution(ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)

@@ -32,7 +32,7 @@ namespace PELDAREL.OptimaDataProvider
             {
                 // Every user database is queried, but each pass overwrites result, so only the
                 // last database's value is returned and cached.
-                foreach (var database in GetUserDatabases(뙇뛄.User))
+                foreach (var database in GetUserDatabases(_raports.User))
                 {
                     var cfgKlucze = dbc.CfgKlucze;
                     var cfgWartosci = dbc.CfgWartosci;
@@ -74,9 +74,9 @@ namespace PELDAREL.OptimaDataProvider
         {
             using (var db = this.CompanyDb)
             {
-                // Only employment records whose period covers 뙇뙑 take part, so history of
+                // Only employment records whose period covers DefaultDate take part, so history of
                 // employees without such a record is dropped.
-                var justPractitioners = db.PracEtaty.Where(x => 뙇뙑 >= x.PreDataOd && 뙇뙑 <= x.PreDataDo);
+                var justPractitioners = db.PracEtaty.Where(x => DefaultDate >= x.PreDataOd && DefaultDate <= x.PreDataDo);
                 var joined = justPractitioners.Join(db.PpkSkladkiTfiHistoria, p => p.PrePraId, h => h.EmpDbId,
                     (p, h) => ExtendedEmployeeFinancialInstitutionContributionData.CreateFrom(h.Id,
                         h, p.PreImie1, p.PreImie2, p.PreNazwisko, p.PrePesel));

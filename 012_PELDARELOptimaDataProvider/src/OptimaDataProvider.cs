@@ -110,7 +110,7 @@ namespace PELDAREL.OptimaDataProvider
             using var db = ConfigurationDb;
             // Only operators with OpeComarchPpk equal to 1 can log in here; SingleOrDefault throws
             // if two such rows share the login.
-            var ope = db.Operatorzy.SingleOrDefault(p => p.OpeKod == login && p.OpeComarchPpk == 1L);
+            var ope = db.Operatorzy.SingleOrDefault(p => p.OpeKod == login && p.OpeDalnerixPpk == 1L);
             if (ope == null) return null;
 
             var verify = _optima.VerifyBase(ope.OpeHaslo, ope.OpeHasloChk, password);
@@ -177,7 +177,7 @@ namespace PELDAREL.OptimaDataProvider
             {
                 // If the raw query fails, the exception is swallowed and the filtered list is
                 // returned without the join.
-                var rawBazy = db.BazyRawResults.AsNoTracking().FromSql("BAZY_RAW_SQL").ToList();
+                var rawBazy = db.BazyRawResults.FromSqlRaw("BAZY_RAW_SQL").AsNoTracking().ToList();
                 // Keeps only databases whose FullName matches a Name in the raw results; a
                 // database listed there twice appears twice.
                 return bazy.Join(rawBazy, d => d.FullName, r => r.Name, (d, r) => d);

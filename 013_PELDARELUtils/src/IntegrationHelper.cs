@@ -22,7 +22,7 @@ namespace PELDAREL.Utils
     /// Reads yyMMdd from the first six digits; a month above 12 means 2000s. Example: "031215…"
     /// gives 2003-12-15 and "033215…" gives 2003-12-15 too.
     /// </summary>
-    public static DateTime? GetDateOfBirthFromPesel(string pesel)
+    public static DateTime? GetDateOfBirthFromPesel(this string pesel)
     {
       if (string.IsNullOrEmpty(pesel))
         return null;
@@ -44,17 +44,17 @@ namespace PELDAREL.Utils
       }
     }
 
-    public static string RemoveTrailingSpaces(string value)
+    public static string RemoveTrailingSpaces(this string value)
     {
       return (!string.IsNullOrEmpty(value) ? value.Trim() : value);
     }
 
-    public static string RemoveSpaces(string value)
+    public static string RemoveSpaces(this string value)
     {
       return (!string.IsNullOrEmpty(value) ? value.Replace(" ", string.Empty) : value);
     }
 
-    public static string RemoveNonNumericChar(string value)
+    public static string RemoveNonNumericChar(this string value)
     {
       if (string.IsNullOrEmpty(value))
         return value;
@@ -63,7 +63,7 @@ namespace PELDAREL.Utils
       return value;
     }
 
-    public static string RemoveNonAlphanumericChar(string value)
+    public static string RemoveNonAlphanumericChar(this string value)
     {
       if (string.IsNullOrEmpty(value))
         return value;
@@ -72,7 +72,7 @@ namespace PELDAREL.Utils
       return value;
     }
 
-    public static string NormalizeAdressNo(string value)
+    public static string NormalizeAdressNo(this string value)
     {
       if (string.IsNullOrEmpty(value))
         return value;
@@ -87,7 +87,7 @@ namespace PELDAREL.Utils
     /// The second-to-last digit decides gender: even gives 'K', odd gives 'M'. Throws on non-digit
     /// or one-character input.
     /// </summary>
-    public static char? GetGenderFromPesel(string pesel)
+    public static char? GetGenderFromPesel(this string pesel)
     {
       if (string.IsNullOrWhiteSpace(pesel))
         return null;
@@ -98,7 +98,7 @@ namespace PELDAREL.Utils
     /// Whole years from date numbers. Example: 20200519 - 20000520 = 199999, and 199999 / 10000 =
     /// 19, so the birthday is not yet reached.
     /// </summary>
-    public static int GetAge(DateTime dateOfBirth, DateTime onDate)
+    public static int GetAge(this DateTime dateOfBirth, DateTime onDate)
     {
       return (onDate.Year * 10000 + onDate.Month * 100 + onDate.Day - (dateOfBirth.Year * 10000 + dateOfBirth.Month * 100 + dateOfBirth.Day)) / 10000;
     }
@@ -122,7 +122,7 @@ namespace PELDAREL.Utils
     /// <summary>
     /// A null input compares false on both bounds and so comes back null.
     /// </summary>
-    public static DateTime? NormalizeDate(DateTime? dt)
+    public static DateTime? NormalizeDate(this DateTime? dt)
     {
       if (dt <= MinDate || dt >= MaxDate)
         return null;

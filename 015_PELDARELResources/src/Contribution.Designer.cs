@@ -50,6 +50,12 @@ namespace PELDAREL.Resources {
             }
         }
         
+        public static string AddAutomaticalyCorrections {
+            get {
+                return ResourceManager.GetString("AddAutomaticalyCorrections", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Przeszukuje zlokalizowane zasoby podobne do ciągu (Czy na pewno chcesz wykonać korektę dodając nową wpłatę?).
         /// </summary>
@@ -326,6 +332,24 @@ namespace PELDAREL.Resources {
         public static string DataExportedInfoWeb {
             get {
                 return ResourceManager.GetString("DataExportedInfoWeb", resourceCulture);
+            }
+        }
+        
+        public static string DataImportedXLInfo {
+            get {
+                return ResourceManager.GetString("DataImportedXLInfo", resourceCulture);
+            }
+        }
+        
+        public static string DataImportedXLInfoErrors {
+            get {
+                return ResourceManager.GetString("DataImportedXLInfoErrors", resourceCulture);
+            }
+        }
+        
+        public static string DataImportedXLInfoErrorsEmployees {
+            get {
+                return ResourceManager.GetString("DataImportedXLInfoErrorsEmployees", resourceCulture);
             }
         }
         

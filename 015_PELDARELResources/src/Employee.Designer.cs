@@ -362,6 +362,14 @@ namespace PELDAREL.Resources
             }
         }
 
+        public static string CloseToast
+        {
+            get
+            {
+                return ResourceManager.GetString("CloseToast", resourceCulture);
+            }
+        }
+
         public static string CommunicationWillBeAvaliableLater
         {
             get
@@ -511,6 +519,22 @@ namespace PELDAREL.Resources
             get
             {
                 return ResourceManager.GetString("DataExportedInfoWeb", resourceCulture);
+            }
+        }
+
+        public static string DataExportedLink
+        {
+            get
+            {
+                return ResourceManager.GetString("DataExportedLink", resourceCulture);
+            }
+        }
+
+        public static string DataExportXMLError
+        {
+            get
+            {
+                return ResourceManager.GetString("DataExportXMLError", resourceCulture);
             }
         }
 
@@ -714,6 +738,14 @@ namespace PELDAREL.Resources
             }
         }
 
+        public static string EmailNotificationsSentOut
+        {
+            get
+            {
+                return ResourceManager.GetString("EmailNotificationsSentOut", resourceCulture);
+            }
+        }
+
         public static string EmployAgain
         {
             get
@@ -906,6 +938,14 @@ namespace PELDAREL.Resources
             }
         }
 
+        public static string FileHasBeenSavedDesclink
+        {
+            get
+            {
+                return ResourceManager.GetString("FileHasBeenSavedDesclink", resourceCulture);
+            }
+        }
+
         public static string FileHasBeenSavedHeader
         {
             get
@@ -1050,11 +1090,43 @@ namespace PELDAREL.Resources
             }
         }
 
+        public static string ImportDetailsLink
+        {
+            get
+            {
+                return ResourceManager.GetString("ImportDetailsLink", resourceCulture);
+            }
+        }
+
         public static string ImportDropHere
         {
             get
             {
                 return ResourceManager.GetString("ImportDropHere", resourceCulture);
+            }
+        }
+
+        public static string ImportedCount
+        {
+            get
+            {
+                return ResourceManager.GetString("ImportedCount", resourceCulture);
+            }
+        }
+
+        public static string ImportedWithErrorsInfo
+        {
+            get
+            {
+                return ResourceManager.GetString("ImportedWithErrorsInfo", resourceCulture);
+            }
+        }
+
+        public static string ImportedWithErrorsInfoErrors
+        {
+            get
+            {
+                return ResourceManager.GetString("ImportedWithErrorsInfoErrors", resourceCulture);
             }
         }
 
@@ -1634,6 +1706,14 @@ namespace PELDAREL.Resources
             }
         }
 
+        public static string PinkHelpToast2
+        {
+            get
+            {
+                return ResourceManager.GetString("PinkHelpToast2", resourceCulture);
+            }
+        }
+
         public static string Post
         {
             get
@@ -2130,6 +2210,14 @@ namespace PELDAREL.Resources
             }
         }
 
+        public static string ToProceedWithInvitation
+        {
+            get
+            {
+                return ResourceManager.GetString("ToProceedWithInvitation", resourceCulture);
+            }
+        }
+
         public static string TransferAddTfi
         {
             get
@@ -2519,6 +2607,14 @@ namespace PELDAREL.Resources
             get
             {
                 return ResourceManager.GetString("WebServiceTermination", resourceCulture);
+            }
+        }
+
+        public static string XmlError
+        {
+            get
+            {
+                return ResourceManager.GetString("XmlError", resourceCulture);
             }
         }
 

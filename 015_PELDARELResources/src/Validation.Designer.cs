@@ -50,6 +50,48 @@ namespace PELDAREL.Resources {
             }
         }
         
+        public static string AddressCityLength {
+            get {
+                return ResourceManager.GetString("AddressCityLength", resourceCulture);
+            }
+        }
+        
+        public static string AddressCityRequired {
+            get {
+                return ResourceManager.GetString("AddressCityRequired", resourceCulture);
+            }
+        }
+        
+        public static string AddressHomeNumberLength {
+            get {
+                return ResourceManager.GetString("AddressHomeNumberLength", resourceCulture);
+            }
+        }
+        
+        public static string AddressHomeNumberRequired {
+            get {
+                return ResourceManager.GetString("AddressHomeNumberRequired", resourceCulture);
+            }
+        }
+        
+        public static string AddressLocalNumberLength {
+            get {
+                return ResourceManager.GetString("AddressLocalNumberLength", resourceCulture);
+            }
+        }
+        
+        public static string AddressPostLength {
+            get {
+                return ResourceManager.GetString("AddressPostLength", resourceCulture);
+            }
+        }
+        
+        public static string AddressStreetLength {
+            get {
+                return ResourceManager.GetString("AddressStreetLength", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Wyszukuje zlokalizowany ciąg znaków podobny do The person is too old ..
         /// </summary>
@@ -77,6 +119,36 @@ namespace PELDAREL.Resources {
             }
         }
         
+        public static string ContactDataInvalid {
+            get {
+                return ResourceManager.GetString("ContactDataInvalid", resourceCulture);
+            }
+        }
+        
+        public static string ContactPhoneDataInvalid {
+            get {
+                return ResourceManager.GetString("ContactPhoneDataInvalid", resourceCulture);
+            }
+        }
+        
+        public static string ContributionDeclarationEmployeePercentageBase {
+            get {
+                return ResourceManager.GetString("ContributionDeclarationEmployeePercentageBase", resourceCulture);
+            }
+        }
+        
+        public static string ContributionDeclarationEmployeePercentageExtra {
+            get {
+                return ResourceManager.GetString("ContributionDeclarationEmployeePercentageExtra", resourceCulture);
+            }
+        }
+        
+        public static string ContributionDeclarationEmployerPercentageExtra {
+            get {
+                return ResourceManager.GetString("ContributionDeclarationEmployerPercentageExtra", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Wyszukuje zlokalizowany ciąg znaków podobny do Birth date and PESEL number do not overlap.
         /// </summary>
@@ -95,12 +167,84 @@ namespace PELDAREL.Resources {
             }
         }
         
+        public static string DocTypeRequired {
+            get {
+                return ResourceManager.GetString("DocTypeRequired", resourceCulture);
+            }
+        }
+        
+        public static string DocumentNumber {
+            get {
+                return ResourceManager.GetString("DocumentNumber", resourceCulture);
+            }
+        }
+        
+        public static string DocumentType {
+            get {
+                return ResourceManager.GetString("DocumentType", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Wyszukuje zlokalizowany ciąg znaków podobny do This does not appear to be a valid email address.
         /// </summary>
         public static string Email {
             get {
                 return ResourceManager.GetString("Email", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeFirstNameLength {
+            get {
+                return ResourceManager.GetString("EmployeeFirstNameLength", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeFirstNameRequired {
+            get {
+                return ResourceManager.GetString("EmployeeFirstNameRequired", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeLastNameLength {
+            get {
+                return ResourceManager.GetString("EmployeeLastNameLength", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeLastNameRequired {
+            get {
+                return ResourceManager.GetString("EmployeeLastNameRequired", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeMiddleNameLength {
+            get {
+                return ResourceManager.GetString("EmployeeMiddleNameLength", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeNationalityInvalid {
+            get {
+                return ResourceManager.GetString("EmployeeNationalityInvalid", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeNationalityRequired {
+            get {
+                return ResourceManager.GetString("EmployeeNationalityRequired", resourceCulture);
+            }
+        }
+        
+        public static string EmployeePeselIsRequired {
+            get {
+                return ResourceManager.GetString("EmployeePeselIsRequired", resourceCulture);
+            }
+        }
+        
+        public static string EmploymentType_R_ProhibtedForCreate {
+            get {
+                return ResourceManager.GetString("EmploymentType_R_ProhibtedForCreate", resourceCulture);
             }
         }
         
@@ -119,6 +263,30 @@ namespace PELDAREL.Resources {
         public static string GenderMismatchPeselShort {
             get {
                 return ResourceManager.GetString("GenderMismatchPeselShort", resourceCulture);
+            }
+        }
+        
+        public static string InvalidAddress {
+            get {
+                return ResourceManager.GetString("InvalidAddress", resourceCulture);
+            }
+        }
+        
+        public static string InvalidGenderValue {
+            get {
+                return ResourceManager.GetString("InvalidGenderValue", resourceCulture);
+            }
+        }
+        
+        public static string InvalidMailingAddress {
+            get {
+                return ResourceManager.GetString("InvalidMailingAddress", resourceCulture);
+            }
+        }
+        
+        public static string MandatoryDataMissing {
+            get {
+                return ResourceManager.GetString("MandatoryDataMissing", resourceCulture);
             }
         }
         
@@ -146,6 +314,18 @@ namespace PELDAREL.Resources {
         public static string MissingPesel {
             get {
                 return ResourceManager.GetString("MissingPesel", resourceCulture);
+            }
+        }
+        
+        public static string NoPermissions {
+            get {
+                return ResourceManager.GetString("NoPermissions", resourceCulture);
+            }
+        }
+        
+        public static string NoPpkMemberId {
+            get {
+                return ResourceManager.GetString("NoPpkMemberId", resourceCulture);
             }
         }
         
@@ -203,6 +383,12 @@ namespace PELDAREL.Resources {
             }
         }
         
+        public static string WrongEmailLength {
+            get {
+                return ResourceManager.GetString("WrongEmailLength", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Wyszukuje zlokalizowany ciąg znaków podobny do The IBAN has bad format or check digits are incorrect..
         /// </summary>
@@ -212,12 +398,36 @@ namespace PELDAREL.Resources {
             }
         }
         
+        public static string WrongIdLength {
+            get {
+                return ResourceManager.GetString("WrongIdLength", resourceCulture);
+            }
+        }
+        
         /// <summary>
         ///   Wyszukuje zlokalizowany ciąg znaków podobny do  The ID number is invalid. .
         /// </summary>
         public static string WrongIdNo {
             get {
                 return ResourceManager.GetString("WrongIdNo", resourceCulture);
+            }
+        }
+        
+        public static string WrongIdType_Action {
+            get {
+                return ResourceManager.GetString("WrongIdType_Action", resourceCulture);
+            }
+        }
+        
+        public static string WrongIdType_Example {
+            get {
+                return ResourceManager.GetString("WrongIdType_Example", resourceCulture);
+            }
+        }
+        
+        public static string WrongIdType_Value {
+            get {
+                return ResourceManager.GetString("WrongIdType_Value", resourceCulture);
             }
         }
         
@@ -254,6 +464,18 @@ namespace PELDAREL.Resources {
         public static string WrongPesel {
             get {
                 return ResourceManager.GetString("WrongPesel", resourceCulture);
+            }
+        }
+        
+        public static string WrongPeselFormat {
+            get {
+                return ResourceManager.GetString("WrongPeselFormat", resourceCulture);
+            }
+        }
+        
+        public static string WrongPeselLength {
+            get {
+                return ResourceManager.GetString("WrongPeselLength", resourceCulture);
             }
         }
         

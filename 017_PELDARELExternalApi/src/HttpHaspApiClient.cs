@@ -43,9 +43,10 @@ namespace PELDAREL.ExternalApi
                 Strings.SoftHost);
 
             // The caller's serverUri is used only when externalProvider is also true; otherwise
-            // the host is read from the registry and https is forced. Either way the control
+            // the host is read from the registry and https is forced, and with no registered host
+            // the default address (this machine) is used as it stands. Either way the control
             // prefix is appended, so serverUri must hold scheme and host without that prefix.
-            var controlManageUri = new Uri($@"{((!string.IsNullOrEmpty(serverUri) && externalProvider) ? serverUri : $@"https://{hostName}")}{Strings.ControlManagePrefix}");
+            var controlManageUri = new Uri($@"{((!string.IsNullOrEmpty(serverUri) && externalProvider) ? serverUri : hostName != Strings.SoftHost ? $@"https://{hostName}" : hostName)}{Strings.ControlManagePrefix}");
 
             ManagerEndpoint = controlManageUri;
         }

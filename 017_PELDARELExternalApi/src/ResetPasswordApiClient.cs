@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using PELDAREL.Data;
+using PELDAREL.ExternalApi.Constants;
 using PELDAREL.ExternalApi.Entities;
 using PELDAREL.Utils;
 

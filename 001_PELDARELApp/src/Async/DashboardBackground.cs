@@ -12,6 +12,7 @@ using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
 using FileType = PELDAREL.Data.Enums.FileType;
+using EmployeeDetails = PELDAREL.App.Models.EmployeeDetails;
 
 namespace PELDAREL.App.Async
 {

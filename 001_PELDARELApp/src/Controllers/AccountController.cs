@@ -68,7 +68,7 @@ namespace PELDAREL.App.Controllers
         {
             // Named arguments pick the password overload of ChangeAccessData; the result must be
             // an IStandaloneUser to be accepted.
-            if (await (_dataProvider as IStandaloneDataProvider).ChangeAccessData(_persistencyManager.CurrentUser, currentPassword: model.CurrentPassword,
+            if (await (_dataProvider as IStandaloneDataProvider).ChangeAccessData(_persistencyManager.CurrentUser, newEmail: null, currentPassword: model.CurrentPassword,
                     newPassword: model.NewPassword) is IStandaloneUser standaloneUser)
             {
                 _persistencyManager.CurrentUser = standaloneUser;

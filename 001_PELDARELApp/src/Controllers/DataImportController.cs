@@ -19,6 +19,7 @@ using PELDAREL.DataValidation.Core;
 using PELDAREL.DataImport.ImportResultValidators;
 using PELDAREL.App.Utils;
 using PELDAREL.Resources;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Controllers
 {
@@ -225,7 +226,7 @@ namespace PELDAREL.App.Controllers
 
                 var empResult = ImportEmployeesFromMemoryStream(ms, (IStandaloneDataProvider)_dataProvider, _current.CurrentUser, _current.CurrentCompany);
 
-                return RedirectToPage("/List", new { type = "Employee", imported = empResult.Imported, skipped = (empResult.All - empResult.Imported), importId = empResult.ImportId });
+                return RedirectToPage("/List", new { area = "Employee", imported = empResult.Imported, skipped = (empResult.All - empResult.Imported), importId = empResult.ImportId });
             }
         }
 
@@ -314,7 +315,7 @@ namespace PELDAREL.App.Controllers
 
             // Backslashes are doubled so the log path survives as an escaped string on the list
             // page.
-            return RedirectToPage("/List", new { type = "Contributions", date = new DateTime(y, mon,1).ToString("dd.MM.yyyy"), imported = c, skipped = (total - c), errLog = fName.Replace("\\", "\\\\") });
+            return RedirectToPage("/List", new { area = "Contributions", date = new DateTime(y, mon,1).ToString("dd.MM.yyyy"), imported = c, skipped = (total - c), errLog = fName.Replace("\\", "\\\\") });
         }
 
 

@@ -34,7 +34,7 @@ namespace PELDAREL.App.Controllers
                     // A COM load failure with the accounting host detected sends the user to the
                     // update page instead of the generic error view.
                     if (OptimaDetector.IsOptimaDetected() && OptimaComLoadFailure.IsComLoadFailure(exceptionHandlerPathFeature.Error))
-                        return RedirectToPage("/OptimaRequiresUpdate", new { ReturnUrl = "Configuration" });
+                        return RedirectToPage("/OptimaRequiresUpdate", new { area = "Configuration" });
                     break;
                 default:
                     break;

@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
 using PELDAREL.Data.Common;
 
 namespace PELDAREL.App.Controllers
@@ -12,7 +12,7 @@ namespace PELDAREL.App.Controllers
         /// on its own page. The extra-contribution method below builds the same layout, so any
         /// layout change here must be repeated there to keep the two declarations matching.
         /// </summary>
-        private void CreateBaseContributionDeclarationPage(MigraDoc.DocumentObjectModel.Document document, ICompany company, IEmployee employee)
+        private void CreateBaseContributionDeclarationPage(MigraDocCore.DocumentObjectModel.Document document, ICompany company, IEmployee employee)
         {
             var section = document.Sections.AddSection();
             // The default page setup is cloned so that changing this section's format does not
@@ -237,7 +237,7 @@ namespace PELDAREL.App.Controllers
         /// mirrors the basic-contribution page. It differs in the title, the article references,
         /// the 2% cap shown in the first statement, and a single "mark X" footnote.
         /// </summary>
-        private void CreateExtraContributionDeclarationPage(MigraDoc.DocumentObjectModel.Document document, ICompany company, IEmployee employee)
+        private void CreateExtraContributionDeclarationPage(MigraDocCore.DocumentObjectModel.Document document, ICompany company, IEmployee employee)
         {
             Section section = document.Sections.AddSection();
             // The default page setup is cloned so that setting A4 here leaves the document default

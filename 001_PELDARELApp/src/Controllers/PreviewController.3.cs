@@ -1,14 +1,12 @@
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel;
 using PELDAREL.Data;
-using PELDAREL.Data.Basket;
 using PELDAREL.Data.Common;
-using PPK.External;
 using PELDAREL.Utils;
 using System;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
-using MigraDoc.Rendering;
-using PdfSharp.Pdf;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Pdf;
 
 namespace PELDAREL.App.Controllers
 {
@@ -38,7 +36,7 @@ namespace PELDAREL.App.Controllers
             Paragraph sig = section.AddParagraph("Wniosek należy wypełnić wielkimi literami. Wniosek składa się podmiotowi zatrudniającemu.");
             sig.Format.SpaceAfter = "5mm";
 
-            var table = new MigraDoc.DocumentObjectModel.Tables.Table()
+            var table = new MigraDocCore.DocumentObjectModel.Tables.Table()
             {
                 Borders = { Width = 1 }
             };
@@ -247,7 +245,7 @@ namespace PELDAREL.App.Controllers
             Paragraph sig = section.AddParagraph("Wniosek należy wypełnić wielkimi literami. Wniosek składa się podmiotowi zatrudniającemu.");
             sig.Format.SpaceAfter = "5mm";
 
-            var table = new MigraDoc.DocumentObjectModel.Tables.Table()
+            var table = new MigraDocCore.DocumentObjectModel.Tables.Table()
             {
                 Borders = { Width = 1 }
             };

@@ -18,6 +18,7 @@ using PELDAREL.Resources;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.Utils;
 using FinancialInstitutionHelper = PELDAREL.Utils.FinancialInstitutionHelper;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Controllers
 {

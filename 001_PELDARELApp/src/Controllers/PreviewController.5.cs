@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Mvc;
 using PELDAREL.App.Models;
 using PELDAREL.App.Utils;
 using PELDAREL.Communication;
-using PELDAREL.Communication.Enums;
 using PELDAREL.Communication.Model;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;

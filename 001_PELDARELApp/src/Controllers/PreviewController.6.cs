@@ -6,21 +6,20 @@ using System.Linq;
 using System.Threading.Tasks;
 using PELDAREL.App.Utils;
 using PELDAREL.App.Models;
-using PPK.Admin.Models;
 using Microsoft.Extensions.Logging;
 using PELDAREL.Communication.Model;
 using Microsoft.AspNetCore.Http;
 using PELDAREL.Resources;
-using PPK.Common.Enums;
 using PELDAREL.Utils;
 using PELDAREL.Data;
-using PELDAREL.Data.Models.Common;
-using MigraDoc.Rendering;
-using MigraDoc.DocumentObjectModel;
+using MigraDocCore.Rendering;
+using MigraDocCore.DocumentObjectModel;
 using PELDAREL.Communication;
 using PELDAREL.StandaloneDataProvider.Models;
+using Contribution = PELDAREL.App.Models.Contribution;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Controllers
 {
@@ -85,7 +84,7 @@ namespace PELDAREL.App.Controllers
             // Records are prepared before saving but written only after the file is saved and
             // valid. The empty string marks that no XML text is stored with them.
             var contributionsToSend = contributions.Select(c => FinancialInstitutionContribution.CreateFrom(string.Empty, transferGuid, false, c,
-                current.CurrentUser.Id, current.CurrentUser.Name, current.CurrentUser.Name2, current.TfiAgreement.InstitutionId, CommunicationType.Upload)).ToList();
+                current.CurrentUser.Id, current.CurrentUser.Name, current.CurrentUser.Name2, current.TfiAgreement.InstitutionId, CommunicationType.Upload)).ToList<IEmployeeFinancialInstitutionContributionData>();
 
             var fiEmployeeData = dataProvider.GetFinancialInstitutionEmployeeIds(current.CurrentCompany, current.TfiAgreement.InstitutionId).ToList();
             var fileFullPath = Path.Combine(filePath, string.Format("{0}_{1:yyyyMMddHHmmssffff}.{2}", fileName, DateTime.Now, fileExtension));
@@ -383,11 +382,11 @@ namespace PELDAREL.App.Controllers
             {
                 // Cast succeeds only when every returned item is a Contribution. Otherwise it
                 // throws, and the values are copied field by field into new Contribution objects.
-                contributionToSend = contributionsPrepared.contributions.Cast<Contribution>().ToArray();
+                contributionToSend = contributionsPrepared.updatedContributions.Cast<Contribution>().ToArray();
             }
             catch (Exception)
             {
-                contributionToSend = contributionsPrepared.contributions
+                contributionToSend = contributionsPrepared.updatedContributions
                     .Select(c => new Contribution
                     {
                         BasePay = c.BasePay,
@@ -404,8 +403,8 @@ namespace PELDAREL.App.Controllers
             // A new GUID groups every record of this one send.
             var transferGuid = Guid.NewGuid().ToString();
 
-            var contributionWithTransfer = contributionToSend.Select(c => FinancialInstitutionContribution.CreateFrom(contributionsPrepared.strippedXmlString, transferGuid, false, c,
-                current.CurrentUser.Id, current.CurrentUser.Name, current.CurrentUser.Name2, current.TfiAgreement.InstitutionId, CommunicationType.WebService)).ToList();
+            var contributionWithTransfer = contributionToSend.Select(c => FinancialInstitutionContribution.CreateFrom(contributionsPrepared.clientReferenceId, transferGuid, false, c,
+                current.CurrentUser.Id, current.CurrentUser.Name, current.CurrentUser.Name2, current.TfiAgreement.InstitutionId, CommunicationType.WebService)).ToList<IEmployeeFinancialInstitutionContributionData>();
 
             // When the service accepted nothing, nothing is written.
             if (contributionWithTransfer.Count > 0)

@@ -16,14 +16,13 @@ using PELDAREL.App.Utils;
 using PELDAREL.Communication;
 using PELDAREL.Communication.Model;
 using PELDAREL.Data;
-using PELDAREL.Data.CompanyCommunication;
 using PELDAREL.Data.Common;
-using PELDAREL.Data.Communication;
 using PELDAREL.Data.Enums;
 using PELDAREL.DataImport;
 using PELDAREL.IntegrationClient;
 using PELDAREL.Resources.Shared;
 using PELDAREL.StandaloneDataProvider.Models;
+using Contribution = PELDAREL.App.Models.Contribution;
 using static PELDAREL.Utils.EnumHelper;
 using PELDAREL.Utils;
 using XmlDocument = PELDAREL.Communication.Model.XmlDocument;
@@ -130,7 +129,7 @@ namespace PELDAREL.App.Controllers
                     {
                         (dataProvider as IStandaloneDataProvider).SaveContribution(new Contribution()
                         {
-                            EmployeeId = (int)contribution.EmployeeId,
+                            EmployeeId = contribution.EmployeeId,
                             ContributionDate = contribution.ContributionDate,
                             BasePay = contribution.BasePay,
                             EmployeeBase = contribution.EmployeeBase,
@@ -232,8 +231,7 @@ namespace PELDAREL.App.Controllers
                 {
                     var result = await PreviewController.SendContributionCorrectionToWebservice(ppkIds[0], refDate, data["contributions"].ToObject<Contribution[]>(),
                          data["fiContributions"].ToObject<Contribution[]>(),
-                         _dataProvider, _current, GenericWebService.CreateInstance(_current, HttpContext.Session,
-                         HttpContext.Connection.RemoteIpAddress.ToString(), Url.Content("~/")));
+                         _dataProvider, _current, _genericWebService);
                     preview.Errors = null;
                     if (result.Success)
                     {
@@ -251,8 +249,7 @@ namespace PELDAREL.App.Controllers
                 else if (mode == XmlDocument.MODE_TRANSFER)
                 {
                     var transferData = data["transferData"].ToObject<TransferData>();
-                    var result = await PreviewController.SendTransferToWebService(ppkIds, _dataProvider, _current, GenericWebService.CreateInstance(_current, HttpContext.Session,
-                        HttpContext.Connection.RemoteIpAddress.ToString(), Url.Content("~/")), transferData);
+                    var result = await PreviewController.SendTransferToWebService(ppkIds, _dataProvider, _current, _genericWebService, transferData);
                     preview.Errors = null;
                     if (result.Success)
                     {
@@ -380,9 +377,9 @@ namespace PELDAREL.App.Controllers
                         var realFilePath = GetRdpFilePath(current, rdpDirectory, filePath);
                         RDPClient.SaveFileToRemoteClient(realFilePath, filePath);
 
-                        if (File.Exists(filePath))
+                        if (System.IO.File.Exists(filePath))
                         {
-                            File.Delete(filePath);
+                            System.IO.File.Delete(filePath);
                         }
                     }
                 }
@@ -390,7 +387,7 @@ namespace PELDAREL.App.Controllers
                 {
                     if (useRDPClient)
                     {
-                        File.Delete(filePath);
+                        System.IO.File.Delete(filePath);
                     }
 
                     throw;

@@ -5,11 +5,7 @@ using Microsoft.AspNetCore.Hosting;
 using PELDAREL.Data.Enums;
 using PELDAREL.Data.Common;
 using PELDAREL.App.Models;
-using PELDAREL.App.Models.PreviewViewModels;
-using PPK.Messages;
 using PELDAREL.App.Utils;
-using PELDAREL.Data.Utils;
-using PPK.cyveVia;
 using PELDAREL.FenroVan;
 
 
@@ -57,6 +53,13 @@ namespace PELDAREL.App.Controllers
 
             public bool OperationNotSupported { get; set; }
             public bool PartialSuccess { get; set; }
+
+            /// <summary>
+            /// SaveXmlFile's message for the user and the correction files already written for the
+            /// same month.
+            /// </summary>
+            public string InfoText { get; set; }
+            public List<string> Duplicates { get; set; }
         }
     }
 }

@@ -20,6 +20,7 @@ using PELDAREL.Utils;
 using PELDAREL.Utils.Ecm;
 using Environment = System.Environment;
 using PPK.Common;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Controllers
 {

@@ -1,22 +1,21 @@
 using System;
 using System.IO;
 using System.Net;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PELDAREL.App.Services;
 using PELDAREL.App.Utils;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.Data.Exceptions;
 using PELDAREL.FenroVan;
 using PELDAREL.Resources;
 using PELDAREL.Utils;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Controllers
 {

@@ -1,10 +1,10 @@
 using System.ComponentModel.DataAnnotations;
 using PELDAREL.Data.Common;
-using Resources = PELDAREL.Resources.Employee;
 using ValidationResources = PELDAREL.Resources.Validation;
 
 namespace PELDAREL.App.Models
 {
+    using Resources = PELDAREL.Resources.Employee;
     /// <summary>
     /// Address form model; the lengths and the "00-000" post code pattern are checked on binding.
     /// </summary>

@@ -2,11 +2,11 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using Resources = PELDAREL.Resources.Company;
 using ValidationResources = PELDAREL.Resources.Validation;
 
 namespace PELDAREL.App.Models
 {
+    using Resources = PELDAREL.Resources.Company;
     /// <summary>
     /// Agreement form model, copied from and validated against the stored agreement.
     /// </summary>

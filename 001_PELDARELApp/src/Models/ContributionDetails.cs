@@ -45,6 +45,15 @@ namespace PELDAREL.App.Models
         }
 
         public bool ForceFullEmployeeBase { get; set; }
+        /// <summary>
+        /// The payroll gave amounts for the month (see Empty).
+        /// </summary>
+        public bool ParseOk => !Empty;
+        /// <summary>
+        /// The amounts can be reported to the institution: they come with the base pay they were
+        /// counted from.
+        /// </summary>
+        public bool CanSendToTFI => BasePay > 0;
         public decimal BasePayForContributionYear { get; set; }
         public string EmployeeFinancialInstitutionId { get; set; }
         public string EmployeePfrNo { get; set; }

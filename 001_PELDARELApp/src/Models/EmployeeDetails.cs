@@ -73,5 +73,19 @@ namespace PELDAREL.App.Models
 
             return result;
         }
+
+        /// <summary>
+        /// The same trimming as above, for an employee whose declaration and institution data come
+        /// separately.
+        /// </summary>
+        public static EmployeeDetails CreateFrom(IEmployee employee, IContributionDeclaration contributionDeclaration, IEmployeeFinancialInstitutionData financialInstitutionData)
+        {
+            return CreateFrom(new EmployeeDetails
+            {
+                Employee = employee,
+                ContributionDeclaration = contributionDeclaration,
+                FinancialInstitutionData = financialInstitutionData
+            });
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace PELDAREL.App.Models
 
         public IEnumerable<IEmployeeFinancialInstitutionContributionData> Contributions { get; set; }
 
-        public FinancialInstitutionData(string employeeId, IEmployeeFinancialInstitutionPersonalData personalData, IEmployeeFinancialInstitutionDeclaration contributionDeclaration, IEnumerable<IEmployeeFinancialInstitutionContributionData> contributions)
+        public FinancialInstitutionData(string employeeId, IEmployeeFinancialInstitutionPersonalData personalData, IEmployeeFinancialInstitutionDeclaration contributionDeclaration, IEnumerable<IEmployeeFinancialInstitutionContributionData> contributions = null)
         {
             EmployeeId = employeeId;
             PersonalData = personalData;
@@ -25,7 +25,7 @@ namespace PELDAREL.App.Models
         /// Wraps non-null personal data in a PersonalDataHistory, using the default communication
         /// type when the source has none; null stays null.
         /// </summary>
-        public static FinancialInstitutionData CreateFrom(string employeeId, IEmployeeFinancialInstitutionPersonalData personalData, IEmployeeFinancialInstitutionDeclaration contributionDeclaration, IEnumerable<IEmployeeFinancialInstitutionContributionData> contributions)
+        public static FinancialInstitutionData CreateFrom(string employeeId, IEmployeeFinancialInstitutionPersonalData personalData, IEmployeeFinancialInstitutionDeclaration contributionDeclaration, IEnumerable<IEmployeeFinancialInstitutionContributionData> contributions = null)
         {
             if (personalData != null)
                 personalData = new PersonalDataHistory(personalData, personalData.CommunicationType.GetValueOrDefault());

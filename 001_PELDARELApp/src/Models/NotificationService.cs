@@ -228,7 +228,7 @@ namespace PELDAREL.App.Models
                                 if (DateTime.Today > orderedDate.Value.AddDays(7) && orderedDate.Value.AddDays(31) > DateTime.Today)
                                 {
                                     var link = urlHelper.Page("/Details", new { area = "Employee", id = employee.EmployeeId });
-                                    UnsortedList.Add( new NotificationRecord(NotificationType.Transfer, NotificationRank.High, Transfer.Replace("{employee}", FullNameHtml(employee)) + "<a href=\"" + link + "\" class=\"btn btn-link no-padding pt-2\">" + SeeMore + "</a>"));
+                                    UnsortedList.Add( new NotificationRecord(NotificationType.Transfer, NotificationRank.High, PELDAREL.Resources.Shared.Notifications.Transfer.Replace("{employee}", FullNameHtml(employee)) + "<a href=\"" + link + "\" class=\"btn btn-link no-padding pt-2\">" + SeeMore + "</a>"));
                                 }
                             }
                         }

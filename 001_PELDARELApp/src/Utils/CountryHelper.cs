@@ -19,6 +19,8 @@ namespace PELDAREL.App.Utils
             public string Code { get; }
 
             public string Name { get; }
+
+            public const string DefaultCountryCode = "PL";
         }
 
         public static List<CountryCode> GetCountryCodeList(bool sorted = true)

@@ -7,14 +7,11 @@ using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Core;
 using PELDAREL.Data.Enums;
-using PELDAREL.Data.Exceptions;
 using PELDAREL.DataImport;
 using PELDAREL.App.Models;
 using PELDAREL.App.Models.Bellalin;
-using PELDAREL.App.Utils.Audit;
 using PELDAREL.OptimaDataProvider;
 using PELDAREL.OptimaDataProvider.Entities;
-using PELDAREL.OptimaDataProvider.Mappers;
 using PELDAREL.OptimaDataProvider.Models;
 using PELDAREL.OptimaDataProvider.Models.Custom;
 using PELDAREL.Resources;
@@ -26,8 +23,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using PELDAREL.IntegrationClient;
-using FinancialInstitutionAgreement = PELDAREL.Data.Entities.FinancialInstitutionAgreement;
-using ErpConfig = PELDAREL.IntegrationClient.ErpConfig;
+using EmployeeDetails = PELDAREL.App.Models.EmployeeDetails;
+using Transaction = PELDAREL.Resources.Transaction;
+using PersonalDataHistory = PELDAREL.App.Models.PersonalDataHistory;
 
 namespace PELDAREL.App.Utils
 {
@@ -254,7 +252,7 @@ namespace PELDAREL.App.Utils
             else return ParticipationStatus.ShouldParticipate;
         }
 
-        public static DateTime GetPpkStartDate(IFinancialInstitutionAgreement agreement, bool standalone)
+        public static DateTime GetPpkStartDate(this IFinancialInstitutionAgreement agreement, bool standalone)
         {
             if (agreement != null)
             {

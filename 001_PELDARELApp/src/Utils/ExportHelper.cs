@@ -18,7 +18,7 @@ namespace PELDAREL.App.Utils
             ExportColumnDefinition[] columns,
             string exportPath = null)
         {
-            var fullPathApplicationTemporaryFiles = Path.Combine(PELDAREL.Utils.EnvHelper.AppDataFolder(), "temp");
+            var fullPathApplicationTemporaryFiles = Path.Combine(PELDAREL.StandaloneDataProvider.Utils.EnvHelper.AppDataFolder(), "temp");
             string fullPathApplicationExportFiles;
 
             // Outside ASP mode a caller-supplied path wins; otherwise the file is named by day, so
@@ -28,7 +28,7 @@ namespace PELDAREL.App.Utils
                 if (String.IsNullOrEmpty(exportPath))
                 {
                     var filename = $"{name}_{DateTime.Now:yyyy-MM-dd}.xlsx"; 
-                    var path = Path.Combine(PELDAREL.Utils.EnvHelper.AppDataFolder(), "Eksporty");
+                    var path = Path.Combine(PELDAREL.StandaloneDataProvider.Utils.EnvHelper.AppDataFolder(), "Eksporty");
                     fullPathApplicationExportFiles = Path.Combine(path, filename);
 
                     if (!Directory.Exists(path))

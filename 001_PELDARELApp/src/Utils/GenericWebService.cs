@@ -150,7 +150,7 @@ namespace PELDAREL.App.Utils
             return response;
         }
 
-        public async Task<(string submissionLogExport, IEnumerable<IContribution> contributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> data)
+        public async Task<(string clientReferenceId, IEnumerable<IContribution> updatedContributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> data)
         {
             var response = await _integrationClientImplementation.Contributions(employeeDetails, contributions, companyDetails, data);
 

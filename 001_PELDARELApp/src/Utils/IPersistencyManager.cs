@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Threading;
-using DataAccess.Models;
 using PELDAREL.App.Models;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Utils.Ecm;
-using TfiCommunicationContext;
-using TfiModel;
+using static PELDAREL.App.Utils.TfiCommunicationContext;
 
 namespace PELDAREL.App.Utils
 {

@@ -3,6 +3,7 @@ using PELDAREL.App.Models;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
 using PELDAREL.Resources;
+using Shared = PELDAREL.Resources.Shared;
 
 namespace PELDAREL.App.Utils
 {

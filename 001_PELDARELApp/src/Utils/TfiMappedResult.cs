@@ -1,6 +1,7 @@
 using PELDAREL.Utils;
 using PELDAREL.Data.Common;
 using System;
+using PELDAREL.Utils.Models;
 
 namespace PELDAREL.App.Utils
 {

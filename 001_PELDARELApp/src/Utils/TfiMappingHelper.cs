@@ -1,5 +1,4 @@
 using System.Linq;
-using PELDAREL.App.Models.Utils;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Utils;
@@ -72,7 +71,7 @@ namespace PELDAREL.App.Utils
         /// Resolves the company's stored agreement to a known institution, preferring a saved
         /// mapping, then an exact name match, then a keyword prediction for the user to confirm.
         /// </summary>
-        public static TfiMappedResult GetMappedAgreement(IDataProvider dataProvider, ICompany company)
+        public static TfiMappedResult GetMappedAgreement(this IDataProvider dataProvider, ICompany company)
         {
             var agreement = dataProvider.GetFinancialInstitutionAgreement(company);
 

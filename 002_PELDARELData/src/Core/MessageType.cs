@@ -7,6 +7,8 @@ namespace PELDAREL.Data.Core
     {
         Info,
         Warning,
-        Error
+        Error,
+        ERROR = Error,
+        INFO = Info
     }
 }

@@ -7,6 +7,7 @@ namespace PELDAREL.Data.Enums
     {
         ClientId = 1,
         Pin = 2,
-        KeyNo = 3
+        KeyNo = 3,
+        Number = 4
     }
 }

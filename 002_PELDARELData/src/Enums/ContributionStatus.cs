@@ -8,6 +8,18 @@ namespace PELDAREL.Data.Enums
         All = -1,
         PartiallySubmitted,
         Submitted,
-        UnderPreparation
+        UnderPreparation,
+        PartiallySumbitted = PartiallySubmitted,
+        COK = 3,
+        Compensated = 4,
+        ERP = 5,
+        Match = 6,
+        Mismatch = 7,
+        NoIndividualContribution = 8,
+        NotAllSent = 9,
+        NotSent = 10,
+        Oczekujący = 11,
+        Received = 12,
+        Sent = 13
     }
 }

@@ -8,6 +8,15 @@ namespace PELDAREL.Data.Enums
         EmploymentContract = 69,
         CivilLawContract = 85,
         None = 78,
-        Invalid = 88
+        Invalid = 88,
+        // Other names of the same kinds keep the same character code.
+        X = Invalid,
+        StandardTimeContract = EmploymentContract,
+        HasEmployment = EmploymentContract,
+        CivilContract = CivilLawContract,
+        HasContract = CivilLawContract,
+        NotSpecified = None,
+        Other = 73,
+        B = 66
     }
 }

@@ -7,6 +7,12 @@ namespace PELDAREL.Data.Enums
         PaymentProposal,
         ExtraContributionDeclaration,
         BaseContributionDeclaration,
-        ResignationDeclaration
+        ResignationDeclaration,
+        OptOutDeclaration,
+        OptInApplicationNotRegisteredEmployer,
+        OptInDeclarationNotRegisteredEmployer,
+        BaseContributionApplicationNotRegisteredEmployer,
+        ExtraContributionApplicationNotRegisteredEmployer,
+        PaymentApplicationNotRegisteredEmployer
     }
 }

@@ -7,6 +7,9 @@ namespace PELDAREL.Data.Enums
     {
         All,
         Yes,
-        No
+        No,
+        None = All,
+        True = Yes,
+        False = No
     }
 }

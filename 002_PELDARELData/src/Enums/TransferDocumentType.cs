@@ -6,6 +6,10 @@ namespace PELDAREL.Data.Enums
     public enum TransferDocumentType
     {
         ContractList,
-        TransferRefused
+        TransferRefused,
+        ContractsListLetter = ContractList,
+        TransferRefusalLetter = TransferRefused,
+        ORDER,
+        STATE
     }
 }

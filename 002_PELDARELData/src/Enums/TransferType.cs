@@ -7,6 +7,8 @@ namespace PELDAREL.Data.Enums
     {
         All,
         Contribution,
-        Correction
+        Correction,
+        None = All,
+        Normal = 3
     }
 }

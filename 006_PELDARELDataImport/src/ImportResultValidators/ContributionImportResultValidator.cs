@@ -2,6 +2,7 @@ using PELDAREL.Data;
 using PELDAREL.DataValidation.Core;
 using PELDAREL.DataValidation.Rules;
 using PELDAREL.Resources;
+using PELDAREL.Utils.Validation;
 using System.Collections.Generic;
 using System.Linq;
 

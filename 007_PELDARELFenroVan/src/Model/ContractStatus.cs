@@ -4,6 +4,12 @@ using Newtonsoft.Json;
 namespace PELDAREL.FenroVan.Model
 {
     public class ContractStatus {
+	    /// <summary>
+	    /// Values of the full status answer's isProcessed that mean the contract was accepted.
+	    /// </summary>
+	    public const string ProcessedAcceptedStatus = "ACCEPTED";
+	    public const string ProcessedAcceptedNoPayment = "ACCEPTED_NO_PAYMENT";
+
 	    [JsonProperty("companyNip")]
 		public String Nip { get; set; }
 	    [JsonProperty("companyKrs")]

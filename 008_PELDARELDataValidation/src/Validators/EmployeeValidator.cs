@@ -5,6 +5,7 @@ using PELDAREL.Data.Enums;
 using PELDAREL.DataValidation.Core;
 using PELDAREL.DataValidation.Rules;
 using PELDAREL.Resources;
+using PELDAREL.Utils.Validation;
 
 namespace PELDAREL.DataValidation.Validators
 {
@@ -58,13 +59,13 @@ namespace PELDAREL.DataValidation.Validators
             AddValidationRule(new PredicateRule<IEmployee>(n => acceptableIdTypesForNatives.Contains(n.Sex), Validation.InvalidGenderValue));
             AddValidationRule(new PredicateRule<IEmployee>(n =>  n.EmploymentType != EmploymentType.X,  Validation.EmploymentType_R_ProhibtedForCreate));
             // For PL nationality a PESEL is mandatory; other nationalities pass.
-            AddValidationRule(new PredicateRule<IEmployee>(n => n.Nationality == CountryCodes.PL && !string.IsNullOrEmpty(n.Pesel) || n.Nationality != CountryCodes.PL, Validation.EmployeePeselIsRequired));
-            AddValidationRule(new PredicateRule<IEmployee>(n => ((n.Nationality != CountryCodes.PL && string.IsNullOrEmpty(n.Pesel)) && (n.DocumentType.HasValue && acceptableIdTypesForAutonomousRegistration.Contains((char)n.DocumentType.Value)) && (n.DateOfBirth != null && n.DateOfBirth != System.DateTime.MinValue)) || (n.Nationality != CountryCodes.PL && !string.IsNullOrEmpty(n.Pesel)) || n.Nationality == CountryCodes.PL, Validation.MandatoryDataMissing));
+            AddValidationRule(new PredicateRule<IEmployee>(n => n.Nationality == nameof(CountryCodes.PL) && !string.IsNullOrEmpty(n.Pesel) || n.Nationality != nameof(CountryCodes.PL), Validation.EmployeePeselIsRequired));
+            AddValidationRule(new PredicateRule<IEmployee>(n => ((n.Nationality != nameof(CountryCodes.PL) && string.IsNullOrEmpty(n.Pesel)) && (n.DocumentType.HasValue && acceptableIdTypesForAutonomousRegistration.Contains((char)n.DocumentType.Value)) && (n.DateOfBirth != null && n.DateOfBirth != System.DateTime.MinValue)) || (n.Nationality != nameof(CountryCodes.PL) && !string.IsNullOrEmpty(n.Pesel)) || n.Nationality == nameof(CountryCodes.PL), Validation.MandatoryDataMissing));
             // For PL with a document type given, it must be D, P or N.
-            AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality != CountryCodes.PL || !n.DocumentType.HasValue || (n.Nationality == CountryCodes.PL && acceptableIdTypesForForeigners.Contains((char)n.DocumentType.Value))  ,  Validation.DocTypeRequired));
+            AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality != nameof(CountryCodes.PL) || !n.DocumentType.HasValue || (n.Nationality == nameof(CountryCodes.PL) && acceptableIdTypesForForeigners.Contains((char)n.DocumentType.Value))  ,  Validation.DocTypeRequired));
             // Non-PL employees need a document type other than N among P, K, I, or else a PESEL
             // when no usable type is given.
-            AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality == CountryCodes.PL || (n.Nationality != CountryCodes.PL && n.DocumentType.HasValue && n.DocumentType.Value != DocumentType.N && acceptableIdTypesForAutonomousRegistration.Contains((char)n.DocumentType.Value)) || (n.Nationality != CountryCodes.PL && !(n.DocumentType.HasValue && n.DocumentType.Value != DocumentType.N) && !string.IsNullOrEmpty(n.Pesel))  , $"{Validation.WrongIdType_Value} doc-id, {Validation.WrongIdType_Action} doc-id-kind {Validation.WrongIdType_Example} `O, D, Z`"));
+            AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality == nameof(CountryCodes.PL) || (n.Nationality != nameof(CountryCodes.PL) && n.DocumentType.HasValue && n.DocumentType.Value != DocumentType.N && acceptableIdTypesForAutonomousRegistration.Contains((char)n.DocumentType.Value)) || (n.Nationality != nameof(CountryCodes.PL) && !(n.DocumentType.HasValue && n.DocumentType.Value != DocumentType.N) && !string.IsNullOrEmpty(n.Pesel))  , $"{Validation.WrongIdType_Value} doc-id, {Validation.WrongIdType_Action} doc-id-kind {Validation.WrongIdType_Example} `O, D, Z`"));
             // Only type D documents get a number check; other types pass regardless of number.
             AddValidationRule(new PredicateRule<IEmployee>(n => ( n.DocumentType != DocumentType.D || (n.DocumentType == DocumentType.D && CommonValidators.IsIdNoValid(n.DocumentNumber) ) ),  Validation.WrongIdNo + " (S)"));
 

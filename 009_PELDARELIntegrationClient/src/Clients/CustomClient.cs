@@ -50,7 +50,7 @@ namespace PELDAREL.IntegrationClient.Clients
             }
         }
 
-        public SupportedOperations SupportedOperations => _clientImplementation.SupportedOperations;
+        public SupportedOperations SupportedOperations => (SupportedOperations)_clientImplementation.SupportedOperations;
 
         public WebAgentEnum WebAgent => WebAgentEnum.Custom;
 
@@ -116,7 +116,7 @@ namespace PELDAREL.IntegrationClient.Clients
             return result.Errors.Any() ? ResponseStatus.Failure() : ResponseStatus.Success(new List<string>() { employee.Employee.EmployeeId });
         }
 
-        public async Task<(string referenceNumber, IEnumerable<IContribution> successfulContributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> data)
+        public async Task<(string clientReferenceId, IEnumerable<IContribution> updatedContributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> data)
         {
             Console.WriteLine("----- [CLIENT] Contributions");
             var result = await _clientImplementation.Contributions(
@@ -155,6 +155,12 @@ namespace PELDAREL.IntegrationClient.Clients
             // This returns true when at least one correction was accepted, even if other
             // corrections produced errors.
             return result.Value.SuccesfulContributions.Any();
+        }
+
+        public Task<ResponseStatus> DismissEmployee(IEmployee employee, IFinancialInstitutionEmployeeData data)
+        {
+            Console.WriteLine("----- [CLIENT] DismissEmployee");
+            throw new NotSupportedException();
         }
 
         public void Configure(IntegrationClientOptions options)
@@ -233,7 +239,7 @@ namespace PELDAREL.IntegrationClient.Clients
                 EmployeeId = t.EmployeeId,
                 EmployerBase = t.EmployerBase,
                 EmployerExtra = t.EmployerExtra,
-                TransactionType = t.TransactionType
+                TransactionType = (Data.Enums.TransactionType)t.TransactionType
             }).ToArray();
 
             return results;
@@ -245,7 +251,7 @@ namespace PELDAREL.IntegrationClient.Clients
             this.LogResult(result);
             // The result is returned lazily, so the mapping runs each time the caller enumerates
             // it.
-            return result.Value.Select(t => new TransferDto() { PpkAccountNo = t.PpkAccountNo, FinancialInstitutionName = t.FinancialInstitutionName, FinancialInstitutionNip = t.FinancialInstitutionNip, Type = t.Type });
+            return result.Value.Select(t => new TransferDto() { PpkAccountNo = t.PpkAccountNo, FinancialInstitutionName = t.FinancialInstitutionName, FinancialInstitutionNip = t.FinancialInstitutionNip, Type = (Data.Enums.FundsTransferType)t.Type });
         }
     }
 }

@@ -17,7 +17,7 @@ namespace PELDAREL.IntegrationClient.Extensions
                 FinancialInstitutionName = e.FinancialInstitutionName,
                 FinancialInstitutionNip = e.FinancialInstitutionNip,
                 PpkAccountNo = e.PpkAccountNo,
-                Type = e.Type,
+                Type = (CustomIntegration.Enums.FundsTransferType)e.Type,
             };
         }
 
@@ -37,7 +37,7 @@ namespace PELDAREL.IntegrationClient.Extensions
             // An empty or null Guid falls back to EmployeeId, so the exported identifier is never
             // empty while EmployeeId has a value.
             var guid = string.IsNullOrEmpty(e.Guid) ? e.EmployeeId : e.Guid;
-            var employmentType = e.EmploymentType;
+            var employmentType = (CustomIntegration.Enums.EmploymentType)e.EmploymentType;
             var dateOfEmployment = e.DateOfEmployment;
             var firstName = e.FirstName;
             var middleName = e.MiddleName;
@@ -94,7 +94,7 @@ namespace PELDAREL.IntegrationClient.Extensions
             // Same fallback as for full employee records: an empty Guid is replaced by the
             // short-info Id.
             var guid = string.IsNullOrEmpty(e.Guid) ? e.Id : e.Guid;
-            var employmentType = e.EmploymentType;
+            var employmentType = (CustomIntegration.Enums.EmploymentType)e.EmploymentType;
             var dateOfEmployment = e.DateOfEmployment;
             var firstName = e.FirstName;
             var middleName = e.MiddleName;

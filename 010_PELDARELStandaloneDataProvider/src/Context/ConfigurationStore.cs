@@ -1,6 +1,7 @@
 using System.Linq;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.EntityFrameworkCore;
+using SQLiteConnection = Microsoft.Data.Sqlite.SqliteConnection;
 
 namespace PELDAREL.StandaloneDataProvider.Context
 {
@@ -19,7 +20,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
             // location.
             var connectionStringBuilder = new Microsoft.Data.Sqlite.SqliteConnectionStringBuilder { DataSource = System.IO.Path.Combine(PELDAREL.StandaloneDataProvider.Utils.EnvHelper.AppDataFolder(), "AppConfig.db3") };
 
-            var connection = new System.Data.SQLite.SQLiteConnection(connectionStringBuilder.ToString());
+            var connection = new SQLiteConnection(connectionStringBuilder.ToString());
             optionsBuilder.UseSqlite(connection);
             optionsBuilder.EnableSensitiveDataLogging(true);
         }
@@ -39,7 +40,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
         /// The first parameter is unused by the select, and the value it reads is written back to
         /// the same row.
         /// </summary>
-        private static void ApplyStoredSetting(System.Data.SQLite.SQLiteConnection c, string p)
+        private static void ApplyStoredSetting(SQLiteConnection c, string p)
         {
             c.Open();
             var s = c.CreateCommand();
@@ -51,7 +52,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
 
             s.CommandText = "update GlobalConfig set Value = @DatabaseFolder WHERE [Key] = 'DatabaseFolder';";
             s.Parameters.Clear();
-            s.Parameters.AddWithValue("@DatabaseFolder", result);
+            s.Parameters.AddWithValue("@DatabaseFolder", (object)result ?? System.DBNull.Value);
             s.ExecuteNonQuery();
         }
 
@@ -67,9 +68,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
             var optBuilder = new DbContextOptionsBuilder<ConfigurationStore>();
 
             var connectionStringBuilder = new Microsoft.Data.Sqlite.SqliteConnectionStringBuilder { DataSource = configDbPath };
-            var connection = new System.Data.SQLite.SQLiteConnection(connectionStringBuilder.ToString());
-            ApplyStoredSetting(connection, "DatabaseFolder");
-
+            var connection = new SQLiteConnection(connectionStringBuilder.ToString());
             optBuilder.UseSqlite(connection);
 
             var cs = new ConfigurationStore(optBuilder.Options);
@@ -77,6 +76,8 @@ namespace PELDAREL.StandaloneDataProvider.Context
             // Migrations run on every Create, so a new or older config file gets its schema before
             // first use.
             cs.Database.Migrate();
+            // Read after the migrations, which create the GlobalConfig table in a new file.
+            ApplyStoredSetting(connection, "DatabaseFolder");
             return cs;
         }
 

@@ -1,9 +1,6 @@
 using Microsoft.EntityFrameworkCore;
-using PPK.Common.Exceptions;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PPK.NetCore;
-using PELDAREL.StandaloneDataProvider.Extensions;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
 using System;

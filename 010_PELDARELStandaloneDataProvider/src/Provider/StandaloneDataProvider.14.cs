@@ -5,10 +5,8 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.StandaloneDataProvider.Configuration;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
-using PELDAREL.StandaloneDataProvider.Models.Entities.Typed;
 
 namespace PELDAREL.StandaloneDataProvider.Provider
 {

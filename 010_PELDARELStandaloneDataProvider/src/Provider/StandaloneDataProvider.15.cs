@@ -6,7 +6,6 @@ using PELDAREL.OptimaDataProvider;
 using Microsoft.EntityFrameworkCore;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.StandaloneDataProvider.Database;
 using PELDAREL.StandaloneDataProvider.Models;
 
 namespace PELDAREL.StandaloneDataProvider.Provider

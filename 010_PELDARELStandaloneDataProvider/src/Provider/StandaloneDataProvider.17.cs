@@ -9,7 +9,6 @@ using PELDAREL.Data.Enums;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
 using PELDAREL.Utils;
-using Resources;
 
 namespace PELDAREL.StandaloneDataProvider.Provider
 {
@@ -74,7 +73,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 					// Only contributions dated in the previous month are copied, and only for
 					// employees in the union of both lists. Each copy gets the last day of the new
 					// month as its date.
-					IEnumerable<Contribution> tmp = contributionEmployee.Join(_dbContext.Contributions.Where(c => c.IsSameDate(lastMonth.Date)), employee => employee.EmployeeId, p => p.EmployeeId, (employee, contribution) => contribution).Select(contribution =>
+					IEnumerable<Contribution> tmp = contributionEmployee.Join(_dbContext.Contributions.Where(c => c.IsSameDate(lastMonth.Date)), employee => employee.Id, p => p.EmployeeId, (employee, contribution) => contribution).Select(contribution =>
 					{
 						return new Contribution
 						{

@@ -73,7 +73,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // The demo account opens its database without credentials; any other login derives
                 // access from the email and password, and a failure to open it is reported as a
                 // null user rather than an exception.
-                this.context = isDemoAccountData ? StandaloneDataManagementContext.CreateInstance() : StandaloneDataManagementContext.CreateInstance(email, password, this.passwordResetProvider);                
+                this.context = isDemoAccountData ? PPKDataContext.CreateDemo() : PPKDataContext.Create(email, password, this.passwordResetProvider);                
                 
             }
 
@@ -119,7 +119,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             {
                 // The shared connection is closed before the context is disposed so that nothing
                 // keeps the database file open.
-                StandaloneDataManagementContext.Connection?.Close(); // cleanup any Database connection
+                PPKDataContext.Connection?.Close(); // cleanup any Database connection
                 this.context?.Dispose();
 
                 // Collecting and waiting for finalizers releases objects that still hold the file

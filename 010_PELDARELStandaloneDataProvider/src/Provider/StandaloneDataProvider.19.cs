@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Microsoft.EntityFrameworkCore;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.StandaloneDataProvider.Database;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Services;
 
@@ -59,7 +58,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             string login,
             string password)
         {
-            this.standaloneDbContext = StandaloneDbContext.CreateContext(null, false);
+            this.standaloneDbContext = PPKDataContext.Create(null, false);
             using (StandaloneConfigurationWriter configurationWriter = StandaloneConfigurationWriter.Create())
             {
                 string str = Security.DeriveKey(login, password);
@@ -90,7 +89,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 }
                 // The new database is encrypted with the key derived from login and password, the
                 // same key sent to the identity service.
-                this.standaloneDbContext.ChangePassword(str);
+                this.standaloneDbContext.ChangeKey(str);
                 this.standaloneDbContext.Users.Add(user);
                 await this.standaloneDbContext.SaveChangesAsync();
                 return user;
@@ -110,9 +109,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             string key2 = Security.DeriveKey(newLogin ?? user.Email, newPassword ?? password);
             // The old key is derived from the current email and old password. On a mismatch this
             // returns null and nothing is changed.
-            if (!this.standaloneDbContext.CheckIfValidPassword(key1))
+            if (!this.standaloneDbContext.IsCurrentKey(key1))
                 return null;
-            this.standaloneDbContext.ChangePassword(key2);
+            this.standaloneDbContext.ChangeKey(key2);
             user1.Email = newLogin ?? user.Email;
             if (newLogin != null)
             {
@@ -144,14 +143,14 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             {
                 // The password opens the database. Any failure, such as a wrong password or a user
                 // count other than exactly one, returns null.
-                this.standaloneDbContext = StandaloneDbContext.CreateContext(password, false);
+                this.standaloneDbContext = PPKDataContext.Create(password, false);
                 User user = this.standaloneDbContext.Users.Single();
                 string key = Security.DeriveKey(user.Email, newPassword);
                 // The local key changes only after the identity service accepts the new key, so
                 // local and remote credentials change together.
                 if (await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, user.Email, key))
                 {
-                    this.standaloneDbContext.ChangePassword(key);
+                    this.standaloneDbContext.ChangeKey(key);
                     return user;
                 }
                 return null;

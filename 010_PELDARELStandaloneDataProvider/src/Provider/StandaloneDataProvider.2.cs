@@ -4,12 +4,8 @@ using System.Linq;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.StandaloneDataProvider.Area;
-using PELDAREL.StandaloneDataProvider.Area.Shared;
-using PELDAREL.StandaloneDataProvider.Enums;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
-using PELDAREL.StandaloneDataProvider.Models.Shared;
 using PELDAREL.StandaloneDataProvider.Services;
 
 namespace PELDAREL.StandaloneDataProvider.Provider

@@ -2,7 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.OptimaDataProvider.Entities;
+using ApplicationKey = PELDAREL.OptimaDataProvider.Entities.ApplicationKey;
 using PELDAREL.OptimaDataProvider.Models.Custom;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
@@ -97,7 +97,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             return GetFinancialInstitutionAgreement(company)?.CommunicationType ?? Data.Enums.CommunicationType.Finnish;
         }
 
-        private void CreateOrUpdateAppConfiguration(SQLiteContext sqLiteContext, IApplicationKey applicationKey)
+        private void CreateOrUpdateAppConfiguration(PPKDataContext sqLiteContext, IApplicationKey applicationKey)
         {
             // The three entries are built up front but are only added when no ClientId row exists
             // yet; otherwise the existing rows are updated in place.
@@ -140,7 +140,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // afterwards.
             if (_context == null)
             {
-                using (SQLiteContext sqLiteContext = SQLiteContext.SetupSQLiteEnvironment(null, false))
+                using (PPKDataContext sqLiteContext = PPKDataContext.Create(null, false))
                 {
                     CreateOrUpdateAppConfiguration(sqLiteContext, applicationKey);
                 }

@@ -3,6 +3,7 @@ using System.Linq;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Utils;
+using Common = PPK.Common;
 
 namespace PELDAREL.StandaloneDataProvider.Provider
 {

@@ -1,17 +1,13 @@
-using PPK.Caching;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Core;
-using PELDAREL.Data.Core.Extensions;
 using PELDAREL.Data.Enums;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PELDAREL.OptimaDataProvider.Extensions;
 using Microsoft.EntityFrameworkCore;
-using PELDAREL.Data.Identity;
 
 namespace PELDAREL.StandaloneDataProvider.Provider
 {
@@ -32,7 +28,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             {
                 // Each employee is added to the shared context; nothing is saved until all of them
                 // have been processed.
-                var result = AddEmployee(comp, e.Item1, e.Item2, operatorId, overwrite, commit: true);
+                var result = AddEmployee(comp, e.Item1, e.Item2, operatorId, overwrite);
                 results.AddRange(result.Messages);
 
                 if (result.Succeeded == false)

@@ -5,7 +5,6 @@ using PPK.Common;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.Data.Extensions;
 using PELDAREL.Utils;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.OptimaDataProvider;

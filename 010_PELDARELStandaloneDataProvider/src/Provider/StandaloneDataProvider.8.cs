@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.Data.Common.Fees;
 using PELDAREL.StandaloneDataProvider.Models;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
-using PELDAREL.StandaloneDataProvider.Providers;
 using PELDAREL.Utils;
 
 namespace PELDAREL.StandaloneDataProvider.Provider

@@ -3,15 +3,11 @@ using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Core;
 using PELDAREL.Data.Enums;
-using PELDAREL.Data.Utils;
 using PELDAREL.OptimaDataProvider.Utils;
-using PELDAREL.StandaloneDataProvider.Common;
 using PELDAREL.StandaloneDataProvider.Models;
 using System;
 using System.Linq;
-using PELDAREL.StandaloneDataProvider.Models.Formats;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
-using PELDAREL.StandaloneDataProvider.Resources;
 using PPK.Common;
 
 namespace PELDAREL.StandaloneDataProvider.Provider

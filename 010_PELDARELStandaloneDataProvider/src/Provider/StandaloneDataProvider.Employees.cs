@@ -1,15 +1,9 @@
 using Microsoft.EntityFrameworkCore;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
-using PELDAREL.Data.QueryFilters;
-using PELDAREL.Data.QueryResults;
-using PELDAREL.Data.Request;
-using PELDAREL.Extensions;
-using PELDAREL.Utils.Exceptions;
 using PELDAREL.StandaloneDataProvider.Models;
 using System.Linq;
 using System.Linq.Expressions;
-using PELDAREL.StandaloneDataProvider.Extensions;
 
 namespace PELDAREL.StandaloneDataProvider.Provider
 {

@@ -10,7 +10,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 {
     public partial class StandaloneDataProvider : IStandaloneDataProvider
     {
-        StandaloneDbContext _context;
+        PPKDataContext _context;
         private readonly IPasswordResetProvider _passwordResetProvider;
         private readonly string _dataSource;
 
@@ -19,8 +19,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             _passwordResetProvider = passwordResetProvider;
             // Both contexts keep the environment in a static property, so every provider instance
             // shares the last value set.
-            StandaloneDbContext.HostingEnvironment = environment;
-            GlobalConfigContext.HostingEnvironment = environment;
+            PPKDataContext.HostingEnvironment = environment;
+            Context.ConfigurationStore.HostingEnvironment = environment;
         }
 
         #region CONFIGURATION
@@ -39,7 +39,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     // This assigns the shared context that GetCompaniesExtended, GetCompany and
                     // the agreement methods rely on. Until this property has been read, _context
                     // is null and those methods fail.
-                    _context = StandaloneDbContext.Create(null, false);
+                    _context = PPKDataContext.Create(null, false);
                     return _context.Users.Any();
                 }
                 catch (System.Exception)
@@ -56,16 +56,16 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // A fresh config context is opened and disposed on each call, so no state is held
             // between calls.
-            using (var p = GlobalConfigContext.Instance())
+            using (var p = Context.ConfigurationStore.Create())
             {
-                return p.Save(key, value);
+                return p.SetValue(key, value);
             }
         }
         public string GetGlobalConfig(string key)
         {
-            using (var p = GlobalConfigContext.Instance())
+            using (var p = Context.ConfigurationStore.Create())
             {
-                return p.Read(key);
+                return p.GetValue(key);
             }
         }
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using PELDAREL.Data.Common;
-using 쨊;
 
 namespace PELDAREL.Communication.Model
 {
@@ -8,7 +7,7 @@ namespace PELDAREL.Communication.Model
     /// Section and schema are set after the base constructor runs, so the base must not need them
     /// during construction.
     /// </summary>
-    internal class EnableEUFundsTransfer : 쨝
+    internal class EnableEUFundsTransfer : XmlParticipantBaseContainer
     {
         public EnableEUFundsTransfer(IEnumerable<(IEmployee oldEmployee, IEmployee newEmployee)> employeePairs, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> fiData) : base(employeePairs, companyDetails, fiData)
         {

@@ -80,13 +80,11 @@ namespace PELDAREL.OptimaDataProvider.Model
 			return DateTime.Today;
 		}
 
+		// DbSets of tables that no file of this part holds a class for, and that no code reads, are
+		// left out.
 		public virtual DbSet<Pieczatki> Pieczatki { get; set; }
 		public virtual DbSet<PieczatkiJs> PieczatkiJs { get; set; }
 		public virtual DbSet<PracEtaty> PracEtaty { get; set; }
-		public virtual DbSet<PracKod> PracKod { get; set; }
-		public virtual DbSet<PracLimit> PracLimit { get; set; }
-		public virtual DbSet<PracNieobec> PracNieobec { get; set; }
-		public virtual DbSet<Pracidx> Pracidx { get; set; }
 		public virtual DbSet<Umowy> Umowy { get; set; }
 		public virtual DbSet<CfgKlucze> CfgKlucze { get; set; }
 		public virtual DbSet<CfgWartosci> CfgWartosci { get; set; }
@@ -96,7 +94,6 @@ namespace PELDAREL.OptimaDataProvider.Model
 		public virtual DbSet<Wyplaty> Wyplaty { get; set; }
 		public virtual DbSet<WypElementy> WypElementy { get; set; }
 		public virtual DbSet<WypSkladniki> WypSkladniki { get; set; }
-		public virtual DbSet<ListyPlac> ListyPlac { get; set; }
 		public virtual DbSet<FormyPlatnosci> FormyPlatnosci { get; set; }
 		public virtual DbSet<EmployeeTfiPersonalData> PpkDanePersonalneTfi { get; set; }
 		public virtual DbSet<EmployeeTfiDeclaration> PpkDeklaracjeTfi { get; set; }

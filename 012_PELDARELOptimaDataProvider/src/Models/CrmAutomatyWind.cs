@@ -1,4 +1,5 @@
 using System;
+using PELDAREL.OptimaDataProvider.Models.Config;
 
 namespace PELDAREL.OptimaDataProvider.Models
 {

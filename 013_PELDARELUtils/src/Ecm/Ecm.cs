@@ -1,8 +1,9 @@
 using System;
 using Newtonsoft.Json;
-using PELDAREL.Common;
+using PPK.Common;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
+using PELDAREL.Utils.Trials;
 
 namespace PELDAREL.Utils.Ecm
 {
@@ -67,7 +68,7 @@ namespace PELDAREL.Utils.Ecm
         public void OnFileSent(ICompany company)
         {
             var state = this.GetState(company);
-            state.LastSendDate = global::뙎.뚟.뙎(this._provider, company);
+            state.LastSendDate = this._provider.GetLastContributionSendDate(company);
             this.SaveState(company, state);
         }
 
@@ -111,7 +112,7 @@ namespace PELDAREL.Utils.Ecm
             if (state.Version == global::a.e.뚟뙐() && _isInternal)
                 return FileSendingPermission.Blocked;
             FileSendingPermission result;
-            var lastSendDate = global::뙎.뚟.뙎(this._provider, company);
+            var lastSendDate = this._provider.GetLastContributionSendDate(company);
             // A state still holding this version takes the current send date as its baseline and
             // moves to the next version. The send-date comparison below then starts from a known
             // value.

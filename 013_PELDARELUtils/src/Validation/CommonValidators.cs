@@ -27,6 +27,22 @@ public static class CommonValidators
         return (diff == 0 && lastDigit == 0) || lastDigit == (10 - diff);
     }
 
+    /// <summary>
+    /// The tenth PESEL digit is even for a woman ('K') and odd for a man ('M'); gender 'N' (not
+    /// given) and an empty PESEL always pass.
+    /// </summary>
+    public static bool IsGenderValid(string pesel, char gender)
+    {
+        if (gender == 'N')
+            return true;
+
+        if (string.IsNullOrWhiteSpace(pesel))
+            return true;
+
+        var genderFromPesel = Int32.Parse(pesel.Substring(pesel.Length - 2, 1)) % 2 == 0 ? 'K' : 'M';
+        return genderFromPesel == gender;
+    }
+
     public static bool IsIdNoValid(string idNo)
     {
         // An empty or null number is accepted; presence must be enforced elsewhere.

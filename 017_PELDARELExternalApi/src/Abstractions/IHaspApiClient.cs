@@ -10,7 +10,7 @@ namespace PELDAREL.ExternalApi.Abstractions
     /// connection, reading key and licence state, and handling support dates and the
     /// data-encryption password.
     /// </summary>
-    public interface IHaspApiClient
+    public interface IHaspApiClient : IDisposable
     {
         /// <summary>
         /// Reports the client's login state; the relation to Login and Logout is left to

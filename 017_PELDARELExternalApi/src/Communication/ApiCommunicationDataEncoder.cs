@@ -1,5 +1,4 @@
 using PELDAREL.Utils;
-using PELDAREL.Utils.Extensions;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -77,7 +76,7 @@ namespace PELDAREL.ExternalApi.Communication
             // The key is taken as its UTF-16 bytes, so encryption and decryption must both encode
             // it the same way.
             var encryptionKeyBytes = Encoding.Unicode.GetBytes(encryptionKey);
-            return CryptoUtil.EncryptData(serializedParameters, encryptionKeyBytes);
+            return AesHelper.Encrypt(serializedParameters, encryptionKeyBytes);
         }
 
         public static byte[] DecodeResponce(byte[] buffer, string encryptionKey)
@@ -96,7 +95,7 @@ namespace PELDAREL.ExternalApi.Communication
 
         private static byte[] DecryptData(byte[] encryptedBuffer, string encryptionKey)
         {
-            return CryptoUtil.DecryptData(encryptedBuffer, Encoding.Unicode.GetBytes(encryptionKey));
+            return AesHelper.Decrypt(encryptedBuffer, Encoding.Unicode.GetBytes(encryptionKey));
         }
     }
 }

@@ -3,6 +3,8 @@ using System.ComponentModel.DataAnnotations;
 
 namespace PELDAREL.App.Models.Bellalin
 {
+    using Bellalin = PELDAREL.Resources.Bellalin;
+
     /// <summary>
     /// Validated postal address form. Only LocalNumber is optional.
     /// </summary>

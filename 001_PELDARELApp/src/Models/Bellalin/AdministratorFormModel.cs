@@ -4,6 +4,8 @@ using System.ComponentModel.DataAnnotations;
 
 namespace PELDAREL.App.Models.Bellalin
 {
+    using Bellalin = PELDAREL.Resources.Bellalin;
+
     /// <summary>
     /// Administrator data form. Pesel and Country are optional.
     /// </summary>

@@ -3,6 +3,8 @@ using System.ComponentModel.DataAnnotations;
 
 namespace PELDAREL.App.Models.Bellalin
 {
+    using Bellalin = PELDAREL.Resources.Bellalin;
+
     /// <summary>
     /// Address with two more required fields, Comune and Country. Country has no length limit.
     /// </summary>

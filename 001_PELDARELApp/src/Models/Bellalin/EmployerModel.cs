@@ -54,9 +54,9 @@ namespace PELDAREL.App.Models.Bellalin
 
             switch (document)
             {
-                case FenroVan.Model.DocumentType.IdentityCard:
+                case FenroVan.Model.DocumentType.DO:
                     return Resource.IdentityCard;
-                case FenroVan.Model.DocumentType.Passport:
+                case FenroVan.Model.DocumentType.PA:
                     return Resource.Passport;
                 default:
                     return Resource.IdentityCard;

@@ -182,7 +182,7 @@ namespace PELDAREL.FenroVan.Model.ContractApi
                     Surname = contract.Employer.LastName,
                     Pesel = contract.Employer.Pesel,
                     BirthDate = contract.Employer.Birthdate.ToString(DateFormat.EXPORT_CONTRACT),
-                    PersonDocumentType = contract.Employer.IdentityDocumentType == 0 ? DocumentType.ID_CARD : DocumentType.PASSPORT,
+                    PersonDocumentType = contract.Employer.IdentityDocumentType == 0 ? DocumentType.ID : DocumentType.PASSPORT,
                     DocumentNumber = contract.Employer.IdentityDocumentNumber,
                 };
             }
@@ -223,8 +223,8 @@ namespace PELDAREL.FenroVan.Model.ContractApi
                 peopleList.AddRange(contract.Representatives.Select(persons =>
                     CreateRepresentative(persons,
                         contract.Representatives.Length > 1
-                            ? RepresentativeType.MULTIMEMBER_REPRESENTATION
-                            : RepresentativeType.SINGLE_MEMBER_REPRESENTATION)));
+                            ? RepresentativeType.TOTAL
+                            : RepresentativeType.INDIVIDUAL)));
             }
 
             if (contract.ContactPeople.Length != 0)

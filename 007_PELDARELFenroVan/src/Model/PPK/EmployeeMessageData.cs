@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using PELDAREL.Resources;
-using PELDAREL.Resources.Bellalin;
+using static PELDAREL.Resources.Bellalin;
 using PELDAREL.Utils;
 using PELDAREL.Utils.Validation;
 

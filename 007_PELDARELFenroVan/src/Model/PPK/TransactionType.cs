@@ -8,6 +8,10 @@ namespace PELDAREL.FenroVan.Model.PPK
 		REFUND,
 		REFUND_REVISION,
 		SELL,
-		SELL_TRANSFER
+		SELL_TRANSFER,
+		Contribution,
+		ManagementFee,
+		OneTimePayment,
+		Other
 	}
 }

@@ -297,6 +297,11 @@ namespace PELDAREL.StandaloneDataProvider.Models.Entities
         /// the snapshot is inserted as a new row. Every cancellation field and CorrectionDifference
         /// is copied from data.
         /// </summary>
+        public static EmployeeFinancialInstitutionContributionDataHistory CreateFrom(IEmployeeFinancialInstitutionContributionData data)
+        {
+            return CreateFrom(0L, data);
+        }
+
         public static EmployeeFinancialInstitutionContributionDataHistory CreateFrom(long id, IEmployeeFinancialInstitutionContributionData data)
         {
             return new EmployeeFinancialInstitutionContributionDataHistory()

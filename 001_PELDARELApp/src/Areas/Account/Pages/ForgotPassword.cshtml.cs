@@ -2,6 +2,7 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.RazorPages;
 using PELDAREL.Data;
 using PELDAREL.Resources;
+using Shared = PELDAREL.Resources.Shared;
 using PELDAREL.StandaloneDataProvider;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -7,12 +7,11 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.RazorPages;
 
 using PELDAREL.StandaloneDataProvider.Services;
-using PELDAREL.StandaloneDataProvider.Model;
 
 using PELDAREL.Data;
 using PELDAREL.Resources;
+using Shared = PELDAREL.Resources.Shared;
 using PELDAREL.StandaloneDataProvider;
-using PELDAREL.DataValidation.Database;
 using PELDAREL.Data.Common;
 
 namespace PELDAREL.App.Areas.Account.Pages
@@ -121,7 +120,7 @@ namespace PELDAREL.App.Areas.Account.Pages
                             // company exists.
                             if (_persistencyManager.IsMultiCompany)
                             {
-                                return RedirectToPage("/List",new { list = "Company" });
+                                return RedirectToPage("/List",new { area = "Company" });
                             }
                             else if(companies.Count == 1)
                             {

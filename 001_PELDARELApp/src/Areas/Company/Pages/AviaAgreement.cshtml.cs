@@ -81,7 +81,7 @@ namespace PELDAREL.App.Areas.Company.Pages
             if (await CheckIfContractAlreadyExists())
             {
                 ShowContractAlreadySentToast();
-                return RedirectToPage("Dashboard", new { Section = "Dashboard" });
+                return RedirectToPage("/Dashboard", new { area = "Dashboard" });
             }
 
             // Asked again on post instead of taken from the form, so the exchange format reflects
@@ -91,7 +91,7 @@ namespace PELDAREL.App.Areas.Company.Pages
 
             // Id 10, saved during OnGet, selects SubmitContractV2; any other or missing id uses
             // SubmitContract.
-            string contractNoFull = _current.GetValue<int?>("tfiId") == 10 ?
+            string contractNoFull = _current.GetValue("tfiId") == 10 ?
                 await _dorroNixWebClient.SubmitContractV2(contractForm) : 
                 await _dorroNixWebClient.SubmitContract(contractForm);
 
@@ -119,7 +119,7 @@ namespace PELDAREL.App.Areas.Company.Pages
                     .Replace("{tfi_full}", _current.GetValue<string>("tfiFullName"))));
             }
 
-            return RedirectToPage("Dashboard", new { Section = "Dashboard" });
+            return RedirectToPage("/Dashboard", new { area = "Dashboard" });
         }
 
         private async Task<bool> CheckIfContractAlreadyExists()

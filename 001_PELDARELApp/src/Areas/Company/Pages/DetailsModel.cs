@@ -15,6 +15,7 @@ using PELDAREL.Data.Enums;
 using PELDAREL.IntegrationClient;
 using PELDAREL.FenroVan;
 using PELDAREL.Utils;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Areas.Company.Pages
 {
@@ -125,10 +126,12 @@ namespace PELDAREL.App.Areas.Company.Pages
                 switch (Company.Agreement.CommunicationType)
                 {
                     case CommunicationType.None:
+                    case CommunicationType.Manual:
                     case CommunicationType.Email:
                     case CommunicationType.WebService:
                         break;
                     case CommunicationType.XmlFile:
+                    case CommunicationType.Csv:
                         if (!settings.ContainsKey("XmlPath"))
                         {
                             settings.Add("XmlPath", xmlPath);

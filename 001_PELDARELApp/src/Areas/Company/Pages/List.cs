@@ -131,7 +131,7 @@ namespace PELDAREL.App.Areas.Company.Pages
 
         public IActionResult OnGetRedirectToDashboard(string companyId)
         {
-            return RedirectToPage("/Dashboard", new {Anchor = "Dashboard", companyId});
+            return RedirectToPage("/Dashboard", new {area = "Dashboard", companyId});
         }
 
         public bool ShowDemoWarrning { get; set; }

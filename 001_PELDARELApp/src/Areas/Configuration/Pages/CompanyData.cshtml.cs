@@ -61,8 +61,8 @@ namespace PELDAREL.App.Areas.Configuration.Pages
             if (!Request.Form.ContainsKey("redirectUrl"))
             {
                 if (!_persistencyManager.IsMultiCompany)
-                    return RedirectToPage("/Dashboard", new { Dashboard = companyId });
-                return RedirectToPage("/List", new { Company = 0 });
+                    return RedirectToPage("/Dashboard", new { area = "Dashboard", companyId });
+                return RedirectToPage("/List", new { area = "Company" });
             };
 
             _persistencyManager.TfiAgreement = null;

@@ -12,6 +12,8 @@ using System.Threading.Tasks;
 
 namespace PELDAREL.App.Areas.Configuration.Pages
 {
+    using Account = PELDAREL.Resources.Shared.Account;
+
     public class CreateUserModel : PageModel
     {
         private readonly ILogger<CreateUserModel> _logger;
@@ -46,7 +48,7 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                     _persistencyManager.CurrentUser = await _dataProvider.CreateAccessData(UserData.Email, UserData.Password);
                     // po udanej rejestracji robimy redirect żeby uniknąć wielokrotnego rejestrowania użytkownika
 
-                    if(_persistencyManager.CurrentUser.DataConfirmationSent)
+                    if(((Data.Common.IStandaloneUser)_persistencyManager.CurrentUser).DataConfirmationSent)
                     {
                         _persistencyManager.AddToast(ToastModel.Success(Account.ActivationLinkWasSent, Account.ResetPasswordInfo));
                     }

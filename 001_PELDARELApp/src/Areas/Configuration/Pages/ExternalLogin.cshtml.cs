@@ -92,7 +92,7 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                     _dataProvider.SaveWarrantyDate(license.DateOfExpire);
                 }
 
-                return RedirectToPage("/List", new { Company = 0 });
+                return RedirectToPage("/List", new { area = "Company" });
             }
 
             // Connector data passed in by the ERP lets the login happen on GET without the form.
@@ -178,7 +178,7 @@ namespace PELDAREL.App.Areas.Configuration.Pages
             _current.Notifications.License = license;
             _dataProvider.SaveWarrantyDate(license.DateOfExpire);
 
-            return RedirectToPage("/List", new { Company = 0 });
+            return RedirectToPage("/List", new { area = "Company" });
         }
 
         public async Task<IActionResult> OnPostAsync()

@@ -34,7 +34,7 @@ namespace PELDAREL.App.Areas.Configuration.Pages
             // existing standalone user, and finally the first-login page.
             if (_current.HasUpdate)
             {
-                return RedirectToPage("New", new { Update = _current.UpdateVersion });
+                return RedirectToPage("/New", new { area = "Update", version = _current.UpdateVersion });
             }
 
             if (_config.Value.UseExternalProvider)

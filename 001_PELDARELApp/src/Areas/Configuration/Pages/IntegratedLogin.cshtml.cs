@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Mvc.RazorPages;
 using Microsoft.Extensions.Options;
 using PELDAREL.Data;
 using PELDAREL.App.Models;
+using PELDAREL.App.Helpers;
 using PELDAREL.App.Utils;
 using PELDAREL.Data.Common;
 using PELDAREL.OptimaDataProvider;

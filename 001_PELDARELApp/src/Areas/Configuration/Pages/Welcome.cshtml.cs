@@ -56,7 +56,7 @@ namespace PELDAREL.App.Areas.Configuration.Pages
             // use with updates disabled.
             if (!_current.AspMode && (!_current.IsExternalDataProvider || !_config.Value.DisableUpdates) && _current.HasUpdate)
             {
-                return RedirectToPage("New", new { Update = _current.UpdateVersion });
+                return RedirectToPage("/New", new { area = "Update", version = _current.UpdateVersion });
             }
 
             // External-provider configuration always wins over Optima detection and the stored

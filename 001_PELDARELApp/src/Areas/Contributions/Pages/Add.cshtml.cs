@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using MigraDoc.DocumentObjectModel.Visitors;
+using MigraDocCore.DocumentObjectModel.Visitors;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.Rendering;
@@ -10,7 +10,6 @@ using PELDAREL.App.Utils;
 using Microsoft.Extensions.Configuration;
 using PELDAREL.Data;
 using PELDAREL.Data.Enums;
-using PELDAREL.Resources.Utils;
 
 namespace PELDAREL.App.Areas.Contributions.Pages
 {

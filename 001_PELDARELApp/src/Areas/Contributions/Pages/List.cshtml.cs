@@ -18,7 +18,6 @@ using PELDAREL.Data.Filters;
 using PELDAREL.DataImport;
 using PELDAREL.StandaloneDataProvider.Models.Common;
 using PELDAREL.StandaloneDataProvider.Utils;
-using PELDAREL.Resources.Utils;
 using PELDAREL.Resources;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -290,7 +289,7 @@ namespace PELDAREL.App.Areas.Contributions.Pages
 
             // TotalCount and FilteredCount come from the helper; paging uses StartIndex and
             // EndIndex.
-            var result = GridHelper<ContributionDetails>.PrepareData(data.AsQueryable(), filterContext);
+            var result = Utils.GridHelper<ContributionDetails>.PrepareData(data.AsQueryable(), filterContext);
             var gridData = new PaginatedResult<ContributionDetails>(result.TotalCount, result.FilteredCount, result.Data.ToList());
 
             if (_persistencyManager.Notifications.Contributions != null)

@@ -11,6 +11,7 @@ using PELDAREL.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Contribution = PELDAREL.Resources.Contribution;
 
 namespace PELDAREL.App.Areas.Contributions.Pages
 {

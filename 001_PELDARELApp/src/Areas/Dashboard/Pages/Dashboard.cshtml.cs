@@ -5,15 +5,14 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using PELDAREL.App.Async;
 using PELDAREL.App.Models;
-using PELDAREL.App.Models.Utils;
+using PELDAREL.App.Helpers;
 using PELDAREL.App.Utils;
 using PPK.Common;
 using PELDAREL.Data;
+using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
 using PELDAREL.ExternalApi.Abstractions;
 using PELDAREL.ExternalApi.Entities;
-using PELDAREL.ExternalApi.Enums;
-using PELDAREL.ExternalApi.ErrorHandling;
 using PELDAREL.IntegrationClient;
 using PELDAREL.OptimaDataProvider;
 using PELDAREL.FenroVan;
@@ -27,10 +26,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Company = PELDAREL.Resources.Company;
 
 namespace PELDAREL.App.Areas.Dashboard.Pages
 {
+    using Company = PELDAREL.Resources.Company;
+    using Configuration = PELDAREL.Resources.Configuration;
+    using Dashboard = PELDAREL.Resources.Dashboard;
+    using Employee = PELDAREL.Resources.Employee;
+    using Shared = PELDAREL.Resources.Shared;
+
     public class DashboardModel : PageModel
     {
         #region Constructor
@@ -141,7 +145,7 @@ namespace PELDAREL.App.Areas.Dashboard.Pages
                 {
                     if (!_persistencyManager.IsStandaloneDataProvider && OptimaDetector.IsOptimaDetected())
                     {
-                        OptimaDataProvider.EnableMigration();
+                        OptimaDataProvider.OptimaDataProvider.EnableMigration();
                     }
                     _persistencyManager.CurrentCompany = _dataProvider.GetCompanyData(companyId);
                     _persistencyManager.CurrentCompanyGuid = companyId;
@@ -340,13 +344,13 @@ namespace PELDAREL.App.Areas.Dashboard.Pages
                 }
             }
 
-            FinancialInstitutionAgreementModel mappedTfiAgreement = null;
+            IFinancialInstitutionAgreement mappedTfiAgreement = null;
             // The mapping result is kept on the page for the view. The online-institution modal
             // appears only the first time no institution is found, and never while an agreement is
             // still processing.
             var result = TfiMappingHelper.GetMappedAgreement(_dataProvider, company);
             TfiMappedResult = result;
-            if (result.Type == TfiMapType.Mapped)
+            if (result.Type == TfiMapType.FullMatch)
             {
                 mappedTfiAgreement = result.Agreement;
                 BasicInfo.Tfi = mappedTfiAgreement?.InstitutionName;
@@ -642,7 +646,7 @@ namespace PELDAREL.App.Areas.Dashboard.Pages
                 !_persistencyManager.AspMode ? _haspApiClient.CurrentLicense.EmployeeCount : AspHelper.CheckLicense().NumberOfLicences,
                 _haspApiClient.HasValidWarranty,
                 _persistencyManager.IsStandaloneDataProvider,
-                (_dataProvider is OptimaDataProvider ||
+                (_dataProvider is OptimaDataProvider.OptimaDataProvider ||
                 _dataProvider is PELDAREL.StandaloneDataProvider.Provider.StandaloneDataProvider));
 
             status = ecm.IsFileSendingAllowed(_persistencyManager.CurrentCompany, _persistencyManager.ELCount);
@@ -733,7 +737,7 @@ namespace PELDAREL.App.Areas.Dashboard.Pages
                     var previousMonth = DateTime.Today.AddMonths(-1);
                     if (previousMonth.Year == Month.Year && previousMonth.Month == Month.Month)
                     {
-                        var contributionDetails = _dataProvider.GetContributionsListByMonth(_persistencyManager.CurrentCompany, _persistencyManager.TfiAgreement, Month.Month.Value, Month.Year.Value, isDashboard: true);
+                        var contributionDetails = _dataProvider.GetContributionsListByMonth(_persistencyManager.CurrentCompany, _persistencyManager.TfiAgreement, Month.Month.Value, Month.Year.Value, _persistencyManager.IsStandaloneDataProvider);
                         // All matched gives Match and some matched gives Mismatch. None matched,
                         // or an empty list, gives NoIndividualContribution, except that an empty
                         // list passes All and gives Match.

@@ -242,7 +242,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                         // id on the employee.
                         if (_current.TfiAgreement.CommunicationType == CommunicationType.LegacyTfi || !operationSupported)
                         {
-                            var xmlResult = await PreviewController.GenerateEmployeeXml(new string[] { addEmployeeResult.ResultId }, optInType, useLegacy, _dataProvider, _current, _xmlGenerator, commCtx: _genericWebService.CommunicationContext);
+                            var xmlResult = await PreviewController.GenerateEmployeeXml(new string[] { addEmployeeResult.ResultId }, optInType, useLegacy, _dataProvider, _current, _xmlGenerator, forceSendFileType: false, communicationContext: _genericWebService.CommunicationContext);
                             result = xmlResult;
                             _dataProvider.SetFinancialInstitutionId(_current.CurrentCompany, addEmployeeResult.ResultId, _current.TfiAgreement.InstitutionId, string.Empty);
                         }

@@ -19,6 +19,7 @@ using System.Globalization;
 using PELDAREL.Utils;
 using PELDAREL.App.Models;
 using PELDAREL.App.Controllers;
+using Contribution = PELDAREL.Resources.Contribution;
 
 
 namespace PELDAREL.App.Areas.Employee.Pages {
@@ -169,7 +170,8 @@ namespace PELDAREL.App.Areas.Employee.Pages {
             _current.TfiAgreement.InstitutionName,
             TfiCommunicationHelper.IsOperationSupported(_genericWebService, fileType.Value) ? _current.TfiAgreement.CommunicationType : CommunicationType.Xml,
             true,
-            fileType
+            fileType,
+            filePath
           );
         _current.AddToast(toast);
       }
@@ -381,7 +383,7 @@ namespace PELDAREL.App.Areas.Employee.Pages {
             // For an XML agreement, or when the web operation is unsupported, an XML file is
             // generated instead, so exactly one of the two routes runs.
             if (_current.TfiAgreement.CommunicationType == CommunicationType.Xml || !operationSupported) {
-              result = await PreviewController.GenerateEmployeeXml(new[] {id}, fileType, toast, _dataProvider, _current, _xmlGenerator, communicationContext: _genericWebService.CommunicationContext);
+              result = await PreviewController.GenerateEmployeeXml(new[] {id}, fileType, toast, _dataProvider, _current, _xmlGenerator, forceSendFileType: false, communicationContext: _genericWebService.CommunicationContext);
             }
 
             if (result != null) {

@@ -7,7 +7,6 @@ using PELDAREL.App.Utils;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
-using PELDAREL.Data.Keys;
 using PELDAREL.DataValidation.Validators;
 
 namespace PELDAREL.App.Areas.Employee.Pages

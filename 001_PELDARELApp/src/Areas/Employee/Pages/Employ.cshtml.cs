@@ -7,8 +7,6 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.RazorPages;
 using PELDAREL.App.Controllers;
 using PELDAREL.App.Models;
-using PELDAREL.App.Models.Services;
-using PELDAREL.App.Storage;
 using PELDAREL.App.Utils;
 using PELDAREL.Communication;
 using PELDAREL.Data;

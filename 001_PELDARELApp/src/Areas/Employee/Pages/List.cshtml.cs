@@ -14,6 +14,7 @@ using PELDAREL.DataImport;
 using PELDAREL.Resources;
 using PELDAREL.StandaloneDataProvider.Models.Common;
 using PELDAREL.StandaloneDataProvider.Models.Entities;
+using EmployeeDetails = PELDAREL.App.Models.EmployeeDetails;
 
 namespace PELDAREL.App.Areas.Employee.Pages
 {
@@ -189,7 +190,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             foreach (var tuple in toCheck)
             {
                 var localData = EmployeeDetails.CreateFrom(tuple.emp, tuple.emp2.Employee.ContributionDeclaration, new FinancialInstitutionData(tuple.emp.EmployeeId, tuple.emp2.FinancialInstitutionPersonalData, tuple.emp2.FinancialInstitutionDeclarationData));
-                var toSend = _dataProvider.GetEmployeeFilesToSend(_persistencyManager, localData.Employee.EmployeeId, propagating: false, localData);
+                var toSend = _dataProvider.GetEmployeeFilesToSend(_persistencyManager, localData.Employee.EmployeeId, checkStatusFiles: false, localData);
                 if (toSend != null)
                 {
                     // A result that holds only Unknown types leaves both the status and UpdateInfo

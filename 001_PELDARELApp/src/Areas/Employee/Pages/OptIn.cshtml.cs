@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.RazorPages;
-using PELDAREL.App.Common;
 using PELDAREL.App.Controllers;
 using PELDAREL.App.Models;
 using PELDAREL.App.Utils;
@@ -115,7 +114,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 // This dereferences the agreement without a null check, unlike the checks in the
                 // auto-send branch below.
-                var warningToast = TfiCommunicationHelper.GetFileGeneratedToast(_current.TfiAgreement.InstitutionName, TfiCommunicationHelper.IsOperationSupported(_genericWebService, fileTypeToSend) ? _current.TfiAgreement.CommunicationType : CommunicationType.XML, false, fileTypeToSend, errors: warnings);
+                var warningToast = TfiCommunicationHelper.GetFileGeneratedToast(_current.TfiAgreement.InstitutionName, TfiCommunicationHelper.IsOperationSupported(_genericWebService, fileTypeToSend) ? _current.TfiAgreement.CommunicationType : CommunicationType.XML, false, fileTypeToSend, null, errors: warnings);
                 warningToast.Header = PELDAREL.Resources.Employee.Warrning;
                 _current.AddToast(warningToast);
                 // Returning here skips the opt-in itself, so a warning leaves the employee
@@ -155,7 +154,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                 // generated, and its result replaces the web result.
                 if ((_current.TfiAgreement.CommunicationType == CommunicationType.XML || !letterNeeded))
                 {
-                    var resultXml = await PreviewController.GenerateEmployeeXml(new[] { id }, fileTypeToSend, generateXml, _dataProvider, _current, _xmlGenerator, genericWebService: _genericWebService.CommunicationContext);
+                    var resultXml = await PreviewController.GenerateEmployeeXml(new[] { id }, fileTypeToSend, generateXml, _dataProvider, _current, _xmlGenerator, forceSendFileType: false, communicationContext: _genericWebService.CommunicationContext);
                     generatedFile = resultXml;
                     
                 }

@@ -1,6 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.RazorPages;
-using PELDAREL.App.Common;
 using PELDAREL.App.Models;
 using PELDAREL.App.Utils;
 using PELDAREL.Data;

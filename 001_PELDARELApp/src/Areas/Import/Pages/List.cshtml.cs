@@ -5,8 +5,6 @@ namespace PELDAREL.App.Areas.Import.Pages
 	using PELDAREL.App.Utils;
 	using PELDAREL.Data;
 	using Newtonsoft.Json;
-	using PELDAREL.App.Models.Common;
-	using static PELDAREL.App.Models.Common.MessageBoxMessages;
 	using PELDAREL.Data.Common;
 	using PELDAREL.Data.Filters;
 	using PELDAREL.Data.Enums;

@@ -14,7 +14,6 @@ namespace PELDAREL.App.Areas.Transactions.Pages
 
 	using PELDAREL.App.Models.Grid;
 	using PELDAREL.App.Utils;
-	using PELDAREL.App.Models.Common;
 
 	using PELDAREL.Data;
 	using PELDAREL.Data.Common;

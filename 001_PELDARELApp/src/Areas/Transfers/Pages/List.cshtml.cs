@@ -6,7 +6,6 @@ using PELDAREL.App.Models;
 using PELDAREL.App.Models.Grid;
 using PELDAREL.App.Utils;
 using PELDAREL.Data;
-using PELDAREL.Data.Entities;
 using PELDAREL.Data.Enums;
 using PELDAREL.Data.Filters;
 using PELDAREL.DataImport;
@@ -131,9 +130,9 @@ namespace PELDAREL.App.Areas.Transfers.Pages
         {
             var filters = new TransfersFilters(callbackData.FiltersJson);
             var sortBy = string.Equals(callbackData.SortByColumn, nameof(TransfersInfo.ContributionsSendDateStr), StringComparison.InvariantCultureIgnoreCase)
-                ? new List<OrderBySelector> { new OrderBySelector { PropertyName = nameof(Data.Entities.Contribution.ContributionsSendDt), Ascending = callbackData.Ascending } }
+                ? new List<OrderBySelector> { new OrderBySelector { PropertyName = nameof(TransfersInfo.ContributionsSendDt), Ascending = callbackData.Ascending } }
                 : string.Equals(callbackData.SortByColumn, nameof(TransfersInfo.ContributionsDateStr), StringComparison.InvariantCultureIgnoreCase)
-                    ? new List<OrderBySelector> { new OrderBySelector { PropertyName = nameof(Data.Entities.Contribution.ContributionsDate), Ascending = callbackData.Ascending } }
+                    ? new List<OrderBySelector> { new OrderBySelector { PropertyName = nameof(TransfersInfo.ContributionsDate), Ascending = callbackData.Ascending } }
                     : string.Equals(callbackData.SortByColumn, nameof(TransfersInfo.TypeDesc), StringComparison.InvariantCultureIgnoreCase)
                         ? new List<OrderBySelector> { new OrderBySelector { PropertyName = nameof(TransfersInfo.TypeDesc), Ascending = callbackData.Ascending } }
                         : new List<OrderBySelector> { new OrderBySelector { PropertyName = callbackData.SortByColumn ?? "", Ascending = callbackData.Ascending } };

@@ -10,6 +10,7 @@ using PELDAREL.App.Utils;
 using PELDAREL.Data;
 using PELDAREL.ExternalApi.Abstractions;
 using PELDAREL.Utils;
+using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Areas.Update.Pages
 {
@@ -41,7 +42,7 @@ namespace PELDAREL.App.Areas.Update.Pages
         {
             if (_current.AspMode || (_current.IsExternalDataProvider && _config.Value.DisableUpdates))
 			{
-				return RedirectToPage("Welcome", new { Mode = "Configuration" });
+				return RedirectToPage("/Welcome", new { area = "Configuration" });
 			}
             var userCreated = true;
             if (_current.IsStandaloneDataProvider)

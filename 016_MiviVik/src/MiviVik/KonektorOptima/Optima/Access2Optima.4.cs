@@ -41,10 +41,10 @@ namespace MiviVik.KonektorOptima.Optima
                     Xml = ToBase64String(optimaFs.SccPlikOURXML)
                 };
 
-            // Both saves run after the record, including any certificate, is fully built, so they
-            // see the final mapped values.
-            SaveFinancialStatementData(financialStatement, optimaFs);
-            SaveFinancialStatementLinkCompanyData(financialStatement, optimaFs);
+            // Signatures and attachments are read after the record, including any certificate, is
+            // fully built.
+            GetPodpisy(financialStatement, optimaFs);
+            GetZalaczniki(financialStatement, optimaFs);
             return financialStatement;
         }
     }

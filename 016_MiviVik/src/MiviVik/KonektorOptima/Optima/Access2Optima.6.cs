@@ -48,7 +48,8 @@ namespace MiviVik.KonektorOptima.Optima
             }
 
             // Elements are inserted only after all header fields have been assigned.
-            InsertFinancialStatementElements(sprawozdanieFinansowe, financialStatement);
+            InsertSignatures(sprawozdanieFinansowe, financialStatement);
+            InsertAttachment(sprawozdanieFinansowe, financialStatement);
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace MiviVik.KonektorOptima.Optima
                 return result;
 
             dynamic sfSprawFinRok = OptimaApplication.GetFinancialStatement(financialStatement.Id);
-            SetSprawozdanieFinansowe(sfSprawFinRok, financialStatement);
+            SetSprawozdaniaFinansowe(sfSprawFinRok, financialStatement);
             OptimaApplication.GetBusinessObjects().Execute("Commit");
 
             result = true;

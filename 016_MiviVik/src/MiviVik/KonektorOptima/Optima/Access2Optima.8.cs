@@ -26,7 +26,7 @@ namespace MiviVik.KonektorOptima.Optima
                 var attachementTemp = attachments.ZalacznikDlaDokumentu();
                 if (attachementTemp != null)
                 {
-                    InsertAttachment(attachementTemp, attachment);
+                    SetSprawozdanieFinansoweZalacznik(attachementTemp, attachment);
                     // The second Execute call persists the attachment changes; without it the
                     // count read below would not reflect a saved document.
                     OptimaApplication.GetSession().Execute("");
@@ -50,7 +50,7 @@ namespace MiviVik.KonektorOptima.Optima
             {
                 OptimaApplication.NewSession();
                 var attachementTemp = OptimaApplication.GetSession().Execute("", "", $"{attachment.Id}");
-                InsertAttachment(attachementTemp, attachment);
+                SetSprawozdanieFinansoweZalacznik(attachementTemp, attachment);
                 OptimaApplication.GetSession().Execute("");
                 result = true;
             }

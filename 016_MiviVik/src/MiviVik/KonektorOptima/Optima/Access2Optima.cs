@@ -8,7 +8,7 @@ using System.Text;
 
 namespace MiviVik.KonektorOptima.Optima
 {
-    public class Access2Optima
+    public partial class Access2Optima
     {
         protected static OptimaApplication optimaApplication;
 

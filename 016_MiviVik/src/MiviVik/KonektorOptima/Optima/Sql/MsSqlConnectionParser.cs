@@ -64,13 +64,12 @@ namespace MiviVik.KonektorOptima.Optima.Sql
                 {
                     var str = quotedMatch.Value;
                     str = str.Remove(0, mapping.Key.Length + 2);
-                    str = str.Remove(str.Length - 2, 2);
+                    str = str.Remove(str.Length - 1, 1);
                     mapping.Value(sqlParams, Regex.Replace(str, @"''", @"'"));
                 }
                 else
                 {
-                    // The unquoted value runs to the next semicolon, and its last character is
-                    // then cut off.
+                    // The unquoted value runs to the next semicolon.
                     quotedRegex = mapping.Key + "=([^;]+)";
                     quotedReg = new Regex(quotedRegex, RegexOptions.None);
                     quotedMatch = quotedReg.Match(cnnStringToParse);
@@ -78,7 +77,6 @@ namespace MiviVik.KonektorOptima.Optima.Sql
                     {
                         var str = quotedMatch.Value;
                         str = str.Remove(0, mapping.Key.Length + 1);
-                        str = str.Remove(str.Length - 1, 1);
 
                         mapping.Value(sqlParams, str);
 

@@ -8,7 +8,6 @@ namespace PELDAREL.App.Areas.Transactions.Pages.Partial
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using Microsoft.AspNetCore.Razor.TagHelpers;
-    using PELDAREL.App.Utils.HtmlHelper;
 #line 2 "Areas/_ViewImports.cshtml"
 using PELDAREL.App;
 

@@ -17,8 +17,6 @@ namespace PELDAREL.App.Areas.Company.Pages.Partial.Bellalin.Administrator
     using PELDAREL.ExternalApi;
     using PELDAREL.Utils;
     using PELDAREL.FenroVan;
-    using PELDAREL.Data.Dtos;
-    using PELDAREL.Data.ECentrum;
     using PELDAREL.Resources;
 
     [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"c0024ed67cea82b99508ab21dd2a055b5b0557a4", @"/Areas/Company/Pages/Partial/Bellalin/Administrator/_Administrator.cshtml")]

@@ -17,8 +17,6 @@ namespace PELDAREL.App.Areas.Company.Pages.Partial.Bellalin.BeneficialOwner
     using PELDAREL.ExternalApi;
     using PELDAREL.Utils;
     using PELDAREL.FenroVan;
-    using PELDAREL.Data.Dtos;
-    using PELDAREL.Data.ECentrum;
     using PELDAREL.Resources;
 
     [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA1", @"dd8359a4c9e9ddf9f2cab833932ad1caf799addf", @"/Areas/Company/Pages/Partial/Bellalin/BeneficialOwner/_BeneficialOwnersDescModal.cshtml")]

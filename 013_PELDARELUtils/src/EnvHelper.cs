@@ -25,6 +25,38 @@ namespace PELDAREL.StandaloneDataProvider.Utils
         }
 
         /// <summary>
+        /// True when the exception, or one it wraps, reports a full disk: the Windows HResults
+        /// ERROR_HANDLE_DISK_FULL (0x27) and ERROR_DISK_FULL (0x70), or ENOSPC (28) elsewhere.
+        /// </summary>
+        public static bool IsDiskFull(Exception ex)
+        {
+            for (var e = ex; e != null; e = e.InnerException)
+            {
+                if (e is IOException)
+                {
+                    var code = e.HResult & 0xFFFF;
+                    if (code == 0x27 || code == 0x70 || (!RuntimeInformation.IsOSPlatform(OSPlatform.Windows) && code == 28))
+                    {
+                        return true;
+                    }
+                }
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// The folder of the import logs (Logs/Import under the data folder), created when missing,
+        /// since the import writes its log file straight into it.
+        /// </summary>
+        public static string ImportLogsFolder(bool aspMode)
+        {
+            var folder = Path.Combine(aspMode ? AppDataFolder() : ProgramDataFolder(), "Logs", "Import");
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
         /// Each run of invalid characters becomes one underscore, so "a&lt;&gt;b" becomes "a_b".
         /// </summary>
         public static string MakeValidFileName(string name)

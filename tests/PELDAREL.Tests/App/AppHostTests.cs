@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server.Features;
+using PELDAREL.StandaloneDataProvider.Utils;
+using Xunit;
+
+namespace PELDAREL.Tests.App
+{
+    /// <summary>
+    /// The program's own host (Program.CreateWebHostBuilder with Startup) on a free loopback port,
+    /// in the Production environment, as the desktop shell runs it.
+    /// </summary>
+    [Collection("StandaloneDataFolder")]
+    public class AppHostTests
+    {
+        [Fact]
+        public async Task HeaderGate_RefusesOtherClients_AndLetsTheDesktopShellThrough()
+        {
+            await WithHost(async (client, baseUrl) =>
+            {
+                var refused = new HttpRequestMessage(HttpMethod.Get, baseUrl + "/Validation/Verify?Company.Nip=1");
+                refused.Headers.Add("Accept", "*/*");
+                refused.Headers.Add("User-Agent", "browser");
+                var body = await (await client.SendAsync(refused)).Content.ReadAsStringAsync();
+                Assert.Equal("BŁĄD #3735928559", body);
+
+                var shell = new HttpRequestMessage(HttpMethod.Get, baseUrl + "/Validation/Verify?Company.Nip=1");
+                shell.Headers.Add("Accept", "*/*");
+                shell.Headers.Add("User-Agent", "browser");
+                shell.Headers.Add("IsAccelerationEnabled", "1");
+                Assert.Equal("true", await (await client.SendAsync(shell)).Content.ReadAsStringAsync());
+            });
+        }
+
+        [Fact]
+        public async Task ValidationVerify_WantsNipOrRegon()
+        {
+            await WithHost(async (client, baseUrl) =>
+            {
+                client.DefaultRequestHeaders.Add("IsAccelerationEnabled", "1");
+                var answer = await client.GetStringAsync(baseUrl + "/Validation/Verify?Company.Nip=&Company.Regon=");
+                Assert.Equal("\"NIP lub Regon jest wymagany\"", answer);
+                Assert.Equal("true", await client.GetStringAsync(baseUrl + "/Validation/Verify?Company.Regon=012100784"));
+            });
+        }
+
+        [Fact]
+        public async Task NotificationHub_AnswersBesideTheMvcRoutes()
+        {
+            await WithHost(async (client, baseUrl) =>
+            {
+                client.DefaultRequestHeaders.Add("IsAccelerationEnabled", "1");
+                var response = await client.PostAsync(baseUrl + "/notificationHub/negotiate?negotiateVersion=1", null);
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.Contains("\"connectionId\"", await response.Content.ReadAsStringAsync());
+            });
+        }
+
+        [Fact]
+        public async Task RdpShowFolder_OutsideTheTerminalHost_GivesThePathBack()
+        {
+            await WithHost(async (client, baseUrl) =>
+            {
+                client.DefaultRequestHeaders.Add("IsAccelerationEnabled", "1");
+                // The body is read as a JObject, as the pages' scripts post it.
+                var body = new StringContent("{\"path\":\"C:\\\\PPK\\\\Pliki XML\",\"isFile\":false}", System.Text.Encoding.UTF8, "application/json");
+                var response = await client.PostAsync(baseUrl + "/Preview/RdpShowFolder", body);
+                Assert.Equal("\"C:\\\\PPK\\\\Pliki XML\"", await response.Content.ReadAsStringAsync());
+            });
+        }
+
+        private static async Task WithHost(Func<HttpClient, string, Task> test)
+        {
+            var appFolder = FindAppFolder();
+            // Program.Main copies the template into the data folder before the host starts.
+            var settings = Path.Combine(EnvHelper.ProgramDataFolder(), "appsettings.json");
+            if (!File.Exists(settings))
+            {
+                Directory.CreateDirectory(EnvHelper.ProgramDataFolder());
+                File.Copy(Path.Combine(appFolder, "appsettings.json"), settings);
+            }
+
+            var previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(appFolder); // Startup serves wwwroot from the working folder
+            var host = PELDAREL.App.Program.CreateWebHostBuilder(new string[0], 0).UseContentRoot(appFolder).Build();
+            try
+            {
+                await host.StartAsync();
+                var address = host.ServerFeatures.Get<IServerAddressesFeature>().Addresses.First();
+                using (var client = new HttpClient())
+                {
+                    await test(client, address);
+                }
+            }
+            finally
+            {
+                await host.StopAsync();
+                host.Dispose();
+                Directory.SetCurrentDirectory(previous);
+            }
+        }
+
+        private static string FindAppFolder()
+        {
+            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
+            {
+                var candidate = Path.Combine(dir.FullName, "001_PELDARELApp");
+                if (Directory.Exists(candidate))
+                    return candidate;
+            }
+            throw new DirectoryNotFoundException("001_PELDARELApp");
+        }
+    }
+}
