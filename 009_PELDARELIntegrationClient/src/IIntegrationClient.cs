@@ -97,7 +97,6 @@ namespace PELDAREL.IntegrationClient
         PostponedOptIn = 1 << 21,
         SendOptInFile = 1 << 22,
         SendOptOutFile = 1 << 23,
-        GenerateRezygnacjaPpk = 1 << 24,
         SuspendPayments = 1 << 25,
         CheckIfEmployeeExists = 1 << 26,
         DataSending = 1 << 27,
@@ -112,7 +111,9 @@ namespace PELDAREL.IntegrationClient
         GetTransactions = Transaction,
         TerminationNotification = Termination,
         FundsTransfer = Transfer,
-        FundsTransferDeclarationForFutureRetirees = Transfer
+        FundsTransferDeclarationForFutureRetirees = Transfer,
+        // The resignation (opt-out) the employee page sends.
+        GenerateRezygnacjaPpk = OptOut
     }
 
     /// <summary>

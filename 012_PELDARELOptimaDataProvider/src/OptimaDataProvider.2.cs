@@ -242,7 +242,7 @@ namespace PELDAREL.OptimaDataProvider
             using (var db = CompanyDb)
             {
                 // Of the keys whose period covers DefaultDate, the last one found is used.
-                cfgKlucz = db.CfgKlucze
+                cfgKlucz = db.CfgKlucze.OrderBy(ck => ck.CfkCfkId)
                 .LastOrDefault(ck => ck.CfkNazwa.Equals(key) &&
                             DefaultDate.Date >= ck.CfkOkresOd.Date && DefaultDate.Date <= ck.CfkOkresDo.Date);
 

@@ -46,7 +46,7 @@ namespace PELDAREL.OptimaDataProvider
             using var optimaContext = CompanyDb;
             // A key matches only if the date part of DefaultDate falls within its validity period,
             // ends included. When several rows match, the last one is used.
-            var cfg = optimaContext.CfgKlucze.LastOrDefault(wh => wh.CfkNazwa.Equals(nazwaKlucza) && DefaultDate.Date >= wh.CfkOkresOd.Date && DefaultDate.Date <= wh.CfkOkresDo.Date);
+            var cfg = optimaContext.CfgKlucze.OrderBy(wh => wh.CfkCfkId).LastOrDefault(wh => wh.CfkNazwa.Equals(nazwaKlucza) && DefaultDate.Date >= wh.CfkOkresOd.Date && DefaultDate.Date <= wh.CfkOkresDo.Date);
             if (cfg == null)
             {
                 cfg = CfgKlucze.CreateFrom(numerSlownikaZKluczami, nazwaKlucza, MinDate, MaxDate, _raports.User);

@@ -34,7 +34,7 @@ namespace PELDAREL.OptimaDataProvider
                         // the save the employee has exactly one current row. A duplicate employee
                         // in the collection removes only rows already in the database, so both
                         // added rows would remain.
-                        connection.PpkDanePersonalneTfi.RemoveRange(connection.PpkDanePersonalneTfi.Where(t => t.EmployeeId.Equals(entry.EmployeeId)));
+                        connection.PpkDanePersonalneTfi.RemoveRange(connection.PpkDanePersonalneTfi.Where(t => t.EmpDbId == Convert.ToInt32(entry.EmployeeId)));
                         var personalData = EmployeeTfiPersonalData.CreateFrom(entry.PersonalData);
                         // Convert.ToInt32 throws on a non-numeric id, and that happens before any
                         // save, so nothing from the batch is stored. A null id becomes 0.
@@ -44,7 +44,7 @@ namespace PELDAREL.OptimaDataProvider
                     // Declaration
                     if (entry.ContributionDeclaration != null)
                     {
-                        connection.PpkDeklaracjeTfi.RemoveRange(connection.PpkDeklaracjeTfi.Where(t => t.EmployeeId.Equals(entry.EmployeeId)));
+                        connection.PpkDeklaracjeTfi.RemoveRange(connection.PpkDeklaracjeTfi.Where(t => t.EmpDbId == Convert.ToInt32(entry.EmployeeId)));
                         var tfiDeclaration = EmployeeTfiDeclaration.CreateFrom(entry.ContributionDeclaration);
                         tfiDeclaration.EmpDbId = Convert.ToInt32(entry.EmployeeId);
                         connection.PpkDeklaracjeTfi.Add(tfiDeclaration);
@@ -94,7 +94,7 @@ namespace PELDAREL.OptimaDataProvider
                 // order.
                 return connection.PpkDeklaracjeTfiHistoria
                     .AsNoTracking()
-                    .Where(t => t.EmployeeId.Equals(employeeId))
+                    .Where(t => t.EmpDbId == Convert.ToInt32(employeeId))
                     .ToList();
             }
         }
@@ -105,7 +105,7 @@ namespace PELDAREL.OptimaDataProvider
             {
                 return connection.PpkDanePersonalneTfiHistoria
                     .AsNoTracking()
-                    .Where(t => t.EmployeeId.Equals(employeeId))
+                    .Where(t => t.EmpDbId == Convert.ToInt32(employeeId))
                     .ToList();
             }
         }

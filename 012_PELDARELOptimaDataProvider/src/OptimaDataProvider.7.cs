@@ -57,9 +57,9 @@ namespace PELDAREL.OptimaDataProvider
             {
                 // Deletes every stored row whose employee, month and year match an incoming item,
                 // so re-sending a month replaces rather than duplicates it. The join is against an
-                // in-memory collection, so EF Core may evaluate it on the client after loading the
-                // table.
-                db.PpkSkladkiTfi.RemoveRange(db.PpkSkladkiTfi.Join(
+                // in-memory collection, so it runs on the client after loading the table (EF Core 3
+                // translates no join with a local collection).
+                db.PpkSkladkiTfi.RemoveRange(db.PpkSkladkiTfi.AsEnumerable().Join(
                     financialInstitutionData,
                     tfi => new { EmployeeId = tfi.EmployeeId, Month = tfi.ContributionDate.Month, Year = tfi.ContributionDate.Year },
                     fid => new { EmployeeId = fid.EmployeeId, Month = fid.ContributionDate.Month, Year = fid.ContributionDate.Year },

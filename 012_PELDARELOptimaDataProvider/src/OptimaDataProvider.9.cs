@@ -120,7 +120,7 @@ namespace PELDAREL.OptimaDataProvider
                 // Matches on month and year only; if several records share them, only the first
                 // found is deleted.
                 var record = dbc.PpkSkladkiTfi.FirstOrDefault(x =>
-                    x.FinancialInstitutionId == financialInstitutionId && x.EmployeeId == employeeId &&
+                    x.FinancialInstitutionId == financialInstitutionId && x.EmpDbId == Convert.ToInt32(employeeId) &&
                     x.ContributionDate.Month == contributionDate.Month && x.ContributionDate.Year == contributionDate.Year);
 
                 if (record == null)

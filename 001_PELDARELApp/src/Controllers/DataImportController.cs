@@ -226,7 +226,7 @@ namespace PELDAREL.App.Controllers
 
                 var empResult = ImportEmployeesFromMemoryStream(ms, (IStandaloneDataProvider)_dataProvider, _current.CurrentUser, _current.CurrentCompany);
 
-                return RedirectToPage("/List", new { area = "Employee", imported = empResult.Imported, skipped = (empResult.All - empResult.Imported), importId = empResult.ImportId });
+                return RedirectToPage("/List", new { area = "Employee", importedEmployeeCount = empResult.Imported, importErrorCount = (empResult.All - empResult.Imported), importId = empResult.ImportId });
             }
         }
 
@@ -315,7 +315,7 @@ namespace PELDAREL.App.Controllers
 
             // Backslashes are doubled so the log path survives as an escaped string on the list
             // page.
-            return RedirectToPage("/List", new { area = "Contributions", date = new DateTime(y, mon,1).ToString("dd.MM.yyyy"), imported = c, skipped = (total - c), errLog = fName.Replace("\\", "\\\\") });
+            return RedirectToPage("/List", new { area = "Contributions", month = mon, year = y, importedEmployeeCount = c, importErrorCount = (total - c), filePath = fName.Replace("\\", "\\\\") });
         }
 
 
@@ -339,7 +339,7 @@ namespace PELDAREL.App.Controllers
         {
             string fName = Path.Combine(EnvHelper.ImportLogsFolder(_current.AspMode), $"ImportTransakcji_{DateTime.Now.ToFileTime()}.txt");
             string defUrl = Url.Page("/List",
-                        new { type = "Transactions", skipped = 0, imported = 0, errLog = fName.Replace("\\", "\\\\") });
+                        new { area = "Transactions", importErrorCount = 0, importedTransactionsCount = 0, filePath = fName.Replace("\\", "\\\\") });
 
             if (!_current.AspMode)
             {
@@ -400,12 +400,12 @@ namespace PELDAREL.App.Controllers
             var transactions = XmlDataImport.ImportTransactions(ms, _current.CurrentCompany,
                 _current.TfiAgreement, _dataProvider, out errLog, out skipped, out isCorrect);
 
-            // A null result means the file could not be read at all; skipped = -1 tells the list
-            // page so.
+            // A null result means the file could not be read at all; importErrorCount = -1 tells
+            // the list page so.
             if (transactions == null)
             {
                 return Url.Page("/List",
-                    new { type = "Transactions", skipped = -1, imported = 0, errLog = fName.Replace("\\", "\\\\") });
+                    new { area = "Transactions", importErrorCount = -1, importedTransactionsCount = 0, filePath = fName.Replace("\\", "\\\\") });
             }
             else
             {
@@ -437,7 +437,7 @@ namespace PELDAREL.App.Controllers
                                 _current.TfiAgreement.InstitutionId, row.FinancialInstitutionId);
                     }
 
-                    return Url.Page("/List", new { type = "Transactions", imported = transactions.Count, skipped = skipped, errLog = fName.Replace("\\", "\\\\"), wasPartTransfer = isCorrect });
+                    return Url.Page("/List", new { area = "Transactions", importedTransactionsCount = transactions.Count, importErrorCount = skipped, filePath = fName.Replace("\\", "\\\\"), newPpkNo = isCorrect });
                 }
 
 
@@ -468,8 +468,8 @@ namespace PELDAREL.App.Controllers
 
                 return Url.Page("/List", new
                 {
-                    type = "Transactions", imported = transactions.Count - cnt, skipped = skipped + cnt,
-                    errLog = fName.Replace("\\", "\\\\"), wasPartTransfer = isCorrect
+                    area = "Transactions", importedTransactionsCount = transactions.Count - cnt, importErrorCount = skipped + cnt,
+                    filePath = fName.Replace("\\", "\\\\"), newPpkNo = isCorrect
                 });
             }
         }

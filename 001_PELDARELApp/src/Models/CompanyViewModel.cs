@@ -25,7 +25,7 @@ namespace PELDAREL.App.Models
         public Dictionary<string,string> Settings { get; set; }
         public string CompanyId { get; set; }
         [Display(ResourceType = typeof(Company), Name = nameof(Company.Nip))]
-        [Remote("CheckNipOnKey", "Validation")]
+        [Remote("CheckNipOnKey", "Validation", "")] // no area: the Validation controller is outside the pages' areas
         public string Nip { get; set; }
 
         [MaxLength(14, ErrorMessageResourceType = typeof(Validation), ErrorMessageResourceName = nameof(Validation.WrongRegonFormat))]

@@ -115,13 +115,14 @@ namespace PELDAREL.App.Models
             return false;
         }
         /// <summary>
-        /// Contribution must not be null: only BasePay is null-guarded, the other fields
-        /// dereference it directly.
+        /// A participant without a contribution in the month (contribution null) gets a row of
+        /// zeros dated with the default date.
         /// </summary>
         public static ContributionDetails CreateFrom(IEmployeeBasicInfo employee, IContribution contribution, IContribution fiContribution,
             decimal currentBasePay, ContributionStatus status, bool setDeclaration, List<IEmployeeFinancialInstitutionContributionData> contributionHistory, 
             DateTime defaultContributionDate)
         {
+            contribution = contribution ?? new Contribution();
             var result = new ContributionDetails
             {
                 Id = employee.Id,

@@ -276,7 +276,7 @@ namespace PELDAREL.App.Models
 
         private NotificationRecord GenerateContributionsNotification(IUrlHelper urlHelper)
         {
-            var link = Contributions.Status == ContributionStatus.Oczekujący ? urlHelper.Page("/Months", new { area = "Contributions" }) : urlHelper.Page("/List", new { area = "Contributions", date = Contributions.Date.ToString("dd.MM.yyyy"), status = ContributionStatus.Oczekujący});
+            var link = Contributions.Status == ContributionStatus.Oczekujący ? urlHelper.Page("/Months", new { area = "Contributions" }) : urlHelper.Page("/List", new { area = "Contributions", month = Contributions.Date.Month, year = Contributions.Date.Year, status = ContributionStatus.Oczekujący});
             // Wording keys off the 15th: Normal before it, High on it and after it.
             var day = DateTime.Today.Day;
             var text = string.Empty;

@@ -101,12 +101,12 @@ namespace PELDAREL.App.Utils
         public TfiCommunicationContext CommunicationContext { get; }
 
         /// <summary>
-        /// Falls back to the enum default when no inner client exists, unlike WebAgent below, which
-        /// throws.
+        /// Both fall back to the enum default when no inner client exists, so a page can report an
+        /// unconfigured service as a failed connection.
         /// </summary>
         public SupportedOperations SupportedOperations => _integrationClientImplementation?.SupportedOperations ?? default;
 
-        public WebAgentEnum WebAgent => _integrationClientImplementation.WebAgent;
+        public WebAgentEnum WebAgent => _integrationClientImplementation?.WebAgent ?? default;
 
         public async Task<IEnumerable<string>> RegisterParticipants(IEnumerable<IEmployeeDetails> employees, ICompanyDetails company)
         {

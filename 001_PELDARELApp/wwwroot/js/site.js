@@ -190,7 +190,8 @@
         document.querySelectorAll('.grid-export').forEach(function (button) {
             button.addEventListener('click', function () {
                 var grid = grids[button.getAttribute('data-grid')];
-                var path = window.prompt('Ścieżka pliku eksportu', button.getAttribute('data-file') || '');
+                // Blank: the program names the file (data-file and the date) in its Eksporty folder.
+                var path = window.prompt('Ścieżka pliku eksportu (puste: ' + (button.getAttribute('data-file') || '') + ' w folderze Eksporty)', '');
                 if (path === null) { return; }
                 grid.request(0, -1, path).then(function (result) {
                     window.alert(typeof result === 'string' ? result : JSON.stringify(result));
@@ -236,12 +237,65 @@
         });
     }
 
-    window.ppk = { postJson: postJson, handlerUrl: handlerUrl, grids: grids };
+    // The SignalR hub (/notificationHub), JSON protocol over a WebSocket: handlers are called by
+    // event name with the message's arguments; hub.invoke(target, ...) calls a hub method.
+    function connectHub(handlers) {
+        var RS = '\u001e';
+        var socket = null;
+        var hub = {
+            invoke: function (target) {
+                var message = { type: 1, target: target, arguments: Array.prototype.slice.call(arguments, 1) };
+                if (socket && socket.readyState === 1) { socket.send(JSON.stringify(message) + RS); }
+            }
+        };
+        fetch('/notificationHub/negotiate?negotiateVersion=1', { method: 'POST', credentials: 'same-origin' })
+            .then(function (response) { return response.json(); })
+            .then(function (negotiated) {
+                var url = new URL('/notificationHub?id=' + encodeURIComponent(negotiated.connectionToken), window.location.href);
+                url.protocol = url.protocol === 'https:' ? 'wss:' : 'ws:';
+                socket = new WebSocket(url.toString());
+                socket.onopen = function () { socket.send(JSON.stringify({ protocol: 'json', version: 1 }) + RS); };
+                socket.onmessage = function (e) {
+                    e.data.split(RS).forEach(function (frame) {
+                        if (!frame) { return; }
+                        var message = JSON.parse(frame);
+                        if (message.type === 1 && typeof handlers[message.target] === 'function') {
+                            handlers[message.target].apply(hub, message.arguments || []);
+                        } else if (message.type === 6) {
+                            socket.send(JSON.stringify({ type: 6 }) + RS); // keep-alive answer
+                        }
+                    });
+                };
+            });
+        return hub;
+    }
+
+    // Remote checks of the models ([Remote] gives data-val-remote-url): on change the field is sent
+    // under its own name; an answer other than true is the message shown beside it.
+    function initRemoteChecks() {
+        document.querySelectorAll('input[data-val-remote-url]').forEach(function (input) {
+            input.addEventListener('change', function () {
+                var url = input.getAttribute('data-val-remote-url') + '?' + encodeURIComponent(input.name) + '=' + encodeURIComponent(input.value);
+                fetch(url, { credentials: 'same-origin' }).then(function (response) { return response.json(); }).then(function (answer) {
+                    var span = input.form && input.form.querySelector('[data-valmsg-for="' + input.name + '"]');
+                    if (span) { span.textContent = answer === true ? '' : answer; }
+                });
+            });
+        });
+    }
+
+    // The toasts' "Wyślij ponownie" button (account confirmation link).
+    window.resendConfirmationEmail = function () {
+        window.location.href = '/Account/ResendConfirmation?returnUrl=' + encodeURIComponent(window.location.pathname + window.location.search);
+    };
+
+    window.ppk = { postJson: postJson, handlerUrl: handlerUrl, grids: grids, connectHub: connectHub };
 
     document.addEventListener('DOMContentLoaded', function () {
         initToasts();
         initGrids();
         initJsonActions();
         initDialogs();
+        initRemoteChecks();
     });
 })();

@@ -92,11 +92,13 @@ namespace PELDAREL.Data.Enums
         MissingDeclaration = 65,
         NewOptIn = 66,
         OptInWithRetroactively = 67,
-        PI_CPRE = 68,
+        // GetEmployeeFilesToSend names the first enrolment and the resignation by their file
+        // codes; they are the kinds the sending code handles as NewOptIn and Resignation.
+        PI_CPRE = NewOptIn,
         PI_OD = 69,
         PI_OR = 70,
         PI_PRACOWNIK_ZWOLNIONY = 71,
-        PI_REZYGNACJA = 72,
+        PI_REZYGNACJA = Resignation,
         PI_UPDAT_CONT_DATA = 73,
         PI_UPDAT_PERS_DATA = 74,
         PersonalData = 75,

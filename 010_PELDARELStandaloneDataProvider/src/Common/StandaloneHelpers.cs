@@ -25,7 +25,11 @@ namespace PELDAREL.StandaloneDataProvider
 
 	internal static class SharedConstants
 	{
-		public const string StandaloneUserIdentifierKey = "StandaloneUserIdentifier";
+		/// <summary>
+		/// The user id the identity service knows: the same setting Login keeps as the database GUID,
+		/// which the password reset sends.
+		/// </summary>
+		public const string StandaloneUserIdentifierKey = PasswordManagemeneKeys.DatabaseGuidPasswordKey;
 	}
 
 	/// <summary>

@@ -38,8 +38,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // Old rows are matched on institution, employee and the month and year of
             // ContributionDate, so a record from any day in the same month is replaced; the day
-            // and time are ignored.
-            var toDelete = Db.FinancialInstitutionContributionDatas
+            // and time are ignored. The join with the in-memory list runs on the client.
+            var toDelete = Db.FinancialInstitutionContributionDatas.AsEnumerable()
                 .Join(financialInstitutionData, o => new { o.FinancialInstitutionId, o.EmployeeId, o.ContributionDate.Month, o.ContributionDate.Year }, n => new { n.FinancialInstitutionId, n.EmployeeId, n.ContributionDate.Month, n.ContributionDate.Year },
                 (o, i) => o);
 

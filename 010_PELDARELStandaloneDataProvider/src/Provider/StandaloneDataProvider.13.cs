@@ -19,8 +19,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
 
             // Last() throws on an empty BasePays table, so at least one base pay row must exist
-            // before any lookup.
-            var emergency = _database.BasePays.Last().Value;
+            // before any lookup. The rows are read in stored order (the store has no Last).
+            var emergency = _database.BasePays.AsEnumerable().Last().Value;
 
 
             // ValidFromDate is inclusive and ValidToDate exclusive, so a date equal to one row's

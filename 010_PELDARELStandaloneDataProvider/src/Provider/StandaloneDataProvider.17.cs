@@ -80,6 +80,13 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 							EmployeeId = contribution.EmployeeId,
 							ContributionAmount = contribution.ContributionAmount,
 							ContributionDate = newDate.SetEndOfMonth().Date,
+							// The amounts the contribution pages show and send.
+							BasePay = contribution.BasePay,
+							EmployeeBase = contribution.EmployeeBase,
+							EmployeeExtra = contribution.EmployeeExtra,
+							EmployerBase = contribution.EmployerBase,
+							EmployerExtra = contribution.EmployerExtra,
+							EmployeeBaseDecresed = contribution.EmployeeBaseDecresed,
 							GrossValue = contribution.GrossValue,
 							WorkingHours = contribution.WorkingHours,
 							ContributionEmployee = contribution.ContributionEmployee,

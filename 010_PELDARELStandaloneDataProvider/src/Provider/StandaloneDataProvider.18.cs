@@ -247,7 +247,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// </returns>
         public async Task<IStandaloneUser> CreateAccessData(string email, string password)
         {
-            return this.context.CreateAccessData(email, password);
+            // InitConfig (the provider's other piece) creates the user, registers it with the
+            // identity service under the file's key and keys the file.
+            return await this.InitConfig(email, password);
         }
 
 
@@ -262,7 +264,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// <returns>A user with changed user access data.</returns>
         public async Task<IUser> ChangeAccessData(IUser user, string newEmail, string currentPassword, string newPassword = null)
         {
-            return this.context.ChangeAccessData(user, newEmail, currentPassword, newPassword);
+            // LoginAndUpdateUserData re-keys the file and gives the identity service the new key.
+            return await this.LoginAndUpdateUserData(user, currentPassword, newEmail, newPassword);
         }
 
 
@@ -300,7 +303,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// </returns>
         public async Task<IUser> ResetPassword(string key, string newPassword)
         {
-            return this.context.ResetPassword(key, newPassword);
+            // RecoverUserAccess opens the file with the key from the reset code and re-keys it once
+            // the identity service has taken the new key.
+            return await this.RecoverUserAccess(key, newPassword);
         }
         #endregion Config DataProvider        
     }

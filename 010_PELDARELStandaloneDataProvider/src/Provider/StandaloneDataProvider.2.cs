@@ -15,9 +15,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public IEnumerable<ICompanyDataHistory> GetCompanyDataHistory(ICompany company)
         {
             // Newest period first; among rows with the same start, the open period (no end date)
-            // sorts before closed ones.
+            // sorts before closed ones. The order is taken on the client, as the history records are built there.
             return 뙈뙿.Companies.Where(c => c.CompanyId.Equals(company.CompanyId))
                 .Join(뙈뙿.Addresses, c => c.AddressId, a => a.RecordId, (c, a) => CompanyDataHistoryRecord.CreateFrom(c.StartDate, c.EndDate, new Models.Company(c, a)))
+                .AsEnumerable()
                 .OrderByDescending(c => c.StartDate)
                 .ThenBy(c => c.EndDate.HasValue);
         }
@@ -108,9 +109,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             뙈뙿.ImportResults.Add(new ImportResult(result));
             foreach (IImportDetails importDetail in importDetails)
                 importDetail.ImportId = result.Id;
-            // Each detail must be an ImportDetails instance or the cast throws. The sequence is
-            // enumerated twice, so it must yield the same objects both times.
-            뙈뙿.ImportDetails.AddRange(importDetails.Select(id => (ImportDetails)id));
+            // Details of another type (the import's own entries) are copied into stored rows. The
+            // sequence is enumerated twice, so it must yield the same objects both times.
+            뙈뙿.ImportDetails.AddRange(importDetails.Select(id => id as ImportDetails ?? new ImportDetails
+                { ImportId = id.ImportId, Id = id.Id, Name = id.Name, IsError = id.IsError, ErrorMessage = id.ErrorMessage }));
             뙈뙿.SaveChanges();
             return result.Id;
         }

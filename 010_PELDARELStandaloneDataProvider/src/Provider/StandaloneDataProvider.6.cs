@@ -38,7 +38,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             뙈뙿.Employees.Add(newEmp);
             뙈뙿.Employees.Where(a => a.CompanyId.Equals(cmp.CompanyId) && a.EmployeeId.Equals(employeeId)).ToList();
-
+            // The terminated copy replaces the record in force, as in EmployEmployee.
+            UpdateEmployeeRecords(employeeId);
 
             this.DeleteAllDataByEmployee(employeeId);
 

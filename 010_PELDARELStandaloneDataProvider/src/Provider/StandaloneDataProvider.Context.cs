@@ -79,12 +79,15 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             LoadAddresses(employee);
             var declaration = _context.Declarations.Where(d => d.EmployeeId == id && d.IsActive).OrderByDescending(d => d.StartDate).FirstOrDefault();
-            var fiData = _context.EmployeesFiData.FirstOrDefault(d => d.EmployeeId == id);
+            // What the institution was last sent (SaveDataSentToFinancialInstitution); none means
+            // the institution holds no data of the employee yet.
+            var fiDeclaration = _context.FinancialInstitutionDeclarations.FirstOrDefault(d => d.EmployeeId == id);
+            var fiPersonalData = _context.FinancialInstitutionPersonalDatas.FirstOrDefault(d => d.EmployeeId == id);
             return new EmployeeDetails
             {
                 Employee = employee,
                 ContributionDeclaration = declaration,
-                FinancialInstitutionData = fiData == null ? null : new EmployeeTfiData { EmployeeId = id }
+                FinancialInstitutionData = fiDeclaration == null ? null : new EmployeeTfiData { EmployeeId = id, ContributionDeclaration = fiDeclaration, PersonalData = fiPersonalData }
             };
         }
 
@@ -159,6 +162,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             var messages = new List<OperationMessage>();
             var failed = false;
+            var saved = 0;
             foreach (var item in contributions)
             {
                 var employee = GetEmployeeByPeselOrDocument(company, item.Pesel, item.DocumentType, item.DocumentNumber);
@@ -194,10 +198,17 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     failed = true;
                     messages.AddRange(result.Messages);
                 }
+                else
+                {
+                    saved++;
+                }
             }
 
             _context.SaveChanges();
-            return failed ? OperationResult.Failed(messages.ToArray()) : OperationResult.SucessWithMessages(messages.ToArray());
+            // The import reads ResultObj as the number of contributions saved, failed or not.
+            var operation = failed ? OperationResult.Failed(messages.ToArray()) : OperationResult.SucessWithMessages(messages.ToArray());
+            operation.ResultObj = saved;
+            return operation;
         }
 
         private string AddAddressIfChanged(string employeeId, IAddress address, AddressType addressType)

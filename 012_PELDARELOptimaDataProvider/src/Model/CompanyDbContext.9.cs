@@ -86,7 +86,16 @@ namespace PELDAREL.OptimaDataProvider.Model
             modelBuilder.Entity<Umowy>(entity => entity.HasKey(e => e.UmwUmwId));
             modelBuilder.Entity<CfgKlucze>(entity => entity.HasKey(e => e.CfkCfkId));
             modelBuilder.Entity<CfgWartosci>(entity => entity.HasKey(e => e.CfwCfwId));
-            modelBuilder.Entity<Kontrahenci>(entity => entity.HasKey(e => e.KntKntId));
+            modelBuilder.Entity<Kontrahenci>(entity =>
+            {
+                entity.HasKey(e => e.KntKntId);
+                // Three links from the table back to itself, each with its own key column.
+                entity.HasOne(d => d.KntCjb).WithMany(p => p.InverseKntCjb).HasForeignKey(d => d.KntCjbid);
+                entity.HasOne(d => d.KntNad).WithMany(p => p.InverseKntNad).HasForeignKey(d => d.KntNadId);
+                entity.HasOne(d => d.KntOdbiorca).WithMany(p => p.InverseKntOdbiorca).HasForeignKey(d => d.KntOdbiorcaId);
+            });
+            // A bank name belongs to a category through its BnaKatId column.
+            modelBuilder.Entity<Kategorie>().HasMany(e => e.BnkNazwy).WithOne().HasForeignKey("BnaKatId");
             modelBuilder.Entity<Firma>(entity => entity.HasKey(e => e.FirFirId));
             modelBuilder.Entity<SchematPlatnosci>(entity => entity.HasKey(e => e.SplSplId));
             modelBuilder.Entity<SchematPlatnosciNew>(entity => entity.HasKey(e => e.SplSplId));

@@ -62,6 +62,22 @@ namespace PELDAREL.Tests.App
         }
 
         [Fact]
+        public async Task Root_AnswersThroughTheWelcomeRoute()
+        {
+            await WithHost(async (client, baseUrl) =>
+            {
+                client.DefaultRequestHeaders.Add("IsAccelerationEnabled", "1");
+                var response = await client.GetAsync(baseUrl + "/");
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                // The Welcome page itself (at /), or the page it sends this installation to.
+                var path = response.RequestMessage.RequestUri.AbsolutePath;
+                Assert.True(path == "/" || path.StartsWith("/Configuration/"), path);
+                Assert.DoesNotContain("/Error/", path);
+                Assert.Contains("<main class=\"app-main\">", await response.Content.ReadAsStringAsync());
+            });
+        }
+
+        [Fact]
         public async Task RdpShowFolder_OutsideTheTerminalHost_GivesThePathBack()
         {
             await WithHost(async (client, baseUrl) =>
@@ -74,7 +90,13 @@ namespace PELDAREL.Tests.App
             });
         }
 
-        private static async Task WithHost(Func<HttpClient, string, Task> test)
+        private static Task WithHost(Func<HttpClient, string, Task> test)
+        {
+            return WithHost((client, baseUrl, services) => test(client, baseUrl));
+        }
+
+        /// <summary>The same, with the host's services (e.g. to reach its queues).</summary>
+        internal static async Task WithHost(Func<HttpClient, string, IServiceProvider, Task> test, Action<IWebHostBuilder> configure = null)
         {
             var appFolder = FindAppFolder();
             // Program.Main copies the template into the data folder before the host starts.
@@ -87,14 +109,16 @@ namespace PELDAREL.Tests.App
 
             var previous = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(appFolder); // Startup serves wwwroot from the working folder
-            var host = PELDAREL.App.Program.CreateWebHostBuilder(new string[0], 0).UseContentRoot(appFolder).Build();
+            var builder = PELDAREL.App.Program.CreateWebHostBuilder(new string[0], 0).UseContentRoot(appFolder);
+            configure?.Invoke(builder); // e.g. settings the test adds over the settings file
+            var host = builder.Build();
             try
             {
                 await host.StartAsync();
                 var address = host.ServerFeatures.Get<IServerAddressesFeature>().Addresses.First();
                 using (var client = new HttpClient())
                 {
-                    await test(client, address);
+                    await test(client, address, host.Services);
                 }
             }
             finally

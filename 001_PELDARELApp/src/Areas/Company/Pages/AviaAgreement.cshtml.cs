@@ -37,7 +37,7 @@ namespace PELDAREL.App.Areas.Company.Pages
             _dorroNixWebClient = bellalinClient;
         }
 
-        public async void OnGet()
+        public async Task OnGet()
         {
             // Institution 10 is the one whose form this page builds; its id is kept in session so
             // OnPost can choose the submit version.

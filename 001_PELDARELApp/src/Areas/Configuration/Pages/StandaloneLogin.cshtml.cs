@@ -136,6 +136,10 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                     var t = ToastModel.Error("Błąd", "Nie udało się pobrać licencji.");
                     t.Id = "toast_nolicense";
                     _current.AddToast(t);
+                    // As in LoginUser, no licence means not signed in: the user set before the
+                    // password prompt is dropped, so the login page shows the toast instead of
+                    // routing on to the company pages.
+                    _current.CurrentUser = null;
                     return RedirectToPage();
                 }
                 else

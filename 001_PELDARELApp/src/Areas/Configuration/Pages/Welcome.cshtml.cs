@@ -143,7 +143,9 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                     toast.Id = "NoConfigDb";
                     _current.AddToast(toast);
                 }
-                return RedirectToPage("IntegratedLogin", new { isDbInaccessible });
+                // IntegratedLogin takes the flag as noConfigDb: the form is shown without querying the
+                // configuration database.
+                return RedirectToPage("IntegratedLogin", new { noConfigDb = isDbInaccessible });
             }
 
             if (_dataProvider is IStandaloneDataProvider dataProvider)

@@ -75,7 +75,7 @@ namespace PELDAREL.App.Areas.Import.Pages
 
 			var context = new FilterContext<IImportDetails>(callbackData.StartIndex, callbackData.EndIndex, sortBy, postFilter);
 
-			var details = _dataProvider.GetImportDetails(importId);
+			var details = _dataProvider.GetImportDetails(importId).ToList();
 
 			var result = GridHelper<IImportDetails>.PrepareData(details.AsQueryable(), context);
 			// Items are built after paging, so only the requested page, or every filtered row on

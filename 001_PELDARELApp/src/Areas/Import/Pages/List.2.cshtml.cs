@@ -43,7 +43,7 @@ namespace PELDAREL.App.Areas.Import.Pages
 
         public void OnGet()
         {
-            string gridCallbackFunction = Url.Page("ImportList", "GridCallback");
+            string gridCallbackFunction = Url.Page("List", "GridCallback");
 
             GridModel = new ImportGridViewModel("imports", "gvImportList", ColumnMapping, gridCallbackFunction, false, "Id")
             {
@@ -77,7 +77,7 @@ namespace PELDAREL.App.Areas.Import.Pages
 
             // All import results for the current company are loaded, then filtered, sorted and
             // paged in memory by the grid helper.
-            var data = _dataProvider.GetImportResults(_persistencyManager.CurrentCompany.CompanyId);
+            var data = _dataProvider.GetImportResults(_persistencyManager.CurrentCompany.CompanyId).ToList();
 
             var dbResult = GridHelper<IImportResult>.PrepareData(data.AsQueryable(), filterContext);
             var result = new PaginatedResult<ImportyListItem>(dbResult.TotalCount, dbResult.FilteredCount, dbResult.Data.Select(e => new ImportyListItem(e)).ToList());

@@ -39,7 +39,8 @@ namespace PELDAREL.App.Areas.Company.Pages.Partial
         public override async Task ExecuteAsync()
         {
             BeginContext(42, 4, true);
-            WriteLiteral("    ");
+            // The tile's opening tag, which the id attribute below belongs to.
+            WriteLiteral("<div class=\"tfi\"");
             EndContext();
             BeginWriteAttribute("id", " id=\"", 46, "\"", 60, 1);
 #line 1 "/Areas/Company/Pages/Partial/_TfiOnlineTile.cshtml"
@@ -74,17 +75,11 @@ WriteAttributeValue("", 252, Model.LogoVirtualPath, 252, 22, false);
             BeginContext(377, 165, true);
             WriteLiteral("</span>\r\n        </div>\r\n        <div class=\"moreInformationContainer\"><a class=\"URLContainer\"");
             EndContext();
-            // The six values are written in order into one href. Parts flagged true are written
-            // raw, and model values are encoded.
-            BeginWriteAttribute("href", " href=\"", 542, "\"", 626, 6);
+            // The href is the more-information URL as the caller built it (its query included).
+            BeginWriteAttribute("href", " href=\"", 542, "\"", 626, 2);
 #line 8 "/Areas/Company/Pages/Partial/_TfiOnlineTile.cshtml"
 WriteAttributeValue("", 552, "", 552, 31, true);
 WriteAttributeValue("", 583, Model.MoreInfoUrl, 583, 18, false);
-WriteAttributeValue("", 601, "?", 601, 2, true);
-// The leading " " prefix is written before this "&".
-WriteAttributeValue(" ", 603, "&", 604, 2, true);
-WriteAttributeValue("", 605, Model.Id, 605, 19, false);
-WriteAttributeValue("", 624, "&", 624, 2, true);
 
 #line default
 #line hidden
@@ -102,20 +97,12 @@ WriteAttributeValue("", 624, "&", 624, 2, true);
             BeginContext(647, 84, true);
             WriteLiteral("</a></div>\r\n        <button class=\"btn btn--primary\" type=\"button\" onclick=\"window.location.href = \'");
             EndContext();
-            BeginWriteAttribute("href", " href=\"", 731, "\"", 817, 6);
 #line 9 "/Areas/Company/Pages/Partial/_TfiOnlineTile.cshtml"
-WriteAttributeValue("", 741, "", 741, 22, true);
-// This link takes the same six-part shape as the more-information href, but carries the
-// institution name in place of the id.
-WriteAttributeValue("", 763, Model.ActionUrl, 763, 16, false);
-WriteAttributeValue("", 779, "?", 779, 2, true);
-WriteAttributeValue(" ", 781, "&", 782, 2, true);
-WriteAttributeValue("", 783, Model.InstitutionName, 783, 32, false);
-WriteAttributeValue("", 815, "&", 815, 2, true);
+// The button goes to the action URL (the script's string sits inside the onclick attribute).
+Write(Model.ActionUrl);
 
 #line default
 #line hidden
-            EndWriteAttribute();
             BeginContext(818, 60, true);
             WriteLiteral("\'\">Zobrazit produkt</button>\r\n    </div>\r\n    <!-- .tfi -->\r\n");
             EndContext();
