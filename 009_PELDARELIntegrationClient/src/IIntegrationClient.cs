@@ -99,12 +99,13 @@ namespace PELDAREL.IntegrationClient
         SendOptOutFile = 1 << 23,
         SuspendPayments = 1 << 25,
         CheckIfEmployeeExists = 1 << 26,
-        DataSending = 1 << 27,
         NewParticipationDeclarationAdding = 1 << 28,
         NewParticipationPersonAndContactDataAdding = 1 << 29,
         // Other names the pages use for the operations above.
         EmployeeRegistration = Registration,
         RegisterParticipants = Registration,
+        // What the web-service check asks of a first enrolment (FileType.Adding).
+        DataSending = Registration,
         ChangeSubscription = Declaration,
         PersonalData = IdentificationChange,
         ContactData = ContactInfoChange,

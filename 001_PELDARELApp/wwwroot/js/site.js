@@ -147,7 +147,8 @@
             }
             Object.keys(self.columns).forEach(function (column) {
                 var cell = document.createElement('td');
-                cell.textContent = format(value(row, column));
+                // The key column comes as DT_RowId when the row model renames it so.
+                cell.textContent = format(column === self.key && value(row, column) === '' ? id : value(row, column));
                 tr.appendChild(cell);
             });
             var fn = self.table.getAttribute('data-row-click') || ('onRowClick_' + self.id);

@@ -41,7 +41,9 @@ namespace PELDAREL.Data.Enums
         // Members below are the further kinds the callers name.
         None = 15,
         Unknown = 16,
-        Adding = 17,
+        // The first enrolment is named Adding by the web-service check and NewOptIn by the
+        // web-service sending; both are the OptIn the XML files are made for.
+        Adding = OptIn,
         ReAdding = 18,
         Merging = 19,
         Resignation = 20,
@@ -70,7 +72,8 @@ namespace PELDAREL.Data.Enums
         ContributionDeclarationLowerBaseAndExtraChange = 43,
         ContributionDeclarationLowerBaseChange = 44,
         ContributionDeclarationLowerExtraChange = 45,
-        Contributions = 46,
+        // The send request names the month's contributions so; the web-service check names them Contribution.
+        Contributions = Contribution,
         ContributionsEmplyerCurrentAccount = 47,
         Declaration = 48,
         DeclarationAdditionalData = 49,
@@ -90,7 +93,7 @@ namespace PELDAREL.Data.Enums
         HistoryPart3 = 63,
         MissingDataMessage = 64,
         MissingDeclaration = 65,
-        NewOptIn = 66,
+        NewOptIn = OptIn,
         OptInWithRetroactively = 67,
         // GetEmployeeFilesToSend names the first enrolment and the resignation by their file
         // codes; they are the kinds the sending code handles as NewOptIn and Resignation.

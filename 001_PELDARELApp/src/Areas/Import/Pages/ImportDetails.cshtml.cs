@@ -115,7 +115,8 @@ namespace PELDAREL.App.Areas.Import.Pages
 		{
 			{ "Id", "Nr rekordu" },
 			{ "Name", "Pracownik" },
-			{ "IsError", "Stan" }
+			{ "IsError", "Stan" },
+			{ "ErrorMessage", "Przyczyna" }
 		};
 
 		public class ImportDetailsGridViewModel : GridViewModel
