@@ -98,14 +98,7 @@ namespace PELDAREL.Tests.App
         /// <summary>The same, with the host's services (e.g. to reach its queues).</summary>
         internal static async Task WithHost(Func<HttpClient, string, IServiceProvider, Task> test, Action<IWebHostBuilder> configure = null)
         {
-            var appFolder = FindAppFolder();
-            // Program.Main copies the template into the data folder before the host starts.
-            var settings = Path.Combine(EnvHelper.ProgramDataFolder(), "appsettings.json");
-            if (!File.Exists(settings))
-            {
-                Directory.CreateDirectory(EnvHelper.ProgramDataFolder());
-                File.Copy(Path.Combine(appFolder, "appsettings.json"), settings);
-            }
+            var appFolder = EnsureSettings();
 
             var previous = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(appFolder); // Startup serves wwwroot from the working folder
@@ -127,6 +120,22 @@ namespace PELDAREL.Tests.App
                 host.Dispose();
                 Directory.SetCurrentDirectory(previous);
             }
+        }
+
+        /// <summary>
+        /// Puts the settings template into the data folder, as Program.Main does before the host
+        /// starts, and returns the program's folder.
+        /// </summary>
+        internal static string EnsureSettings()
+        {
+            var appFolder = FindAppFolder();
+            var settings = Path.Combine(EnvHelper.ProgramDataFolder(), "appsettings.json");
+            if (!File.Exists(settings))
+            {
+                Directory.CreateDirectory(EnvHelper.ProgramDataFolder());
+                File.Copy(Path.Combine(appFolder, "appsettings.json"), settings);
+            }
+            return appFolder;
         }
 
         private static string FindAppFolder()

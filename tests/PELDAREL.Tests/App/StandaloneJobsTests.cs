@@ -39,6 +39,7 @@ namespace PELDAREL.Tests.App
             _home = Path.Combine(Path.GetTempPath(), "ppk-app-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_home);
             Environment.SetEnvironmentVariable("HOME", _home);
+            AppHostTests.EnsureSettings();
         }
 
         public void Dispose()

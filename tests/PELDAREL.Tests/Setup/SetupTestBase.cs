@@ -38,12 +38,7 @@ namespace PELDAREL.Tests.Setup
             Directory.CreateDirectory(Home);
             Environment.SetEnvironmentVariable("HOME", Home);
             // The settings file Program.Main writes on start names the data folder.
-            var settings = Path.Combine(EnvHelper.ProgramDataFolder(), "appsettings.json");
-            if (!File.Exists(settings))
-            {
-                Directory.CreateDirectory(EnvHelper.ProgramDataFolder());
-                File.WriteAllText(settings, "{ \"AppConfig\": { \"DatabaseFolder\": \"\" } }");
-            }
+            PELDAREL.Tests.App.AppHostTests.EnsureSettings();
         }
 
         public virtual void Dispose()

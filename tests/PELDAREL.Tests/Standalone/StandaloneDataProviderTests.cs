@@ -34,12 +34,7 @@ namespace PELDAREL.Tests.Standalone
             _env = new TestEnvironment(Path.Combine(_home, "wwwroot"));
 
             // The settings file the program writes on start (Program.Main) names the data folder.
-            var settings = Path.Combine(EnvHelper.ProgramDataFolder(), "appsettings.json");
-            if (!File.Exists(settings))
-            {
-                Directory.CreateDirectory(EnvHelper.ProgramDataFolder());
-                File.WriteAllText(settings, "{ \"AppConfig\": { \"DatabaseFolder\": \"\" } }");
-            }
+            PELDAREL.Tests.App.AppHostTests.EnsureSettings();
         }
 
         public void Dispose()

@@ -16,14 +16,7 @@ namespace PELDAREL.Tests.Views
         [Fact]
         public async Task DemoCompanyListRendersTheLayoutNavigation()
         {
-            var appFolder = FindAppFolder();
-            // Program.Main puts the settings file into the data folder before the host starts.
-            var settings = Path.Combine(EnvHelper.ProgramDataFolder(), "appsettings.json");
-            if (!File.Exists(settings))
-            {
-                Directory.CreateDirectory(EnvHelper.ProgramDataFolder());
-                File.Copy(Path.Combine(appFolder, "appsettings.json"), settings);
-            }
+            var appFolder = PELDAREL.Tests.App.AppHostTests.EnsureSettings();
 
             var port = FreePort();
             var previous = Directory.GetCurrentDirectory();
@@ -53,16 +46,6 @@ namespace PELDAREL.Tests.Views
             }
         }
 
-        private static string FindAppFolder()
-        {
-            for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                var candidate = Path.Combine(dir.FullName, "001_PELDARELApp");
-                if (Directory.Exists(candidate))
-                    return candidate;
-            }
-            throw new DirectoryNotFoundException("001_PELDARELApp");
-        }
 
         private static int FreePort()
         {
