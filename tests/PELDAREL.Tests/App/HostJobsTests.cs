@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 using System.Net.WebSockets;
@@ -93,16 +94,17 @@ namespace PELDAREL.Tests.App
                 using (var socket = new ClientWebSocket())
                 using (var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(20)))
                 {
+                    var pending = new Queue<string>();
                     socket.Options.SetRequestHeader("IsAccelerationEnabled", "1");
                     await socket.ConnectAsync(new Uri(baseUrl.Replace("http://", "ws://") + "/notificationHub?id=" + negotiated["connectionToken"]), timeout.Token);
                     await Send(socket, "{\"protocol\":\"json\",\"version\":1}", timeout.Token);
-                    Assert.Equal("{}", await Receive(socket, timeout.Token));
-                    Assert.Contains("OnConnectionEstablished", await Receive(socket, timeout.Token));
+                    Assert.Equal("{}", await Receive(socket, pending, timeout.Token));
+                    Assert.Contains("OnConnectionEstablished", await Receive(socket, pending, timeout.Token));
 
                     services.GetRequiredService<ISignalRMessageQueue>().QueueMessage(new SignalRMessage("DashboardSummary", "3 pracowników"));
                     await Send(socket, "{\"type\":1,\"target\":\"RequestMessagesFromQueue\",\"arguments\":[]}", timeout.Token);
 
-                    var message = JObject.Parse(await Receive(socket, timeout.Token));
+                    var message = JObject.Parse(await Receive(socket, pending, timeout.Token));
                     Assert.Equal("DashboardSummary", (string)message["target"]);
                     Assert.Equal("3 pracowników", (string)message["arguments"][0]);
                     Assert.Null(services.GetRequiredService<ISignalRMessageQueue>().Dequeue());
@@ -115,16 +117,24 @@ namespace PELDAREL.Tests.App
             return socket.SendAsync(new ArraySegment<byte>(Encoding.UTF8.GetBytes(frame + RecordSeparator)), WebSocketMessageType.Text, true, token);
         }
 
-        /// <summary>The next hub message, skipping keep-alive pings (type 6).</summary>
-        private static async Task<string> Receive(ClientWebSocket socket, CancellationToken token)
+        /// <summary>
+        /// The next hub message, skipping keep-alive pings (type 6). One frame may carry several
+        /// messages, each ended by the record separator; the ones not yet read wait in pending.
+        /// </summary>
+        private static async Task<string> Receive(ClientWebSocket socket, Queue<string> pending, CancellationToken token)
         {
             while (true)
             {
+                while (pending.Count > 0)
+                {
+                    var message = pending.Dequeue();
+                    if (!message.Contains("\"type\":6"))
+                        return message;
+                }
                 var buffer = new byte[8192];
                 var result = await socket.ReceiveAsync(new ArraySegment<byte>(buffer), token);
-                var frame = Encoding.UTF8.GetString(buffer, 0, result.Count).TrimEnd(RecordSeparator[0]);
-                if (!frame.Contains("\"type\":6"))
-                    return frame;
+                foreach (var message in Encoding.UTF8.GetString(buffer, 0, result.Count).Split(RecordSeparator[0], StringSplitOptions.RemoveEmptyEntries))
+                    pending.Enqueue(message);
             }
         }
     }
