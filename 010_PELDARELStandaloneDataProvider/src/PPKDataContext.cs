@@ -16,6 +16,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using SQLiteConnection = Microsoft.Data.Sqlite.SqliteConnection;
+using ImportResult = PELDAREL.StandaloneDataProvider.Models.ImportResult;
 using System.IO;
 using System.Linq;
 

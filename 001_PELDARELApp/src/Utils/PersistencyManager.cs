@@ -78,15 +78,15 @@ namespace PELDAREL.App.Utils
         public bool DiskIsFull { get; set; }
 
         /// <summary>
-        /// Document data is sent always for JSON agreements, for asynchronous ones only when the
+        /// Document data is sent always for web-service agreements, for XML ones only when the
         /// flag is set, and never without an agreement.
         /// </summary>
         public bool SendDocumentData
         {
             get =>
                 TfiAgreement != null && 
-                ((TfiAgreement.CommunicationType == CommunicationType.Asynchronous && _sendDocumentData) ||
-                 TfiAgreement.CommunicationType == CommunicationType.Json);
+                ((TfiAgreement.CommunicationType == CommunicationType.XML && _sendDocumentData) ||
+                 TfiAgreement.CommunicationType == CommunicationType.WebService);
             set => _sendDocumentData = value;
         }
 

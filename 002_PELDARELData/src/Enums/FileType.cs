@@ -46,7 +46,8 @@ namespace PELDAREL.Data.Enums
         Adding = OptIn,
         ReAdding = 18,
         Merging = 19,
-        Resignation = 20,
+        // The resignation: the web-service sending and the employee page name it Resignation, the XML files OptOut.
+        Resignation = OptOut,
         Ending = 21,
         Neutral = 22,
         GetUpo = 23,

@@ -4,6 +4,7 @@ using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using CompanyContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {

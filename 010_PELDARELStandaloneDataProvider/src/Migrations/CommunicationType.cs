@@ -2,6 +2,7 @@ using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using 뙠뚩 = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {
@@ -9,7 +10,7 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
     /// This binds the migration to one context type. The timestamp prefix of the migration id sets
     /// its order among the others, so renaming it changes when it runs.
     /// </summary>
-    [DbContext(typeof(뙠.뙠뚩))]
+    [DbContext(typeof(뙠뚩))]
     [Migration("20190618144926_CommunicationType")]
     public class CommunicationType : Migration
     {

@@ -3,7 +3,8 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using PELDAREL.StandaloneDataProvider.Data;
+// using PELDAREL.StandaloneDataProvider.Data; (no such namespace in this program)
+using PPKStandaloneContext = Microsoft.EntityFrameworkCore.DbContext;
 
 #pragma warning disable 612, 618
 

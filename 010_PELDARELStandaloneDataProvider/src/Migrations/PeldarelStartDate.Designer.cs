@@ -4,10 +4,11 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.StandaloneDataProvider;
+using BidDbStandaloneContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {
-    [Microsoft.EntityFrameworkCore.Infrastructure.DbContextAttribute(typeof(PELDAREL.StandaloneDataProvider.BidDbStandaloneContext))]
+    [Microsoft.EntityFrameworkCore.Infrastructure.DbContextAttribute(typeof(BidDbStandaloneContext))]
     [Microsoft.EntityFrameworkCore.Migrations.MigrationAttribute("20200116143727_PeldarelStartDate")]
     partial class PeldarelStartDate
     {

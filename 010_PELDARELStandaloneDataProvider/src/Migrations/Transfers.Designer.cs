@@ -5,6 +5,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using StandaloneDataContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {
@@ -15,7 +16,7 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
             modelBuilder
-                .HasAnnotation(nameof(AdvanceScheduleEntity), "1.1.8");
+                .HasAnnotation("AdvanceScheduleEntity", "1.1.8");
 
             modelBuilder.Entity("PELDAREL.StandaloneDataProvider.AccountingRule", d =>
                 {

@@ -5,7 +5,8 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
-using PELDAREL.StandaloneDataProvider.Model.DbContext;
+// using PELDAREL.StandaloneDataProvider.Model.DbContext; (no such namespace in this program)
+using LiteDoubleContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {

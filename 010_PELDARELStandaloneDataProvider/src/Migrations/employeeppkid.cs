@@ -1,8 +1,9 @@
 using System;
-using PELDAREL.StandaloneDataProvider.SQLite.Data;
+// using PELDAREL.StandaloneDataProvider.SQLite.Data; (no such namespace in this program)
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using DatabaseContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {

@@ -1,6 +1,6 @@
 using PELDAREL.StandaloneDataProvider.Context;
-using PELDAREL.StandaloneDataProvider.Module.PermissionManagement.ORM.fiContribution;
-using PELDAREL.StandaloneDataProvider.Module.PermissionManagement.ORM.RsContribution;
+// using PELDAREL.StandaloneDataProvider.Module.PermissionManagement.ORM.fiContribution; (no such namespace in this program)
+// using PELDAREL.StandaloneDataProvider.Module.PermissionManagement.ORM.RsContribution; (no such namespace in this program)
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;

@@ -2,7 +2,8 @@ using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using PELDAREL.StandaloneDataProvider.Data;
+// using PELDAREL.StandaloneDataProvider.Data; (no such namespace in this program)
+using StandaloneDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {

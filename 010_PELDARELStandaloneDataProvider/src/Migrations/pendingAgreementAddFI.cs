@@ -2,6 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using System;
+using 뙠뚩 = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {
@@ -9,7 +10,7 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
     /// This attribute binds the migration to one context type. Migrations are only discovered and
     /// applied for that context, so changing the type hides this step from the other context.
     /// </summary>
-    [DbContext(typeof(뙠.뙠뚩))]
+    [DbContext(typeof(뙠뚩))]
     [Migration("20190704083558_pendingAgreementAddFI")]
     public class pendingAgreementAddFI : Migration
     {

@@ -2,7 +2,8 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using System;
-using PELDAREL.StandaloneDataProvider.Data;
+// using PELDAREL.StandaloneDataProvider.Data; (no such namespace in this program)
+using StandaloneDataProviderDBContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.StandaloneDataProvider.Migrations
 {

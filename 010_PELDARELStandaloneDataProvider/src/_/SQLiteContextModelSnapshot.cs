@@ -1,6 +1,7 @@
 using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using 뙠뚩 = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace 뙠
 {

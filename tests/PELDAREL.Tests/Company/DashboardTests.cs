@@ -1,9 +1,15 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
+using System.Threading;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using PELDAREL.Data;
+using PELDAREL.Utils.Ecm;
 using Xunit;
 
 namespace PELDAREL.Tests.CompanyJobs
@@ -40,6 +46,62 @@ namespace PELDAREL.Tests.CompanyJobs
                 var saved = ((IStandaloneDataProvider)user.Provider).GetContrubutionMonths(user.Current.CurrentCompany);
                 Assert.Contains(saved, m => m == new DateTime(2024, 3, 1));
             });
+        }
+
+        /// <summary>
+        /// A user of the program's own data file (CreateUser, CompanyData) on a fresh data folder: the
+        /// dashboard's first visit logs in to the key, the licence stand-in refuses, and sending
+        /// stays locked with the licence failure shown.
+        /// </summary>
+        [Fact]
+        public async Task Dashboard_WhenTheLicenceIsRefused_LocksSendingAndSaysSo()
+        {
+            var oldHome = Environment.GetEnvironmentVariable("HOME");
+            var home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-licence-" + Guid.NewGuid().ToString("N"))).FullName;
+            var licenceServer = StartLicenceServer();
+            try
+            {
+                Environment.SetEnvironmentVariable("HOME", home);
+                await DemoCompanySession.Run(async user =>
+                {
+                    await user.Get("/");
+                    await user.Get("/Configuration/CreateUser");
+                    await user.Post("/Configuration/CreateUser", ("UserData.Email", "kadry@example.com"), ("UserData.Password", "Haslo123!"), ("UserData.RepeatPassword", "Haslo123!"));
+                    var dashboard = WebUtility.HtmlDecode(await user.Post("/Configuration/CompanyData", ("Company.Name", "Firma Licencja"),
+                        ("Company.FullName", "Firma Licencja Sp. z o.o."), ("Company.Nip", DemoCompanySession.NewNip()), ("Company.Regon", "012100784"),
+                        ("Company.Address.Street", "Prosta"), ("Company.Address.HomeNumber", "1"), ("Company.Address.PostalCode", "00-001"),
+                        ("Company.Address.City", "Warszawa"), ("Company.Address.Country", "PL"), ("Company.Agreement.InstitutionName", "ZZPW SA"),
+                        ("Company.Agreement.AgreementNumber", "U-1"), ("Company.Agreement.PpkStartDate", "2019-07-01")));
+                    Assert.StartsWith("/Dashboard/Dashboard", user.LastUrl);
+                    Assert.Contains("Licencja nie została poprawnie odczytana", dashboard);
+                    Assert.Equal(FileSendingPermission.LicenseInvalid, user.Current.AllowContributioinSendStatus);
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("HOME", oldHome);
+                licenceServer?.Kill(true);
+                try { Directory.Delete(home, true); } catch (IOException) { }
+            }
+        }
+
+        /// <summary>The licence stand-in (stubs/LicenseServer) at the settings' address, unless one answers there already.</summary>
+        internal static Process StartLicenceServer()
+        {
+            try { using (new TcpClient("127.0.0.1", 5091)) return null; } catch (SocketException) { }
+            var root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "PELDAREL.sln")))
+                root = Path.GetDirectoryName(root);
+            var project = Path.Combine(root, "stubs", "LicenseServer");
+            var dll = Path.Combine(project, "bin", "Debug", "net10.0", "LicenseServer.dll");
+            if (!File.Exists(dll))
+                Process.Start(new ProcessStartInfo("dotnet", $"build \"{project}\" -v:q") { UseShellExecute = false }).WaitForExit();
+            var server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls http://127.0.0.1:5091") { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = project });
+            server.OutputDataReceived += (s, e) => { };
+            server.BeginOutputReadLine();
+            for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until; Thread.Sleep(100))
+                try { using (new TcpClient("127.0.0.1", 5091)) return server; } catch (SocketException) { }
+            throw new InvalidOperationException("The licence stand-in did not start.");
         }
     }
 }

@@ -44,20 +44,32 @@ namespace PELDAREL.Tests.CompanyJobs
         /// <summary>A random ten-digit NIP, so the institution stand-in sees a new employer.</summary>
         public static string NewNip() => "7" + new Random().Next(100000000, 999999999);
 
-        /// <summary>Demo login, a new company (as Configuration/CompanyData adds it) opened from the company list.</summary>
-        public async Task OpenNewCompany(string name, string nip, string institution = "ZZPW SA", string agreementNo = "U-1")
+        /// <summary>
+        /// Demo login, a new company (as Configuration/CompanyData adds it) opened from the company
+        /// list. A test that signed in itself gives instead what it sets before the company opens.
+        /// </summary>
+        public async Task OpenNewCompany(string name, string nip, string institution = "ZZPW SA", string agreementNo = "U-1", Action beforeOpening = null)
         {
-            await Get("/Configuration/FirstLogin?handler=ShowDemo");
+            if (beforeOpening == null)
+                await Get("/Configuration/FirstLogin?handler=ShowDemo");
             await Get("/Configuration/CompanyData?addAnotherCompany=true");
             await Post("/Configuration/CompanyData", ("Company.Name", name), ("Company.FullName", name + " Sp. z o.o."),
                 ("Company.Nip", nip), ("Company.Regon", "012100784"), ("Company.Address.Street", "Prosta"),
                 ("Company.Address.HomeNumber", "1"), ("Company.Address.PostalCode", "00-001"), ("Company.Address.City", "Warszawa"),
                 ("Company.Address.Country", "PL"), ("Company.Agreement.InstitutionName", institution),
                 ("Company.Agreement.AgreementNumber", agreementNo), ("Company.Agreement.PpkStartDate", institution == "" ? "" : "2019-07-01"));
+            await OpenCompany(nip, beforeOpening);
+        }
+
+        /// <summary>The company of this NIP found in the company list's grid and opened (the token of the last page); the grid's answer.</summary>
+        public async Task<string> OpenCompany(string nip, Action beforeOpening = null)
+        {
             var grid = await PostJson("/Company/List?handler=GridCallback",
                 "{\"startIndex\":0,\"endIndex\":10,\"sortByColumn\":\"Name\",\"ascending\":true,\"filtersJson\":\"{\\\"searchInput\\\":\\\"" + nip + "\\\"}\"}");
             CompanyId = Regex.Match(grid, "\"DT_RowId\":\"([^\"]+)\"").Groups[1].Value;
+            beforeOpening?.Invoke();
             await Get("/Company/List?handler=RedirectToDashboard&companyId=" + CompanyId);
+            return grid;
         }
 
         public async Task<string> Get(string path)

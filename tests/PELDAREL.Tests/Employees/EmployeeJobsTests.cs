@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
@@ -116,8 +117,60 @@ namespace PELDAREL.Tests.Employees
             }
         }
 
-        /// <summary>The Add page as the user fills it in (no file sent); the new employee's id.</summary>
-        private static async Task<string> AddEmployee(DemoCompanySession user, string first, string last, string pesel, string sex, ParticipationStatus status)
+        /// <summary>
+        /// An XML agreement with its own folder: the Add page's auto-send writes the registration
+        /// file; the opt-out's auto-send writes the resignation (the XML files' OptOut) and records it.
+        /// </summary>
+        [Fact]
+        public async Task AddAndOptOut_WithAutoSendOnAnXmlAgreement_WriteTheRegistrationAndTheResignation()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-xml-" + Guid.NewGuid().ToString("N"))).FullName;
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Pliki", DemoCompanySession.NewNip());
+                await user.Get("/Company/Details");
+                await user.Post("/Company/Details?handler=FileExchangeConfig", ("communicationType", "XML"), ("xmlPath", folder));
+                var anna = await AddEmployee(user, "Anna", "Kowalska", "85031512306", "K", ParticipationStatus.ActiveOptOut, autoSend: true);
+                Assert.Single(Directory.GetFiles(folder, "Rejestracja_PPK_*"));
+
+                await user.Get("/Employee/Details?id=" + anna);
+                await user.Post($"/Employee/Details?id={anna}&handler=OptOut", ("OptOutDate", Today), ("AutoSendFile", "true"));
+                Assert.Single(Directory.GetFiles(folder, "Rezygnacja_PPK_*"));
+                Assert.Equal(DateTime.Today, user.Provider.GetEmployee(user.Current.CurrentCompany, anna).FinancialInstitutionData.ContributionDeclaration.OptOutDate);
+            });
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// With the company's document setting on (Company/Details), an XML agreement compares the
+        /// employee's identity document with the one sent: a changed document is a file to send.
+        /// </summary>
+        [Fact]
+        public async Task DocumentChange_WithTheDocumentSettingOnAnXmlAgreement_IsAPersonalDataFileToSend()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-xml-" + Guid.NewGuid().ToString("N"))).FullName;
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Dokumenty", DemoCompanySession.NewNip());
+                await user.Get("/Company/Details");
+                await user.Post("/Company/Details?handler=FileExchangeConfig", ("communicationType", "XML"), ("xmlPath", folder));
+                await user.PostJson("/Company/Details?handler=SendEmployeeDocumentSetting", "{\"send\":\"true\"}");
+                var anna = await AddEmployee(user, "Anna", "Kowalska", "85031512306", "K", ParticipationStatus.ActiveOptOut, autoSend: true);
+                Assert.DoesNotContain(FileType.PI_UPDAT_PERS_DATA, user.Provider.GetEmployeeFilesToSend(user.Current, anna).Types);
+
+                await user.Get("/Employee/Edit?id=" + anna);
+                await user.Post("/Employee/Edit?id=" + anna, ("Input.FirstName", "Anna"), ("Input.LastName", "Kowalska"), ("Input.Pesel", "85031512306"),
+                    ("Input.Sex", "K"), ("Input.Nationality", "PL"), ("Input.DocumentType", "IdentityCard"), ("Input.DocumentNumber", "ABA300000"),
+                    ("Input.DateOfEmployment", "2025-01-01"), ("Input.EmploymentType", "69"), ("Input.AddressImpl.Country", "PL"),
+                    ("Input.AddressImpl.City", "Kraków"), ("Input.AddressImpl.Street", "Długa"), ("Input.AddressImpl.HomeNumber", "2"),
+                    ("Input.AddressImpl.PostalCode", "30-001"), ("Input.AddressImpl.Post", "Kraków"), ("Input.IsSameMailingAddress", "true"));
+                Assert.Contains(FileType.PI_UPDAT_PERS_DATA, user.Provider.GetEmployeeFilesToSend(user.Current, anna).Types);
+            });
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>The Add page as the user fills it in (no file sent unless autoSend); the new employee's id.</summary>
+        internal static async Task<string> AddEmployee(DemoCompanySession user, string first, string last, string pesel, string sex, ParticipationStatus status, bool autoSend = false)
         {
             await user.Get("/Employee/Add");
             await user.Post("/Employee/Add", ("Input.FirstName", first), ("Input.LastName", last), ("Input.Pesel", pesel), ("Input.Sex", sex),
@@ -126,21 +179,21 @@ namespace PELDAREL.Tests.Employees
                 ("Input.AddressImpl.HomeNumber", "2"), ("Input.AddressImpl.PostalCode", "30-001"), ("Input.AddressImpl.Post", "Kraków"),
                 ("Input.IsSameMailingAddress", "true"), ("Input.ParticipationStatus", status.ToString()), ("Input.PpkOptInDate", Today),
                 ("Input.PpkOptOutDate", Today), ("Input.Eligibility", "true"), ("DeclarationInput.EmployeePercentageBase", "2"),
-                ("DeclarationInput.EmployeePercentageExtra", "0"), ("DeclarationInput.EmployerPercentageExtra", "0"), ("DeclarationInput.AutoSendFile", "false"));
+                ("DeclarationInput.EmployeePercentageExtra", "0"), ("DeclarationInput.EmployerPercentageExtra", "0"), ("DeclarationInput.AutoSendFile", autoSend ? "true" : "false"));
             Assert.Equal("/Employee/List", user.LastUrl);
             return (string)(await Employees(user)).Single(e => (string)e["Pesel"] == pesel)["DT_RowId"];
         }
 
         /// <summary>The employee list's grid, all statuses (as the page opens it).</summary>
-        private static async Task<JArray> Employees(DemoCompanySession user)
+        internal static async Task<JArray> Employees(DemoCompanySession user)
         {
             await user.Get("/Employee/List");
             return Rows(await user.PostJson("/Employee/List?handler=GridCallback", Grid("FullName", new JObject(new JProperty("status", -1)))));
         }
 
-        private static string Grid(string sortBy, JObject filters) => new JObject(new JProperty("startIndex", 0), new JProperty("endIndex", 25),
+        internal static string Grid(string sortBy, JObject filters) => new JObject(new JProperty("startIndex", 0), new JProperty("endIndex", 25),
             new JProperty("sortByColumn", sortBy), new JProperty("ascending", true), new JProperty("filtersJson", filters.ToString())).ToString();
 
-        private static JArray Rows(string json) => (JArray)JObject.Parse(json)["data"];
+        internal static JArray Rows(string json) => (JArray)JObject.Parse(json)["data"];
     }
 }

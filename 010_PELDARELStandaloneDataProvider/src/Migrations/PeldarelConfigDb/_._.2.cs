@@ -1,3 +1,4 @@
+using PeldarelConfigDbContext = Microsoft.EntityFrameworkCore.DbContext;
 namespace PELDAREL.StandaloneDataProvider.Migrations.PeldarelConfigDb
 {
     using Microsoft.EntityFrameworkCore;

@@ -632,6 +632,11 @@ namespace PELDAREL.App.Areas.Dashboard.Pages
 
                 License license = await _haspApiClient.Login(_dataProvider.GetModuleTypeChecked(), keyNumber);
                 _persistencyManager.Notifications.License = license;
+                if (license == null)
+                {
+                    _persistencyManager.AddToast(ToastModel.Error(Configuration.LicenseFailHeader, Configuration.LicenseFail));
+                    return FileSendingPermission.LicenseInvalid;
+                }
 
                 if (!_persistencyManager.AspMode)
                 {
