@@ -167,9 +167,9 @@ namespace PELDAREL.Communication
                     result.Add($"{participant.LastName}, {participant.FirstName} - {Validation.NoPpkOptInDate}");
                     break;
                 }
-                // For identification changes the participant returned by GetAlternativeModel is
-                // validated in place of the listed one.
-                if (xmlModel is Model.ParticipantIdentificationChange)
+                // For identification and contact changes the participant returned by
+                // GetAlternativeModel is validated in place of the listed one.
+                if (xmlModel is Model.ParticipantIdentificationChange || xmlModel is Model.ParticipantContactChange)
                 {
                     (participant, _) = ((IEmployee, bool))xmlModel.GetAlternativeModel(participant);
                 }

@@ -92,8 +92,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
       {
          // Only entities already tracked by the context (Local) are considered; rows still only in
          // the database are not loaded or adjusted. Newest start date comes first, and Id breaks
-         // ties so the order is stable.
-         var employees = 뙈뙿.Employees.Local.Where(_ => _.EmployeeId.Equals(employeeId)).OrderByDescending(_ => _.RecordStartDate).ThenBy(_ => _.Id).ToList();
+         // ties after the record still in force, so a record edited today is not closed.
+         var employees = 뙈뙿.Employees.Local.Where(_ => _.EmployeeId.Equals(employeeId)).OrderByDescending(_ => _.RecordStartDate).ThenBy(_ => _.RecordEndDate.HasValue).ThenBy(_ => _.Id).ToList();
          // With zero or one record there is no later record to close.
          if (employees.Count() <= 1)
          {

@@ -56,6 +56,12 @@ namespace PELDAREL.Tests.Employees
                 var months = Rows(await user.PostJson("/Contributions/Months?handler=GridCallback", Grid("month", new JObject(new JProperty("range", "All")))));
                 Assert.Equal(new[] { last.Month, DateTime.Today.Month }, months.Select(m => (int)m["contributionMonth"]));
                 Assert.All(months, m => Assert.Equal(175m, (decimal)m["contributionSummary"]));
+
+                // Auto-send left on as the page offers it, for an employee with no declaration file due.
+                await user.Get("/Employee/EditDeclaration?id=" + jan);
+                await user.Post("/Employee/EditDeclaration?id=" + jan, ("ModifyDate", Today), ("Declaration.EmployeePercentageBase", "2"),
+                    ("Declaration.EmployeePercentageExtra", "1.5"), ("Declaration.EmployerPercentageExtra", "0"), ("Declaration.AutoSendFile", "true"));
+                Assert.Contains("<dd>1.5</dd>", await user.Get("/Employee/Details?id=" + jan));
             });
         }
 

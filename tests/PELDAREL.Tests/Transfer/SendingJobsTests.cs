@@ -60,6 +60,49 @@ namespace PELDAREL.Tests.TransferJobs
             });
         }
 
+        /// <summary>
+        /// A registered employee whose e-mail and phone (Employee/Edit) and extra rate
+        /// (EditDeclaration) change on the same day: Preview Import, asked for each kind by the name
+        /// Employee/Details gives it, writes the contact-data and the contribution-rate files.
+        /// </summary>
+        [Fact]
+        public async Task PreviewImport_AfterAContactAndARateChange_WritesTheirFiles()
+        {
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Zmiany", DemoCompanySession.NewNip());
+                var folder = await XmlFolder(user);
+                try
+                {
+                    var today = DateTime.Today.ToString("yyyy-MM-dd");
+                    var anna = await Employees.EmployeeJobsTests.AddEmployee(user, "Anna", "Kowalska", "85031512306", "K", ParticipationStatus.ActiveOptOut);
+                    await user.PostJson("/Preview/Import", "{\"employees\":[\"" + anna + "\"],\"fileType\":\"OptIn\"}");
+                    await user.Get("/Employee/Edit?id=" + anna);
+                    await user.Post("/Employee/Edit?id=" + anna, ("Input.FirstName", "Anna"), ("Input.LastName", "Kowalska"), ("Input.Pesel", "85031512306"),
+                        ("Input.Sex", "K"), ("Input.Nationality", "PL"), ("Input.DateOfEmployment", "2025-01-01"), ("Input.EmploymentType", "69"),
+                        ("Input.Email", "anna@example.com"), ("Input.PhoneNumber", "601202303"), ("Input.AddressImpl.Country", "PL"),
+                        ("Input.AddressImpl.City", "Kraków"), ("Input.AddressImpl.Street", "Długa"), ("Input.AddressImpl.HomeNumber", "2"),
+                        ("Input.AddressImpl.PostalCode", "30-001"), ("Input.AddressImpl.Post", "Kraków"), ("Input.IsSameMailingAddress", "true"));
+                    await user.Get("/Employee/EditDeclaration?id=" + anna);
+                    await user.Post("/Employee/EditDeclaration?id=" + anna, ("ModifyDate", today), ("Declaration.EmployeePercentageBase", "2.00"),
+                        ("Declaration.EmployeePercentageExtra", "1.50"), ("Declaration.EmployerPercentageExtra", "0.00"), ("Declaration.AutoSendFile", "false"));
+
+                    var contact = await user.PostJson("/Preview/Import", "{\"employees\":[\"" + anna + "\"],\"fileType\":\"ContactData\"}");
+                    var rate = await user.PostJson("/Preview/Import", "{\"employees\":[\"" + anna + "\"],\"fileType\":\"DeclarationExtra\"}");
+
+                    Assert.Contains("Zmiana_danych_kontaktowych_PPK_", contact);
+                    Assert.Contains("Zmiana_składki_PPK_", rate);
+                    Assert.Single(Directory.GetFiles(folder, "Rejestracja_PPK_*"));
+                    Assert.Contains("<Email>anna@example.com</Email>", File.ReadAllText(Directory.GetFiles(folder, "Zmiana_danych_kontaktowych_PPK_*").Single()));
+                    Assert.Contains("<WplataDodatkowaPracownika>1.50</WplataDodatkowaPracownika>", File.ReadAllText(Directory.GetFiles(folder, "Zmiana_składki_PPK_*").Single()));
+                }
+                finally
+                {
+                    Directory.Delete(folder, true);
+                }
+            });
+        }
+
         [Fact]
         public async Task SentContributions_AreATransfer_ThatCanBeCanceled()
         {

@@ -90,8 +90,8 @@ namespace PELDAREL.App.Areas.Employee.Pages
                 var filesToSend = _dataProvider.GetEmployeeFilesToSend(_current, id, true);
 
                 // Only changed-declaration and changed-opt-in files are sent from this page; other
-                // pending types are ignored.
-                var changedOptTypes = filesToSend.Types.Where(t => t.Equals(FileType.ChangedDeclaration) || t.Equals(FileType.ChangedOptIn)).ToList();
+                // pending types, or none pending (null, as the other callers take it), are ignored.
+                var changedOptTypes = (filesToSend?.Types ?? Enumerable.Empty<FileType>()).Where(t => t.Equals(FileType.ChangedDeclaration) || t.Equals(FileType.ChangedOptIn)).ToList();
                 if (changedOptTypes.Count > 0)
                 {
                     var fileType = changedOptTypes.First();
