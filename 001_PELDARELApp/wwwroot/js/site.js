@@ -290,6 +290,18 @@
         window.location.href = '/Account/ResendConfirmation?returnUrl=' + encodeURIComponent(window.location.pathname + window.location.search);
     };
 
+    // 014's compiled _Administrator partial: a card of the administrator's data (FirstName, LastName, Pesel,
+    // DateOfBirth, Country, PhoneNumber, Email of AdministratorFormModel) whose edit button, without a type,
+    // calls onPartialFormButtonClick(clickTemplates.edit_templ). Edit opens the administrator's fields of the
+    // page's form (FormModel.Administrators[...]) instead of submitting that form.
+    window.clickTemplates = { edit_templ: 'edit' };
+    window.onPartialFormButtonClick = function (template) {
+        if (window.event) { window.event.preventDefault(); }
+        if (template !== window.clickTemplates.edit_templ) { return; }
+        var field = document.querySelector('[name^="FormModel.Administrators["]');
+        if (field) { field.scrollIntoView({ block: 'center' }); field.focus(); }
+    };
+
     window.ppk = { postJson: postJson, handlerUrl: handlerUrl, grids: grids, connectHub: connectHub };
 
     document.addEventListener('DOMContentLoaded', function () {

@@ -16,10 +16,11 @@ namespace PELDAREL.Data.Enums
         Match = 6,
         Mismatch = 7,
         NoIndividualContribution = 8,
-        NotAllSent = 9,
-        NotSent = 10,
+        // A row's and a month's sending state (GetMonthStatus) under the names the month views describe.
+        NotAllSent = PartiallySubmitted,
+        NotSent = UnderPreparation,
         Oczekujący = 11,
         Received = 12,
-        Sent = 13
+        Sent = Submitted
     }
 }

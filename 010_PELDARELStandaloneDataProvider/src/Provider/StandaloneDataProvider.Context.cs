@@ -35,9 +35,16 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         private string connectionString => PPKDataContext.Connection?.DataSource;
 
         /// <summary>
-        /// Declarations of the statuses under which contributions are due.
+        /// Declarations of the statuses under which contributions are due: those Employee/Add and
+        /// OptIn write, Suspended that Add writes once the registration is sent, and the participant
+        /// statuses that EditDeclaration writes (DetermineEmployeeStatus).
         /// </summary>
         private static readonly Expression<Func<ContributionDeclaration, bool>> IsApplicableDeclaration = d =>
+            d.ParticipationStatus == ParticipationStatus.Suspended ||
+            d.ParticipationStatus == ParticipationStatus.ShouldParticipate ||
+            d.ParticipationStatus == ParticipationStatus.OptInToSend ||
+            d.ParticipationStatus == ParticipationStatus.OptInSent ||
+            d.ParticipationStatus == ParticipationStatus.Auto2ndOptInSent ||
             d.ParticipationStatus == ParticipationStatus.AutoContribution ||
             d.ParticipationStatus == ParticipationStatus.OptIn ||
             d.ParticipationStatus == ParticipationStatus.OptInReturned ||

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
@@ -62,6 +63,9 @@ namespace PELDAREL.Tests.Employees
                 await user.Post("/Employee/EditDeclaration?id=" + jan, ("ModifyDate", Today), ("Declaration.EmployeePercentageBase", "2"),
                     ("Declaration.EmployeePercentageExtra", "1.5"), ("Declaration.EmployerPercentageExtra", "0"), ("Declaration.AutoSendFile", "true"));
                 Assert.Contains("<dd>1.5</dd>", await user.Get("/Employee/Details?id=" + jan));
+                // The edited declaration still makes contributions due.
+                var next = DateTime.Today.AddMonths(1);
+                Assert.Contains(((IStandaloneDataProvider)user.Provider).GetPpkParticipantsWithNoPpkContributions(user.Current.CurrentCompany, next.Month, next.Year), e => e.FirstName == "Jan");
             });
         }
 
@@ -171,6 +175,32 @@ namespace PELDAREL.Tests.Employees
                     ("Input.AddressImpl.City", "Kraków"), ("Input.AddressImpl.Street", "Długa"), ("Input.AddressImpl.HomeNumber", "2"),
                     ("Input.AddressImpl.PostalCode", "30-001"), ("Input.AddressImpl.Post", "Kraków"), ("Input.IsSameMailingAddress", "true"));
                 Assert.Contains(FileType.PI_UPDAT_PERS_DATA, user.Provider.GetEmployeeFilesToSend(user.Current, anna).Types);
+            });
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>
+        /// A new employee's details page offers the registration file as a bar; the kind its button
+        /// names, sent as the page's script sends it (Preview Import), writes the file, and the bar
+        /// then tells it was made.
+        /// </summary>
+        [Fact]
+        public async Task Details_OfANewEmployee_OffersTheRegistrationFileToSend()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-xml-" + Guid.NewGuid().ToString("N"))).FullName;
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Paski", DemoCompanySession.NewNip());
+                await user.Get("/Company/Details");
+                await user.Post("/Company/Details?handler=FileExchangeConfig", ("communicationType", "XML"), ("xmlPath", folder));
+                var anna = await AddEmployee(user, "Anna", "Kowalska", "85031512306", "K", ParticipationStatus.ActiveOptOut);
+
+                var bar = Regex.Match(await user.Get("/Employee/Details?id=" + anna),
+                    "<div class=\"info-bar info-bar-warning\" id=\"opt-in-or-out-file\">[^<]*<span>[^<]*</span>\\s*<button type=\"button\" class=\"btn send-file\" data-file-type=\"(\\w+)\">");
+                Assert.True(bar.Success);
+                await user.PostJson("/Preview/Import", "{\"employees\":[\"" + anna + "\"],\"fileType\":\"" + bar.Groups[1].Value + "\"}");
+                Assert.Single(Directory.GetFiles(folder, "Rejestracja_PPK_*"));
+                Assert.Contains("class=\"info-bar info-bar-info\" id=\"opt-in-or-out-file\"", await user.Get("/Employee/Details?id=" + anna));
             });
             Directory.Delete(folder, true);
         }
