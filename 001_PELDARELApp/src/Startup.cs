@@ -156,6 +156,10 @@ namespace PELDAREL.App
                 // Sessions effectively never expire from idleness.
                 o.IdleTimeout = TimeSpan.FromDays(365);
             });
+            // The scheme that app.UseAuthentication and [Authorize] (Home/Index) need; nobody is
+            // signed in through it, so its challenge sends the browser to the Welcome route.
+            services.AddAuthentication(Microsoft.AspNetCore.Authentication.Cookies.CookieAuthenticationDefaults.AuthenticationScheme)
+                .AddCookie(o => o.LoginPath = "/");
             services.AddSingleton<IPersistencyManager>(persistencyManager);
             services.AddScoped<IViewRenderService, ViewRenderService>();
             services.AddScoped<IGeneratePpkXml, GeneratePpkXml>();

@@ -78,6 +78,18 @@ namespace PELDAREL.Tests.App
         }
 
         [Fact]
+        public async Task HomeIndex_ForNobodySignedIn_LeadsToTheWelcomeRoute()
+        {
+            await WithHost(async (client, baseUrl) =>
+            {
+                client.DefaultRequestHeaders.Add("IsAccelerationEnabled", "1");
+                var response = await client.GetAsync(baseUrl + "/Home/Index");
+                Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+                Assert.DoesNotContain("/Home/", response.RequestMessage.RequestUri.AbsolutePath);
+            });
+        }
+
+        [Fact]
         public async Task RdpShowFolder_OutsideTheTerminalHost_GivesThePathBack()
         {
             await WithHost(async (client, baseUrl) =>
