@@ -30,28 +30,14 @@ namespace PELDAREL.Tests.App
     [Collection("StandaloneDataFolder")]
     public class StandaloneJobsTests : IDisposable
     {
-        private readonly string _home;
-        private readonly string _oldHome;
+        private readonly TempHome _home = new TempHome("ppk-app-");
 
-        public StandaloneJobsTests()
-        {
-            _oldHome = Environment.GetEnvironmentVariable("HOME");
-            _home = Path.Combine(Path.GetTempPath(), "ppk-app-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(_home);
-            Environment.SetEnvironmentVariable("HOME", _home);
-            AppHostTests.EnsureSettings();
-        }
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("HOME", _oldHome);
-            try { Directory.Delete(_home, true); } catch (IOException) { }
-        }
+        public void Dispose() => _home.Dispose();
 
         [Fact]
         public void GenerateDocument_OptInStatement_IsAPdf()
         {
-            var provider = new Provider(null, new AppEnvironment(_home));
+            var provider = new Provider(null, new AppEnvironment(_home.Path));
             Assert.False(provider.IsUserCreated); // as on the Welcome page: opens the data file
             provider.CreateAccessData("kadry@example.com", "Haslo1!").Wait();
             provider.AddCompany(new PELDAREL.StandaloneDataProvider.Models.Company
@@ -87,7 +73,7 @@ namespace PELDAREL.Tests.App
         [Fact]
         public async Task ChangePassword_WithTheCurrentPassword_ReKeysTheDataFile()
         {
-            var provider = new Provider(null, new AppEnvironment(_home));
+            var provider = new Provider(null, new AppEnvironment(_home.Path));
             Assert.False(provider.IsUserCreated);
             var current = new PersistencyManager(new HttpContextAccessor(), false)
             {

@@ -1,14 +1,13 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
-using System.Threading;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using PELDAREL.Data;
+using PELDAREL.Tests.App;
 using PELDAREL.Utils.Ecm;
 using Xunit;
 
@@ -56,12 +55,10 @@ namespace PELDAREL.Tests.CompanyJobs
         [Fact]
         public async Task Dashboard_WhenTheLicenceIsRefused_LocksSendingAndSaysSo()
         {
-            var oldHome = Environment.GetEnvironmentVariable("HOME");
-            var home = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-licence-" + Guid.NewGuid().ToString("N"))).FullName;
             var licenceServer = StartLicenceServer();
             try
             {
-                Environment.SetEnvironmentVariable("HOME", home);
+                using var home = new TempHome("ppk-licence-");
                 await DemoCompanySession.Run(async user =>
                 {
                     await user.Get("/");
@@ -79,9 +76,7 @@ namespace PELDAREL.Tests.CompanyJobs
             }
             finally
             {
-                Environment.SetEnvironmentVariable("HOME", oldHome);
                 licenceServer?.Kill(true);
-                try { Directory.Delete(home, true); } catch (IOException) { }
             }
         }
 
@@ -89,19 +84,7 @@ namespace PELDAREL.Tests.CompanyJobs
         internal static Process StartLicenceServer()
         {
             try { using (new TcpClient("127.0.0.1", 5091)) return null; } catch (SocketException) { }
-            var root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "PELDAREL.sln")))
-                root = Path.GetDirectoryName(root);
-            var project = Path.Combine(root, "stubs", "LicenseServer");
-            var dll = Path.Combine(project, "bin", "Debug", "net10.0", "LicenseServer.dll");
-            if (!File.Exists(dll))
-                Process.Start(new ProcessStartInfo("dotnet", $"build \"{project}\" -v:q") { UseShellExecute = false }).WaitForExit();
-            var server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls http://127.0.0.1:5091") { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = project });
-            server.OutputDataReceived += (s, e) => { };
-            server.BeginOutputReadLine();
-            for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until; Thread.Sleep(100))
-                try { using (new TcpClient("127.0.0.1", 5091)) return server; } catch (SocketException) { }
-            throw new InvalidOperationException("The licence stand-in did not start.");
+            return PELDAREL.Tests.Integrations.StandInProcess.Start("LicenseServer", "http://127.0.0.1:5091", 5091);
         }
     }
 }

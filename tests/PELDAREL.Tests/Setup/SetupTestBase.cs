@@ -17,6 +17,7 @@ using PELDAREL.Data;
 using PELDAREL.ExternalApi;
 using PELDAREL.StandaloneDataProvider.Utils;
 using Provider = PELDAREL.StandaloneDataProvider.Provider.StandaloneDataProvider;
+using PELDAREL.Tests.App;
 
 namespace PELDAREL.Tests.Setup
 {
@@ -26,25 +27,14 @@ namespace PELDAREL.Tests.Setup
     /// </summary>
     public abstract class SetupTestBase : IDisposable
     {
-        private readonly string _oldHome;
-        protected readonly string Home;
+        private readonly TempHome _home = new TempHome("ppk-setup-");
+        protected string Home => _home.Path;
         protected readonly IdentityService Identity = new IdentityService();
         protected readonly PersistencyManager Current = new PersistencyManager(new HttpContextAccessor(), false) { IsStandaloneDataProvider = true };
 
-        protected SetupTestBase()
-        {
-            _oldHome = Environment.GetEnvironmentVariable("HOME");
-            Home = Path.Combine(Path.GetTempPath(), "ppk-setup-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Home);
-            Environment.SetEnvironmentVariable("HOME", Home);
-            // The settings file Program.Main writes on start names the data folder.
-            PELDAREL.Tests.App.AppHostTests.EnsureSettings();
-        }
-
         public virtual void Dispose()
         {
-            Environment.SetEnvironmentVariable("HOME", _oldHome);
-            try { Directory.Delete(Home, true); } catch (IOException) { }
+            _home.Dispose();
         }
 
         /// <summary>A provider as Startup makes it; reading IsUserCreated opens the data file, as the Welcome page does.</summary>

@@ -21,27 +21,16 @@ namespace PELDAREL.Tests.Standalone
     [Collection("StandaloneDataFolder")]
     public class StandaloneDataProviderTests : IDisposable
     {
-        private readonly string _home;
-        private readonly string _oldHome;
+        // The settings file the program writes on start (Program.Main) names the data folder.
+        private readonly PELDAREL.Tests.App.TempHome _home = new PELDAREL.Tests.App.TempHome("ppk-test-");
         private readonly TestEnvironment _env;
 
         public StandaloneDataProviderTests()
         {
-            _oldHome = Environment.GetEnvironmentVariable("HOME");
-            _home = Path.Combine(Path.GetTempPath(), "ppk-test-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(_home);
-            Environment.SetEnvironmentVariable("HOME", _home);
-            _env = new TestEnvironment(Path.Combine(_home, "wwwroot"));
-
-            // The settings file the program writes on start (Program.Main) names the data folder.
-            PELDAREL.Tests.App.AppHostTests.EnsureSettings();
+            _env = new TestEnvironment(Path.Combine(_home.Path, "wwwroot"));
         }
 
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("HOME", _oldHome);
-            try { Directory.Delete(_home, true); } catch (IOException) { }
-        }
+        public void Dispose() => _home.Dispose();
 
         private Provider NewProvider() => new Provider(null, _env);
 

@@ -21,24 +21,13 @@ namespace PELDAREL.Tests.Standalone
     public class StandaloneRestartTests : IDisposable
     {
         private const string Email = "kadry@example.com", Password = "Haslo123!";
-        private readonly string _home;
-        private readonly string _oldHome;
+        private readonly TempHome _home = new TempHome("ppk-restart-");
         private readonly System.Diagnostics.Process _licenceServer = DashboardTests.StartLicenceServer(); // the Dashboard's own key login: refused
-
-        public StandaloneRestartTests()
-        {
-            _oldHome = Environment.GetEnvironmentVariable("HOME");
-            _home = Path.Combine(Path.GetTempPath(), "ppk-restart-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(_home);
-            Environment.SetEnvironmentVariable("HOME", _home);
-            AppHostTests.EnsureSettings();
-        }
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("HOME", _oldHome);
+            _home.Dispose();
             _licenceServer?.Kill(true);
-            try { Directory.Delete(_home, true); } catch (IOException) { }
         }
 
         /// <summary>
