@@ -5,104 +5,74 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
 {
 	// Data-only migrations: they change no table; PPKDataContext.ApplyFollowUpMigration runs the data
 	// fix named after each one until the migration is recorded as applied.
+	internal abstract class DataOnlyMigration : Migration
+	{
+		protected override void Up(MigrationBuilder migrationBuilder)
+		{
+		}
+	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class UpdateTfiValues : Migration
+	internal class UpdateTfiValues : DataOnlyMigration
 	{
 		public const string Name = "20241101000001_UpdateTfiValues";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class AddUserAccountNumber : Migration
+	internal class AddUserAccountNumber : DataOnlyMigration
 	{
 		public const string Name = "20241101000002_AddUserAccountNumber";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class UpdateTfiValues2 : Migration
+	internal class UpdateTfiValues2 : DataOnlyMigration
 	{
 		public const string Name = "20241101000003_UpdateTfiValues2";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class SplitTfiValues : Migration
+	internal class SplitTfiValues : DataOnlyMigration
 	{
 		public const string Name = "20241101000004_SplitTfiValues";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class FixBasePayDates : Migration
+	internal class FixBasePayDates : DataOnlyMigration
 	{
 		public const string Name = "20241101000005_FixBasePayDates";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class TrimLastToken : Migration
+	internal class TrimLastToken : DataOnlyMigration
 	{
 		public const string Name = "20241101000006_TrimLastToken";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class AddSecret2Optional : Migration
+	internal class AddSecret2Optional : DataOnlyMigration
 	{
 		public const string Name = "20241101000007_AddSecret2Optional";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class TrimLastToken11 : Migration
+	internal class TrimLastToken11 : DataOnlyMigration
 	{
 		public const string Name = "20241101000008_TrimLastToken11";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 
 	[DbContext(typeof(PPKDataContext))]
 	[Migration(Name)]
-	internal class TrimLastToken12 : Migration
+	internal class TrimLastToken12 : DataOnlyMigration
 	{
 		public const string Name = "20241101000009_TrimLastToken12";
-
-		protected override void Up(MigrationBuilder migrationBuilder)
-		{
-		}
 	}
 }
 
