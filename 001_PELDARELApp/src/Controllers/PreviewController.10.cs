@@ -142,53 +142,19 @@ namespace PELDAREL.App.Controllers
 		/// </summary>
 		private void CreateOptInStatementPage(Document document, ICompany company, IEmployee employee)
 		{
-			var section = document.Sections.AddSection();
-			section.PageSetup = document.DefaultPageSetup.Clone();
-			section.PageSetup.PageFormat = PageFormat.A4;
-
-			var title = section.AddParagraph("OŚWIADCZENIE O ZAWARTYCH UMOWACH O PROWADZENIE PRACOWNICZYCH PLANÓW KAPITAŁOWYCH (PPK)");
-			title.Format.Font.Size = 14;
-			title.Format.Font.Bold = true;
-			title.Format.SpaceAfter = 25;
-			title.Format.Alignment = ParagraphAlignment.Center;
+			var section = AddDeclarationSection(document, "OŚWIADCZENIE O ZAWARTYCH UMOWACH O PROWADZENIE PRACOWNICZYCH PLANÓW KAPITAŁOWYCH (PPK)");
 
 			var submitInfo = section.AddParagraph("Oświadczenie należy wypełnić wielkimi literami. Oświadczenie składa się podmiotowi zatrudniającemu.");
 			submitInfo.Format.SpaceAfter = "5mm";
 
-			var table = new Table { Borders = { Width = 1 } };
-			float contentWidth = (float)section.PageSetup.PageWidth - (float)section.PageSetup.LeftMargin - (float)section.PageSetup.RightMargin;
-			var labelColumn = table.AddColumn();
-			labelColumn.Width = contentWidth / 2f;
-			labelColumn.Format.Alignment = ParagraphAlignment.Left;
-			var valueColumn = table.AddColumn();
-			valueColumn.Width = contentWidth / 2f;
-			valueColumn.Format.Alignment = ParagraphAlignment.Center;
+			var table = AddDeclarationTable(section);
 
 			AddResignationHeaderRow(table, "1. Dane osoby zatrudnionej");
-
-			var row = AddResignationRow(table, "2mm");
-			row.Cells[0].AddParagraph("Imię (imiona)");
-			var firstNames = row.Cells[1].AddParagraph();
-			firstNames.AddText(employee.FirstName?.ToUpper());
-			if (!string.IsNullOrEmpty(employee.MiddleName))
-			{
-				firstNames.AddText(" " + employee.MiddleName.ToUpper());
-			}
-
-			row = AddResignationRow(table, "2mm");
-			row.Cells[0].AddParagraph("Nazwisko");
-			row.Cells[1].AddParagraph(employee.LastName?.ToUpper());
-
-			row = AddResignationRow(table, "2mm");
-			row.Cells[0].AddParagraph("Numer PESEL, a w przypadku osób nieposiadających numeru PESEL data urodzenia");
-			row.Cells[0].Format.Alignment = ParagraphAlignment.Justify;
-			row.Cells[1].AddParagraph(!string.IsNullOrEmpty(employee.Pesel)
-				? employee.Pesel
-				: employee.DateOfBirth?.ToString("dd.MM.yyyy") ?? string.Empty);
+			AddEmployeeIdentityRows(table, employee);
 
 			AddResignationHeaderRow(table, "2. Nazwa podmiotu zatrudniającego");
 
-			row = AddResignationRow(table, "2mm");
+			var row = AddResignationRow(table, "2mm");
 			row.Format.Alignment = ParagraphAlignment.Center;
 			row.Cells[0].AddParagraph(company.FullName?.ToUpper());
 			row.Cells[0].MergeRight = 1;
@@ -218,10 +184,7 @@ namespace PELDAREL.App.Controllers
 
 			section.Add(table);
 
-			var footer = section.Footers.Primary.AddParagraph();
-			footer.AddText("Wydrukowano przy pomocy programu Dalnerix PPK");
-			footer.Format.Font.Size = 9;
-			footer.Format.Alignment = ParagraphAlignment.Center;
+			AddPrintedByFooter(section);
 		}
 	}
 }

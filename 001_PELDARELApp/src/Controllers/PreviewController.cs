@@ -222,15 +222,7 @@ namespace PELDAREL.App.Controllers
 
         private void CreateResignationPage(Document document, ICompany company, IEmployee employee)
         {
-            var section = document.Sections.AddSection();
-            section.PageSetup = document.DefaultPageSetup.Clone();
-            section.PageSetup.PageFormat = PageFormat.A4;
-
-            var title = section.AddParagraph("DEKLARACJA O REZYGNACJI Z DOKONYWANIA WPŁAT DO PRACOWNICZYCH PLANÓW KAPITAŁOWYCH (PPK)");
-            title.Format.Font.Size = 14;
-            title.Format.Font.Bold = true;
-            title.Format.SpaceAfter = 25;
-            title.Format.Alignment = ParagraphAlignment.Center;
+            var section = AddDeclarationSection(document, "DEKLARACJA O REZYGNACJI Z DOKONYWANIA WPŁAT DO PRACOWNICZYCH PLANÓW KAPITAŁOWYCH (PPK)");
 
             section.AddParagraph("Deklarację należy wypełnić wielkimi literami.");
             var submitInfo = section.AddParagraph("Deklarację składa się podmiotowi zatrudniającemu");
@@ -239,48 +231,12 @@ namespace PELDAREL.App.Controllers
             submitInfo.AddText(".");
             submitInfo.Format.SpaceAfter = "5mm";
 
-            var table = new Table { Borders = { Width = 1 } };
-            float contentWidth = (float)section.PageSetup.PageWidth - (float)section.PageSetup.LeftMargin - (float)section.PageSetup.RightMargin;
-            float columnWidth = contentWidth / 2f;
-            var labelColumn = table.AddColumn();
-            labelColumn.Width = columnWidth;
-            labelColumn.Format.Alignment = ParagraphAlignment.Left;
-            var valueColumn = table.AddColumn();
-            valueColumn.Width = columnWidth;
-            valueColumn.Format.Alignment = ParagraphAlignment.Center;
+            var table = AddDeclarationTable(section);
 
             AddResignationHeaderRow(table, "1. Dane dotyczące uczestnika PPK");
+            AddEmployeeIdentityRows(table, employee);
 
             var row = AddResignationRow(table, "2mm");
-            row.Cells[0].AddParagraph("Imię (imiona)");
-            var firstNames = row.Cells[1].AddParagraph();
-            firstNames.AddText(employee.FirstName?.ToUpper());
-            if (!string.IsNullOrEmpty(employee.MiddleName))
-            {
-                firstNames.AddText(" " + employee.MiddleName.ToUpper());
-            }
-
-            row = AddResignationRow(table, "2mm");
-            row.Cells[0].AddParagraph("Nazwisko");
-            row.Cells[1].AddParagraph(employee.LastName?.ToUpper());
-
-            row = AddResignationRow(table, "2mm");
-            row.Cells[0].AddParagraph("Numer PESEL, a w przypadku osób nieposiadających numeru PESEL data urodzenia");
-            row.Cells[0].Format.Alignment = ParagraphAlignment.Justify;
-            string identifier;
-            if (!string.IsNullOrEmpty(employee.Pesel))
-            {
-                identifier = employee.Pesel;
-            }
-            else
-            {
-                identifier = employee.DateOfBirth.HasValue
-                    ? employee.DateOfBirth.Value.ToString("dd.MM.yyyy")
-                    : string.Empty;
-            }
-            row.Cells[1].AddParagraph(identifier);
-
-            row = AddResignationRow(table, "2mm");
             row.Cells[0].AddParagraph("Seria i numer dowodu osobistego lub numer paszportu albo innego dokumentu potwierdzającego tożsamość w przypadku osób nieposiadających obywatelstwa polskiego");
             row.Cells[0].Format.Alignment = ParagraphAlignment.Justify;
             row.Cells[1].AddParagraph(!string.IsNullOrEmpty(employee.DocumentNumber) ? employee.DocumentNumber.ToUpper() : string.Empty);
@@ -340,6 +296,71 @@ namespace PELDAREL.App.Controllers
             AddResignationFootnoteItem(section, "e)", "podmiot, w którym działa rada nadzorcza – w stosunku do osób zatrudnionych, o których mowa w art. 2 ust. 1 pkt 18 lit. e ustawy z dnia 4 października 2018 r. o pracowniczych planach kapitałowych,");
             AddResignationFootnoteItem(section, "f)", "płatnika – jeżeli pracodawca, o którym mowa w lit. a, lub zleceniodawca, o którym mowa w lit. d, nie posiada NIP lub REGON.");
 
+            AddPrintedByFooter(section);
+        }
+
+        private static Section AddDeclarationSection(Document document, string titleText)
+        {
+            var section = document.Sections.AddSection();
+            section.PageSetup = document.DefaultPageSetup.Clone();
+            section.PageSetup.PageFormat = PageFormat.A4;
+
+            var title = section.AddParagraph(titleText);
+            title.Format.Font.Size = 14;
+            title.Format.Font.Bold = true;
+            title.Format.SpaceAfter = 25;
+            title.Format.Alignment = ParagraphAlignment.Center;
+            return section;
+        }
+
+        private static Table AddDeclarationTable(Section section)
+        {
+            var table = new Table { Borders = { Width = 1 } };
+            float contentWidth = (float)section.PageSetup.PageWidth - (float)section.PageSetup.LeftMargin - (float)section.PageSetup.RightMargin;
+            float columnWidth = contentWidth / 2f;
+            var labelColumn = table.AddColumn();
+            labelColumn.Width = columnWidth;
+            labelColumn.Format.Alignment = ParagraphAlignment.Left;
+            var valueColumn = table.AddColumn();
+            valueColumn.Width = columnWidth;
+            valueColumn.Format.Alignment = ParagraphAlignment.Center;
+            return table;
+        }
+
+        private static void AddEmployeeIdentityRows(Table table, IEmployee employee)
+        {
+            var row = AddResignationRow(table, "2mm");
+            row.Cells[0].AddParagraph("Imię (imiona)");
+            var firstNames = row.Cells[1].AddParagraph();
+            firstNames.AddText(employee.FirstName?.ToUpper());
+            if (!string.IsNullOrEmpty(employee.MiddleName))
+            {
+                firstNames.AddText(" " + employee.MiddleName.ToUpper());
+            }
+
+            row = AddResignationRow(table, "2mm");
+            row.Cells[0].AddParagraph("Nazwisko");
+            row.Cells[1].AddParagraph(employee.LastName?.ToUpper());
+
+            row = AddResignationRow(table, "2mm");
+            row.Cells[0].AddParagraph("Numer PESEL, a w przypadku osób nieposiadających numeru PESEL data urodzenia");
+            row.Cells[0].Format.Alignment = ParagraphAlignment.Justify;
+            string identifier;
+            if (!string.IsNullOrEmpty(employee.Pesel))
+            {
+                identifier = employee.Pesel;
+            }
+            else
+            {
+                identifier = employee.DateOfBirth.HasValue
+                    ? employee.DateOfBirth.Value.ToString("dd.MM.yyyy")
+                    : string.Empty;
+            }
+            row.Cells[1].AddParagraph(identifier);
+        }
+
+        private static void AddPrintedByFooter(Section section)
+        {
             var footer = section.Footers.Primary.AddParagraph();
             footer.AddText("Wydrukowano przy pomocy programu Dalnerix PPK");
             footer.Format.Font.Size = 9;
