@@ -1,3 +1,5 @@
+using PELDAREL.Utils;
+
 namespace PELDAREL.FenroVan
 {
     /// <summary>
@@ -17,6 +19,14 @@ namespace PELDAREL.FenroVan
     {
         public const string Bellalin = "Bellalin TFI";
         public const string Uniqa = "Millennium TFI";
+
+        /// <summary>
+        /// The name an institution is served under: entry 10 of FinancialInstitutionHelper, whose
+        /// online contract Company/AviaAgreement makes (and entry 3, answered with its data), is
+        /// Bellalin; any other name is given back as it is.
+        /// </summary>
+        public static string Of(string institutionName) =>
+            FinancialInstitutionHelper.GetByShortName(institutionName)?.FullName == FinancialInstitutionHelper.GetById(10).FullName ? Bellalin : institutionName;
     }
 
     /// <summary>

@@ -80,7 +80,7 @@ namespace PELDAREL.FenroVan
             // A null or unknown name returns false and leaves connectionId and logsFolder as they
             // were. Only the token is cleared.
             if (tfiShortName != null)
-                switch (tfiShortName)
+                switch (Subdomains.Of(tfiShortName))
                 {
                 case Subdomains.Bellalin:
                     connectionId = ConnectionIdentifiers.Bellalin;

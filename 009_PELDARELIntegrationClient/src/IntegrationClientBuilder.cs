@@ -25,9 +25,9 @@ namespace PELDAREL.IntegrationClient
             if (agreement == null || agreement.CommunicationType != Data.Enums.CommunicationType.InternetApi)
                 return null;
 
-            // Institution names must match exactly, since an unmatched name falls through to the
-            // custom provider.
-            switch (agreement.InstitutionName)
+            // Institution names must match exactly (a listed institution under the name it is
+            // served by), since an unmatched name falls through to the custom provider.
+            switch (FenroVan.Subdomains.Of(agreement.InstitutionName))
             {
                 case "Bellalin TFI":
                     return new DorroNixClient(provider, configuration, loggerFactory, agreement, company, encryptor, tokenCache, communicationContext);

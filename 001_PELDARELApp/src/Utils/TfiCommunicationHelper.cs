@@ -168,7 +168,8 @@ namespace PELDAREL.App.Utils
         public static bool SupportsWebservice(this IFinancialInstitutionAgreement tfi)
         {
             return tfi.InstitutionName == "UNIQA TFI" || tfi.InstitutionName == "TFI Elmelia" ||
-                   tfi.InstitutionName == "TFI Elmelia (d.Bellalin)" || tfi.InstitutionName == "Millennium TFI";
+                   tfi.InstitutionName == "TFI Elmelia (d.Bellalin)" || tfi.InstitutionName == "Millennium TFI" ||
+                   FenroVan.Subdomains.Of(tfi.InstitutionName) == FenroVan.Subdomains.Bellalin;
         }
 
         /// <summary>

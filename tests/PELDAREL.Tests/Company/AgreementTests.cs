@@ -52,11 +52,11 @@ namespace PELDAREL.Tests.CompanyJobs
                     var again = System.Net.WebUtility.HtmlDecode(await SubmitOnlineContract(user, nip));
                     Assert.Contains("Wniosek o zawarcie umowy został już wysłany.", again);
 
-                    // Opened again from the list, the dashboard connects to the institution's service: no
-                    // client serves this (listed) institution, which shows as a failed connection.
+                    // Opened again from the list, the dashboard connects to the institution's service.
                     await user.Get("/Company/List");
                     var reopened = System.Net.WebUtility.HtmlDecode(await user.Get("/Company/List?handler=RedirectToDashboard&companyId=" + user.CompanyId));
-                    Assert.Contains("Błąd połączenia z serwisem wymiany danych!", reopened);
+                    Assert.Contains("TFI: " + agreement.InstitutionName, reopened);
+                    Assert.DoesNotContain("Błąd połączenia z serwisem wymiany danych!", reopened);
                 });
             }
         }

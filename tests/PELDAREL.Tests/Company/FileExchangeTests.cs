@@ -32,8 +32,8 @@ namespace PELDAREL.Tests.CompanyJobs
         }
 
         /// <summary>
-        /// The web-service half of the handler, for an institution the DorroNix client serves (the
-        /// institution list shipped with the program names none of them, so the test names one).
+        /// The web-service half of the handler, for the institution of the online contract (entry 10
+        /// of the list, which the DorroNix client serves).
         /// </summary>
         [Fact]
         public async Task FileExchangeConfig_WebService_StoresTheSecret_AndTestsTheConnection()
@@ -49,7 +49,7 @@ namespace PELDAREL.Tests.CompanyJobs
                     var company = user.Current.CurrentCompany;
                     var agreement = user.Current.TfiAgreement;
                     var secret = user.Provider.GetSecretDecrypted(company, agreement.AgreementNumber).Secret;
-                    agreement.InstitutionName = "Bellalin TFI";
+                    Assert.Contains("value=\"WebService\"", await user.Get("/Company/Details"));
                     agreement.CommunicationType = CommunicationType.Manual;
 
                     using (var scope = user.Services.CreateScope())

@@ -14,6 +14,7 @@ using PELDAREL.FenroVan.Model;
 using PELDAREL.IntegrationClient;
 using PELDAREL.IntegrationClient.Model;
 using PELDAREL.Tests.Files;
+using PELDAREL.Utils;
 using PPK.Common;
 using Xunit;
 
@@ -169,6 +170,15 @@ namespace PELDAREL.Tests.Integrations
             var otherContext = new RecordingCommunicationContext();
             Assert.Empty(await other.Client(otherContext).RegisterParticipants(other.Employees, other.Details));
             Assert.Contains(otherContext.Errors, e => e.name == "Webservice" && e.message.Contains("nie zgadzają się"));
+        }
+
+        /// <summary>Entry 10 of the list, and entry 3 that answers with its data, under their listed names.</summary>
+        [Fact]
+        public void OnlineContractsListedInstitution_GetsTheDorroNixClient()
+        {
+            foreach (var name in new[] { FinancialInstitutionHelper.GetById(10).ShortName, "ZBP" })
+                Assert.Equal(WebAgentEnum.DorroNix, new DemoCompany(name, "5213003700").Client(new RecordingCommunicationContext()).WebAgent);
+            Assert.Null(new DemoCompany("ZZPW SA", "5213003700").Client(new RecordingCommunicationContext(), Fake.Of<ICustomIntegrationProvider>()));
         }
 
         [Fact]
