@@ -223,8 +223,16 @@ namespace PELDAREL.StandaloneDataProvider
 			_key = key;
 			EnsureOpen(connection);
 			// The key is quoted by the database engine itself rather than by string concatenation,
-			// so quotes inside it cannot break the statement.
-			var quotedKey = Quote(connection, key);
+			// so quotes inside it cannot break the statement. An encrypted file answers any other
+			// statement before the key command with "file is not a database", so the key is quoted
+			// on an in-memory connection.
+			string quotedKey;
+			using (var memory = new SQLiteConnection("Data Source=:memory:"))
+			{
+				memory.Open();
+				quotedKey = Quote(memory, key);
+			}
+
 			var command = connection.CreateCommand();
 			command.CommandText = "PRAGMA key = " + quotedKey;
 			command.ExecuteNonQuery();

@@ -145,9 +145,9 @@ namespace PELDAREL.ExternalApi
         {
             var keysInfo = await GetKeyInfo(key);
 
-            // Only the first key info entry decides the flag; an empty result means not
-            // multi-company.
-            return keysInfo.Length > 0 && !keysInfo[0].KeyOptions.HasFlag(KeyOptions.SingleCompany);
+            // Only the first key info entry decides the flag; an empty result (GetKeyInfo gives it
+            // as null) means not multi-company.
+            return keysInfo?.Length > 0 && !keysInfo[0].KeyOptions.HasFlag(KeyOptions.SingleCompany);
         }
 
         public async Task<bool> IsNipOnKey(string key, string nip)

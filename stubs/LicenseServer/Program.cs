@@ -74,9 +74,9 @@ public static class LicenseProtocol
         Convert.ToBase64String(Aes(password).EncryptCbc(Encoding.UTF8.GetBytes(xml), new byte[16]));
 
     /// <summary>
-    /// The refusal for each function: sessions fail (negative Result with the caller's security
-    /// code echoed), the key holds no licensed module and no tax number, and a key is never
-    /// registered.
+    /// The refusal for each function: sessions and key info fail (negative Result with the caller's
+    /// security code echoed, no key in the reply), the key holds no licensed module, and a key is
+    /// never registered.
     /// </summary>
     public static string Refusal(IReadOnlyDictionary<string, string> p)
     {
@@ -86,8 +86,6 @@ public static class LicenseProtocol
             case "GetAllLicenses":
                 return "<reply><Item><Result>-1</Result><MODULE></MODULE><Count>0</Count><OriginalCount>0</OriginalCount><Date>0</Date>" +
                        $"<SecurityCode>{code}</SecurityCode></Item></reply>";
-            case "GetKeyInfo":
-                return $"<reply><Item><Result>-1</Result><SecurityCode>{code}</SecurityCode><Options>8</Options><UserName></UserName></Item></reply>";
             case "AddKey":
                 var key = System.Security.SecurityElement.Escape(p.GetValueOrDefault("KeyNumber") ?? string.Empty);
                 return $"<reply><Result>-1</Result><ErrorMsg>Menedżer kluczy odrzucił klucz {key}: brak licencji dla tego klucza.</ErrorMsg></reply>";

@@ -71,9 +71,6 @@ app.MapPost("/users/password-resets", (Registration r) =>
     return Results.NoContent();
 });
 
-// GetCompanyDataAsync: no company register is kept here, so every tax number is unknown.
-app.MapGet("/companies/{nip}", (string nip) => Results.NotFound());
-
 // The mails "sent" to an address, oldest first.
 app.MapGet("/mailbox/{email}", (string email) =>
     Results.Json(mailbox.TryGetValue(email, out var mails) ? mails.ToArray() : Array.Empty<Mail>()));

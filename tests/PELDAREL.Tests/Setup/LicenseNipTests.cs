@@ -32,23 +32,38 @@ namespace PELDAREL.Tests.Setup
         }
 
         [Fact]
-        public async Task ChosenCompanyNotOnTheKey_GoesToWrongNip_IsNotRemembered_AndAnotherNipIsRefusedToo()
+        public async Task WithNoKeyFromTheManager_TheCompanyChoiceAndLicenseWrongNip_AreRefused_AndTheNipIsKept()
         {
             var (provider, companyId) = await WithCompany();
             await WithRefusingManager(null, false, async licence =>
             {
+                // The manager gives no key info, so no tax number is taken for the key's.
                 var choice = WithContext(new LicenseMultiCompanyModel(Factory(provider, licence), Current, licence) { CompanyId = companyId });
-                var wrongNip = Assert.IsType<RedirectToPageResult>(await choice.OnPostChooseCompanyAsync());
-                Assert.Equal("LicenseWrongNip", wrongNip.PageName);
-                Assert.Equal(true, wrongNip.RouteValues["canReturnToCompanyChoice"]);
-                Assert.Equal(companyId, Current.CurrentCompany.CompanyId);
+                await Assert.ThrowsAnyAsync<Exception>(() => choice.OnPostChooseCompanyAsync());
                 Assert.Null(provider.GetConfig("ChosenCompanyId"));
 
-                var change = WithContext(new LicenseWrongNipModel(Factory(provider, licence), Current, licence) { NipInput = "1132853869" });
-                Assert.IsType<PageResult>(await change.OnPostChangeNipAsync());
-                Assert.True(change.ModelState.ContainsKey("NipInput"));
+                Current.CurrentCompany = provider.GetCompany(companyId);
+                foreach (var nip in new[] { "", "1132853869" })
+                {
+                    var change = WithContext(new LicenseWrongNipModel(Factory(provider, licence), Current, licence) { NipInput = nip });
+                    await Assert.ThrowsAnyAsync<Exception>(() => change.OnPostChangeNipAsync());
+                }
             });
             Assert.Equal("5260250274", provider.GetCompany(companyId).Nip);
+            provider.Logout();
+        }
+
+        [Fact]
+        public async Task WithNoKeyFromTheManager_StandaloneLogin_RoutesTheSignedInUserAsOnASingleCompanyKey()
+        {
+            var (provider, companyId) = await WithCompany();
+            await WithRefusingManager(null, false, async licence =>
+            {
+                var login = WithContext(new StandaloneLoginModel(Factory(provider, licence), Current, Identity, new AppEnvironment(Home)));
+                var dashboard = Assert.IsType<RedirectToPageResult>(await login.OnGet());
+                Assert.Equal("Dashboard", dashboard.PageName);
+                Assert.Equal(companyId, dashboard.RouteValues["companyId"]);
+            });
             provider.Logout();
         }
 
@@ -73,7 +88,7 @@ namespace PELDAREL.Tests.Setup
                 Assert.IsType<string>(((JsonResult)validation.EmployeeDocumentExists(DocumentType.IdentityCard, "ABC123456", null)).Value);
                 Assert.Equal(true, ((JsonResult)validation.EmployeeDocumentExists(DocumentType.Passport, "ABC123456", null)).Value);
 
-                Assert.IsType<string>(((JsonResult)await validation.CheckNipOnKey("5260250274")).Value);
+                await Assert.ThrowsAnyAsync<Exception>(() => validation.CheckNipOnKey("5260250274"));
                 Current.IsDemo = true;
                 Assert.Equal(true, ((JsonResult)await validation.CheckNipOnKey("5260250274")).Value);
             });

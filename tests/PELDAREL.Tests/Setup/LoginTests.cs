@@ -56,9 +56,13 @@ namespace PELDAREL.Tests.Setup
         [Fact]
         public async Task StandaloneLogin_KeyPasswordPrompt_ThenRefusedLicence_StaysSignedOutOnTheLoginPage()
         {
-            var provider = await WithUser();
+            var provider = OpenProvider();
+            await provider.CreateAccessData("kadry@example.com", "Haslo123!");
+            // Saved while the data file is open under its key, as RegisterKey does after a login.
             provider.SaveKey(new RegisterKeyModel.KeyModel { ClientId = "1", Pin = "0000", Number = "K-1" });
             provider.SaveHaspEncryptionPassword("stare");
+            provider.Logout();
+            provider = OpenProvider();
 
             // The manager can't read a request made with the stored password: the page asks for it.
             await WithRefusingManager("klucz", true, async licence =>

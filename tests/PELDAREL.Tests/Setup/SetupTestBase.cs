@@ -56,9 +56,9 @@ namespace PELDAREL.Tests.Setup
 
         /// <summary>
         /// A licence manager on a free loopback port that refuses as the licence server stand-in
-        /// does: one reply serves every function (key not added, no licensed module, a single-company
-        /// key with no tax number), encrypted with the key's password as the client expects; with
-        /// unreadable set it answers 401, as for a request sent under another password.
+        /// does: key info is refused with no key in the reply, one reply serves the other functions
+        /// (key not added, no licensed module), encrypted with the key's password as the client
+        /// expects; with unreadable set it answers 401, as for a request sent under another password.
         /// </summary>
         protected static async Task WithRefusingManager(string password, bool unreadable, Func<HttpHaspApiClient, Task> act)
         {
@@ -67,13 +67,16 @@ namespace PELDAREL.Tests.Setup
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             const string reply = "<reply><Result>-1</Result><ErrorMsg>Klucz odrzucony</ErrorMsg><Item><Result>-1</Result><MODULE></MODULE>" +
-                                 "<Date>0</Date><Options>8</Options><UserName></UserName></Item></reply>";
+                                 "<Date>0</Date></Item></reply>";
+            const string keyInfoReply = "<reply><Result>-1</Result></reply>";
             using (var listener = new HttpListener())
             using (var aes = Aes.Create())
             {
                 aes.Key = SHA256.HashData(Encoding.Unicode.GetBytes(password ?? ""));
-                var body = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(password) ? reply
-                    : Convert.ToBase64String(aes.EncryptCbc(Encoding.UTF8.GetBytes(reply), new byte[16])));
+                Func<string, byte[]> encode = r => Encoding.UTF8.GetBytes(string.IsNullOrEmpty(password) ? r
+                    : Convert.ToBase64String(aes.EncryptCbc(Encoding.UTF8.GetBytes(r), new byte[16])));
+                var body = encode(reply);
+                var keyInfoBody = encode(keyInfoReply);
                 listener.Prefixes.Add($"http://127.0.0.1:{port}/");
                 listener.Start();
                 _ = Task.Run(async () =>
@@ -83,13 +86,23 @@ namespace PELDAREL.Tests.Setup
                         HttpListenerContext context;
                         try { context = await listener.GetContextAsync(); } catch { return; }
                         context.Response.StatusCode = unreadable ? 401 : 200;
-                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        var answer = !unreadable && IsKeyInfoRequest(context.Request, password, aes) ? keyInfoBody : body;
+                        context.Response.OutputStream.Write(answer, 0, answer.Length);
                         context.Response.Close();
                     }
                 });
                 await act(new HttpHaspApiClient(NullLogger<HttpHaspApiClient>.Instance, true, $"http://127.0.0.1:{port}"));
                 listener.Stop();
             }
+        }
+
+        /// <summary>The function name in the request's plain fields, or in its encrypted "Data" field (UTF-16 text).</summary>
+        private static bool IsKeyInfoRequest(HttpListenerRequest request, string password, Aes aes)
+        {
+            var form = WebUtility.UrlDecode(new StreamReader(request.InputStream).ReadToEnd());
+            var text = string.IsNullOrEmpty(password) ? form
+                : Encoding.Unicode.GetString(aes.DecryptCbc(Convert.FromBase64String(form.Substring(form.IndexOf('=') + 1)), new byte[16]));
+            return text.Contains("GetKeyInfo");
         }
 
         /// <summary>

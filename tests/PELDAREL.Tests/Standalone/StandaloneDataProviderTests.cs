@@ -91,6 +91,9 @@ namespace PELDAREL.Tests.Standalone
             {
                 c.Open();
                 var cmd = c.CreateCommand();
+                // The demo file is keyed with the demo account's key.
+                cmd.CommandText = "PRAGMA key = '" + PELDAREL.StandaloneDataProvider.Services.Security.DeriveKey(AppConstants.DemoLogin, AppConstants.DemoPwd) + "'";
+                cmd.ExecuteNonQuery();
                 cmd.CommandText = "SELECT name FROM sqlite_master WHERE type = 'table'";
                 using (var r = cmd.ExecuteReader())
                     while (r.Read()) tables.Add(r.GetString(0));

@@ -29,7 +29,7 @@ namespace PELDAREL.App.Areas.Update.Pages
             _current = persistencyManager;
             _config = config;
             _logger = logger;
-            _current.IsStandaloneDataProvider = !OptimaDetector.HasOptimaIntegration() || Convert.ToBoolean(dataFactory.GetProvider().GetGlobalConfigValue("RedirectToStandalone"));
+            _current.IsStandaloneDataProvider = !_current.IsExternalDataProvider && (!OptimaDetector.HasOptimaIntegration() || Convert.ToBoolean(dataFactory.GetProvider().GetGlobalConfigValue("RedirectToStandalone")));
 	        _dataProvider = dataFactory.GetProvider();
 	        _haspApiClient = dataFactory.GetHaspApi();
 		}
