@@ -8,6 +8,7 @@ using MigraDocCore.DocumentObjectModel.Tables;
 using PELDAREL.App.Utils;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
+using PELDAREL.Data.Enums;
 using EnvHelper = PELDAREL.StandaloneDataProvider.Utils.EnvHelper;
 
 namespace PELDAREL.App.Controllers
@@ -25,17 +26,21 @@ namespace PELDAREL.App.Controllers
 
 		/// <summary>
 		/// SaveXmlFile's contribution (or correction) file for the chosen employees and month: the
-		/// month's payroll rows of those employees (for a correction, only those already sent) go
-		/// through the XML generator and are written to the XML folder like the other PPK files.
+		/// month's payroll rows of those employees (for a correction, only those whose amounts differ
+		/// from what was sent) are written by the months' own file writers, without recording them
+		/// as sent. With no such row no file is written.
 		/// </summary>
 		internal static GeneratedXmlFile SaveMonthXml(IDataProvider dataProvider, IPersistencyManager current, string[] employeeIds, DateTime month, bool correction)
 		{
-			var company = new Models.CompanyDetails(current.CurrentCompany, current.TfiAgreement);
 			var rows = dataProvider.GetContributionsListByMonth(current.CurrentCompany, current.TfiAgreement, month.Month, month.Year, current.IsStandaloneDataProvider)
-				.Where(c => employeeIds.Contains(c.Id) && c.ParseOk && (!correction || c.FinancialInstitutionContribution != null))
+				.Where(c => employeeIds.Contains(c.Id) && c.ParseOk && (!correction || c.DifferentContributionValue))
 				.ToList();
-			var employees = rows.Select(c => dataProvider.GetEmployee(current.CurrentCompany, c.Id)).ToList();
-			var contributions = rows.Select(c => (IContribution)new Models.Contribution
+			if (rows.Count == 0)
+			{
+				return new GeneratedXmlFile { Errors = { PELDAREL.Resources.Employee.FileNotCreatedNoContributions } };
+			}
+
+			var contributions = rows.Select(c => new Models.Contribution
 			{
 				EmployeeId = c.Id,
 				ContributionDate = month,
@@ -45,20 +50,17 @@ namespace PELDAREL.App.Controllers
 				EmployerBase = c.EmployerBase,
 				EmployerExtra = c.EmployerExtra,
 				EmployeeBaseDecresed = c.EmployeeBaseDecresed
-			}).ToList();
-			var fiEmployeeData = dataProvider.GetFinancialInstitutionEmployeeIds(current.CurrentCompany, current.TfiAgreement.InstitutionId);
-
-			var document = (correction
-				? _xmlGenerator.ContributionCorrection(employees, contributions, company, fiEmployeeData)
-				: _xmlGenerator.Contribution(employees, contributions, company, fiEmployeeData)).GetAwaiter().GetResult();
+			}).ToArray();
 
 			var filePath = GetFilePath(dataProvider, current);
 			Directory.CreateDirectory(filePath);
-			var fileName = string.Format(correction ? "Korekta_Składek_PPK_{0:MM.yyyy}" : "Składki_PPK_{0:MM.yyyy}", month);
-			var fileFullPath = Path.Combine(filePath, $"{fileName}_{DateTime.Now:yyyyMMddHHmmssffff}.PPK");
-			var errors = CheckValidationAndSave(dataProvider, current, new List<(string filePath, Communication.Model.XmlDocument doc)> { (fileFullPath, document) });
+			// A correction holds only the differences from the amounts sent: more due goes as
+			// contributions, less as a correction, as the months' corrections write them.
+			var result = (correction
+				? GenerateContributionCorrectionXml(Guid.NewGuid().ToString(), month, contributions, rows.Select(c => Models.Contribution.CreateFrom(c.FinancialInstitutionContribution, ContributionStatus.ERP)).ToArray(), false, dataProvider, current, _xmlGenerator, new TfiCommunicationContext())
+				: GenerateContributionXml(month, contributions, FileType.Contributions, false, dataProvider, current, _xmlGenerator, new TfiCommunicationContext())).GetAwaiter().GetResult();
 
-			return new GeneratedXmlFile { Path = fileFullPath, Errors = errors };
+			return new GeneratedXmlFile { Path = result.FilePathToOpenToast, Errors = result.Errors ?? new List<string>() };
 		}
 
 		/// <summary>

@@ -163,7 +163,6 @@ namespace PELDAREL.App.Controllers
 								// Sent records are matched to the ERP rows by EmployeeId.
 								// Employees whose four contribution amounts differ from what was
 								// sent become corrections, with the sent values as the TFI side.
-								// Employees whose amounts match stay in the regular list.
 								var sentContrFromWebservice = _dataProvider.GetContributionsSentToFinancialInstitution(_current.CurrentCompany, monthDt.Month, monthDt.Year).ToList();
 								var erpDecreasedCorrections = employeesWithUnsentData
 									.GroupJoin(sentContrFromWebservice, contribution => contribution.EmployeeId, contrSent => contrSent.EmployeeId,
@@ -172,11 +171,11 @@ namespace PELDAREL.App.Controllers
 									                             a.a.contribution.EmployeeExtra != a.cs.EmployeeExtra ||
 									                             a.a.contribution.EmployerBase != a.cs.EmployerBase ||
 									                             a.a.contribution.EmployerExtra != a.cs.EmployerExtra)).Select(a => new { erp = a.a.contribution, tfi = Contribution.CreateFrom(a.cs, ContributionStatus.ERP) }).ToList();
-								// Employees that became corrections are removed from the regular
-								// list, so no employee is sent both as a new contribution and as a
-								// correction in the same month.
+								// Every employee already sent is removed from the regular list:
+								// the changed ones go as corrections and the unchanged ones need
+								// nothing, so only employees not yet sent go as new contributions.
 								employeesWithUnsentData = employeesWithUnsentData
-									.GroupJoin(erpDecreasedCorrections, contribution => contribution.EmployeeId, corr => corr.erp.EmployeeId,
+									.GroupJoin(sentContrFromWebservice, contribution => contribution.EmployeeId, contrSent => contrSent.EmployeeId,
 										(contribution, sentToFi) => new { contribution, sentToFi }).SelectMany(a => a.sentToFi.DefaultIfEmpty(), (a, cs) => new { a, cs })
 									.Where(a => a.cs == null).Select(a => a.a.contribution).ToArray();
 								if (erpDecreasedCorrections.Any())

@@ -27,13 +27,13 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// <param name="year">Year.</param>
         public IEnumerable<IEmployeeBasicInfo> GetPpkParticipantsWithNoPpkContributions(Data.Common.ICompany company, int month, int year)
         {
-            var declarations = GetDeclarations(company, month, year);
+            var declarations = LastDeclarationOfMonth(GetContributionDeclarations(company, month, year));
 
-            // The join yields one row per applicable declaration, so an employee with two such
-            // declarations appears twice. Only active employees of the given company are kept.
+            // The join yields one row per employee, with the last applicable declaration of the
+            // month. Only active employees of the given company are kept.
             var eeSelected = from emp in dbContext.Employees
                              where emp.CompanyId.Equals(company.CompanyId) && emp.IsActive
-                             join dec in declarations.Where(IsApplicableDeclaration) on emp.EmployeeId equals dec.EmployeeId
+                             join dec in declarations on emp.EmployeeId equals dec.EmployeeId
                              select new { Employee = emp, Declaration = dec };
 
             // An employee is left out if any contribution for this year and month exists, whatever

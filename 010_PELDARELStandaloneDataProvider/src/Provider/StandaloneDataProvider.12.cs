@@ -14,11 +14,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
     {
         public IEnumerable<IEmployeeBasicInfo> GetEmployeesWithPpkContributions(ICompany company, int month, int year)
         {
-            var declarations = GetContributionDeclarations(company, month, year);
+            var declarations = LastDeclarationOfMonth(GetContributionDeclarations(company, month, year));
 
             // Inner joins drop inactive employees and those without a declaration or contribution
-            // in the month; an employee with several declarations or contributions appears once
-            // per pair.
+            // in the month; an employee with several declarations appears once, with the last.
             return Db.Employees.Where(e => e.CompanyId.Equals(company.CompanyId) && e.IsActive == true)
                 .Where(e => declarations.Any(d => d.EmployeeId.Equals(e.EmployeeId)))
                 .Join(declarations, e => e.EmployeeId, d => d.EmployeeId, (e, d) => new { Employee = e, Declaration = d })

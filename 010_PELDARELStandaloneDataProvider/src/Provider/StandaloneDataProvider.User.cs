@@ -44,8 +44,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public IEnumerable<IContribution> GetContributions(ICompany company, int month, int year)
         {
             // Only employees with a declaration for this month take part. The inner join drops
-            // contributions without one.
-            var basePercentageDecreased = this.GetDeclarations(company, month, year);
+            // contributions without one; of several, the one in force last counts.
+            var basePercentageDecreased = LastDeclarationOfMonth(this.GetDeclarations(company, month, year));
 
             // The join on contribution months keeps only months recorded for this company. With no
             // such month the result is empty.
@@ -67,5 +67,14 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             return contributions;
         }
         #endregion
+
+        /// <summary>
+        /// Of each employee's declarations in the month, the one that starts last, so a month holds
+        /// each employee once.
+        /// </summary>
+        private static IQueryable<ContributionDeclaration> LastDeclarationOfMonth(IQueryable<ContributionDeclaration> declarations)
+        {
+            return declarations.Where(d => !declarations.Any(o => o.EmployeeId == d.EmployeeId && o.StartDate > d.StartDate));
+        }
     }
 }

@@ -24,17 +24,17 @@ namespace AspNetCore
                 Write(contribution.ContributionDate.ToString("yyyy-MM"));
                 WriteLiteral("\" />\r\n");
                 WriteLiteral("            <검증원본_기준소득월액컬럼 id=\"");
-                // Amounts are rounded to whole units, so 1234.6 is written as 1235.
-                Write(contribution.EmployeeBase.ToString("0", CultureInfo.InvariantCulture));
+                // Amounts are written to the grosz, so 1234.6 is written as 1234.60.
+                Write(contribution.EmployeeBase.ToString("0.00", CultureInfo.InvariantCulture));
                 WriteLiteral("\" />\r\n");
                 WriteLiteral("            <검증원본_당월근로일수컬럼 id=\"");
-                Write(contribution.EmployeeExtra.ToString("0", CultureInfo.InvariantCulture));
+                Write(contribution.EmployeeExtra.ToString("0.00", CultureInfo.InvariantCulture));
                 WriteLiteral("\" />\r\n");
                 WriteLiteral("            <검증원본_사용자기준소득월액컬럼 id=\"");
-                Write(contribution.EmployerBase.ToString("0", CultureInfo.InvariantCulture));
+                Write(contribution.EmployerBase.ToString("0.00", CultureInfo.InvariantCulture));
                 WriteLiteral("\" />\r\n");
                 WriteLiteral("            <검증원본_당월사업장근로일수컬럼 id=\"");
-                Write(contribution.EmployerExtra.ToString("0", CultureInfo.InvariantCulture));
+                Write(contribution.EmployerExtra.ToString("0.00", CultureInfo.InvariantCulture));
                 WriteLiteral("\" />\r\n");
                 WriteLiteral("            <검증원본_근로자수감사유컬럼 id=\"");
                 // Every correction carries the flag, written as T or N.
