@@ -52,8 +52,11 @@ namespace PELDAREL.OptimaDataProvider
         }
 
         public void SaveContributionsSentToFinancialInstitution(ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
+            => SaveContributionsSentToFinancialInstitution(CompanyDb, financialInstitutionData);
+
+        internal static void SaveContributionsSentToFinancialInstitution(CompanyDbContext companyDb, ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
         {
-            using (var db = CompanyDb)
+            using (var db = companyDb)
             {
                 // Deletes every stored row whose employee, month and year match an incoming item,
                 // so re-sending a month replaces rather than duplicates it. The join is against an
@@ -68,40 +71,23 @@ namespace PELDAREL.OptimaDataProvider
 
                 // Added after the removal but saved in the same SaveChanges call, so the deletes
                 // and inserts commit together. Several incoming items for the same employee and
-                // month are all inserted.
-                db.PpkSkladkiTfi.AddRange(financialInstitutionData.Select(x => new EmployeeTfiContribution
-                {
-                    EmployeeId = x.EmployeeId,
-                    BasePay = x.BasePay,
-                    ContributionDate = x.ContributionDate,
-                    EmployeeBase = x.EmployeeBase,
-                    EmployerBase = x.EmployerBase,
-                    EmployeeExtra = x.EmployeeExtra,
-                    EmployerExtra = x.EmployerExtra,
-                    EmployeeBaseDecresed = x.EmployeeBaseDecresed
-                }));
+                // month are all inserted, each with everything it carries.
+                db.PpkSkladkiTfi.AddRange(financialInstitutionData.Select(x => EmployeeTfiContribution.CreateFrom(x, int.Parse(x.EmployeeId))));
 
                 db.SaveChanges();
             }
         }
 
         public void SaveHistoryOfContributionsSentToFinancialInstitution(ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
+            => SaveHistoryOfContributionsSentToFinancialInstitution(CompanyDb, financialInstitutionData);
+
+        internal static void SaveHistoryOfContributionsSentToFinancialInstitution(CompanyDbContext companyDb, ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
         {
-            using (var db = CompanyDb)
+            using (var db = companyDb)
             {
                 // History is only appended, never replaced, so saving the same data twice stores
-                // it twice.
-                var historyEntities = financialInstitutionData.Select(x => new EmployeeTfiContributionHistory
-                {
-                    EmployeeId = x.EmployeeId,
-                    BasePay = x.BasePay,
-                    ContributionDate = x.ContributionDate,
-                    EmployeeBase = x.EmployeeBase,
-                    EmployerBase = x.EmployerBase,
-                    EmployeeExtra = x.EmployeeExtra,
-                    EmployerExtra = x.EmployerExtra,
-                    EmployeeBaseDecresed = x.EmployeeBaseDecresed
-                });
+                // it twice. The record id is the database's, so none is given here.
+                var historyEntities = financialInstitutionData.Select(x => EmployeeTfiContributionHistory.CreateFrom(x, int.Parse(x.EmployeeId), 0));
 
                 db.PpkSkladkiTfiHistoria.AddRange(historyEntities);
                 db.SaveChanges();

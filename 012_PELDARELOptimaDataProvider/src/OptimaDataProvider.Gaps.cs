@@ -207,13 +207,15 @@ namespace PELDAREL.OptimaDataProvider
         }
 
         /// <summary>
-        /// The licence key of the Optima integration is the Optima HASP key, which GetKey reads
-        /// from the Optima host; there is no key store to write, so nothing is saved and the
-        /// answer is false.
+        /// Stores the key's three values as system-wide settings (user id 0) of the configuration
+        /// database, beside the warranty date; true when all three are saved.
         /// </summary>
         public bool SaveKey(IApplicationKey applicationKey)
         {
-            return false;
+            var system = new User { Id = "0" };
+            return SaveConfig(system, nameof(applicationKey.ClientId), applicationKey.ClientId)
+                & SaveConfig(system, nameof(applicationKey.Pin), applicationKey.Pin)
+                & SaveConfig(system, nameof(applicationKey.Number), applicationKey.Number);
         }
 
         /// <summary>

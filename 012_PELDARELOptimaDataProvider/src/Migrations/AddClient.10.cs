@@ -6,6 +6,7 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {

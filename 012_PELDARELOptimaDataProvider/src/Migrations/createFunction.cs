@@ -3,6 +3,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 using System;
 
 namespace PELDAREL.OptimaDataProvider.Migrations

@@ -6,6 +6,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     using Microsoft.EntityFrameworkCore.Metadata;
     using Microsoft.EntityFrameworkCore.Migrations;
     using PELDAREL.OptimaDataProvider.Model;
+    using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20200317100329_zakrotkistaz4")]

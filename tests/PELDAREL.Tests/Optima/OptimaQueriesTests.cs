@@ -4,6 +4,8 @@ using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Logging.Abstractions;
 using MiviVik.KonektorOptima.Optima;
+using PELDAREL.App.Models;
+using PELDAREL.Data.Common;
 using PELDAREL.OptimaDataProvider.Model;
 using PELDAREL.OptimaDataProvider.Models.Company;
 using PELDAREL.OptimaDataProvider.Models.Custom;
@@ -25,9 +27,11 @@ namespace PELDAREL.Tests.Optima
         public OptimaQueriesTests()
         {
             _connection.Open();
-            _db = new SqliteCompanyDb(new DbContextOptionsBuilder<CompanyDbContext>().UseSqlite(_connection).Options);
+            _db = NewDb();
             _db.Database.EnsureCreated();
         }
+
+        private CompanyDbContext NewDb() => new SqliteCompanyDb(new DbContextOptionsBuilder<CompanyDbContext>().UseSqlite(_connection).Options);
 
         /// <summary>SQLite compares no decimals, so they are kept as doubles there (SQL Server compares them).</summary>
         private class SqliteCompanyDb : CompanyDbContext
@@ -136,6 +140,27 @@ namespace PELDAREL.Tests.Optima
             Assert.Equal("PL61109010140000071219812874", agreement.BankAccountNumber);
             // No agreement number under another subject: no agreement.
             Assert.Null(Provider.ReadAgreement(_db, 99, today));
+        }
+
+        [Fact]
+        public void ContributionsSentAreStoredWithWhatTheyCarry_ResendingAMonthReplacesThem()
+        {
+            IEmployeeFinancialInstitutionContributionData Sent(decimal employeeBase) => new FinancialInstitutionContribution
+            {
+                EmployeeId = "7", ContributionDate = new DateTime(2020, 3, 31), BasePay = 1000m, EmployeeBase = employeeBase, EmployerBase = 15m,
+                SendDate = new DateTime(2020, 4, 2), FinancialInstitutionId = "TFI1", OperatorId = "1", OperatorName = "ADMIN", ReferenceNo = "REF/1"
+            };
+
+            Provider.SaveContributionsSentToFinancialInstitution(NewDb(), new[] { Sent(20m) });
+            Provider.SaveContributionsSentToFinancialInstitution(NewDb(), new[] { Sent(25m) });
+            Provider.SaveHistoryOfContributionsSentToFinancialInstitution(NewDb(), new[] { Sent(20m), Sent(25m) });
+
+            using var db = NewDb();
+            var stored = Assert.Single(db.PpkSkladkiTfi.ToList());
+            Assert.Equal("7", stored.EmployeeId);
+            Assert.Equal(25m, stored.EmployeeBase);
+            Assert.Equal(("TFI1", "REF/1", new DateTime(2020, 4, 2)), (stored.FinancialInstitutionId, stored.ReferenceNo, stored.SendDate));
+            Assert.Equal(2, db.PpkSkladkiTfiHistoria.Count(h => h.EmpDbId == 7 && h.OperatorName == "ADMIN"));
         }
     }
 }

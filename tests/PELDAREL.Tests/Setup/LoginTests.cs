@@ -90,9 +90,12 @@ namespace PELDAREL.Tests.Setup
             var page = WithContext(new IntegratedLoginModel(new DataProviderFactory(optima, null, Current, null, null, null), Current, Options.Create(new AppConfig())));
             page.Input = new IntegratedLoginModel.InputModel { Login = "ADMIN", Password = "" };
 
-            // The operator list, the version check and the login all go to the Optima host, which
-            // this machine doesn't have; the Optima stand-in refuses them.
-            Assert.Throws<NotSupportedException>(() => page.OnGet(noConfigDb: true));
+            // With the configuration database out of reach (Welcome's noConfigDb) the form shows,
+            // sign-in off; otherwise the operator list, the version check and the login all go to
+            // the Optima host, which this machine doesn't have: the Optima stand-in refuses them.
+            Assert.IsType<PageResult>(page.OnGet(noConfigDb: true));
+            Assert.False(page.CanLogIn);
+            Assert.Throws<NotSupportedException>(() => page.OnGet());
             Assert.Throws<NotSupportedException>(() => page.OnPost());
         }
 

@@ -3,6 +3,7 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.OptimaDataProvider.Models.Config;
+using ConfigurationDbContext = Microsoft.EntityFrameworkCore.DbContext;
 using System;
 
 namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb

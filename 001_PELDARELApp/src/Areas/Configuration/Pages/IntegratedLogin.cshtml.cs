@@ -46,8 +46,8 @@ namespace PELDAREL.App.Areas.Configuration.Pages
         public IActionResult OnGet(bool noConfigDb = false)
         {
             // The operator list can only be shown by the accounting-system provider; every other
-            // provider hides it.
-            if (_dataProvider is OptimaDataProvider.OptimaDataProvider odp)
+            // provider hides it, and so does a configuration database that can't be reached.
+            if (!noConfigDb && _dataProvider is OptimaDataProvider.OptimaDataProvider odp)
             {
                 CanShowOperators = odp.CanShowOperatorList();
             }

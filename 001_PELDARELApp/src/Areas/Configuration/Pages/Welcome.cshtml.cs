@@ -74,7 +74,7 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                 {
                     _dataProvider.SaveGlobalConfigValue("RedirectToStandalone", "True");
                 }
-                catch (TargetInvocationException)
+                catch (Exception)
                 {
                     isDbInaccessible = true;
                 }
@@ -108,6 +108,12 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                             isDbInaccessible = ex.InnerException.Message.Contains("Cannot open database", StringComparison.InvariantCultureIgnoreCase);
                         }
                     }
+                    catch (Exception)
+                    {
+                        // The provider's own call failed (the SQL client's exception, or the Optima
+                        // stand-in's refusal): the configuration database can't be reached.
+                        isDbInaccessible = true;
+                    }
                 }
 
                 var redirectToStandalone = false;
@@ -123,6 +129,10 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                     {
                         isDbInaccessible = ex.InnerException.Message.Contains("Cannot open database", StringComparison.InvariantCultureIgnoreCase);
                     }
+                }
+                catch (Exception)
+                {
+                    isDbInaccessible = true;
                 }
                 if (redirectToStandalone)
                 {
