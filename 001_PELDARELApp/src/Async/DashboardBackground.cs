@@ -78,20 +78,23 @@ namespace PELDAREL.App.Async
         {
             _empData = _employeesDb.Select(e => EmployeeData.CreateFrom(e.Employee, _dataProvider.DetermineEmployeeStatus(_persistencyManager, e), e.FinancialInstitutionPersonalData != null)).ToList();
             var rets = _empData.GroupBy(d => d.Status, (key, g) => new { Status = key, Count = g.Count() });
-            var eligibleCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Eligible)?.Count ?? 0;
-            var excludedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Excluded)?.Count ?? 0;
-            var optedInCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptedIn)?.Count ?? 0;
-            var optedOutUnconfirmedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptedOutUnconfirmed)?.Count ?? 0;
-            var ineligibleCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Ineligible)?.Count ?? 0;
-            var pendingCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Pending)?.Count ?? 0;
-            var ineligibleModifiedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.IneligibleModified)?.Count ?? 0;
-            var cancelledCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Cancelled)?.Count ?? 0;
-            var optedOutCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptedOut)?.Count ?? 0;
+            // Each count reads one of the statuses DetermineEmployeeStatus works out; the two
+            // terminated ones are in none, as in the page's own employee count. The ineligible
+            // are the employees not taking part (uninsured or outside the age limits).
+            var eligibleCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptOutToSend)?.Count ?? 0;
+            var excludedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.NotParticipating)?.Count ?? 0;
+            var optedInCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptInSent)?.Count ?? 0;
+            var optedOutUnconfirmedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptInToSend)?.Count ?? 0;
+            var ineligibleCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.ShortenedSeniority)?.Count ?? 0;
+            var pendingCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.ShouldParticipate)?.Count ?? 0;
+            var ineligibleModifiedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptInPlanned)?.Count ?? 0;
+            var cancelledCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Auto2ndOptInSent)?.Count ?? 0;
+            var optedOutCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptOutSent)?.Count ?? 0;
 
             return new EmployeeSummaryViewModel
             {
                 EmployeeCount = optedInCount + optedOutUnconfirmedCount + optedOutCount + eligibleCount + ineligibleCount + ineligibleModifiedCount + cancelledCount + excludedCount + pendingCount,
-                IneligibleCount = optedInCount + optedOutUnconfirmedCount,
+                IneligibleCount = excludedCount,
 	            OptedInTotalCount = optedInCount + optedOutUnconfirmedCount,
 				OptedInUnconfirmedCount = optedOutUnconfirmedCount,
 				OptedOutTotalCount = optedOutCount + eligibleCount,

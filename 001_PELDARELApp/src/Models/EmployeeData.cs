@@ -268,36 +268,37 @@ namespace PELDAREL.App.Models
         }
 
         /// <summary>
-        /// OptedOut and OptedIn get the "unsent" suffix to tell them apart from Resignation and
-        /// Reported.
+        /// The statuses DetermineEmployeeStatus works out (and RequireDataUpdate, which the list
+        /// sets), each under the description of the same state; the ones still to send get the
+        /// "unsent" suffix to tell them apart from the sent ones.
         /// </summary>
         private static string GetStatusDescription(ParticipationStatus status)
         {
             switch (status)
             {
-                case ParticipationStatus.ToFillIn:
+                case ParticipationStatus.ShouldParticipate:
                     return Employee.ToFIllIn;
-                case ParticipationStatus.AutoOptIn:
+                case ParticipationStatus.Auto2ndOptInSent:
                     return Employee.AutoOptInStatus;
-                case ParticipationStatus.Ineligible:
+                case ParticipationStatus.NotParticipating:
                     return Employee.Ineligible;
-                case ParticipationStatus.Resignation:
+                case ParticipationStatus.OptOutSent:
                     return Employee.Resignation;
-                case ParticipationStatus.OptedOut:
+                case ParticipationStatus.OptOutToSend:
                     return Employee.OptedOut + ", " + Employee.Unsent;
-                case ParticipationStatus.Reported:
+                case ParticipationStatus.OptInSent:
                     return Employee.Reported;
-                case ParticipationStatus.OptedIn:
+                case ParticipationStatus.OptInToSend:
                     return Employee.OptedIn + ", " + Employee.Unsent;
-                case ParticipationStatus.NotEmployed:
+                case ParticipationStatus.Terminated:
                     return Employee.NotEmloyed;
-                case ParticipationStatus.NotEmployedButPpkParticipant:
+                case ParticipationStatus.OptInTerminated:
                     return Employee.NotEmployedButPpkParticipant;
-                case ParticipationStatus.Pending:
+                case ParticipationStatus.OptInPlanned:
                     return Employee.Pending;
-                case ParticipationStatus.ShortSeniority:
+                case ParticipationStatus.ShortenedSeniority:
                     return Employee.ShortSeniority;
-                case ParticipationStatus.OptedInUpdateNeeded:
+                case ParticipationStatus.RequireDataUpdate:
                     return Employee.OptedInUpdateNeeded;
                 default:
                     return string.Empty;

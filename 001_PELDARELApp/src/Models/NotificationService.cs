@@ -324,8 +324,8 @@ namespace PELDAREL.App.Models
             var newEmployees = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.NOWY_UK);
             var dataUpdate = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.NEW_STORNO);
             var participantsContributions = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.ZMIANA_DANYCH);
-            var ongoingParticipants = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.ROZWIAZANA);
-            var activeParticipants = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.AKT);
+            var ongoingParticipants = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.ShortenedSeniority);
+            var activeParticipants = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.ShouldParticipate);
 
             var countToSend = toCancel?.Count ?? 0;
             if (countToSend > 0)

@@ -82,7 +82,7 @@ namespace PELDAREL.Data.Enums
         DeclarationBaseAndAdditionalData = 51,
         DeclarationBaseData = ContributionDeclarationBase, // Employee/List
         DeclarationExtra = ContributionDeclarationExtra, // Employee/Details
-        DeclarationPersonalAndBaseData = 54,
+        DeclarationPersonalAndBaseData = PersonalAndContactDataChange, // Employee/List (personal and contact data together)
         EmployeeData = 55,
         EmployeeDeclarationOptIn = AutoOptIn, // Employee/Details
         EmployeeNoticeOfCheckIn = 57,
@@ -114,7 +114,7 @@ namespace PELDAREL.Data.Enums
         R_PPOS_DAN_OS_K = PersonalAndContactDataChange, // GetEmployeeFilesToSend
         ReOptInDeferred = ReOptIn, // the XML files
         Reactivation = ReOptIn, // Employee/Details
-        ReactivationWithoutPersonalData = 84,
+        ReactivationWithoutPersonalData = PersonalAndContactDataChange, // Employee/Details (personal and contact data together)
         Renewal = ReOptIn, // the web-service sending
         Renewal4 = AutoOptIn, // the web-service sending
         RetroactiveChange = PersonalAndContactDataChange, // the XML files

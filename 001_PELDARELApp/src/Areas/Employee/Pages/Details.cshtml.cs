@@ -246,7 +246,7 @@ namespace PELDAREL.App.Areas.Employee.Pages {
         // A submitted or pending status is lowered to "submit or correction needed" when any
         // change file is waiting, or when a termination file exists that has not yet been sent
         // with the current date.
-        DeclarationForm.ParticipationStatus = (DeclarationForm.ParticipationStatus == ParticipationStatus.SubmittedToTfi || DeclarationForm.ParticipationStatus == ParticipationStatus.SubmittingNeeded) &&
+        DeclarationForm.ParticipationStatus = (DeclarationForm.ParticipationStatus == ParticipationStatus.OptInSent || DeclarationForm.ParticipationStatus == ParticipationStatus.SubmittingNeeded) &&
                                               (
                                                 personalDataChange ||
                                                 contactDataChange ||
@@ -274,7 +274,7 @@ namespace PELDAREL.App.Areas.Employee.Pages {
 
       FundsTransferHistory = _dataProvider.GetFundsTransferHistory(_current.CurrentCompany, _current.TfiAgreement != null ? _current.TfiAgreement.InstitutionId : string.Empty, id).Select(Models.FundsTransferHistory.CreateFrom).OrderByDescending(f => f.SendDate).ToList();
       var history = _dataProvider.GetDeclarationsHistory(_current.CurrentCompany, id);
-      if (DeclarationForm.ParticipationStatus == ParticipationStatus.SubmittedToTfi) {
+      if (DeclarationForm.ParticipationStatus == ParticipationStatus.OptInSent) {
         // Transfer info applies only while fewer than two open declarations (opt-in with no
         // opt-out) exist in the history.
         if (history.Count(h => h.OptInDate.HasValue && !h.OptOutDate.HasValue) < 2) {

@@ -89,9 +89,10 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 var filesToSend = _dataProvider.GetEmployeeFilesToSend(_current, id, true);
 
-                // Only changed-declaration and changed-opt-in files are sent from this page; other
-                // pending types, or none pending (null, as the other callers take it), are ignored.
-                var changedOptTypes = (filesToSend?.Types ?? Enumerable.Empty<FileType>()).Where(t => t.Equals(FileType.ChangedDeclaration) || t.Equals(FileType.ChangedOptIn)).ToList();
+                // Only the base-rate and extra-rate declaration changes are sent from this page;
+                // other pending types, or none pending (null, as the other callers take it), are
+                // ignored.
+                var changedOptTypes = (filesToSend?.Types ?? Enumerable.Empty<FileType>()).Where(t => t.Equals(FileType.ZM_PROC_SOD_P) || t.Equals(FileType.ZM_PROC_SOD_DP)).ToList();
                 if (changedOptTypes.Count > 0)
                 {
                     var fileType = changedOptTypes.First();
@@ -121,10 +122,10 @@ namespace PELDAREL.App.Areas.Employee.Pages
                             if (!webservice || !operationSupported)
                                 result = await PreviewController.GenerateEmployeeXml(new[] { id }, fileType, reloadFirst, _dataProvider, _current, _xmlGenerator, false, _genericWebService.CommunicationContext);
                             break;
-                        // When both change types are pending, one full declaration is sent instead
-                        // of two change documents.
+                        // When both change types are pending, one declaration file carries both
+                        // changes (the kind Employee/Details sends for the two together).
                         case 2:
-                            fileType = FileType.Declaration;
+                            fileType = FileType.HistoryPart3;
 
                             if (webservice && operationSupported)
                             {

@@ -95,12 +95,12 @@ namespace PELDAREL.App.Areas.Employee.Pages
             DeclarationInput.ParticipationStatus = Input.ParticipationStatus;
 
             // Start date depends on the chosen status: for New it is the employment date, but only
-            // if the employee is still New or suspended after survey; opt-out and opt-in use their
-            // dates or today.
+            // if the employee is terminated (not a participant) or suspended after survey; opt-out
+            // and opt-in use their dates or today.
             switch (DeclarationInput.ParticipationStatus)
             {
                 case ParticipationStatus.New:
-                    if (currentParticipationStatus.Equals(ParticipationStatus.New) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey))
+                    if (currentParticipationStatus.Equals(ParticipationStatus.Terminated) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey))
                         DeclarationInput.StartDate = Input.DateOfEmployment.Value;
                     break;
                 case ParticipationStatus.InactiveOut:
@@ -111,10 +111,10 @@ namespace PELDAREL.App.Areas.Employee.Pages
                     break;
             }
 
-            // A declaration is validated and stored only for employees not yet enrolled (New or
-            // suspended after survey); for others the posted declaration is dropped and null is
-            // passed below.
-            if (currentParticipationStatus.Equals(ParticipationStatus.New) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey))
+            // A declaration is validated and stored only for employees not enrolled (terminated
+            // without a sent opt-in, or suspended after survey); for others the posted declaration
+            // is dropped and null is passed below.
+            if (currentParticipationStatus.Equals(ParticipationStatus.Terminated) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey))
             {
                 DeclarationInput.EmployerPercentageBase = 1.5M;
                 if (!DeclarationInput.IsBasePercentageDecreased)
@@ -130,7 +130,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                     throw new Exception(validationResult.Messages.Aggregate("", (current, next) => (current + ", " + next)));
             }
 
-            var declarationForEmloyee = currentParticipationStatus.Equals(ParticipationStatus.New) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey) ? DeclarationInput : null;
+            var declarationForEmloyee = currentParticipationStatus.Equals(ParticipationStatus.Terminated) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey) ? DeclarationInput : null;
 
             // DateOfEmployment must be posted; a missing value throws here.
             _dataProvider.EmployEmployee(_current.CurrentCompany, id, Input.EmploymentType, Input.DateOfEmployment.Value,

@@ -183,10 +183,11 @@ namespace PELDAREL.App.Areas.Employee.Pages
                 }
             }
 
-            // Only employees whose status is OptedIn or WithoutInstitution are checked for pending
-            // fund files. The inner join on employee id pairs each grid row with its raw provider
-            // record, so a row with no matching record is skipped.
-            var toCheck = employees.Where(e => e.Status.Equals(ParticipationStatus.OptedIn) || e.Status.Equals(ParticipationStatus.WithoutInstitution)).Join(data, emp => emp.Id, emp2 => emp2.Employee.Id, (emp, emp2) => new { emp, emp2 });
+            // Only participants the fund already holds (OptInSent, or OptInTerminated once the
+            // employment ended) are checked for pending fund files. The inner join on employee id
+            // pairs each grid row with its raw provider record, so a row with no matching record
+            // is skipped.
+            var toCheck = employees.Where(e => e.Status.Equals(ParticipationStatus.OptInSent) || e.Status.Equals(ParticipationStatus.OptInTerminated)).Join(data, emp => emp.Id, emp2 => emp2.Employee.Id, (emp, emp2) => new { emp, emp2 });
             foreach (var tuple in toCheck)
             {
                 var localData = EmployeeDetails.CreateFrom(tuple.emp, tuple.emp2.Employee.ContributionDeclaration, new FinancialInstitutionData(tuple.emp.EmployeeId, tuple.emp2.FinancialInstitutionPersonalData, tuple.emp2.FinancialInstitutionDeclarationData));
@@ -257,9 +258,9 @@ namespace PELDAREL.App.Areas.Employee.Pages
                         && 
                         (
                (int)filters.Status == -1
-            || ((int)filters.Status == -2 && (e.Status.Equals( ParticipationStatus.OptedIn ) || e.Status.Equals( ParticipationStatus.DeclarationProcessedIn ) || e.Status.Equals( ParticipationStatus.RequireDataUpdate ) ) )
-            || ((int)filters.Status == -3 && (e.Status.Equals( ParticipationStatus.RequireOptOut ) || e.Status.Equals( ParticipationStatus.RequireOptOutMail ) ) )
-            || ((int)filters.Status == -4 && (e.Status.Equals( ParticipationStatus.WaitingInstitutionAssignment ) || e.Status.Equals( ParticipationStatus.WaitingPfrAssignment ) || e.Status.Equals( ParticipationStatus.DeclarationSent ) || e.Status.Equals( ParticipationStatus.SendingError ) ) )
+            || ((int)filters.Status == -2 && (e.Status.Equals( ParticipationStatus.OptInSent ) || e.Status.Equals( ParticipationStatus.OptInToSend ) || e.Status.Equals( ParticipationStatus.RequireDataUpdate ) ) )
+            || ((int)filters.Status == -3 && (e.Status.Equals( ParticipationStatus.OptOutToSend ) || e.Status.Equals( ParticipationStatus.OptOutSent ) ) )
+            || ((int)filters.Status == -4 && (e.Status.Equals( ParticipationStatus.ShouldParticipate ) || e.Status.Equals( ParticipationStatus.ShortenedSeniority ) || e.Status.Equals( ParticipationStatus.OptInPlanned ) || e.Status.Equals( ParticipationStatus.Auto2ndOptInSent ) ) )
             || ( filters.Status.Equals( ParticipationStatus.MissingEmployeeIds ) && e.CheckEmployeeIds && String.IsNullOrEmpty( e.FinancialInstitutionId ) )
                 || e.Status.Equals(filters.Status)
                         )
@@ -285,11 +286,11 @@ namespace PELDAREL.App.Areas.Employee.Pages
                 // The join date is shown only for taking-part statuses, and the resignation date
                 // only for opt-out statuses. Otherwise the cell is left empty, even when a date
                 // exists.
-                cols.Add( d => ( d.Status == ParticipationStatus.OptedIn || d.Status == ParticipationStatus.DeclarationProcessedIn ) && d.PpkOptInDate.HasValue ? d.PpkOptInDate.Value.ToString( "dd.MM.yyyy" ) : String.Empty, "Data przystąpienia" );
+                cols.Add( d => ( d.Status == ParticipationStatus.OptInSent || d.Status == ParticipationStatus.OptInToSend ) && d.PpkOptInDate.HasValue ? d.PpkOptInDate.Value.ToString( "dd.MM.yyyy" ) : String.Empty, "Data przystąpienia" );
                 // The sent-date column titles depend on the agreement's communication type. XML
                 // means the data was sent, while other types mean a file was created.
                 cols.Add( d => d.OptInSentDate,             _persistencyManager.TfiAgreement?.CommunicationType == CommunicationType.Xml ? "Data wysłania zgłoszenia" : "Data utworzenia pliku zgłoszenia" );
-                cols.Add( d => ( d.Status == ParticipationStatus.RequireOptOut || d.Status == ParticipationStatus.RequireOptOutMail ) && d.PpkOptOutDate.HasValue ? d.PpkOptOutDate.Value.ToString( "dd.MM.yyyy" ) : String.Empty, "Data rezygnacji" );
+                cols.Add( d => ( d.Status == ParticipationStatus.OptOutToSend || d.Status == ParticipationStatus.OptOutSent ) && d.PpkOptOutDate.HasValue ? d.PpkOptOutDate.Value.ToString( "dd.MM.yyyy" ) : String.Empty, "Data rezygnacji" );
                 cols.Add( d => d.OptOutSentDate,            _persistencyManager.TfiAgreement?.CommunicationType == CommunicationType.Xml ? "Data wysłania rezygnacji" : "Data utworzenia pliku rezygnacji" );
                 cols.Add( d => d.BasicEmployeeContribution, "Składka podstawowa pracownika", ExportColumnType.Money );
                 cols.Add( d => d.AdditionalEmployeeContribution, "Składka dodatkowa pracownika", ExportColumnType.Money );

@@ -106,9 +106,9 @@ namespace PELDAREL.App.Areas.Employee.Pages
             // lookup, the opt-in and the later declaration edit.
             var optInDate = Employee.PpkOptInDate ?? DateTime.Now.Date;
             var fileToSend = _dataProvider.GetEmployeeFilesToSend(_current, id, true, null, optInDate);
-            // Only opt-in file types count here; with no match or no pending file, XML opt-in is
-            // the default.
-            var fileTypeToSend = fileToSend?.Types.FirstOrDefault(t => t.Equals(FileType.XML_opt_in) || t.Equals(FileType.CSV_opt_in) || t.Equals(FileType.Web_optin)) ?? FileType.XML_opt_in;
+            // Only the opt-in file kinds count here (first enrolment, re-enrolment, the one after
+            // an opt-out lapsed); with no pending file, XML opt-in is the default.
+            var fileTypeToSend = fileToSend?.Types.FirstOrDefault(t => t.Equals(FileType.PI_CPRE) || t.Equals(FileType.PI_OR) || t.Equals(FileType.PI_OD)) ?? FileType.XML_opt_in;
 
             if (warnings.Any())
             {
@@ -131,7 +131,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             if (Declaration.AutoSendFile
                 && _current.TfiAgreement != null
                 && !string.IsNullOrEmpty(_current.TfiAgreement.AgreementNumber)
-                && (fileToSend == null || fileToSend.Types.Any(t => t.Equals(FileType.XML_opt_in) || t.Equals(FileType.CSV_opt_in) || t.Equals(FileType.Web_optin))))
+                && (fileToSend == null || fileToSend.Types.Any(t => t.Equals(FileType.PI_CPRE) || t.Equals(FileType.PI_OR) || t.Equals(FileType.PI_OD))))
             {
                 bool generateXml = true;
                 // True when the web service supports the operation matching the chosen file type;

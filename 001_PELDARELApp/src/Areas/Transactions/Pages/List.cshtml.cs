@@ -338,16 +338,16 @@ namespace PELDAREL.App.Areas.Transactions.Pages
         {
             switch (type)
             {
-                case TransactionType.Subscription:
+                case TransactionType.ContributionTransfer:
                     return PPKResource.FundsTransfer;
 
-                case TransactionType.UnSubscription:
+                case TransactionType.SuspendPpk:
                     return PPKResource.FundsWithdraw;
 
                 case TransactionType.Leave100:
                     return PPKResource.RefundCorrectionResignation;
 
-                case TransactionType.Leave60:
+                case TransactionType.ReturnPpk60:
                     return PPKResource.Refund60;
 
                 default:
