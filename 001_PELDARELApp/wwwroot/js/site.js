@@ -271,20 +271,6 @@
         return hub;
     }
 
-    // Remote checks of the models ([Remote] gives data-val-remote-url): on change the field is sent
-    // under its own name; an answer other than true is the message shown beside it.
-    function initRemoteChecks() {
-        document.querySelectorAll('input[data-val-remote-url]').forEach(function (input) {
-            input.addEventListener('change', function () {
-                var url = input.getAttribute('data-val-remote-url') + '?' + encodeURIComponent(input.name) + '=' + encodeURIComponent(input.value);
-                fetch(url, { credentials: 'same-origin' }).then(function (response) { return response.json(); }).then(function (answer) {
-                    var span = input.form && input.form.querySelector('[data-valmsg-for="' + input.name + '"]');
-                    if (span) { span.textContent = answer === true ? '' : answer; }
-                });
-            });
-        });
-    }
-
     // The toasts' "Wyślij ponownie" button (account confirmation link).
     window.resendConfirmationEmail = function () {
         window.location.href = '/Account/ResendConfirmation?returnUrl=' + encodeURIComponent(window.location.pathname + window.location.search);
@@ -309,6 +295,5 @@
         initGrids();
         initJsonActions();
         initDialogs();
-        initRemoteChecks();
     });
 })();

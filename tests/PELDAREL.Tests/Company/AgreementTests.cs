@@ -74,6 +74,7 @@ namespace PELDAREL.Tests.CompanyJobs
                 Assert.Equal("/Company/Details", user.LastUrl);
                 Assert.Contains("(ZZP TUW)", details);
                 Assert.Contains("<dd>U-2</dd>", details);
+                Assert.DoesNotContain("cancel-agreement-form", details); // cancel withdraws a pending application only
                 // A new institution without a web service exchanges files.
                 Assert.Equal(CommunicationType.Csv, user.Current.TfiAgreement.CommunicationType);
 
