@@ -206,6 +206,7 @@ namespace PELDAREL.Tests.TransferJobs
                     var transactions = await user.PostJson("/Transactions/List?handler=GridCallback", ImportFiles.Grid("employeeFullName", ",\"transactionType\":22"));
                     Assert.Contains("\"employeeFullName\":\"Nowak Anna\"", transactions);
                     Assert.Contains("\"transactionValue\":175.0", transactions);
+                    Assert.Contains("\"transactionTypeDesc\":\"Transfer środków\"", transactions);
                 });
             }
         }

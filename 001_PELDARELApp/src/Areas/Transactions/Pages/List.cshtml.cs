@@ -339,6 +339,7 @@ namespace PELDAREL.App.Areas.Transactions.Pages
             switch (type)
             {
                 case TransactionType.ContributionTransfer:
+                case TransactionType.Contribution: // the web service's name for the same contribution
                     return PPKResource.FundsTransfer;
 
                 case TransactionType.SuspendPpk:
