@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
-using System.Net.Http;
 using System.Net.Sockets;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using PELDAREL.Data;
 using PELDAREL.Tests.App;
@@ -26,16 +24,8 @@ namespace PELDAREL.Tests.CompanyJobs
                 Assert.Contains("<h1>Firma Pulpit</h1>", dashboard);
 
                 // The summaries were queued for the hub while the page was made; the page asks for them
-                // once connected (here over the long-polling transport).
-                const char RS = '\u001e';
-                var token = Regex.Match(await user.Send(HttpMethod.Post, "/notificationHub/negotiate?negotiateVersion=1"),
-                    "\"connectionToken\":\"([^\"]+)\"").Groups[1].Value;
-                var hub = "/notificationHub?id=" + token;
-                await user.Send(HttpMethod.Post, hub, "{\"protocol\":\"json\",\"version\":1}" + RS);
-                var received = await user.Send(HttpMethod.Get, hub);
-                await user.Send(HttpMethod.Post, hub, "{\"type\":1,\"target\":\"RequestMessagesFromQueue\",\"arguments\":[]}" + RS);
-                while (!received.Contains("TransSummaryComputed"))
-                    received += await user.Send(HttpMethod.Get, hub);
+                // once connected.
+                var received = await user.HubMessages();
                 Assert.Contains("\"target\":\"OnConnectionEstablished\"", received);
                 Assert.Contains("\"target\":\"EmpSummaryComputed\",\"arguments\":[{\"employeeCount\":0", received);
                 Assert.Contains("\"target\":\"ContrSummaryComputed\"", received);

@@ -117,6 +117,24 @@ namespace PELDAREL.Tests.CompanyJobs
             return await response.Content.ReadAsStringAsync();
         }
 
+        /// <summary>
+        /// What the hub sends once connected (over the long-polling transport) and asked for the
+        /// queued messages, as the page's script does: everything up to the transactions' summary.
+        /// </summary>
+        public async Task<string> HubMessages()
+        {
+            const char RS = '\u001e';
+            var token = Regex.Match(await Send(HttpMethod.Post, "/notificationHub/negotiate?negotiateVersion=1"),
+                "\"connectionToken\":\"([^\"]+)\"").Groups[1].Value;
+            var hub = "/notificationHub?id=" + token;
+            await Send(HttpMethod.Post, hub, "{\"protocol\":\"json\",\"version\":1}" + RS);
+            var received = await Send(HttpMethod.Get, hub);
+            await Send(HttpMethod.Post, hub, "{\"type\":1,\"target\":\"RequestMessagesFromQueue\",\"arguments\":[]}" + RS);
+            while (!received.Contains("TransSummaryComputed"))
+                received += await Send(HttpMethod.Get, hub);
+            return received;
+        }
+
         private async Task<string> Read(HttpResponseMessage response)
         {
             var html = await response.Content.ReadAsStringAsync();

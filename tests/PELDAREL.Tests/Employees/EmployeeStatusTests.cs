@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
@@ -153,16 +152,9 @@ namespace PELDAREL.Tests.Employees
         /// <summary>The employee summary the dashboard's script receives over the hub (long polling).</summary>
         private static async Task<JObject> EmployeeSummary(DemoCompanySession user)
         {
-            const char RS = '\u001e';
             await user.Get("/Dashboard/Dashboard");
-            var token = Regex.Match(await user.Send(HttpMethod.Post, "/notificationHub/negotiate?negotiateVersion=1"), "\"connectionToken\":\"([^\"]+)\"").Groups[1].Value;
-            var hub = "/notificationHub?id=" + token;
-            await user.Send(HttpMethod.Post, hub, "{\"protocol\":\"json\",\"version\":1}" + RS);
-            var received = await user.Send(HttpMethod.Get, hub);
-            await user.Send(HttpMethod.Post, hub, "{\"type\":1,\"target\":\"RequestMessagesFromQueue\",\"arguments\":[]}" + RS);
-            while (!received.Contains("TransSummaryComputed"))
-                received += await user.Send(HttpMethod.Get, hub);
-            var message = received.Split(RS).Single(m => m.Contains("\"EmpSummaryComputed\""));
+            var received = await user.HubMessages();
+            var message = received.Split('\u001e').Single(m => m.Contains("\"EmpSummaryComputed\""));
             return (JObject)JObject.Parse(message)["arguments"][0];
         }
     }
