@@ -27,10 +27,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// <param name="year">Year.</param>
         public IEnumerable<IEmployeeBasicInfo> GetPpkParticipantsWithNoPpkContributions(Data.Common.ICompany company, int month, int year)
         {
-            var declarations = LastDeclarationOfMonth(GetContributionDeclarations(company, month, year));
+            var declarations = GetContributionDeclarations(company, month, year);
 
-            // The join yields one row per employee, with the last applicable declaration of the
-            // month. Only active employees of the given company are kept.
+            // The join yields one row per employee, with the last declaration of the month. Only
+            // active employees of the given company are kept.
             var eeSelected = from emp in dbContext.Employees
                              where emp.CompanyId.Equals(company.CompanyId) && emp.IsActive
                              join dec in declarations on emp.EmployeeId equals dec.EmployeeId

@@ -14,7 +14,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
     {
         public IEnumerable<IEmployeeBasicInfo> GetEmployeesWithPpkContributions(ICompany company, int month, int year)
         {
-            var declarations = LastDeclarationOfMonth(GetContributionDeclarations(company, month, year));
+            var declarations = GetContributionDeclarations(company, month, year);
 
             // Inner joins drop inactive employees and those without a declaration or contribution
             // in the month; an employee with several declarations appears once, with the last.

@@ -79,6 +79,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 var employmentSpan = DateTimeSpan.CompareDates(employee.DateOfEmployment.Value, DateTime.Now.Date);
 
                 var newDeclaration = ContributionDeclaration.CreateFrom(declaration);
+                // The page's declaration carries its status outside IContributionDeclaration, which
+                // CreateFrom copies only from a stored declaration: it takes the status passed beside it.
+                if (employeeStatus.HasValue)
+                    newDeclaration.ParticipationStatus = employeeStatus.Value;
                 newDeclaration.EmployeeId = employeeId;
                 newDeclaration.StartDate = employDate;
                 newDeclaration.DeclarationId = Guid.NewGuid().ToString();

@@ -35,9 +35,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         private string connectionString => PPKDataContext.Connection?.DataSource;
 
         /// <summary>
-        /// Declarations of the statuses under which contributions are due: those Employee/Add and
-        /// OptIn write, Suspended that Add writes once the registration is sent, and the participant
-        /// statuses that EditDeclaration writes (DetermineEmployeeStatus).
+        /// Declarations of the statuses under which contributions are due: those Employee/Add, OptIn
+        /// and Employ write, Suspended that Add writes once the registration is sent, and the
+        /// participant statuses that EditDeclaration writes (DetermineEmployeeStatus).
         /// </summary>
         private static readonly Expression<Func<ContributionDeclaration, bool>> IsApplicableDeclaration = d =>
             d.ParticipationStatus == ParticipationStatus.Suspended ||
@@ -71,9 +71,13 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     d => d.EmployeeId, e => e.EmployeeId, (d, e) => d);
         }
 
+        /// <summary>
+        /// Each employee's last declaration in force in the month (as GetContributions takes it),
+        /// when contributions are due under it: one that ends the month opted out is not listed.
+        /// </summary>
         private IQueryable<ContributionDeclaration> GetContributionDeclarations(ICompany company, int month, int year)
         {
-            return GetDeclarations(company, month, year).Where(IsApplicableDeclaration);
+            return LastDeclarationOfMonth(GetDeclarations(company, month, year)).Where(IsApplicableDeclaration);
         }
 
         public IEmployeeDetails GetEmployee(ICompany company, string id)

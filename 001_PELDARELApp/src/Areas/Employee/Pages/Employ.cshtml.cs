@@ -94,19 +94,21 @@ namespace PELDAREL.App.Areas.Employee.Pages
 
             DeclarationInput.ParticipationStatus = Input.ParticipationStatus;
 
-            // Start date depends on the chosen status: for New it is the employment date, but only
-            // if the employee is terminated (not a participant) or suspended after survey; opt-out
-            // and opt-in use their dates or today.
+            // Start date depends on the chosen status, under the names the provider and the month's
+            // contributions read (EmployStatement posts them): for Active (enrolled) it is the
+            // employment date, but only if the employee is terminated (not a participant) or
+            // suspended after survey; opt-out (TemporaryDisabled) and opt-in (AfterTansfer) use
+            // their dates or today.
             switch (DeclarationInput.ParticipationStatus)
             {
-                case ParticipationStatus.New:
+                case ParticipationStatus.Active:
                     if (currentParticipationStatus.Equals(ParticipationStatus.Terminated) || currentParticipationStatus.Equals(ParticipationStatus.SuspendedOutSurvey))
                         DeclarationInput.StartDate = Input.DateOfEmployment.Value;
                     break;
-                case ParticipationStatus.InactiveOut:
+                case ParticipationStatus.TemporaryDisabled:
                     DeclarationInput.StartDate = Input.PpkOptOutDate.HasValue ? Input.PpkOptOutDate.Value : DateTime.Now.Date;
                     break;
-                case ParticipationStatus.InactiveIn:
+                case ParticipationStatus.AfterTansfer:
                     DeclarationInput.StartDate = Input.PpkOptInDate.HasValue ? Input.PpkOptInDate.Value : DateTime.Now.Date;
                     break;
             }
