@@ -50,7 +50,9 @@ namespace PELDAREL.Tests.Base
             }
             finally
             {
-                listener.Stop();
+                // Close only: Stop and then Dispose would bind the port a second time to remove it again,
+                // which fails once another test has taken the port.
+                listener.Close();
             }
         }
 
