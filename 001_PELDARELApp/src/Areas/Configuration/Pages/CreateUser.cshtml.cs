@@ -64,9 +64,10 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                 }
                 catch (Exception e)
                 {
-                    // On failure the form is shown again with no model error, so the user sees no
-                    // message beyond the redisplayed page.
-                    _logger.LogError("Nie udało się stworzyć konta użytkownika", e);
+                    // On failure the form is shown again with a model error, so the user sees a
+                    // message on the redisplayed page.
+                    _logger.LogError(e, "Nie udało się stworzyć konta użytkownika");
+                    ModelState.AddModelError(string.Empty, "Nie udało się stworzyć konta użytkownika");
                     return Page();
                 }
             }
