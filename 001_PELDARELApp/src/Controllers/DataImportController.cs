@@ -356,7 +356,7 @@ namespace PELDAREL.App.Controllers
 
             // Only the last path segment is kept as the local file name, after collapsing doubled
             // backslashes.
-            var components = remotePath.Replace("\\\\", "\\").Split(@"\");
+            var components = remotePath.Replace("\\\\", "\\").Split('\\', '/', ':');
             var fileName = components.Last();
             var tempLocalPath = Path.Combine(tempDir, fileName);
 
