@@ -28,8 +28,10 @@ namespace PELDAREL.App.Controllers
                 case 404:
                     break;
                 case 500:
-                    // Assumes a 500 always comes with a captured exception; reaching this route
-                    // directly with 500 would dereference null.
+                    // A 500 may arrive without a captured exception, e.g. when this route is
+                    // reached directly; then there is nothing to log or inspect.
+                    if (exceptionHandlerPathFeature?.Error == null)
+                        break;
                     _logger.LogError(exceptionHandlerPathFeature.Error, exceptionHandlerPathFeature.Error.Message);
                     // A COM load failure with the accounting host detected sends the user to the
                     // update page instead of the generic error view.
