@@ -73,7 +73,7 @@ namespace PELDAREL.App.Controllers
             var par = cell.AddParagraph();
             // A null first name adds an empty run rather than throwing. Upper case follows the
             // form's instruction to fill it in capital letters.
-            par.AddText(employee.FirstName?.ToUpper());
+            par.AddText(employee.FirstName?.ToUpper() ?? string.Empty);
             // The space goes before the middle name only when there is one, so a single name gets
             // no trailing blank.
             if (!string.IsNullOrEmpty(employee.MiddleName))
@@ -275,7 +275,7 @@ namespace PELDAREL.App.Controllers
             cell.AddParagraph("Imię (imiona)");
             cell = row.Cells[1];
             var par = cell.AddParagraph();
-            par.AddText(employee.FirstName?.ToUpper());
+            par.AddText(employee.FirstName?.ToUpper() ?? string.Empty);
             if (!string.IsNullOrEmpty(employee.MiddleName))
             {
                 par.AddText($" {employee.MiddleName.ToUpper()}");
