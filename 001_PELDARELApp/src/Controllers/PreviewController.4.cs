@@ -133,10 +133,10 @@ namespace PELDAREL.App.Controllers
                 else
                 {
                     if (fileType.Equals(FileType.OptOut) && !files.Types.Any(f => f.Equals(FileType.OptOut))) continue;
-                    // FirstOrDefault yields default(FileType) when the requested type is absent,
-                    // so types always holds one element here. Opt-outs are filtered by the line
-                    // above instead, which skips employees with no pending opt-out.
-                    types.Add(files.Types.FirstOrDefault(t => t.Equals(fileType)));
+                    // The requested type is added only when it is pending, so an employee without
+                    // it leaves types empty and is skipped below. Opt-outs are also filtered by the
+                    // line above, which skips employees with no pending opt-out.
+                    if (files.Types.Any(t => t.Equals(fileType))) types.Add(fileType.Value);
                 }
 
                 if (types.Count == 0)
