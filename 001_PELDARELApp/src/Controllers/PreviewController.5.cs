@@ -362,7 +362,8 @@ namespace PELDAREL.App.Controllers
                                fiEmployeeData.FirstOrDefault(d => d.EmployeeId.Equals(doc.EmployeeDetails.Employee.EmployeeId))
                                      )).IsSuccess;
                 }
-                else if (integrationClient.SupportedOperations.HasFlag(SupportedOperations.AutoReOptIn))
+                else if (!Equals(doc.Type, ParticipantDeclarationType.Renewal)
+                         && integrationClient.SupportedOperations.HasFlag(SupportedOperations.AutoReOptIn))
                 {
                     success = (await integrationClient.AutoReOptIn(
                                   doc.EmployeeDetails,
