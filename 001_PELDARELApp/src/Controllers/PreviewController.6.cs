@@ -265,7 +265,7 @@ namespace PELDAREL.App.Controllers
                 documents.Add((fileFullPath, await xmlGenerator.Contribution(employees, contributionsToSend.Select(c => c.Value), company, fiEmployeeData)));
             }
 
-            // This new path is also the one handed back for opening in the toast.
+            // When a correction file is built, its path is the one handed back for opening in the toast.
             fileFullPath = Path.Combine(filePath, string.Format("{0}_{1:yyyyMMddHHmmssffff}.{2}", fileName, DateTime.Now, fileExtension));
             if (correctionsToSend.Any())
             {
@@ -337,12 +337,12 @@ namespace PELDAREL.App.Controllers
                 }
             }
 
-            var fileToOpenPath = fileFullPath;
+            var fileToOpenPath = documents.Count > 0 ? documents[documents.Count - 1].filePath : null;
 
-            if (current.AspMode)
+            if (current.AspMode && fileToOpenPath != null)
             {
                 string rdpDirectory = GetRdpDirectory(dataProvider, current);
-                fileToOpenPath = GetRdpFilePath(current, rdpDirectory, fileFullPath);
+                fileToOpenPath = GetRdpFilePath(current, rdpDirectory, fileToOpenPath);
             }
             
             return new XmlGenerationResult
