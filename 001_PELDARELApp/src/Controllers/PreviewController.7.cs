@@ -253,6 +253,7 @@ namespace PELDAREL.App.Controllers
                     preview.Errors = null;
                     if (result.Success)
                     {
+                        preview.Success = result.Success;
                         preview.InfoText = FileType.WniosekTransferu.GetDescription();
                         preview.OperationNotSupported = result.OperationNotSupported;
                         return Json(preview);
