@@ -389,6 +389,7 @@ namespace PELDAREL.App.Controllers
 									// useWebService stays false for every later type and employee
 									// in this request.
 									useWebService &= TfiCommunicationHelper.IsOperationSupported(_genericWebService, type);
+									resultWeb = null;
 									useEmptyContributions = true;
 									if (useWebService)
 									{
