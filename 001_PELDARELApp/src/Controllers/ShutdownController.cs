@@ -25,7 +25,7 @@ namespace PELDAREL.App.Controllers
 		[HttpGet]
 		public void Shutdown()
 		{
-			_haspApiClient.Dispose();
+			_haspApiClient?.Dispose();
 			_bellalinWebClient.Dispose();
 			_appLifetime.StopApplication();
 		}
