@@ -56,6 +56,7 @@ namespace PELDAREL.App.Models
                 EmployeeExtra = data.EmployeeExtra,
                 EmployerBase = data.EmployerBase,
                 EmployerExtra = data.EmployerExtra,
+                EmployeeBaseDecresed = data.EmployeeBaseDecresed,
 
                 Month = data.ContributionDate.Month,
                 Year = data.ContributionDate.Year,
