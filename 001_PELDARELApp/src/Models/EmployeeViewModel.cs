@@ -195,9 +195,11 @@ namespace PELDAREL.App.Models
             PpkOptInDate = data.PpkOptInDate;
             PpkOptOutDate = data.PpkOptOutDate;
             MailingAddress = data.MailingAddress;
-            // Reads both addresses before any null check, so data.Address and data.MailingAddress
-            // must both be non-null here.
-            IsSameMailingAddress = SameAddresses(data.Address, data.MailingAddress);
+            // Compares the fields only when both addresses are present; otherwise they count as
+            // the same only when both are null.
+            IsSameMailingAddress = data.Address == null || data.MailingAddress == null
+                ? data.Address == data.MailingAddress
+                : SameAddresses(data.Address, data.MailingAddress);
             HasInsurence = data.HasInsurence;
             EmployedThreeMonthsLastYear = data.EmployedThreeMonthsLastYear;
             DaysWorked = data.DaysWorked;
