@@ -163,9 +163,9 @@ namespace PELDAREL.App.Models
                 Count = g.Count()
             });
 
-            // Only the first matching group is used, so when both statuses are present, staff in
-            // the other group are not checked.
-            var participantsContributions = groupedParticipants.FirstOrDefault(g => g.Key == ParticipationStatus.UCZESTNIK || g.Key == ParticipationStatus.NEW_STORNO);
+            // Both matching groups are merged, so when both statuses are present, staff in
+            // either group are checked.
+            var participantsContributions = groupedParticipants.Where(g => g.Key == ParticipationStatus.UCZESTNIK || g.Key == ParticipationStatus.NEW_STORNO).GroupBy(g => true, (key, gs) => new { Key = key, Data = gs.SelectMany(g => g.Data).ToList(), Count = gs.Sum(g => g.Count) }).FirstOrDefault();
 
             var countParticipationContributions = participantsContributions?.Count ?? 0;
             if (countParticipationContributions > 0)
