@@ -116,8 +116,8 @@ namespace PELDAREL.App
                             ? fullDisk ? Directory.GetCurrentDirectory() : EnvHelper.AppDataFolder()
                             : EnvHelper.ProgramDataFolder()));
 
-                    // The settings file is added only when the disk is not full. It is required,
-                    // so it must exist at this point.
+                    // The settings file is added only when the disk is not full. It is optional,
+                    // so the fallback host still starts when it is missing.
                     if (fullDisk == false)
                     {
                         config.SetBasePath(_asp ? EnvHelper.AppDataFolder() : EnvHelper.ProgramDataFolder())
@@ -125,7 +125,7 @@ namespace PELDAREL.App
                                 new PhysicalFileProvider(_asp ? EnvHelper.AppDataFolder()
                                     : EnvHelper.ProgramDataFolder()),
                                 "appsettings.json",
-                                optional: false, reloadOnChange: true);
+                                optional: true, reloadOnChange: true);
                     }
                 })
                 .UseStartup<Startup>()
