@@ -10,8 +10,8 @@ public static class UrlExtensions
     public static string Content(this IUrlHelper urlHelper, string contentPath, bool toAbsolute)
     {
         var relativeUrl = urlHelper.Content(contentPath);
-        // The scheme is always http here, whatever scheme the request came in on.
-        var uri = new Uri($"http://{urlHelper.ActionContext.HttpContext.Request.Host}{relativeUrl}");
+        // The scheme follows the scheme the request came in on.
+        var uri = new Uri($"{urlHelper.ActionContext.HttpContext.Request.Scheme}://{urlHelper.ActionContext.HttpContext.Request.Host}{relativeUrl}");
         return toAbsolute ? uri.AbsoluteUri : relativeUrl;
     }
 }
