@@ -1,4 +1,5 @@
 using System.Text;
+using System.Text.Encodings.Web;
 using Microsoft.AspNetCore.Razor.TagHelpers;
 
 namespace PELDAREL.App.Utils
@@ -17,11 +18,11 @@ namespace PELDAREL.App.Utils
             {
                 if (string.IsNullOrEmpty(Breadcrumbs[i].Url))
                 {
-                    result.Append($"<a class=\"breadcrumb-gray\">{Breadcrumbs[i].Label} </a> {(i < Breadcrumbs.Length - 1 ? ">" : string.Empty)} ");
+                    result.Append($"<a class=\"breadcrumb-gray\">{HtmlEncoder.Default.Encode(Breadcrumbs[i].Label ?? string.Empty)} </a> {(i < Breadcrumbs.Length - 1 ? ">" : string.Empty)} ");
                 }
                 else
                 {
-                    result.Append($"<a href=\"{Breadcrumbs[i].Url}\" class=\"breadcrumb-white\">{Breadcrumbs[i].Label} </a> {(i < Breadcrumbs.Length - 1 ? ">" : string.Empty)} ");
+                    result.Append($"<a href=\"{HtmlEncoder.Default.Encode(Breadcrumbs[i].Url)}\" class=\"breadcrumb-white\">{HtmlEncoder.Default.Encode(Breadcrumbs[i].Label ?? string.Empty)} </a> {(i < Breadcrumbs.Length - 1 ? ">" : string.Empty)} ");
                 }
             }
 
