@@ -39,9 +39,9 @@ namespace PELDAREL.App.Utils
                 // start is kept while today's year is within it.
                 var result = new DateTime(2023, 3, 1);
                 var nextBeginDate = result.AddYears(4);
-                // The loop moves forward only while today's year is later, so in 2027 the result
-                // is 1 March 2027 and in 2026 it stays 1 March 2023.
-                if (!(result.Year <= DateTime.Today.Year && nextBeginDate.Year > DateTime.Today.Year)) while (DateTime.Today.Year > result.Year) result = result.AddYears(4);
+                // The loop moves forward only while today's year has reached the next start, so in
+                // 2027 the result is 1 March 2027 and in 2026 it stays 1 March 2023.
+                if (!(result.Year <= DateTime.Today.Year && nextBeginDate.Year > DateTime.Today.Year)) while (DateTime.Today.Year >= result.AddYears(4).Year) result = result.AddYears(4);
                 return result;
             }
         }
@@ -1221,9 +1221,9 @@ namespace PELDAREL.App.Utils
 
                         if (residualHistory.Count > 0)
                         {
-                            // The last remaining active entry becomes the current sent
+                            // The most recent remaining active entry becomes the current sent
                             // contribution.
-                            var lastHistory = residualHistory.Last();
+                            var lastHistory = residualHistory.OrderByDescending(c => c.SendDate).First();
 
                             dataProvider.SaveContributionsSentToFinancialInstitution(new List<IEmployeeFinancialInstitutionContributionData>()
                             {
