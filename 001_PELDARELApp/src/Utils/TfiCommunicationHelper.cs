@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Net;
 using PELDAREL.App.Models;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
@@ -70,7 +71,7 @@ namespace PELDAREL.App.Utils
                 if (!string.IsNullOrEmpty(filePath))
                     return ToastModel.Success(Employee.FileHasBeenSavedHeader,
                         Employee.FileHasBeenSavedDesc.Replace("{tfi}", financialInstitution) +
-                        $"<button class=\"btn btn-link no-padding pt-2\" onclick=\"openXmlLocation('{filePath.Replace("\\", "\\\\")}')\">Przejdź do lokalizacji pliku</button>");
+                        $"<button class=\"btn btn-link no-padding pt-2\" onclick=\"openXmlLocation('{WebUtility.HtmlEncode(filePath.Replace("\\", "\\\\").Replace("'", "\\'"))}')\">Przejdź do lokalizacji pliku</button>");
 
                 return ToastModel.Success(Employee.FileHasBeenSavedHeader,
                     Employee.FileHasBeenSavedDesc.Replace("{tfi}", financialInstitution) +
