@@ -281,7 +281,7 @@ namespace PELDAREL.LorriVo
             // Tries to get a valid token first. If both attempts in RefreshToken fail,
             // _bearerToken stays null and the else branch below returns the token error instead of
             // sending.
-            RefreshToken().Wait();
+            await RefreshToken();
 
             var jsonData = Serialize(data);
             var guidForRequest = GetShortGuid();
@@ -369,7 +369,7 @@ namespace PELDAREL.LorriVo
         /// </summary>
         internal async Task<T[]> SendQuery<T>(QueryCode code, object data, bool allowRetry = true)
         {
-            RefreshToken().Wait();
+            await RefreshToken();
 
             var jsonData = Serialize(data);
             var guidForRequest = Guid.NewGuid().ToString().Substring(0, 8);
