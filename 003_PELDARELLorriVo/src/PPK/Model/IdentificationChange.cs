@@ -78,8 +78,8 @@ namespace PELDAREL.LorriVo.PPK.Model
             else if (e.DocumentType != global::PELDAREL.Data.Enums.DocumentType.Pesel && e.Nationality != "PL")
             {
                 DocumentType = (char?) e.DocumentType;
-                // Throws if the document number is null on this path.
-                DocumentNumber = r.Replace(e.DocumentNumber, "");
+                // A null document number stays null on this path.
+                DocumentNumber = e.DocumentNumber == null ? null : r.Replace(e.DocumentNumber, "");
                 DateOfBirth = e.DateOfBirth;
             }
             Gender = e.Sex;
@@ -102,8 +102,8 @@ namespace PELDAREL.LorriVo.PPK.Model
                     errors.Add(Strings.AgeTooOld);
             }
             var ok = true;
-            // A non-short-circuit '&', so both sides always run; a null Nationality throws.
-            if (Nationality.Equals("PL") & string.IsNullOrEmpty(Pesel))
+            // A non-short-circuit '&', so both sides always run.
+            if (Nationality == "PL" & string.IsNullOrEmpty(Pesel))
             {
                 errors.Add(Strings.MissingPesel);
                 ok = false;
