@@ -38,19 +38,20 @@ namespace PELDAREL.LorriVo
     internal class RestClient
     {
         /// <summary>
-        /// One HttpClient shared by every RestClient, so default headers and authorization set by
-        /// one instance apply to all.
+        /// One HttpClient shared by every RestClient; headers and authorization are kept per
+        /// instance and set on each request.
         /// </summary>
         private static HttpClient _httpClient;
         private static HttpClient HttpClient => _httpClient ?? (_httpClient = new HttpClient());
 
         private ILogger<RestClient> _logger;
+        private readonly Dictionary<string, string> _headers;
+        private System.Net.Http.Headers.AuthenticationHeaderValue _authorization;
 
         public RestClient()
         {
-            // Clears the shared default headers, including authorization set by any earlier
-            // instance.
-            HttpClient.DefaultRequestHeaders.Clear();
+            // Starts with no headers or authorization of its own.
+            _headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         }
 
         public RestClient WithLogging(ILogger<RestClient> logger)
@@ -61,19 +62,19 @@ namespace PELDAREL.LorriVo
 
         public RestClient ConfigureBasicAuthentication(string username, string password)
         {
-            HttpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Utils.GetBasicAuthBase64(username, password));
+            _authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", Utils.GetBasicAuthBase64(username, password));
             return this;
         }
 
         public RestClient ConfigureBasicAuthentication(string base64Value)
         {
-            HttpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", base64Value);
+            _authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Basic", base64Value);
             return this;
         }
 
         public RestClient ConfigureBearerAuthentication(string token)
         {
-            HttpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
+            _authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
             return this;
         }
 
@@ -81,9 +82,9 @@ namespace PELDAREL.LorriVo
         {
             // Removing first lets a repeated call replace the value instead of adding a second
             // one.
-            HttpClient.DefaultRequestHeaders.Remove(name);
-            if (!string.IsNullOrEmpty(name) && !HttpClient.DefaultRequestHeaders.Contains(name))
-                HttpClient.DefaultRequestHeaders.Add(name, value);
+            _headers.Remove(name);
+            if (!string.IsNullOrEmpty(name) && !_headers.ContainsKey(name))
+                _headers[name] = value;
         }
 
         /// <summary>
@@ -111,6 +112,9 @@ namespace PELDAREL.LorriVo
 
         private async Task<RestResponse> SendInternal(HttpRequestMessage request)
         {
+            request.Headers.Authorization = _authorization;
+            foreach (var header in _headers)
+                request.Headers.Add(header.Key, header.Value);
             var response = await HttpClient.SendAsync(request);
             // Only the first value of each header is kept, and lookups ignore case.
             var headers = response.Headers.ToDictionary(x => x.Key, x => x.Value.FirstOrDefault(), StringComparer.OrdinalIgnoreCase);
