@@ -118,10 +118,9 @@ namespace PELDAREL.DataImport
                             employee = dataProvider.GetEmployeeByFinancialInstitutionId(company, agreement.InstitutionId, participantId);
                         }
 
-                        // A document type and number present together trigger this lookup even
-                        // when an earlier step already found the employee, and its result replaces
-                        // that employee.
-                        if ((employee == null && !string.IsNullOrEmpty(pesel)) || (!string.IsNullOrEmpty(docType) && !string.IsNullOrEmpty(docNo)))
+                        // This lookup runs only when no earlier step found the employee, using a
+                        // PESEL or a document type and number present together.
+                        if (employee == null && (!string.IsNullOrEmpty(pesel) || (!string.IsNullOrEmpty(docType) && !string.IsNullOrEmpty(docNo))))
                         {
                             var documentType = DocumentType.Other;
                             // An unrecognised type string is sent as Other. A null type, paired
@@ -208,8 +207,8 @@ namespace PELDAREL.DataImport
                                 DateTime.ParseExact(contributionNode.SelectSingleNode(TransactionDate).InnerText,
                                     "yyyy-MM-dd", CultureInfo.InvariantCulture);
                             // Convert.ToDecimal returns 0 for a null string, so a missing amount
-                            // element counts as zero. Parsing uses the current culture, so the
-                            // decimal separator depends on the server settings.
+                            // element counts as zero. Parsing uses the current culture, the request
+                            // culture Startup sets, whose decimal separator is a dot.
                             importedTransaction.EmployeeBase =
                                 Convert.ToDecimal(contributionNode.SelectSingleNode(EmployeeBase)?.InnerText);
                             importedTransaction.EmployeeExtra =
