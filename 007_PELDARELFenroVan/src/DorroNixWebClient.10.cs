@@ -22,6 +22,10 @@ namespace PELDAREL.FenroVan
             string input;
 
             var response = await ExecuteViaProSAsync(httpClient, url, requestModel, loginToken, httpMethod, parameters: null, removeDefaultLoginToken: false);
+            if (response == null)
+            {
+                return false;
+            }
 
             try
             {
@@ -84,8 +88,7 @@ namespace PELDAREL.FenroVan
             finally
             {
                 // The send overload returns null when the request throws, so the null check here
-                // only guards disposal; the earlier reads would already have failed on a null
-                // response.
+                // only guards disposal; a null response returns false before this block.
                 response?.Dispose();
             }
         }
