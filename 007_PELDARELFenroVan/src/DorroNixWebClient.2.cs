@@ -103,10 +103,7 @@ namespace PELDAREL.FenroVan
                 {
                     header = header.Replace(Constants.XXX, matches.Value.Substring(5));
                 }
-                // This adds to the shared client's default headers rather than to one request, so
-                // every later request on the same HttpClient carries it, and a second call with a
-                // header appends another Authorization value.
-                httpClient.DefaultRequestHeaders.Add(Constants.Authorization, header);
+                // The header is attached to the outgoing request message, not to the shared client.
             }
             // relativePath is not used here; the target URI is always the fixed constant.
             var uri = new Uri(Constants.CheckIfValidationAndPost, UriKind.RelativeOrAbsolute);
@@ -117,7 +114,12 @@ namespace PELDAREL.FenroVan
             if (httpMethod == HttpMethod.Post)
             {
                 var messageContent = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, Constants.JsonApplication);
-                response = await httpClient.PostAsync(uri, messageContent);
+                var requestMessage = new HttpRequestMessage(HttpMethod.Post, uri) { Content = messageContent };
+                if (header != null)
+                {
+                    requestMessage.Headers.Add(Constants.Authorization, header);
+                }
+                response = await httpClient.SendAsync(requestMessage);
             }
             return response;
         }
@@ -133,9 +135,9 @@ namespace PELDAREL.FenroVan
             var str = JsonConvert.SerializeObject(config);
             var uri = new Uri(Constants.CheckIfValidationAndPost, UriKind.RelativeOrAbsolute);
             var content = new MultipartFormDataContent();
-            // This content type is set on the outer multipart content and replaces the default
-            // one, which carries the boundary.
-            content.Headers.ContentType = new MediaTypeHeaderValue(Constants.FormDataContentType);
+            // Only the media type of the outer multipart content is set; the default boundary
+            // parameter is kept.
+            content.Headers.ContentType.MediaType = Constants.FormDataContentType;
             if (header != null)
             {
                 if (header.Contains(Constants.Bearer))
@@ -204,14 +206,12 @@ namespace PELDAREL.FenroVan
                         }
                     case Constants.UnprocessableEntity:
                         {
-                            // identifier is not null-checked in this branch, unlike the
-                            // InternalServerError branch, so a null identifier throws
-                            // NullReferenceException.
-                            if (identifier.Contains(Constants.Lot))
+                            // A null identifier falls through to the work order message.
+                            if (identifier?.Contains(Constants.Lot) == true)
                             {
                                 message = Resources.InvalidLot;
                             }
-                            else if (identifier.Contains(Constants.OrderInfo))
+                            else if (identifier?.Contains(Constants.OrderInfo) == true)
                             {
                                 message = Resources.OrderNotExists;
                             }
