@@ -51,9 +51,9 @@ namespace PELDAREL.FenroVan
                 {
                     case HttpStatusCode.BadRequest:
                     case HttpStatusCode.NotFound:
-                    // Found is handled like a client error because the service is expected to send
-                    // the same Errors array with it.
-                    case HttpStatusCode.Found:
+                    // Conflict is handled like the other client errors because the service is
+                    // expected to send the same Errors array with it.
+                    case HttpStatusCode.Conflict:
                         foreach (var c in r.Errors)
                         {
                             if (c.ErrorCode == SubscribedErrors.DebtorTags)
