@@ -39,9 +39,11 @@ namespace PELDAREL.FenroVan
             }
             else
             {
-                // With a cache, a token already held in memory is reused and the cache is not
-                // read, unless forceRefresh is set; the stopwatch plays no part on this path.
-                if (string.IsNullOrEmpty(this.currentToken) || forceRefresh)
+                // With a cache, a token this client requested is reused from memory for up to 50
+                // minutes and the cache is not read, unless forceRefresh is set; after that a new
+                // token is requested, and a token taken from the cache is read again on each call.
+                bool expired = this.stopWatch.IsRunning && this.stopWatch.Elapsed > TimeSpan.FromMinutes(50);
+                if (string.IsNullOrEmpty(this.currentToken) || forceRefresh || !this.stopWatch.IsRunning || expired)
                 {
                     // The cache key joins endpoint and token with no separator, so for example
                     // "ab" + "c" and "a" + "bc" share the key "abc".
@@ -49,7 +51,7 @@ namespace PELDAREL.FenroVan
 
                     var cachedToken = this.cachedToken.GetToken<string>(key);
 
-                    if (string.IsNullOrEmpty(cachedToken) || forceRefresh)
+                    if (string.IsNullOrEmpty(cachedToken) || forceRefresh || expired)
                     {
                         var (currentToken, currentResponse) = await this.SubmitAuthenticationRequest<Credentials<string, string>>(
                             this.httpClient,
@@ -63,6 +65,7 @@ namespace PELDAREL.FenroVan
                         // The new token is saved to the cache even when it is null or empty, so
                         // later calls on this key will find it empty and request again.
                         this.cachedToken.SaveToken<string>(key, currentToken);
+                        this.stopWatch.Restart();
                     }
                     else
                     {
