@@ -47,9 +47,9 @@ namespace PELDAREL.FenroVan
             await SendChunked(grouped.Where(d => !d.emp.Employee.PpkOptInDate.HasValue).Select(d => d.emp).ToList(),
                                                                           FileTypes.AUTOMATIC_ENROLLMENT_FILE);
 
-            // Only contributions with a non-empty fund id and an opt-in date are sent, so
-            // opted-out ids still pass this filter if set.
-            IEnumerable<IGrouping<(int, int), (IEmployeeDetails emp, IContribution contr, string fi_emp_id)>> groupedNotOptItOutAndOptedIn = grouped.Where(d => !String.IsNullOrEmpty(d.fi_emp_id) && d.emp.Employee.PpkOptInDate.HasValue)
+            // Only contributions with a non-empty fund id other than OPT_OUT_ID and an opt-in date
+            // are sent.
+            IEnumerable<IGrouping<(int, int), (IEmployeeDetails emp, IContribution contr, string fi_emp_id)>> groupedNotOptItOutAndOptedIn = grouped.Where(d => !String.IsNullOrEmpty(d.fi_emp_id) && d.fi_emp_id != Constants.OPT_OUT_ID && d.emp.Employee.PpkOptInDate.HasValue)
                                                                                                                                                 .GroupBy(det => (det.contr.ContributionDate.Month, det.contr.ContributionDate.Year));
 
             // Built from the current date, not the contributions, e.g. program "P1" in March 2024
