@@ -37,7 +37,7 @@ namespace PELDAREL.FenroVan
 			DorroNixApi.UpdateEmployee request = new DorroNixApi.UpdateEmployee(employee, employeeUpdate);
 			// Validation runs before sending, so an invalid request never reaches the service.
 			bool isValid = this.Validate(request, "Validate", null);
-			return isValid ? await this.SendAsync(this.baseUrl, "update_employees" + financialInstitutionData.EmployeeFinancialInstitutionId, request, token, HttpMethod.Put, this.frontendCommunication.CreateScope(employee.LastName + Literals.NameSeparator() + employee.FirstName), false)
+			return isValid ? await this.SendAsync(this.baseUrl, "update_employees/" + financialInstitutionData.EmployeeFinancialInstitutionId, request, token, HttpMethod.Put, this.frontendCommunication.CreateScope(employee.LastName + Literals.NameSeparator() + employee.FirstName), false)
 				: false;
 		}
 
