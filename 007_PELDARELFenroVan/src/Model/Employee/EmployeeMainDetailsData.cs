@@ -228,7 +228,7 @@ namespace PELDAREL.FenroVan.Model.Employee
             // The postcode pattern is applied only to Polish addresses. Both failures share a
             // single message.
             if ((Address.CountryCode.Equals(CountryConstants.Poland) && !polishPostCode.IsMatch(Address.PostalCode)) ||
-                (CorrespondenceAddress != null &&
+                (CorrespondenceAddress != null && CorrespondenceAddress.CountryCode != null &&
                 CorrespondenceAddress.CountryCode.Equals(CountryConstants.Poland) &&
                 !polishPostCode.IsMatch(CorrespondenceAddress.PostalCode)))
             {
