@@ -138,9 +138,9 @@ namespace PELDAREL.FenroVan.Model.PPK
                 }
             }
 
-            // Uses non-short-circuit & and calls Equals on CountryCode, so a null nationality
-            // throws here.
-            if (Data.CountryCode.Equals(Consts.countryCode) & string.IsNullOrEmpty(Pesel))
+            // Uses non-short-circuit & and a static string comparison, so a null nationality
+            // simply does not match.
+            if (string.Equals(Data.CountryCode, Consts.countryCode) & string.IsNullOrEmpty(Pesel))
             {
                 list.Add(Validation.MissingPesel);
             }
@@ -154,7 +154,7 @@ namespace PELDAREL.FenroVan.Model.PPK
             {
                 // Without a PESEL, identification needs all three: date of birth, a specified
                 // document type and a document number.
-                if (!Dob.HasValue || Data.DocumentType == BellalinDocumentType.NotSpecified || string.IsNullOrEmpty(Data.DocumentNumber))
+                if (!Dob.HasValue || Data.DocumentType == BellalinDocumentType.NONE || string.IsNullOrEmpty(Data.DocumentNumber))
                 {
                     list.Add(Validation.MissingIdentification);
                 }
