@@ -217,7 +217,7 @@ namespace PELDAREL.BellalinIntegration
 
             var (response, _) = await PostAndRead<IEnumerable<KeyValuePair<string, string>>, string>(_bellalinHttpClient, StringTable.ContractStatusPath(), postData);
 
-            return response.Replace(StringTable.ResponseTrimmedText(), StringTable.ResponseReplacementText());
+            return response != null ? response.Replace(StringTable.ResponseTrimmedText(), StringTable.ResponseReplacementText()) : StringTable.ResponseTrimmedText();
         }
 
         /// <summary>
@@ -629,6 +629,8 @@ namespace PELDAREL.BellalinIntegration
             // also be null.
             if (result.Item1 == null)
                 return transitional.Item1;
+            if (transitional.Item1 == null)
+                return result.Item1;
 
             // An id present in both maps is ambiguous, so any overlap throws. That also keeps the
             // merge below from meeting duplicate keys.
