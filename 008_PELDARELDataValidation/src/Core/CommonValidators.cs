@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace PELDAREL.DataValidation.Core
 {
@@ -7,7 +8,7 @@ namespace PELDAREL.DataValidation.Core
     {
         public static bool IsValidPesel(string pesel)
         {
-            if (pesel == null || pesel.Length != 11)
+            if (pesel == null || pesel.Length != 11 || pesel.Any(c => c < '0' || c > '9'))
             {
                 return false;
             }
@@ -82,16 +83,16 @@ namespace PELDAREL.DataValidation.Core
                     {"N", 23},
                     {"O", 24},
                     {"P", 25},
-                    {"R", 26},
-                    {"S", 27},
-                    {"T", 28},
-                    {"U", 29},
-                    {"V", 30},
-                    {"W", 31},
-                    {"X", 32},
-                    {"Y", 33},
-                    {"Z", 34},
-                    {"Q", 35}
+                    {"Q", 26},
+                    {"R", 27},
+                    {"S", 28},
+                    {"T", 29},
+                    {"U", 30},
+                    {"V", 31},
+                    {"W", 32},
+                    {"X", 33},
+                    {"Y", 34},
+                    {"Z", 35}
                 };
 
                 var sum = 0;
