@@ -49,7 +49,7 @@ namespace PELDAREL.DataValidation.Validators
             // PESEL is optional at this point; when present it must be exactly 11 characters and
             // pass the checksum below.
             AddValidationRule(new LengthRule<IEmployee>(n => n.Pesel, 11, 11, false, Validation.WrongPeselLength, null));
-            AddValidationRule(new PredicateRule<IEmployee>(n => n.Pesel == null || CommonValidators.IsValidPesel(n.Pesel), Validation.WrongPeselFormat));
+            AddValidationRule(new PredicateRule<IEmployee>(n => string.IsNullOrEmpty(n.Pesel) || CommonValidators.IsValidPesel(n.Pesel), Validation.WrongPeselFormat));
             AddValidationRule(new LengthRule<IEmployee>(n => n.DocumentNumber, 0, 50, false, Validation.WrongIdLength, null));
             AddValidationRule(new LengthRule<IEmployee>(n => n.Email, 0, 100, false, Validation.WrongEmailLength, null));
             AddValidationRule(new LengthRule<IEmployee>(n => n.PhoneNumber, 0, 20, false, Validation.ContactDataInvalid, null));
