@@ -21,10 +21,12 @@ namespace PELDAREL.StandaloneDataProvider
 		private readonly SQLiteConnectionStringBuilder _builder;
 		private readonly SQLiteConnectionStringBuilder _tempBuilder;
 		private IHostingEnvironment _environment;
+		private readonly bool _isDemoMode;
 
 		public DbManager(IHostingEnvironment environment, bool isDemoMode)
 		{
 			_environment = environment;
+			_isDemoMode = isDemoMode;
 			var basePath = EnvHelper.AppDataFolder();
 			_demoBuilder = new SQLiteConnectionStringBuilder
 			{
@@ -109,7 +111,7 @@ namespace PELDAREL.StandaloneDataProvider
 			}
 
 			if (table != null)
-				return table.Rows.Count == 0 || (int)table.Rows[0][0] != 1;
+				return table.Rows.Count == 0 || !string.Equals(Convert.ToString(table.Rows[0][0]), "ok", StringComparison.OrdinalIgnoreCase);
 
 			return false;
 		}
@@ -175,7 +177,7 @@ namespace PELDAREL.StandaloneDataProvider
 				MoveFile(_tempBuilder.DataSource, _builder.DataSource);
 			}
 
-			return _builder.DataSource;
+			return _isDemoMode ? _demoBuilder.DataSource : _builder.DataSource;
 		}
 
 		public IEnumerable<DatabaseFile> GetDbsForZip()
@@ -218,8 +220,8 @@ namespace PELDAREL.StandaloneDataProvider
 						}
 
 						var h = new Huffman();
-						// Every company compresses to the same target path, so each DatabaseFile
-						// points at a file the next iteration overwrites.
+						// Each company compresses to its own target path.
+						target.DataSource = Path.Combine(EnvHelper.AppDataFolder(), "transfered_" + list.Count + "_" + "PPK.db");
 						h.Compress(f_tmp.DataSource, target.DataSource);
 						list.Add(new DatabaseFile(companyId, new FileInfo(target.DataSource)));
 					}
