@@ -24,6 +24,10 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
 
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropForeignKey(
+                name: "fk_company_user_invitation_client_client_uuid",
+                table: "company_user_invitation");
+
             migrationBuilder.DropColumn(
                 name: "ClientUuid",
                 table: "company_user_invitation");
