@@ -59,7 +59,7 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
 
                     b.Property<string>("EntidadeProponente_Morada");
 
-                    b.Property<DateTime?>("EntidadeProponente_NIF");
+                    b.Property<string>("EntidadeProponente_NIF");
 
                     b.Property<string>("EntidadeProponente_NISS");
 
