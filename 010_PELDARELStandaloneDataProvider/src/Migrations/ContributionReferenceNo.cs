@@ -27,9 +27,9 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
         {
             // The two AddColumn calls touch different tables and do not depend on each other, so
             // their order does not matter.
-            migrationBuilder.AddColumn<string>(@"ContributionReferenceNo", @"EmpContractGetContribution");
+            migrationBuilder.AddColumn<string>(@"ContributionReferenceNo", @"EmpContractGetContribution", nullable: true);
 
-            migrationBuilder.AddColumn<string>(@"ContributionReferenceNo", @"EmpContractIct");
+            migrationBuilder.AddColumn<string>(@"ContributionReferenceNo", @"EmpContractIct", nullable: true);
         }
 
         /// <summary>
