@@ -27,13 +27,15 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
             // those older rows.
             migrationBuilder.AddColumn<string>(
                 name: "client_order_id",
-                table: "transactions");
+                table: "transactions",
+                nullable: true);
 
             // The "orders" table is the one mapped from Instrument1. It gets the same nullable
             // column, so existing rows also read back as NULL here.
             migrationBuilder.AddColumn<string>(
                 name: "client_order_id",
-                table: "orders");
+                table: "orders",
+                nullable: true);
         }
 
         /// <summary>
