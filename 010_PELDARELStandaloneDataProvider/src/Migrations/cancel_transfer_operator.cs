@@ -12,15 +12,18 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
         {
             migrationBuilder.AddColumn<string>(
                 name: "CANCEL_REASON_5",
-                table: "IND_TP_TRANSFER_ORDER");
+                table: "IND_TP_TRANSFER_ORDER",
+                nullable: true);
 
             migrationBuilder.AddColumn<string>(
                 name: "CANCEL_REASON_6",
-                table: "IND_TP_TRANSFER_ORDER");
+                table: "IND_TP_TRANSFER_ORDER",
+                nullable: true);
 
             migrationBuilder.AddColumn<string>(
                 name: "CANCEL_REASON_7",
-                table: "IND_TP_TRANSFER_ORDER");
+                table: "IND_TP_TRANSFER_ORDER",
+                nullable: true);
         }
 
         /// <summary>
