@@ -13,25 +13,25 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(
-                name: nameof(StandaloneCategory));
+                name: "StandaloneStockItems");
 
             migrationBuilder.DropTable(
-                name: nameof(StandaloneCustomerAddress));
+                name: "StandaloneCustomerAddresses");
 
             migrationBuilder.DropTable(
-                name: nameof(StandaloneCustomer));
+                name: "StandaloneCustomers");
 
             migrationBuilder.DropTable(
-                name: nameof(StandaloneEntityRevision));
+                name: "StandaloneEntityRevisions");
 
             migrationBuilder.DropTable(
-                name: nameof(StandaloneEntityRevisionType));
+                name: "StandaloneEntityRevisionTypes");
 
             migrationBuilder.DropTable(
-                name: nameof(StandalonePrintRevision));
+                name: "StandalonePrintRevisions");
 
             migrationBuilder.DropTable(
-                name: nameof(StandaloneStockItem));
+                name: "StandaloneCategories");
         }
 
         /// <summary>
@@ -78,12 +78,14 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
 
                     b.Property<string>("LineTwo");
 
-                    // Declared as a property of entity type rather than as a relationship, so only
-                    // StandaloneCustomerId below is the column tied to the customer.
-                    b.Property<StandaloneCustomer>("StandaloneCustomer");
-
                     // Nullable, so an address can exist without a customer.
                     b.Property<int?>("StandaloneCustomerId");
+
+                    // Declared as a relationship, so StandaloneCustomerId above is the column
+                    // tied to the customer.
+                    b.HasOne("PELDAREL.StandaloneDataProvider.Entities.StandaloneCustomer", "StandaloneCustomer")
+                        .WithMany()
+                        .HasForeignKey("StandaloneCustomerId");
 
                     b.HasKey("Id");
 
@@ -184,7 +186,7 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
 
                     b.Property<string>("SIT_ID");
 
-                    b.Property<string>("StandaloneCategoryId");
+                    b.Property<int?>("StandaloneCategoryId");
 
                     b.Property<string>("TaxCode");
 
