@@ -520,13 +520,13 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
 
             // Non-unique lookup by short name, then number. Duplicate short names are allowed.
             migrationBuilder.CreateIndex(
-                name: "COMPANY",
+                name: "IX_COMPANY",
                 table: "COMPANY",
                 columns: new[] { "SHORTNAME", "INTERNALNUMBER" });
 
             // Same index shape as on COMPANY, so both tables serve name searches alike.
             migrationBuilder.CreateIndex(
-                name: "COMPANY2",
+                name: "IX_COMPANY2",
                 table: "COMPANY2",
                 columns: new[] { "SHORTNAME", "INTERNALNUMBER" });
 
@@ -535,7 +535,7 @@ namespace PELDAREL.StandaloneDataProvider.Migrations
             // distinct in a unique index, so rows where any of these three columns is NULL never
             // collide with each other.
             migrationBuilder.CreateIndex(
-                name: "DOGOVOR",
+                name: "IX_DOGOVOR",
                 table: "DOGOVOR",
                 columns: new[] { "INTERNALNUMBERSHIP", "INTERNALNUMBER", "DOGSTATUS" },
                 unique: true);
