@@ -31,6 +31,8 @@ namespace PELDAREL.StandaloneDataProvider
 		/// </summary>
 		private static string _key;
 
+		private string[] _appliedBeforeMigrate;
+
 		public DbSet<User> Users { get; set; }
 
 		public DbSet<Company> Companies { get; set; }
@@ -200,8 +202,8 @@ namespace PELDAREL.StandaloneDataProvider
 				manager.CreateDemoDb();
 			}
 
-			// GetDbPath(false) always returns the main file path, decompressing it and swapping in
-			// a temp copy when present, so even demo mode connects to that path here.
+			// GetDbPath(false) names the demo file in demo mode (the manager was created with
+			// isDemo) and the working database file otherwise.
 			var path = manager.GetDbPath(false);
 			Connection = new SQLiteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ToString());
 		}
@@ -455,6 +457,7 @@ namespace PELDAREL.StandaloneDataProvider
 		{
 			// Schema migrations run first so the seeding and data fixes below see the current
 			// tables.
+			d._appliedBeforeMigrate = d.Database.GetAppliedMigrations().ToArray();
 			d.Database.Migrate();
 			AddToRepeatable(d);
 			ApplyFollowUpMigration(d);
@@ -464,7 +467,7 @@ namespace PELDAREL.StandaloneDataProvider
 		{
 			// Data fixes are keyed on applied schema migration names, so each runs only until that
 			// migration is recorded; a failure stops the remaining fixes.
-			var migrations = d.Database.GetAppliedMigrations().ToList();
+			var migrations = d._appliedBeforeMigrate.ToList();
 			if (!migrations.Any(x => x == UpdateTfiValues.Name))
 			{
 				UpdateTfiValuesMigrate(d);
@@ -588,8 +591,10 @@ namespace PELDAREL.StandaloneDataProvider
 
 			var year2023July = d.BasePays.First(p => p.ValidFromDate == new DateTime(2023, 7, 1));
 			year2023July.ValidFromDate = new DateTime(2023, 7, 1);
-			// The July 2023 row is reopened here; a later seeder closing it must run afterwards.
-			year2023July.ValidToDate = null;
+			// The July 2023 row stays closed when a following row exists; otherwise it is reopened.
+			year2023July.ValidToDate = d.BasePays.Any(p => p.ValidFromDate == new DateTime(2024, 1, 1))
+				? new DateTime(2024, 1, 1)
+				: (DateTime?)null;
 
 			d.SaveChanges();
 		}
