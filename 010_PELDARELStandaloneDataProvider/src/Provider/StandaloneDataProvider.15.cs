@@ -25,7 +25,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             var isSending = false;
 
             var dbCompany = 뙈뙿.Companies.First(x => x.CompanyId.Equals(company.CompanyId) && x.IsActive);
-            var employee  = 뙈뙿.Employees.First(x => x.CompanyId.Equals(dbCompany.CompanyId) && x.EmployeeId.Equals(employeeId) && x.IsActive);
+            var employee  = 뙈뙿.Employees.FirstOrDefault(x => x.CompanyId.Equals(dbCompany.CompanyId) && x.EmployeeId.Equals(employeeId) && x.IsActive);
 
             if (employee != null)
             {
