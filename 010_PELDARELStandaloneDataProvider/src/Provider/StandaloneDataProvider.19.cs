@@ -44,6 +44,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // local database key.
                 string key = Security.DeriveKey(login, password);
                 user.UserCreatedConfirmed = await this.standaloneIdentityApi.RegisterUserAsync(user.Id, login, key);
+                await this.standaloneDbContext.SaveChangesAsync();
                 return user.UserCreatedConfirmed;
             }
             catch
