@@ -129,9 +129,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             }
             else
             {
-                sqLiteContext.AppConfiguration.AddRangeAsync(statuteId, pin, number);
+                sqLiteContext.AppConfiguration.AddRange(statuteId, pin, number);
             }
-            sqLiteContext.SaveChangesAsync();
+            sqLiteContext.SaveChanges();
         }
 
         public bool SaveKey(IApplicationKey applicationKey)
