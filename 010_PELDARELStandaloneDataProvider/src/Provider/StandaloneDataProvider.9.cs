@@ -58,10 +58,11 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
         public IEmployee GetEmployeeByPfr(ICompany company, string pfrNumber)
         {
-            // The number is matched without a company filter; the company and active checks come
-            // in the second query.
+            // The number is matched only for an active employee of the company; the second query
+            // loads that employee.
             EmployeeFiData employeeFiData = context.EmployeesFiData
-                .FirstOrDefault(x => x.EmployeePpkId.Equals(pfrNumber));
+                .FirstOrDefault(x => x.EmployeePpkId.Equals(pfrNumber)
+                    && context.Employees.Any(e => e.EmployeeId.Equals(x.EmployeeId) && e.CompanyId.Equals(company.CompanyId) && e.IsActive));
             // Returns null for an unknown number before querying employees.
             if (employeeFiData == null)
             {
