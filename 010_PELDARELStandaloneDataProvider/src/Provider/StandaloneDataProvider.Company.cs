@@ -95,7 +95,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     existingContributionDeclaration.EmployeeId = storedEmployee.EmployeeId;
                     // The result is discarded; the call only loads this employee's declarations
                     // into the context.
-                    뙈뙿.Declarations.Where(x => x.EmployeeId == employee.EmployeeId).ToList();
+                    뙈뙿.Declarations.Where(x => x.EmployeeId == storedEmployee.EmployeeId).ToList();
                     뙈뙿.Declarations.Add(existingContributionDeclaration);
                     // The new declaration is already tracked here, so the balance is recalculated
                     // with it included.
@@ -105,18 +105,22 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 if (existingEmployee.Address != null)
                 {
                     existingEmployee.AddressImpl.LinkedId = storedEmployee.EmployeeId;
-                    // First throws if no active address of this type for the employee is tracked
-                    // locally, so the old address must already be loaded into the context.
-                    var previousAddress = 뙈뙿.Addresses.Local.First(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == Models.AddressType.Address && x.IsActive);
-                    previousAddress.RecordEndDate = DateTime.Now.Date;
+                    // The active address is taken from the context first, then from the database;
+                    // when none exists there is nothing to end.
+                    var previousAddress = 뙈뙿.Addresses.Local.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == Models.AddressType.Address && x.IsActive)
+                        ?? 뙈뙿.Addresses.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.AddressType == Models.AddressType.Address && x.IsActive);
+                    if (previousAddress != null)
+                        previousAddress.RecordEndDate = DateTime.Now.Date;
 
                 }
 
                 if (existingEmployee.MailingAddress != null)
                 {
                     existingEmployee.MailingAddressImpl.LinkedId = storedEmployee.EmployeeId;
-                    var prevoiusMailingAddress = 뙈뙿.Addresses.Local.First(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == Models.AddressType.MailingAddress && x.IsActive);
-                    prevoiusMailingAddress.RecordEndDate = DateTime.Now.Date;
+                    var prevoiusMailingAddress = 뙈뙿.Addresses.Local.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == Models.AddressType.MailingAddress && x.IsActive)
+                        ?? 뙈뙿.Addresses.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.AddressType == Models.AddressType.MailingAddress && x.IsActive);
+                    if (prevoiusMailingAddress != null)
+                        prevoiusMailingAddress.RecordEndDate = DateTime.Now.Date;
                 }
 
                 // Replacing an existing record reports success with an informational duplicate
@@ -126,7 +130,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             else
             {
                 // Value throws if a new employee has no DateOfEmployment.
-                var employmentDateSpan = DateTimeSpan.CompareDates(existingEmployee.DateOfEmployment.Value, DateTime.Now.Date);
+                var employmentDateSpan = (DateTime.Now.Date - existingEmployee.DateOfEmployment.Value).Duration();
                 existingEmployee.EmployeeId = Guid.NewGuid().ToString();
                 existingEmployee.CompanyId = company.CompanyId;
 
