@@ -51,9 +51,10 @@ namespace PELDAREL.Communication.Model
         /// </summary>
         private static string BuildErrorMessage(XmlSchemaValidationException e)
         {
-            // Assumes the failing node is an element with a parent. An attribute or text node here
-            // makes the cast throw.
-            var parent = ((XmlElement)e.SourceObject).ParentNode;
+            // The failing node is an element or an attribute; for an attribute the climb starts at
+            // its owner element.
+            var sourceAttribute = e.SourceObject as XmlAttribute;
+            var parent = sourceAttribute != null ? sourceAttribute.OwnerElement : ((XmlNode)e.SourceObject).ParentNode;
             var knowParent = true;
             // Climbs the ancestors to the nearest member element. If none is found, knowParent
             // goes false and parent is left null, which is why every later use of parent is
@@ -104,27 +105,27 @@ namespace PELDAREL.Communication.Model
                 {
                     case ErrorMessageConstants.ToShort:
                         {
-                            return prefix + string.Format(Validation.XmlEmptyValue, ((XmlElement)e.SourceObject).LocalName);
+                            return prefix + string.Format(Validation.XmlEmptyValue, ((XmlNode)e.SourceObject).LocalName);
                         }
 
                     case ErrorMessageConstants.ToLong:
                         {
-                            return prefix + string.Format(Validation.XmlTooLong, ((XmlElement)e.SourceObject).LocalName);
+                            return prefix + string.Format(Validation.XmlTooLong, ((XmlNode)e.SourceObject).LocalName);
                         }
 
                     case ErrorMessageConstants.BadLength:
                         {
-                            return prefix + string.Format(Validation.XmlBadLength, ((XmlElement)e.SourceObject).LocalName);
+                            return prefix + string.Format(Validation.XmlBadLength, ((XmlNode)e.SourceObject).LocalName);
                         }
 
                     case ErrorMessageConstants.Regex:
                         {
-                            return prefix + string.Format(Validation.XmlBadFormat, ((XmlElement)e.SourceObject).LocalName);
+                            return prefix + string.Format(Validation.XmlBadFormat, ((XmlNode)e.SourceObject).LocalName);
                         }
 
                     case ErrorMessageConstants.Choice:
                         {
-                            return prefix + string.Format(Validation.XmlBadEnum, ((XmlElement)e.SourceObject).LocalName);
+                            return prefix + string.Format(Validation.XmlBadEnum, ((XmlNode)e.SourceObject).LocalName);
                         }
                 }
 
