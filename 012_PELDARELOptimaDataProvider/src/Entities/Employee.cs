@@ -230,8 +230,8 @@ namespace PELDAREL.OptimaDataProvider.Entities
                 else if (Passport.Length < 1 && OtherDocNr.Length > 0)
                 {
                     // An "other" document whose OtherDoc code is 3 is reported as a passport.
-                    // DocumentNumber then returns OtherDocNr through the first branch only if the
-                    // type is OtherDocument, so here it falls through to the Passport check.
+                    // DocumentNumber then returns OtherDocNr through its first branch, because
+                    // Passport is empty here.
                     if(OtherDoc == 3)
                     {
                         return Data.Enums.DocumentType.Passport;
@@ -264,7 +264,7 @@ namespace PELDAREL.OptimaDataProvider.Entities
             {
                 // Branch order mirrors DocumentType. Any type other than those listed falls back
                 // to the residence card number, or to empty.
-                if (DocumentType.HasValue && DocumentType == Data.Enums.DocumentType.OtherDocument)
+                if (DocumentType.HasValue && (DocumentType == Data.Enums.DocumentType.OtherDocument || (DocumentType == Data.Enums.DocumentType.Passport && string.IsNullOrEmpty(Passport))))
                 {
                     return OtherDocNr.RemoveSpaces();
                 }
