@@ -199,10 +199,10 @@ namespace PELDAREL.OptimaDataProvider.Entities
         }
 
         /// <summary>
-        /// Order matters: the first matching branch wins. Because the third branch catches every
-        /// case with an empty passport, the PermanentResidenceCard and OtherDoc branches below
-        /// never run. All of IdentityCard, Passport and OtherDocNr must be non-null or Length
-        /// throws.
+        /// Order matters: the first matching branch wins. The third branch catches an empty
+        /// passport only when OtherDocNr is set; otherwise the PermanentResidenceCard and OtherDoc
+        /// branches below are checked. All of IdentityCard, Passport, OtherDocNr and
+        /// PermanentResidenceCard must be non-null when reached or Length throws.
         /// </summary>
         public DocumentType? DocumentType
         {
@@ -218,7 +218,7 @@ namespace PELDAREL.OptimaDataProvider.Entities
                 {
                     return Data.Enums.DocumentType.Passport;
                 }
-                else if (this.Passport.Length <= 0)
+                else if (this.Passport.Length <= 0 && this.OtherDocNr.Length > 0)
                 {
                     if (this.OtherDocNr.Length > 0)
                     {
@@ -253,13 +253,13 @@ namespace PELDAREL.OptimaDataProvider.Entities
 
         /// <summary>
         /// Recomputes DocumentType on each check. A passport type that came from OtherDoc 3 has an
-        /// empty Passport, so it falls through to the residence-card check or to an empty string.
+        /// empty Passport, so its number is taken from OtherDocNr.
         /// </summary>
         public string DocumentNumber
         {
             get
             {
-                if (this.DocumentType == Data.Enums.DocumentType.OtherDocument)
+                if (this.DocumentType == Data.Enums.DocumentType.OtherDocument || (this.DocumentType == Data.Enums.DocumentType.Passport && string.IsNullOrEmpty(this.Passport)))
                 {
                     return IntegrationHelper.RemoveSpaces(this.OtherDocNr);
                 }
