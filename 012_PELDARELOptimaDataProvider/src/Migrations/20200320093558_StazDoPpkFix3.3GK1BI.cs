@@ -41,7 +41,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 // A non-nullable DateTime maps to a NOT NULL column, unlike the DateTime?
                 // properties above it.
                 builder.Property<DateTime>("StatementTypeGk").HasColumnName("zu_pue");
-                builder.Property<string>("Regon").IsRequired(true).HasConversion(new ValueConverter<string, string>(x => null, x => null, new ConverterMappingHints(size: 1))).HasColumnName("regon");
+                builder.Property<string>("Regon").IsRequired(true).HasConversion(new ValueConverter<string, string>(x => x, x => x, new ConverterMappingHints(size: 1))).HasColumnName("regon");
                 // The key is set after the properties so that it refers to the Id property
                 // configured above.
                 builder.HasKey("Id");
