@@ -102,7 +102,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("ClientCompany")
                         .HasConversion(new ValueConverter<string, string>(v => default(string), v => default(string), new ConverterMappingHints(1, null, null, null, null)));
 
-                    b.Property<string>("ClientGUID")
+                    b.Property<Guid>("ClientGUID")
                         .HasColumnName("ClientGUID");
 
                     b.Property<System.DateTime?>("DeactivateDate")
