@@ -140,7 +140,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "CL_grupaOkrOstCech3Mies",
                 schema: "cdn",
-                table: "CLIENT",
+                table: "CstTransactions",
                 column: "cli_grupaOkrOstCech3Mies");
 
             migrationBuilder.CreateIndex(
@@ -158,19 +158,19 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "CL_okrOstCech3Mies",
                 schema: "cdn",
-                table: "CLIENT",
+                table: "CstTransactions",
                 column: "cli_okrOstCech3Mies");
 
             migrationBuilder.CreateIndex(
                 name: "CL_OptymalizerPrior",
                 schema: "cdn",
-                table: "CLIENT",
+                table: "CstTransactions",
                 column: "cli_OptymalizerPrior");
 
             migrationBuilder.CreateIndex(
                 name: "CL_osrOstCech3Mies",
                 schema: "cdn",
-                table: "CLIENT",
+                table: "CstTransactions",
                 column: "cli_osrOstCech3Mies");
 
             migrationBuilder.CreateIndex(
