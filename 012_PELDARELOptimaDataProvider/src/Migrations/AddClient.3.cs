@@ -219,11 +219,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.HasIndex("KNT_IdKontoMa")
                 .IsUnique()
                 .HasName("kh_Kontrahent_SP")
-                .HasFilter("KNT_Skrot IS NOT NULL");
+                .HasFilter("KNT_IdKontoMa IS NOT NULL");
 
-            b.HasIndex("KNT_PlatKredytKwota")
+            b.HasIndex("KNT_GLN")
                 .IsUnique()
-                .HasName("kh_Kontrahent_GLN");
+                .HasName("kh_Kontrahent_GLN")
+                .HasFilter("KNT_GLN <> ''");
 
             b.HasIndex("KNT_CechaStn", "KNT_PlatCena", "KNT_Id_DodCech2", "KNT_PlatKredytKwota")
                 .IsUnique()
