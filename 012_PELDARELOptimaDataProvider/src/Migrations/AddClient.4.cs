@@ -40,7 +40,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     ClientGroupId = table.Column<int>(nullable: false),
                     ClientParentId = table.Column<int>(nullable: true),
                     ClientSourceId = table.Column<int>(nullable: false),
-                    CompanyNumbers = table.Column<int>(nullable: false, defaultValueSql: "((1))"),
+                    CompanyNumbers = table.Column<decimal>(type: "numeric(10, 2)", nullable: false, defaultValueSql: "((0))"),
                     CompanyRepetition = table.Column<decimal>(type: "numeric(10, 2)", nullable: false, defaultValueSql: "((0))"),
                     DebetAllowance = table.Column<decimal>(type: "numeric(10, 2)", nullable: false, defaultValueSql: "((0))"),
                     DebetValue = table.Column<decimal>(type: "numeric(10, 2)", nullable: false, defaultValueSql: "((0))"),
@@ -75,7 +75,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     CreatedDay = table.Column<DateTime>(type: "datetime", nullable: true),
                     LocalTransactionStatus = table.Column<int>(nullable: true),
                     Rejected = table.Column<byte>(nullable: false),
-                    RemindDay = table.Column<DateTime>(type: "datetime", nullable: true)
+                    RemindDay = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ApprovedDay = table.Column<DateTime>(type: "datetime", nullable: false),
+                    ModifiedDay = table.Column<DateTime>(type: "datetime", nullable: false),
+                    Status = table.Column<byte>(nullable: false),
+                    UnitBuy = table.Column<string>(unicode: false, maxLength: 3, nullable: false, defaultValueSql: "(N'')"),
+                    UnitSell = table.Column<string>(unicode: false, maxLength: 3, nullable: false, defaultValueSql: "(N'')")
                 },
                 constraints: table =>
                 {
