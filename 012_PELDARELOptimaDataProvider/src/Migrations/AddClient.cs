@@ -8,7 +8,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20191216120652_AddClient")]
-    public class AddClient : Migration
+    public partial class AddClient : Migration
     {
         /// <summary>
         /// Up runs both steps in order within the migration; if the UPDATE fails, the column may
