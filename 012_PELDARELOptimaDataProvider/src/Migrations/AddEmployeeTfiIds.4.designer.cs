@@ -13,7 +13,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     {
         private static void BuildTimetableEmployee(EntityTypeBuilder entity)
         {
-            entity.Property<int>("Id").ValueGeneratedOnAdd().HasColumnName("id").HasAnnotation("Sqlite:Autoincrement", SqlServerValueGenerationStrategy.IdentityColumn);
+            entity.Property<int>("Id").ValueGeneratedOnAdd().HasColumnName("id").HasAnnotation("Sqlite:Autoincrement", true);
             entity.Property<byte>("AbsenceCounter").HasColumnName("absenceCounter");
             entity.Property<decimal?>("AbsenceEndDate").HasColumnName("absenceEndDate").HasColumnType("decimal(15,4)");
             entity.Property<int?>("AbsenceHpPoints").HasColumnName("absenceHpPoints");
