@@ -178,7 +178,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "Kadry_PLLogi",
                 column: "PLH_Id",
                 unique: true)
-                .Annotation("SqlServer:Clustered", true);
+                .Annotation("SqlServer:Clustered", false);
 
             // Non-unique index, so two history rows may share the same PLH_Kod.
             migrationBuilder.CreateIndex(
