@@ -27,9 +27,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // only when TkmChorobowa is 'T'; an empty value is read as 'N'. TkmNFZFirma is 0.0165
             // of the pay above the exempt amount plus 0.001 of the smaller of pay and exempt
             // amount; for 5000 and 4000 that gives 16.5 + 4 = 20.5. TkmKosztPracy adds
-            // TkmSkladkaPracownicza and TkmSkladkaRozliczana to the separate firm contributions.
-            // Because TkmSkladkaRozliczana is itself built from those same firm contributions,
-            // they are counted twice in the total.
+            // TkmSkladkaPracownicza, TkmSkladkaRozliczana, TkmFunduszPracyFirma and TkmFGSPFirma
+            // to the pay. Because TkmSkladkaRozliczana already holds the other firm contributions,
+            // each of them is counted once in the total.
             migrationBuilder.CreateTable(
                 name: "TKTEMPPKZAKLADANYCH",
                 schema: "dbo",
@@ -68,13 +68,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     TkmNettoNaRekeFirma = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
                     TkmSkladkaWypadkowaFirma = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
                     TkmNetto = table.Column<decimal>(nullable: false, computedColumnSql: "(([TkmWynagrodzenie]-[TkmZaliczkaNaPodatekPrac])-((([TkmSkladkaRentowaPrac]+[TkmSkladkaEmerytalnaPrac])+[TkmSkladkaChorobowaPrac])+[TkmSkladkaZdrowotna]))"),
-                    TkmKosztPracy = table.Column<decimal>(nullable: false, computedColumnSql: "(((((((((([TkmWynagrodzenie]+[TkmSkladkaPracownicza])+[TkmSkladkaRozliczana])+[TkmFunduszPracyFirma])+[TkmFGSPFirma])+[TkmSkladkaZdrowotnaFirma])+[TkmNFZFirma])+[TkmSkladkaWypadkowaFirma])+[TkmSkladkaRentowaFirma])+[TkmSkladkaEmerytalnaFirma])+[TkmSkladkaChorobowaFirma])"),
+                    TkmKosztPracy = table.Column<decimal>(nullable: false, computedColumnSql: "(((([TkmWynagrodzenie]+[TkmSkladkaPracownicza])+[TkmSkladkaRozliczana])+[TkmFunduszPracyFirma])+[TkmFGSPFirma])"),
                     TkmSkladkaPracownicza = table.Column<decimal>(nullable: false, computedColumnSql: "((((((([TkmPodstawa]+[TkmSkladkaRentowaEwid])+[TkmSkladkaEmerytalnaEwid])+[TkmSkladkaChorobowaEwid])+[TkmSkladkaWypadkowaEwid])+[TkmSkladkaZdrowotnaEwid])+[TkmNFZEwid])+[TkmFunduszPracyEwid])+[TkmFGSPEwid])"),
                     TkmZasWyplPrac = table.Column<decimal>(nullable: false, computedColumnSql: "(([TkmSkladkaZdrowotna]+[TkmNettoPrac])+[TkmZaliczkaNaPodatekPrac])"),
                     TkmSkladkaRozliczana = table.Column<decimal>(nullable: false, computedColumnSql: "((((([TkmSkladkaRentowaFirma]+[TkmSkladkaEmerytalnaFirma])+[TkmSkladkaChorobowaFirma])+[TkmSkladkaWypadkowaFirma])+[TkmSkladkaZdrowotnaFirma])+[TkmNFZFirma])"),
                     TkmSkladkaRentowaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "((IIF([TkmWynagrodzenie]>(4242.9),(4242.9)*(0.0976),(0))+IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0476),convert(decimal(19,4),(0))))-IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0024),convert(decimal(19,4),(0))))"),
                     TkmSkladkaEmerytalnaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "((IIF([TkmWynagrodzenie]>(4242.9),(4242.9)*(0.0976),(0))+IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0476),convert(decimal(19,4),(0))))-IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0024),convert(decimal(19,4),(0))))"),
-                    TkmSkladkaChorobowaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "(isnull(iif(len([TkmChorobowa])=(0),'N',[TkmChorobowa])='T',[TkmWynagrodzenie]*(0.0245),(0)))"),
+                    TkmSkladkaChorobowaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "(iif(isnull(iif(len([TkmChorobowa])=(0),'N',[TkmChorobowa]),'N')='T',[TkmWynagrodzenie]*(0.0245),(0)))"),
                     TkmSkladkaZdrowotnaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "([TkmWynagrodzenie]-(((([TkmSkladkaRentowaPrac]+[TkmSkladkaChorobowaPrac])+[TkmSkladkaRentowaEwid])+[TkmSkladkaChorobowaEwid])+iif([TkmWynagrodzenie]>=[TkmPrzychodZwolnionyOdPodatku],[TkmSkladkaEmerytalnaPrac]+[TkmSkladkaEmerytalnaEwid],(0))))*(0.09)"),
                     TkmNFZFirma = table.Column<decimal>(nullable: false, computedColumnSql: "((IIF([TkmWynagrodzenie]>=[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0165),convert(decimal(19,4),(0))))+IIF([TkmWynagrodzenie]<[TkmPrzychodZwolnionyOdPodatku],[TkmWynagrodzenie],[TkmPrzychodZwolnionyOdPodatku])*(0.001))")
                 },
