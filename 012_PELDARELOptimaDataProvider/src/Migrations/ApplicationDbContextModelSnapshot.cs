@@ -560,7 +560,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnName("Zzk_IdentyfikacjaPlatnosci")
                         .HasMaxLength(51)
-                        .HasComputedColumnSql("((CONVERT([numeric](4),[zzk_id])+'_')+[ZZK_TrN1])");
+                        .HasComputedColumnSql("(CONCAT([zzk_id],'_',[ZZK_TrN1]))");
 
                     b.Property<string>("ZkrBlokadaStatus")
                         .IsRequired()
@@ -809,23 +809,23 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasName("Nr_konta_idx_ZzsaldoId")
                         .IsUnique();
 
-                    // Zzuser_id appears both as a CLR name (ZzuserId) and as a column name here.
+                    // Zzuser_id is referenced here by its CLR name (ZzuserId).
                     // HasIndex takes property names, so every entry must name a mapped property
                     // for the model to build.
-                    b.HasIndex("ZzuserId", "Zzuser_id", "Zzwn", "NrBank", "Id")
+                    b.HasIndex("ZzuserId", "Zzwn", "NrBank", "Id")
                         .HasName("Nr_konta_idx_Status")
                         .IsUnique();
 
                     // A ten-column non-unique index. Queries benefit only when they filter on its
                     // leading columns, starting with ZzuserId.
-                    b.HasIndex("ZzuserId", "Zzuser_id", "Zzwn", "NrBank", "Zztyp", "ZzZam", "ZzkRwK1", "ZzkRwK3", "ZzkRwK2", "Id")
+                    b.HasIndex("ZzuserId", "Zzwn", "NrBank", "Zztyp", "ZzZam", "ZzkRwK1", "ZzkRwK3", "ZzkRwK2", "Id")
                         .HasName("Nr_konta_idx_idx_");
 
                     // No name is given, so EF builds the index name from the table and column
                     // names, capped at 128 characters.
                     b.HasIndex("ZzkgrpId", "ZzkodbNrRach1", "ZzkodnKodSwift1", "NrKonta");
 
-                    b.HasIndex("Zzgl_id", "ZzkjNazwa", "ZzkgrpId");
+                    b.HasIndex("ZzglId", "ZzkjNazwa", "ZzkgrpId");
 
                     // Schema CDN. Queries run against CDN.Nr_konta, so the connection's login
                     // needs rights on that schema.
