@@ -228,7 +228,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasKey("Id")
                         .HasName("PK__tmpMESSE__45B50DB80812D8CC");
 
-                    b.HasIndex("InvoiceDescription")
+                    b.HasIndex("InvoiceNumber")
                         .IsUnique()
                         .HasName("IDX_NR_UNQ")
                         .HasFilter("([MNH_InvoiceNumber]<>'BRAK')");
