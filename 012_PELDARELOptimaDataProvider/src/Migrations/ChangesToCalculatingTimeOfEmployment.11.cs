@@ -8,8 +8,6 @@ using PELDAREL.OptimaDataProvider.Model;
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20241021104835_ChangesToCalculatingTimeOfEmployment")]
     public partial class ChangesToCalculatingTimeOfEmployment : Migration
     {
         /// <inheritdoc />
