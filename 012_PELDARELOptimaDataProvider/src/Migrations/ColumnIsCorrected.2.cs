@@ -39,14 +39,17 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "Typ_rezerwacji");
 
             // The SqlServer provider cannot turn an existing int column into an identity column
-            // with ALTER COLUMN, so the generated SQL may rebuild the column or table. Rows
+            // with ALTER COLUMN, so the column is dropped and added again as an identity column. Rows
             // already in WymiaryKarty then get fresh identity values, and any values referring to
             // the old Id no longer match.
-            migrationBuilder.AlterColumn<int>(
+            migrationBuilder.DropColumn(
+                name: "Id",
+                table: "WymiaryKarty");
+
+            migrationBuilder.AddColumn<int>(
                 name: "Id",
                 table: "WymiaryKarty",
-                nullable: false,
-                oldClrType: typeof(int))
+                nullable: false)
                 .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
             // Only the database default of 0 is removed. The type and nullability stay the same,
@@ -460,13 +463,31 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             // Removing the identity property again requires a column rebuild. Values that were
             // generated while the identity was in place are kept.
+            migrationBuilder.AddColumn<int>(
+                name: "Id_old",
+                table: "WymiaryKarty",
+                type: "int",
+                nullable: true);
+
+            migrationBuilder.Sql("UPDATE [WymiaryKarty] SET [Id_old] = [Id]");
+
+            migrationBuilder.DropColumn(
+                name: "Id",
+                table: "WymiaryKarty");
+
+            migrationBuilder.RenameColumn(
+                name: "Id_old",
+                table: "WymiaryKarty",
+                newName: "Id");
+
             migrationBuilder.AlterColumn<int>(
                 name: "Id",
                 table: "WymiaryKarty",
                 type: "int",
                 nullable: false,
-                oldClrType: typeof(int))
-                .OldAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                oldClrType: typeof(int),
+                oldType: "int",
+                oldNullable: true);
 
             migrationBuilder.AlterColumn<decimal>(
                 name: "Wymiar3",
