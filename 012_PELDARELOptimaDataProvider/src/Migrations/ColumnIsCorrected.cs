@@ -23,14 +23,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // independent, so their order does not matter.
             migrationBuilder.AddColumn<bool>(
                 name: "Correct",
-                table: "vwPlanistaDochoziRozhs",
+                table: "vwPlanistaDochoziRozhr",
                 schema: "planista",
                 nullable: false,
                 defaultValue: false);
 
             migrationBuilder.AddColumn<bool>(
                 name: "Correct",
-                table: "vwPlanistaDochoziPodsoubors",
+                table: "vwPlanistaDochoziPodsoubor",
                 schema: "planista",
                 nullable: false,
                 defaultValue: false);
@@ -46,12 +46,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // column that does not exist and the rollback fails.
             migrationBuilder.DropColumn(
                 name: "Correct",
-                table: "vwPlanistaDochoziRozhs",
+                table: "vwPlanistaDochoziRozhr",
                 schema: "planista");
 
             migrationBuilder.DropColumn(
                 name: "Correct",
-                table: "vwPlanistaDochoziPodsoubors",
+                table: "vwPlanistaDochoziPodsoubor",
                 schema: "planista");
         }
 
