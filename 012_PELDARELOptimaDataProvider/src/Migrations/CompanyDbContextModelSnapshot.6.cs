@@ -102,7 +102,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("DIF_KwotaVatDoOdl_R")
                         .HasColumnType("money");
 
-                    b.Property<DateTime>("DniKwotaVatNiepodDetailR")
+                    b.Property<decimal>("DniKwotaVatNiepodDetailR")
                         .HasColumnName("DIF_KwotaVatNiepodDetail_R")
                         .HasColumnType("money");
 
@@ -233,7 +233,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("DPF_KwotaVATDoOdliczR")
                         .HasColumnType("money");
 
-                    b.Property<int>("DpfKwotaVatnieodliczDoOdliczR")
+                    b.Property<decimal>("DpfKwotaVatnieodliczDoOdliczR")
                         .HasColumnName("DPF_KwotaVATNieodliczDoOdliczR")
                         .HasColumnType("money");
 
