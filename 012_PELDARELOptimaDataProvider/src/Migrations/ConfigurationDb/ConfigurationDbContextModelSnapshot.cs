@@ -109,7 +109,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 b.HasKey("自社情報設定ID").HasName("PK_自社情報設定");
                 // Non-unique composite index. Column order in the index follows the argument order
                 // here, not the order in the index name.
-                b.HasIndex("自社名", "メインフォルダパス", "履歴NO", "初期値_会計期間_年", "会社コード").HasName("IX_自社情報設定_自社名_メインフォルダパス_会社ｺｰﾄﾞ_初期値_会計期間_年_履歴NO");
+                b.HasIndex("自社名", "履歴NO", "初期値_会計期間_年", "会社コード").HasName("IX_自社情報設定_自社名_メインフォルダパス_会社ｺｰﾄﾞ_初期値_会計期間_年_履歴NO");
                 // The table name ends with a literal dollar sign, which must be kept when the
                 // table is referenced in raw SQL.
                 b.ToTable("自社情報設定$", "dbo");
@@ -160,12 +160,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 // Two indexes include this column: the unnamed one gets an EF Core generated name,
                 // and the composite one below carries an explicit name.
                 b.Property<int>("ｿｰｽ").HasColumnName("Source");
-                // DBInfo is optional and varchar(MAX). Whether SQL Server accepts it as an index
-                // key column, as the composite index below requires, depends on that type.
+                // DBInfo is optional and varchar(MAX). SQL Server does not accept that type as an
+                // index key column, so the composite index below leaves it out.
                 b.Property<string>("ﾃﾞｰﾀﾍﾞｰｽ情報").HasColumnName("DBInfo").HasColumnType("varchar(MAX)");
                 b.HasKey("ﾘﾓｰﾄDB設定ID").HasName("PK_ﾘﾓｰﾄDB設定");
                 b.HasIndex("ｿｰｽ");
-                b.HasIndex("ﾃﾞｰﾀﾍﾞｰｽ名", "ﾃﾞｰﾀﾍﾞｰｽ情報", "ｿｰｽ").HasName("IX_ﾘﾓｰﾄDB設定_ｿｰｽ_ｻｰﾊﾞｰ_ﾃﾞｰﾀﾍﾞｰｽﾌｧｲﾙ名_ﾕｰｻﾞｰ_ﾃﾞｰﾀﾍﾞｰｽの種類");
+                b.HasIndex("ﾃﾞｰﾀﾍﾞｰｽ名", "ｿｰｽ").HasName("IX_ﾘﾓｰﾄDB設定_ｿｰｽ_ｻｰﾊﾞｰ_ﾃﾞｰﾀﾍﾞｰｽﾌｧｲﾙ名_ﾕｰｻﾞｰ_ﾃﾞｰﾀﾍﾞｰｽの種類");
                 b.ToTable("ﾘﾓｰﾄDB設定", "dbo");
             }
 
