@@ -65,18 +65,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                     // user need the separate index created below.
                     table.PrimaryKey("PK_DepartmentUsers", x => new { x.DepartmentId, x.UserId });
                     // Removing a department deletes its membership rows, and the same happens when
-                    // a user is removed (next key). The memberships never block either delete.
+                    // a user is removed (key added once UserSettings exists). The memberships never
+                    // block either delete.
                     table.ForeignKey(
                         name: "FK_DepartmentUsers_DepartmentSettings_DepartmentId",
                         column: x => x.DepartmentId,
                         principalTable: "DepartmentSettings",
                         principalColumn: "DepartmentId",
-                        onDelete: ReferentialAction.Cascade);
-                    table.ForeignKey(
-                        name: "FK_DepartmentUsers_UserSettings_UserId",
-                        column: x => x.UserId,
-                        principalTable: "UserSettings",
-                        principalColumn: "UserId",
                         onDelete: ReferentialAction.Cascade);
                 });
 
@@ -132,21 +127,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                     // PinToken is non-nullable and unique, so every row needs a distinct value,
                     // and zero can be used by only one row.
                     table.UniqueConstraint("AK_UserRequestAmountLimits_PinToken", x => x.PinToken);
-                    // Both Confidential* columns reference UserSettings.UserId with Restrict. A
-                    // referenced user cannot be deleted until these rows stop pointing at it. A
-                    // NULL value skips the check.
-                    table.ForeignKey(
-                        name: "FK_UserRequestAmountLimits_UserSettings_ConfidentialAmountLimit",
-                        column: x => x.ConfidentialAmountLimit,
-                        principalTable: "UserSettings",
-                        principalColumn: "UserId",
-                        onDelete: ReferentialAction.Restrict);
-                    table.ForeignKey(
-                        name: "FK_UserRequestAmountLimits_UserSettings_ConfidentialMaxPaymentValue",
-                        column: x => x.ConfidentialMaxPaymentValue,
-                        principalTable: "UserSettings",
-                        principalColumn: "UserId",
-                        onDelete: ReferentialAction.Restrict);
+                    // Both Confidential* columns reference UserSettings.UserId with Restrict (keys
+                    // added once UserSettings exists). A referenced user cannot be deleted until
+                    // these rows stop pointing at it. A NULL value skips the check.
                 });
 
             migrationBuilder.CreateTable(
@@ -256,6 +239,30 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                         principalColumn: "UserId",
                         onDelete: ReferentialAction.Cascade);
                 });
+
+            migrationBuilder.AddForeignKey(
+                name: "FK_DepartmentUsers_UserSettings_UserId",
+                table: "DepartmentUsers",
+                column: "UserId",
+                principalTable: "UserSettings",
+                principalColumn: "UserId",
+                onDelete: ReferentialAction.Cascade);
+
+            migrationBuilder.AddForeignKey(
+                name: "FK_UserRequestAmountLimits_UserSettings_ConfidentialAmountLimit",
+                table: "UserRequestAmountLimits",
+                column: "ConfidentialAmountLimit",
+                principalTable: "UserSettings",
+                principalColumn: "UserId",
+                onDelete: ReferentialAction.Restrict);
+
+            migrationBuilder.AddForeignKey(
+                name: "FK_UserRequestAmountLimits_UserSettings_ConfidentialMaxPaymentValue",
+                table: "UserRequestAmountLimits",
+                column: "ConfidentialMaxPaymentValue",
+                principalTable: "UserSettings",
+                principalColumn: "UserId",
+                onDelete: ReferentialAction.Restrict);
 
             // Indexes on the foreign key columns that are not the leading column of a key. They
             // let lookups and the referential checks run on delete without scanning the table.
