@@ -19,7 +19,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Several string columns default to (sysname), and the audit date columns default to
+            // The two user columns default to suser_sname(), and the audit date columns default to
             // getdate(). An insert that omits them gets server-side values rather than failing on
             // NOT NULL. Name and price columns that have no default must always be supplied.
             migrationBuilder.CreateTable(
@@ -36,8 +36,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                     MagazynDomyslny = table.Column<int>(nullable: true),
                     Marza = table.Column<byte>(nullable: false),
                     Zamienniki = table.Column<int>(nullable: true),
-                    TworzonyPrzez = table.Column<string>(nullable: false, defaultValueSql: "(sysname)", maxLength: 20, unicode: false),
-                    ZmienionyPrzez = table.Column<string>(nullable: false, defaultValueSql: "(sysname)", maxLength: 20, unicode: false),
+                    TworzonyPrzez = table.Column<string>(nullable: false, defaultValueSql: "(suser_sname())", maxLength: 20, unicode: false),
+                    ZmienionyPrzez = table.Column<string>(nullable: false, defaultValueSql: "(suser_sname())", maxLength: 20, unicode: false),
                     Zdjecie = table.Column<int>(nullable: true),
                     DataZdjecia_TMP = table.Column<DateTime>(type: "datetime", nullable: true),
                     Cena = table.Column<decimal>(type: "money", nullable: false, defaultValueSql: "(0.0)"),
@@ -110,15 +110,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 constraints: table =>
                 {
                     table.PrimaryKey("PK_BasketDetails", x => x.IdBasketDetails);
-                    // ProductId points back into this same table. Every row must therefore name an
-                    // existing IdBasketDetails, and the first row inserted can only satisfy this
-                    // by referencing its own generated key. Restrict blocks deleting a row that
-                    // other rows still reference.
+                    // ProductId points at a product in Asortyment. Every row must therefore name an
+                    // existing IdAsortyment. Restrict blocks deleting a product that basket lines
+                    // still reference.
                     table.ForeignKey(
-                        name: "FK_BasketDetails_BasketDetails_ProductId",
+                        name: "FK_BasketDetails_Asortyment_ProductId",
                         column: x => x.ProductId,
-                        principalTable: "BasketDetails",
-                        principalColumn: "IdBasketDetails",
+                        principalTable: "Asortyment",
+                        principalColumn: "IdAsortyment",
                         onDelete: ReferentialAction.Restrict);
                 });
 
@@ -274,7 +273,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 table: "AsortymentMagazyn",
                 columns: new[] { "AsortymentId", "ERPId" },
                 unique: true,
-                filter: "([ERPId]<>NULL)");
+                filter: "([ERPId] IS NOT NULL)");
 
             // This works the same way as the ERPId index, but for KarolinaId within one
             // AsortymentId.
@@ -283,7 +282,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 table: "AsortymentMagazyn",
                 columns: new[] { "AsortymentId", "KarolinaId" },
                 unique: true,
-                filter: "([KarolinaId]<>NULL)");
+                filter: "([KarolinaId] IS NOT NULL)");
 
             // Both AsortymentId and MetodaPlatnosciId are declared non-nullable. The filter
             // therefore never sees a null value in these columns.
@@ -292,7 +291,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 table: "AsortymentMetody",
                 columns: new[] { "AsortymentId", "MetodaPlatnosciId" },
                 unique: true,
-                filter: "([AsortymentId]<>NULL AND [MetodaPlatnosciId]<>NULL)");
+                filter: "([AsortymentId] IS NOT NULL AND [MetodaPlatnosciId] IS NOT NULL)");
 
             // This is a separate single-column index on AsortymentId. It exists alongside the
             // composite unique index that also begins with AsortymentId.
@@ -308,12 +307,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                 table: "AsortymentWalutyCeny",
                 columns: new[] { "AsortymentId", "WalutaId" },
                 unique: true,
-                filter: "([AsortymentId]<>NULL AND [WalutaId]<>NULL)");
+                filter: "([AsortymentId] IS NOT NULL AND [WalutaId] IS NOT NULL)");
         }
 
         /// <summary>
         /// Drop order matters because SQL Server refuses to drop a table while a foreign key still
-        /// points at it. The three Asortyment child tables go before Asortyment, and BasketHeaders
+        /// points at it. The Asortyment child tables go before Asortyment, and BasketHeaders
         /// goes before BasketDetails. Reordering these calls makes the rollback fail partway
         /// through.
         /// </summary>
@@ -331,13 +330,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
             migrationBuilder.DropTable(
                 name: "BasketHeaders");
 
-            migrationBuilder.DropTable(
-                name: "Asortyment");
-
-            // BasketDetails is dropped last. BasketHeaders, dropped earlier, references it, and
-            // its own self-referencing key is removed along with the table.
+            // BasketDetails is dropped after BasketHeaders, which references it, and before
+            // Asortyment, which it references.
             migrationBuilder.DropTable(
                 name: "BasketDetails");
+
+            migrationBuilder.DropTable(
+                name: "Asortyment");
         }
     }
 }
