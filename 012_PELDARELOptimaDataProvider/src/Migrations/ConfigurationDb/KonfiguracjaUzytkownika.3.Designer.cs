@@ -158,7 +158,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                         .HasColumnName("KonfiguracjaWyslijMailServer")
                         .HasMaxLength(20);
 
-                    b.Property<byte>("KonfiguracjaWyslijMailServerPort")
+                    b.Property<int>("KonfiguracjaWyslijMailServerPort")
                         .HasColumnName("KonfiguracjaWyslijMailServerPort");
 
                     b.Property<byte>("KonfiguracjaZakazanyImport")
@@ -185,9 +185,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                         .HasColumnType("datetime")
                         .HasDefaultValueSql("'1970-01-01 00:00:01'");
 
-                    b.Property<DateTime?>("wimg_zrodlo_email_zewnetrzny_dzienny_licznik_maili_licznik")
-                        .HasColumnName("wimg_zrodlo_email_zewnetrzny_dzienny_licznik_maili_licznik")
-                        .HasColumnType("datetime");
+                    b.Property<int?>("wimg_zrodlo_email_zewnetrzny_dzienny_licznik_maili_licznik")
+                        .HasColumnName("wimg_zrodlo_email_zewnetrzny_dzienny_licznik_maili_licznik");
 
                     b.Property<int>("KonfiguracjaWersja")
                         .HasColumnName("KonfiguracjaWersja");
