@@ -33,7 +33,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                     XL_Fir_Guid = table.Column<string>(unicode: false, maxLength: 512, nullable: false),
                     XL_Fir_HashSum = table.Column<string>(unicode: false, maxLength: 128, nullable: false),
                     XL_Fir_Kod = table.Column<string>(unicode: false, maxLength: 20, nullable: true),
-                    XL_Fir_Logo = table.Column<byte[]>(type: "ntext", nullable: true),
+                    XL_Fir_Logo = table.Column<byte[]>(type: "varbinary(max)", nullable: true),
                     XL_Fir_Nazwa = table.Column<string>(unicode: false, maxLength: 255, nullable: true),
                     XL2_Baza = table.Column<string>(unicode: false, maxLength: 254, nullable: false),
                     XL_Agent = table.Column<string>(unicode: false, maxLength: 512, nullable: false),
@@ -191,7 +191,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                     // Every property here feeds the diff for later migrations. Its CLR type,
                     // length and required flag are what the next migration compares against, not
                     // the columns declared in Up.
-                    b.Property<int?>("DB_Company")
+                    b.Property<string>("DB_Company")
+                        .IsRequired()
                         .HasColumnName("DB_Company")
                         .HasMaxLength(512)
                         .IsUnicode(false);
@@ -232,7 +233,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
 
                     // Without an explicit column type, the provider's default mapping for the CLR
                     // type is what the next migration compares against.
-                    b.Property<bool>("XL_Dko_Faktoring")
+                    b.Property<byte>("XL_Dko_Faktoring")
                         .HasColumnName("XL_Dko_Faktoring");
 
                     // numeric(38,3) keeps 3 digits after the decimal point and up to 35 before it.
@@ -308,8 +309,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                         .HasColumnName("XL_Dko_RabatiDodatki")
                         .HasColumnType("numeric(18,2)");
 
-                    b.Property<byte?>("XL_Dko_SposobDostawy")
-                        .HasColumnName("XL_Dko_SposobDostawy");
+                    b.Property<string>("XL_Dko_SposobDostawy")
+                        .HasColumnName("XL_Dko_SposobDostawy")
+                        .HasMaxLength(4)
+                        .IsUnicode(false);
 
                     b.Property<int?>("XL_Dko_SposDostId")
                         .HasColumnName("XL_Dko_SposDostId");
@@ -355,8 +358,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                         .HasColumnName("XL_Dko_WartoscDet")
                         .HasColumnType("numeric(18,2)");
 
-                    b.Property<int?>("XL_Dko_WarunkiPlatKod")
-                        .HasColumnName("XL_Dko_WarunkiPlatKod");
+                    b.Property<string>("XL_Dko_WarunkiPlatKod")
+                        .HasColumnName("XL_Dko_WarunkiPlatKod")
+                        .HasMaxLength(4)
+                        .IsUnicode(false);
 
                     b.Property<int?>("XL_Dko_WplataGot")
                         .HasColumnName("XL_Dko_WplataGot");
@@ -381,17 +386,33 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
 
                     b.Property<byte[]>("XL_Fir_Logo")
                         .HasColumnName("XL_Fir_Logo")
-                        .HasColumnType("ntext");
+                        .HasColumnType("varbinary(max)");
 
                     b.Property<string>("XL_Fir_Nazwa")
                         .HasColumnName("XL_Fir_Nazwa")
                         .HasMaxLength(255)
                         .IsUnicode(false);
 
-                    b.Property<string>("XL_Dko_ObjectWersja")
-                        .HasColumnName("XL_Dko_ObjectWersja")
+                    b.Property<string>("XL_Fir_Kod")
+                        .HasColumnName("XL_Fir_Kod")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
+
+                    b.Property<string>("XL2_Baza")
+                        .IsRequired()
+                        .HasColumnName("XL2_Baza")
                         .HasMaxLength(254)
                         .IsUnicode(false);
+
+                    b.Property<int?>("XL2_Baza_Id")
+                        .HasColumnName("XL2_Baza_Id");
+
+                    b.Property<DateTime>("XL2_Data")
+                        .HasColumnName("XL2_Data")
+                        .HasColumnType("datetime");
+
+                    b.Property<bool>("XL2_Longin")
+                        .HasColumnName("XL2_Longin");
 
                     b.Property<Guid?>("XL_MagElem_Guid")
                         .HasColumnName("XL_MagElem_Guid");
