@@ -42,7 +42,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
                     RezerwacjaCzas = table.Column<DateTime>(type: "datetime", nullable: false),
                     ModyfikacjaCzas = table.Column<DateTime>(type: "datetime", nullable: false),
                     MaksymalnyCzasStudzienki = table.Column<int>(nullable: false, defaultValueSql: "48"),
-                    DteInternal = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "cast(newid() as varchar(20))"),
+                    DteInternal = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "left(cast(newid() as varchar(36)), 20)"),
                     DtePakiet = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "''")
                 },
                 constraints: table =>
