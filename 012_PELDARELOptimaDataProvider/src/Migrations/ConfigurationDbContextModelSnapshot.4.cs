@@ -227,8 +227,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                 // This is a filtered unique index, so uniqueness is only enforced on rows that
                 // satisfy the filter. Rows with a null ADIUid fall outside the index and may
-                // repeat the same Icon, Food and Symbol values.
-                b.HasIndex("Icon", "Food", "Symbol", "ADIUid")
+                // repeat the same Currency, Price and Symbol values.
+                b.HasIndex("Currency", "Price", "Symbol", "ADIUid")
                     .IsUnique()
                     .HasName("IX_Synchronizacja_Artykulow_Currency_Price_Symbol_ADIUid")
                     .HasFilter("([Currency] IS NOT NULL AND [Price] IS NOT NULL AND [Symbol] IS NOT NULL AND [ADIUid] IS NOT NULL)");
