@@ -128,7 +128,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .IsRequired()
                         .ValueGeneratedOnAdd()
                         .HasColumnName("PELDAREL_UUID")
-                        .HasDefaultValueSql("(suser_name())");
+                        .HasDefaultValueSql("(newid())");
 
                     // The table's primary key. Its value comes from the IDENTITY column, so
                     // callers leave Id unset on insert.
