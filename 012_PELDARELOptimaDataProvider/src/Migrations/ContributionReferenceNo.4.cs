@@ -594,13 +594,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "AntyEks",
                 column: "ENOVAPlatform");
 
-            // Unique across the four GID parts together, so the same GID value may repeat as long
-            // as GIDTyp, GIDFirma or GIDNumer differ. Inserting a second row with all four equal
+            // Unique across the three GID parts together, so the same GID value may repeat as long
+            // as GIDTyp or GIDNumer differ. Inserting a second row with all three equal
             // fails.
             migrationBuilder.CreateIndex(
                 name: "IX_AntyEks_GID",
                 table: "AntyEks",
-                columns: new[] { "GID", "GIDTyp", "GIDFirma", "GIDNumer" },
+                columns: new[] { "GID", "GIDTyp", "GIDNumer" },
                 unique: true);
 
             // At most one AntyEks row may exist per declaration number, declaration type and
