@@ -5,8 +5,6 @@ using Microsoft.EntityFrameworkCore.Metadata;
 using PELDAREL.OptimaDataProvider.Model;
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20200116134751_ContributionReferenceNo")]
     public partial class ContributionReferenceNo : Migration
     {
         /// <summary>
