@@ -209,7 +209,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     RbkOpeOpeModyfikacjaID = table.Column<int>(nullable: true),
                     RbkOpeCzyPodgladHasla = table.Column<bool>(nullable: false),
                     RbkOpeProfilUzytkownika = table.Column<byte>(nullable: false),
-                    RbkOpeOpeKodPokaz = table.Column<string>(maxLength: 5, unicode: false, nullable: false, defaultValueSql: "(CONVERT([nvarchar](5),dbo.SfcGetOpeKod([RbkOpeID]),(0)))")
+                    RbkOpeOpeKodPokaz = table.Column<string>(maxLength: 5, unicode: false, nullable: false, computedColumnSql: "(CONVERT([nvarchar](5),dbo.SfcGetOpeKod([RbkOpeID]),(0)))")
                 },
                 constraints: table =>
                 {
