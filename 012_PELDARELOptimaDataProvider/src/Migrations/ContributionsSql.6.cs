@@ -261,19 +261,19 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "ADM_CONTRIB_SAL",
                 columns: new[] { "NETTO_SAL_CODE", "S_CODE" });
 
-            // XDELETED_GUIDDTIME must be a column of the table by this point. CreateIndex fails on
+            // X_DELETED_GUIDDTIME must be a column of the table by this point. CreateIndex fails on
             // any name the CreateTable above did not produce.
             migrationBuilder.CreateIndex(
                 name: "xak5contribution",
                 table: "ADM_CONTRIBUTION",
-                column: "XDELETED_GUIDDTIME");
+                column: "X_DELETED_GUIDDTIME");
 
-            // Composite on XDELETED_GUIDDTIME then S_SURR_SOURCE_SSN. A seek needs the first
+            // Composite on X_DELETED_GUIDDTIME then S_SURR_SOURCE_SSN. A seek needs the first
             // column; the second only narrows within it.
             migrationBuilder.CreateIndex(
                 name: "xak4contribution",
                 table: "ADM_CONTRIBUTION",
-                columns: new[] { "XDELETED_GUIDDTIME", "S_SURR_SOURCE_SSN" });
+                columns: new[] { "X_DELETED_GUIDDTIME", "S_SURR_SOURCE_SSN" });
 
             // Unique over three columns, so an insert or update repeating an existing triple is
             // rejected. SQL Server treats NULLs as equal here, so two rows with the same first and
@@ -281,14 +281,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "xak1contribution",
                 table: "ADM_CONTRIBUTION",
-                columns: new[] { "X_ENTER_WORKSTATION", "XDELETED_GUIDDTIME", "S_SURR_SOURCE_TAXID" },
+                columns: new[] { "X_ENTER_WORKSTATION", "X_DELETED_GUIDDTIME", "S_SURR_SOURCE_TAXID" },
                 unique: true);
 
-            // Plain lookup index on S_CODE; duplicates are allowed.
+            // Plain lookup index on S_SAL_CODE; duplicates are allowed.
             migrationBuilder.CreateIndex(
                 name: "xak17Contribution",
                 table: "ADM_CONTRIBUTION",
-                column: "S_CODE");
+                column: "S_SAL_CODE");
 
             // Supports lookups of contributions by S_CASHIER. Rows with a NULL cashier are indexed
             // too.
@@ -365,7 +365,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "xak1Contribution",
                 table: "ADM_CONTRIBUTION",
-                columns: new[] { "S_WORKPLACE_NAME", "S_CODE", "S_DATA_CLASS" },
+                columns: new[] { "S_WORKPLACE_NAME", "S_SAL_CODE", "S_DATA_CLASS" },
                 unique: true);
 
             // Wide non-unique composite. Searches must fix S_WORKPLACE_NAME first to seek; later
@@ -381,7 +381,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "xak3contribution",
                 table: "ADM_CONTRIBUTION",
-                columns: new[] { "SXRECEIVER", "XDELETED_GUIDDTIME", "S_WORKPLACE_NAME_PART1" });
+                columns: new[] { "S_X_RECEIVER", "X_DELETED_GUIDDTIME", "S_WORKPLACE_NAME_PART1" });
         }
 
         /// <summary>
