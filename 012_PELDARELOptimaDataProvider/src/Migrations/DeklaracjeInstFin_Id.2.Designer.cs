@@ -26,7 +26,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("df_MagicznyNumer")
                         .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<decimal>("Modified")
+                    b.Property<System.DateTime>("Modified")
                         .HasColumnName("modified")
                         .HasColumnType("smalldatetime");
 
@@ -112,7 +112,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("dfIdentyfikator")
                         .HasDefaultValueSql("(newid())");
 
-                    b.Property<decimal>("datasrc")
+                    b.Property<System.DateTime>("datasrc")
                         .HasColumnName("datasrc")
                         .HasColumnType("smalldatetime");
 
@@ -174,7 +174,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .ValueGeneratedOnAdd()
                         .HasColumnType("numeric")
                         .HasColumnName("df_SKROT2_345_SWIFT")
-                        .HasDefaultValueSql("(newid())");
+                        .HasDefaultValueSql("((0))");
 
                     b.Property<short>("dfSKROT2_354_SWIFT")
                         .HasColumnName("df_SKROT2_354_SWIFT");
@@ -242,7 +242,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .IsUnique()
                         .HasName("IX_DaneFirm_dfSystemowyIdentyFirmySKROT2_354_SWIFT");
 
-                    b.ToTable("DaneFirm","[CDN.OptimaData_Software].[cdn]");
+                    b.ToTable("DaneFirm","cdn");
                 });
 #pragma warning restore 612, 618
         }
