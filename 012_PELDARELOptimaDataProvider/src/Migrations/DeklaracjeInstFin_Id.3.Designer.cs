@@ -262,7 +262,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     b.HasIndex("State")
                         .IsUnique()
-                        .HasFilter("[OrderToken] <> ''")
+                        .HasFilter("[Wersja] <> ''")
                         .HasName("UI_StanWysylki");
 
                     b.HasIndex("ResponseGroupID")
