@@ -19,6 +19,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // when this runs or be created by another migration.
             migrationBuilder.CreateTable(
                 name: "DeklaracjeInstFin",
+                schema: "PPK",
                 columns: table => new
                 {
                     DeklaracjaInstFin_Id = table.Column<int>(nullable: false)
@@ -43,7 +44,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Skladka_Stala = table.Column<byte>(nullable: false),
                     Skladka_Mniej_50 = table.Column<byte>(nullable: false),
                     Placa_E_PPK = table.Column<byte>(nullable: false),
-                    Wynagrodzenie_Brutto = table.Column<byte>(nullable: false),
+                    Wynagrodzenie_Brutto = table.Column<decimal>(nullable: false),
                     Podstawa_Naliczenia = table.Column<byte>(nullable: false),
                     Podstawa_Ryczaltu = table.Column<byte>(nullable: false),
                     Hidden = table.Column<byte>(nullable: false),
@@ -71,11 +72,43 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     DataRozwarcia = table.Column<DateTime>(nullable: true),
                     DataFirstTransfer = table.Column<DateTime>(nullable: false),
                     Stawka = table.Column<decimal>(nullable: false),
-                    SplataBrutto = table.Column<byte>(nullable: false),
-                    ZyskBufor = table.Column<byte>(nullable: false),
+                    SplataBrutto = table.Column<decimal>(nullable: true),
+                    ZyskBufor = table.Column<decimal>(nullable: false),
                     DataAktualizacjiDanych = table.Column<DateTime>(nullable: true),
                     DataZgonu = table.Column<DateTime>(nullable: true),
-                    DataRozpoczeciaStaly = table.Column<DateTime>(nullable: true)
+                    DataRozpoczeciaStaly = table.Column<DateTime>(nullable: true),
+                    DokumentFirstTransferGIDNumer = table.Column<int>(nullable: false),
+                    DataDokumentuOdwzorowania = table.Column<DateTime>(nullable: true),
+                    StawkaMniej50 = table.Column<decimal>(nullable: false),
+                    ChorobaZawodowa = table.Column<byte>(nullable: false),
+                    NaliczenieRyczalt = table.Column<byte>(nullable: false),
+                    TrybRozwarciaFaktyczny = table.Column<byte>(nullable: false),
+                    WymaganeSrodki = table.Column<byte>(nullable: false),
+                    Use2Etap = table.Column<byte>(nullable: false),
+                    StawkaRyczalt = table.Column<decimal>(nullable: false),
+                    StawkaSmall = table.Column<decimal>(nullable: false),
+                    StawkaStala = table.Column<decimal>(nullable: true),
+                    Ryczalt = table.Column<byte>(nullable: false),
+                    StatusPatnosciSplaty = table.Column<byte>(nullable: false),
+                    NKIDKraj = table.Column<int>(nullable: true),
+                    StatusPatnosciWyplata = table.Column<byte>(nullable: false),
+                    RefFK = table.Column<int>(nullable: false),
+                    DokumentFirstTransferUTGken = table.Column<byte>(nullable: true),
+                    StawkaStaleDataDo = table.Column<int>(nullable: true),
+                    DokumentFirstTransferUTGunieszkodzony = table.Column<byte>(nullable: true),
+                    DataSmierci = table.Column<DateTime>(nullable: true),
+                    RefFK_ID = table.Column<int>(nullable: false),
+                    DataStalegoOdsetka = table.Column<DateTime>(nullable: true),
+                    ZyskBuforOdsetki = table.Column<decimal>(nullable: false),
+                    DataDokumentuZwrotu = table.Column<DateTime>(nullable: false),
+                    PodstawaSkladki = table.Column<int>(nullable: false),
+                    SkladkaParacownikKal = table.Column<int>(nullable: false),
+                    DokumentFirstTransferData = table.Column<DateTime>(nullable: true),
+                    WyplataWspFaktyczny = table.Column<decimal>(nullable: false),
+                    NaliczenieRyczaltDataDo = table.Column<DateTime>(nullable: true),
+                    SkladkaPodstawaNaliczeniaStala = table.Column<decimal>(nullable: false),
+                    NaliczenieRyczaltDataOd = table.Column<DateTime>(nullable: true),
+                    dataStawka = table.Column<DateTime>(nullable: true)
                 },
                 constraints: table =>
                 {
@@ -93,7 +126,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(
-                name: "DeklaracjeInstFin");
+                name: "DeklaracjeInstFin",
+                schema: "PPK");
         }
 
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
@@ -106,7 +140,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.DeklaracjeInstFin", b =>
                 {
-                    // The snapshot lists many columns that Up does not create, among them
+                    // Up creates every column listed in the snapshot, among them
                     // DokumentFirstTransferGIDNumer, StawkaMniej50, ChorobaZawodowa, RefFK and
                     // dataStawka. Some shared columns also differ in type or nullability:
                     // Stawka_Osob is int here but decimal in Up, and Placa_E_PPK is int here but
@@ -360,9 +394,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasKey("DeklaracjaInstFin_Id")
                         .HasName("PK_DeklaracjeInstFin");
 
-                    // The snapshot maps this entity to the PPK schema, but the CreateTable call in
-                    // Up passes no schema, so the table is created in the connection's default
-                    // schema. The next migration compares against this snapshot, not against the
+                    // The snapshot maps this entity to the PPK schema, and the CreateTable call in
+                    // Up passes the same schema, so the table is created in PPK.
+                    // The next migration compares against this snapshot, not against the
                     // real database, so any difference between the two shows up there.
                     b.ToTable("DeklaracjeInstFin","PPK");
                 });
