@@ -20,8 +20,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // The old side is described as a nullable string so that EF can build the matching
-            // ALTER COLUMN. If this column is the primary key of DeklaracjeInstFin, SQL Server may
-            // refuse to alter it while the key constraint exists.
+            // ALTER COLUMN. The primary key of DeklaracjeInstFin is dropped around the change,
+            // since SQL Server refuses to alter a key column while the constraint exists.
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_DeklaracjeInstFin",
+                schema: "dbo",
+                table: "DeklaracjeInstFin");
+
             migrationBuilder.AlterColumn<int>(
                 name: "DeklaracjaInstFin_Id",
                 table: "DeklaracjeInstFin",
@@ -29,23 +34,41 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 nullable: false,
                 oldClrType: typeof(string),
                 oldNullable: true);
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_DeklaracjeInstFin",
+                schema: "dbo",
+                table: "DeklaracjeInstFin",
+                column: "DeklaracjaInstFin_Id");
         }
 
         /// <summary>
-        /// Reverses Up by turning the int column back into nullable text. Every stored number
-        /// becomes its decimal text, so 42 comes back as "42". Since nullable goes from false to
-        /// true, no row can fail this step.
+        /// Reverses Up by turning the int column back into text. Every stored number
+        /// becomes its decimal text, so 42 comes back as "42". The column stays non-null and every
+        /// number fits the restored width, so no row can fail this step.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // No length is given here, so the restored text column takes EF's default string
-            // mapping for SQL Server, not a fixed width.
+            // The restored text column takes the key width of 450, and the primary key is
+            // dropped around the change since SQL Server refuses to alter a key column.
+            migrationBuilder.DropPrimaryKey(
+                name: "PK_DeklaracjeInstFin",
+                schema: "dbo",
+                table: "DeklaracjeInstFin");
+
             migrationBuilder.AlterColumn<string>(
                 name: "DeklaracjaInstFin_Id",
                 table: "DeklaracjeInstFin",
                 schema: "dbo",
-                nullable: true,
+                maxLength: 450,
+                nullable: false,
                 oldClrType: typeof(int));
+
+            migrationBuilder.AddPrimaryKey(
+                name: "PK_DeklaracjeInstFin",
+                schema: "dbo",
+                table: "DeklaracjeInstFin",
+                column: "DeklaracjaInstFin_Id");
         }
 
         /// <summary>
