@@ -267,7 +267,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     RelationalPropertyBuilderExtensions.HasColumnName(
                         builder.Property<decimal>("KKwota"),
-                        "KwotaVAT");
+                        "KKwota");
 
                     RelationalPropertyBuilderExtensions.HasColumnName(
                         builder.Property<bool>("Alternatywny"),
@@ -355,7 +355,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     RelationalPropertyBuilderExtensions.HasColumnName(
                         builder.Property<decimal>("KKwota"),
-                        "KwotaVAT");
+                        "KKwota");
 
                     RelationalPropertyBuilderExtensions.HasColumnName(
                         builder.Property<bool>("Alternatywny"),
