@@ -212,7 +212,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "t_DokumentHaHePolozka",
                 columns: new[] { "IDHaHe", "Cesta" },
                 unique: true,
-                filter: "[IDHaHe] IS NULL");
+                filter: "[IDHaHe] IS NOT NULL");
         }
 
         /// <inheritdoc />
