@@ -33,6 +33,7 @@ IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE Table_Name = N'Dek
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE Table_Name = N'DekretFundsTransfer' AND Column_Name = N'ExcludedFromCitGfr')
 	ALTER TABLE DekretFundsTransfer ADD ExcludedFromCitGfr bit NOT NULL DEFAULT 0;
 	
+IF OBJECT_ID(N'[dbo].[WorkflowsSettingsCategory]', N'U') IS NULL
 CREATE TABLE [dbo].[WorkflowsSettingsCategory](
 	[ObjKey] [int] NOT NULL,
 	[Personalize] [tinyint] NOT NULL,
@@ -83,16 +84,11 @@ CREATE TABLE [dbo].[WorkflowsSettingsCategory](
 ";
 
         /// <summary>
-        /// Raw SQL runs first, and the modelled table definition follows in the same Up, so the
+        /// The modelled table definition is created first, and raw SQL follows in the same Up, so the
         /// order of these two steps is part of what the migration applies.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // MigrationBuilder.Sql passes the batch through as written, so the IF NOT EXISTS
-            // guards are evaluated on the server at migration time rather than by Entity
-            // Framework.
-            migrationBuilder.Sql(sql);
-
             // ObjKey is declared as a SQL Server identity column, so inserted rows receive their
             // key from the database and callers should not supply it.
             migrationBuilder.CreateTable(
@@ -148,6 +144,11 @@ CREATE TABLE [dbo].[WorkflowsSettingsCategory](
                     // no other column enforces uniqueness.
                     table.PrimaryKey("PK_WorkflowsSettingsCategory", x => x.ObjKey);
                 });
+
+            // MigrationBuilder.Sql passes the batch through as written, so the IF NOT EXISTS
+            // guards are evaluated on the server at migration time rather than by Entity
+            // Framework.
+            migrationBuilder.Sql(sql);
         }
 
         /// <summary>
