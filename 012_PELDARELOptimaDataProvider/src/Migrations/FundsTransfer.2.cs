@@ -13,15 +13,22 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     public partial class FundsTransfer : Migration
     {
         /// <summary>
-        /// Creates both tables and then their indexes. Each index needs its table to exist first,
+        /// Creates the tables and then their indexes. Each index needs its table to exist first,
         /// so the CreateIndex calls must stay after the CreateTable calls.
         /// </summary>
         protected override void Up( MigrationBuilder migrationBuilder )
         {
-            // Settings table for the external transfer service. Every column except the key is a
-            // nullable string with no length, so SQL Server stores them as nvarchar(max).
+            migrationBuilder.EnsureSchema(
+                name: "pracBase");
+
+            migrationBuilder.EnsureSchema(
+                name: "conT");
+
+            // Settings table for the external transfer service. Every column except the key and
+            // PPKTDTO is a nullable string with no length, so SQL Server stores them as nvarchar(max).
             migrationBuilder.CreateTable(
                 name: "PPKT_Fundstransfer",
+                schema: "pracBase",
                 columns: table => new
                 {
                     PPKTID = table.Column<long>(nullable: false)
@@ -30,6 +37,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     PPKTMPKName = table.Column<string>(nullable: true),
                     PPKTMPKPassword = table.Column<string>(nullable: true),
                     PPKTURL = table.Column<string>(nullable: true),
+                    PPKTDTO = table.Column<DateTime>(nullable: false),
                     PPKTVIESLogin = table.Column<string>(nullable: true),
                     PPKTVIESName = table.Column<string>(nullable: true),
                     PPKTVIESPassword = table.Column<string>(nullable: true)
@@ -44,6 +52,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // always get a value from the insert, or SQL Server rejects the row.
             migrationBuilder.CreateTable(
                 name: "TraPaMoneyTransferMappingSet",
+                schema: "pracBase",
                 columns: table => new
                 {
                     TSH_TshId = table.Column<int>(nullable: false)
@@ -62,6 +71,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     TSH_OperationSubnumberNre = table.Column<short>(nullable: true),
                     TSH_OperationCreationNre = table.Column<short>(nullable: true),
                     TSH_OperationUpdateNre = table.Column<short>(nullable: true),
+                    TSH_OperationMaxNre = table.Column<short>(nullable: true),
                     TSH_OperationSourceIdenty = table.Column<int>(nullable: true),
                     TSH_NumberFIFO = table.Column<short>(nullable: true),
                     TSH_AccountBankName = table.Column<string>(maxLength: 40, nullable: false),
@@ -106,7 +116,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     TSH_AccountBalanceDateClient = table.Column<string>(unicode: false, maxLength: 10, nullable: false),
                     TSH_TaxpayerNumberClient = table.Column<int>(nullable: true),
                     TSH_KPPInNumberClientBankN = table.Column<int>(nullable: true),
-                    TSH_BackOfficeReference = table.Column<string>(unicode: false, maxLength: 20, nullable: false),
+                    TSH_BackOfficeReference = table.Column<string>(unicode: false, maxLength: 36, nullable: true),
                     TSH_InternalNumberClient = table.Column<string>(unicode: false, maxLength: 20, nullable: false),
                     TSH_PreviousNumberClientDoc = table.Column<string>(unicode: false, maxLength: 20, nullable: false),
                     TSH_ClientDocDate = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "('1899-12-30 00:00:00')"),
@@ -117,6 +127,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     TSH_CommissionRecipient = table.Column<string>(maxLength: 40, nullable: false),
                     TSH_CountryCodeFormationClient = table.Column<string>(unicode: false, maxLength: 254, nullable: false),
                     TSH_AccountRegisterBankCode = table.Column<string>(maxLength: 40, nullable: false),
+                    TSH_WhoTook = table.Column<short>(nullable: false),
                     TSH_ImportDocumentIdenty = table.Column<int>(nullable: true),
                     TSH_DataIdenty = table.Column<int>(nullable: true),
                     TSH_OperationClientRate = table.Column<string>(maxLength: 20, nullable: false),
@@ -153,6 +164,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // second insert with NULL fails.
             migrationBuilder.CreateIndex(
                 name: "TRAPAMONEYTRANSFERMAPPINGSET$TRAPA_MONTRAN_ZO_UK",
+                schema: "pracBase",
                 table: "TraPaMoneyTransferMappingSet",
                 column: "TSH_OperationSourceIdenty",
                 unique: true);
@@ -160,6 +172,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // may lack a reference. Rows that do have one must each have a different value.
             migrationBuilder.CreateIndex(
                 name: "TRAPAMONEYTRANSFERMAPPINGSET$TRAPA_MONTRAN_OPTREF_UK",
+                schema: "pracBase",
                 table: "TraPaMoneyTransferMappingSet",
                 column: "TSH_BackOfficeReference",
                 unique: true,
@@ -167,12 +180,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // Plain lookup index on the import document id. Duplicates and NULLs are both allowed.
             migrationBuilder.CreateIndex(
                 name: "TRAPAMONEYTRANSFERMAPPINGSET$TRAPA_MONTRAN_IMPDOCID_FK_I",
+                schema: "pracBase",
                 table: "TraPaMoneyTransferMappingSet",
                 column: "TSH_ImportDocumentIdenty");
             // Unique over the whole table with no filter. Two records with the same
             // TSH_InternalNumberClient make the second insert fail with a duplicate key error.
             migrationBuilder.CreateIndex(
                 name: "TRAPAMONEYTRANSFERMAPPINGSET$TRAPA_MONTRAN_INNO_UK",
+                schema: "pracBase",
                 table: "TraPaMoneyTransferMappingSet",
                 column: "TSH_InternalNumberClient",
                 unique: true);
@@ -181,6 +196,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // alone cannot seek on it.
             migrationBuilder.CreateIndex(
                 name: "TRAPAMONEYTRANSFERMAPPINGSET$TRAPA_MONTRAN_NREMAXNRE_FK_I",
+                schema: "pracBase",
                 table: "TraPaMoneyTransferMappingSet",
                 columns: new[] { "TSH_OperationNre", "TSH_OperationSubnumberNre", "TSH_NumberFIFO" });
             // TSH_TshId is an identity and the primary key, so every row already differs in the
@@ -188,13 +204,43 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // ordered lookup over the first three columns.
             migrationBuilder.CreateIndex(
                 name: "TRAPAMONEYTRANSFERMAPPINGSET$TRAPA_MONTRAN_INNO_CL_DE_LI_UK",
+                schema: "pracBase",
                 table: "TraPaMoneyTransferMappingSet",
                 columns: new[] { "TSH_AccountInCompanyBankName", "TSH_OperationSourceIdenty", "TSH_InternalNumberClient", "TSH_TshId" },
                 unique: true);
+            migrationBuilder.CreateTable(
+                name: "PPKT_FTClient",
+                schema: "conT",
+                columns: table => new
+                {
+                    PPKCID = table.Column<long>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    PPKTID = table.Column<long>(nullable: false),
+                    PPKCN = table.Column<string>(nullable: true),
+                    PPKCNAME = table.Column<string>(nullable: true),
+                    PPKCDTO = table.Column<DateTime>(nullable: false),
+                    PPKSRC = table.Column<long>(nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PELDAREL_FTClient", x => x.PPKCID);
+                    table.ForeignKey(
+                        name: "FK_PPKT_FTClient_PPKT_Fundstransfer_PPKTID",
+                        column: x => x.PPKTID,
+                        principalSchema: "pracBase",
+                        principalTable: "PPKT_Fundstransfer",
+                        principalColumn: "PPKTID",
+                        onDelete: ReferentialAction.Cascade);
+                });
+            migrationBuilder.CreateIndex(
+                name: "IX_PELDAREL_FTClient_PPKTID",
+                schema: "conT",
+                table: "PPKT_FTClient",
+                column: "PPKTID");
         }
 
         /// <summary>
-        /// Down runs no operations. Reverting this migration leaves both tables and all indexes in
+        /// Down runs no operations. Reverting this migration leaves the tables and all indexes in
         /// the database.
         /// </summary>
         protected override void Down( MigrationBuilder migrationBuilder )
