@@ -78,8 +78,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             table.Property<int>("TrE_MasterTyp").HasColumnName("TrE_MasterTyp");
             table.Property<DateTime>("TrE_DataZatw").HasColumnName("TrE_DataZatw");
             table.Property<decimal>("TrE_Cena1").HasColumnName("TrE_Cena1");
-            table.Property<DateTime>("TrE_Cena2").HasColumnName("TrE_Cena2");
-            table.Property<decimal>("TrE_DataPrzyj").HasColumnName("TrE_DataPrzyj");
+            table.Property<decimal>("TrE_Cena2").HasColumnName("TrE_Cena2");
+            table.Property<DateTime>("TrE_DataPrzyj").HasColumnName("TrE_DataPrzyj");
             table.Property<string>("TrE_Cena").HasColumnName("TrE_Cena");
             table.Property<DateTime>("TrE_Termin").HasColumnName("TrE_Termin");
             table.Property<DateTime>("TrE_BlokadaRez").HasColumnName("TrE_BlokadaRez");
@@ -93,7 +93,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             table.Property<int?>("TrE_DostKraj").HasColumnName("TrE_DostKraj");
             table.Property<byte>("TrE_DostMiasto").HasColumnName("TrE_DostMiasto");
             table.Property<DateTime>("TrE_DostPrzew").HasColumnName("TrE_DostPrzew");
-            table.Property<decimal>("TrE_DostPrzewNazwa").HasColumnName("TrE_DostPrzewNazwa");
+            table.Property<string>("TrE_DostPrzewNazwa").HasColumnName("TrE_DostPrzewNazwa");
             table.Property<DateTime>("TrE_DostPrzewPrac").HasColumnName("TrE_DostPrzewPrac");
             table.Property<decimal>("TrE_RezRodzIlosc").HasColumnName("TrE_RezRodzIlosc");
             table.Property<int>("TrE_RezDataPotw").HasColumnName("TrE_RezDataPotw");
@@ -134,10 +134,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasColumnName("TrN_TrNId")
                 .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
             table.Property<string>("TrN_NumerPelny").HasColumnName("TrN_NumerPelny");
-            // Here TrN_Rodzaj is read as text, while the other header mappings read it as a
-            // number. The CLR type must fit what the column actually stores, or materialization
+            // Here TrN_Rodzaj is read as a number, as in the other header mappings. The CLR type
+            // must fit what the column actually stores, or materialization
             // fails.
-            table.Property<string>("TrN_Rodzaj").HasColumnName("TrN_Rodzaj");
+            table.Property<byte>("TrN_Rodzaj").HasColumnName("TrN_Rodzaj");
             table.Property<byte>("TrN_RodzSped").HasColumnName("TrN_RodzSped");
             table.Property<int?>("TrN_MgSpNumer").HasColumnName("TrN_MgSpNumer");
             table.Property<DateTime?>("TrN_TerminRealizacji").HasColumnName("TrN_TerminRealizacji");
@@ -183,8 +183,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             table.Property<byte?>("TrN_StanRealizacji").HasColumnName("TrN_StanRealizacji");
             table.Property<byte>("TrN_StanDokumentu").HasColumnName("TrN_StanDokumentu");
             table.Property<string>("TrN_GIDTyp").HasColumnName("TrN_GIDTyp");
-            table.Property<DateTime>("TrN_GIDFirma").HasColumnName("TrN_GIDFirma");
-            table.Property<DateTime>("TrN_GIDNumer").HasColumnName("TrN_GIDNumer");
+            table.Property<int>("TrN_GIDFirma").HasColumnName("TrN_GIDFirma");
+            table.Property<int>("TrN_GIDNumer").HasColumnName("TrN_GIDNumer");
             table.Property<int?>("TrN_NumerObcy").HasColumnName("TrN_NumerObcy");
             table.Property<string>("TrN_DataWprowadzenia").HasColumnName("TrN_DataWprowadzenia");
             table.Property<string>("TrN_DataKursu").HasColumnName("TrN_DataKursu");
