@@ -30,13 +30,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Company = table.Column<int>(nullable: true)
                         .Annotation("Relational:ColumnName", "company"),
                     Budget = table.Column<int>(nullable: true),
-                    BudgetType = table.Column<short>(nullable: true, computedColumnSql: "(case BudgetType when 0 then 'Przychody' when 1 then 'Rozchody' end)"),
+                    BudgetType = table.Column<short>(nullable: true),
                     TrnType = table.Column<int>(nullable: true),
-                    TrnSymbol = table.Column<string>(unicode: false, maxLength: 20, nullable: true, defaultValueSql: "(''))")
+                    TrnSymbol = table.Column<string>(unicode: false, maxLength: 20, nullable: true, defaultValueSql: "('')")
                         .Annotation("Relational:ColumnName", "TrnSymbol"),
                     TrnAccount = table.Column<string>(maxLength: 50, nullable: true)
                         .Annotation("Relational:ColumnName", "TrnAccount"),
-                    TrnTypeSymbol = table.Column<string>(unicode: false, maxLength: 20, nullable: true, defaultValueSql: "(''))")
+                    TrnTypeSymbol = table.Column<string>(unicode: false, maxLength: 20, nullable: true, defaultValueSql: "('')")
                         .Annotation("Relational:ColumnName", "TrnTypeSymbol"),
                     TrnTypeOffice = table.Column<string>(maxLength: 50, nullable: true)
                         .Annotation("Relational:ColumnName", "TrnTypeOffice"),
