@@ -94,8 +94,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     KGP_Alias = table.Column<string>(nullable: true),
                     KGP_Waluta = table.Column<string>(type: "char(3)", unicode: false, maxLength: 3, nullable: true),
                     KGP_KS_DokID = table.Column<int>(nullable: true),
-                    KGP_KwotaElem = table.Column<decimal>(type: "decimal", nullable: false),
-                    KGP_Kwota2Elem = table.Column<decimal>(type: "decimal", nullable: false),
+                    KGP_KwotaElem = table.Column<decimal>(type: "decimal(15,2)", nullable: false),
+                    KGP_Kwota2Elem = table.Column<decimal>(type: "decimal(15,2)", nullable: false),
                     KGP_OpeIDMod = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
@@ -122,7 +122,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     KGN_Numer = table.Column<int>(nullable: true),
                     KGN_SeriaNumerPelny = table.Column<string>(type: "varchar(31)", unicode: false, maxLength: 31, nullable: true),
                     KGN_NumerObcy = table.Column<string>(type: "varchar(26)", unicode: false, maxLength: 26, nullable: true),
-                    KGN_NumerCalkowity = table.Column<string>(type: "as(case when isnumeric([KGN_Numer]+'.')=(0) then [KGN_SeriaNumer]+'/'+[KGN_SeriaNumerPelny] else concat([KGN_SeriaNumer],'/',right([KGN_SeriaNumerPelny],[KGN_Numer])) end)", maxLength: 30, nullable: false),
+                    KGN_NumerCalkowity = table.Column<string>(computedColumnSql: "(case when isnumeric([KGN_Numer]+'.')=(0) then [KGN_SeriaNumer]+'/'+[KGN_SeriaNumerPelny] else concat([KGN_SeriaNumer],'/',right([KGN_SeriaNumerPelny],[KGN_Numer])) end)", maxLength: 30, nullable: false),
                     KGN_KEL_KELID = table.Column<int>(nullable: true),
                     KGN_KER_KERID = table.Column<int>(nullable: false),
                     KGN_GrupaSeriiID = table.Column<int>(nullable: false),
@@ -186,7 +186,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .Annotation("SqlServer:Clustered", false)
                 .Annotation("SqlServer:Unique", true)
                 .Annotation("SqlServer:Include", new[] { "KGN_FTransferNumerID" })
-                .Annotation("SqlServer:Filter", "(([KGN_NumberGenerator]<>'')/* AND [KGN_NumberGenerator]<>'AP' AND [KGN_NumberGenerato");
+                .Annotation("SqlServer:Filter", "(([KGN_NumberGenerator]<>'')/* AND [KGN_NumberGenerator]<>'AP' AND [KGN_NumberGenerato*/)");
 
             // Including KGN_SZF_ModID lets a query that filters by number and reads the module ID
             // be answered from this index alone.
