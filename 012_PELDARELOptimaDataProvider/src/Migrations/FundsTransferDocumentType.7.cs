@@ -328,7 +328,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     ZOF_ZrodloDataOpublikowania = table.Column<int>(nullable: false),
                     hma_Kontrahent = table.Column<string>(maxLength: 50, nullable: false),
                     hma_Opis = table.Column<string>(maxLength: 256, nullable: true),
-                    HM_X = table.Column<long>(rowVersion: true, nullable: true),
+                    HM_X = table.Column<long>(nullable: true),
                     hma_ZrodloGuid = table.Column<Guid>(nullable: false),
                     hmz_X = table.Column<long>(rowVersion: true, nullable: true)
                 },
@@ -447,7 +447,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "ZA_CE_PracadId_raNumer",
                 table: "CE_ZaliczkaTyp",
-                column: "ce_MagRDNumer");
+                column: "ce_MagMagRDNumer");
 
             // Same key as PODID_IDX, with line number and ce_PracadId carried at the leaf level.
             migrationBuilder.CreateIndex(
@@ -470,7 +470,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "ZaliczkaTyp_CE_Zrodlo_Top",
                 table: "CE_ZaliczkaTyp",
                 column: "ce_Zrodlo")
-                .Annotation("SqlServer:Include", new[] { "ce_OpeId", "ce_MagSeria", "ce_MagGrupaId", "ce_MagRDNumer", "ce_PracadId" });
+                .Annotation("SqlServer:Include", new[] { "ce_OpeId", "ce_MagSeria", "ce_MagGrupaId", "ce_MagMagRDNumer", "ce_PracadId" });
 
             // Carries the parent id and quantity, so quantity totals grouped by ce_PracadId can be
             // read from the index alone.
