@@ -123,7 +123,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     ON_RDKarta = table.Column<byte>(nullable: false),
                     ONS_WWWLogowanieProsteHaslo = table.Column<byte>(nullable: false, defaultValueSql: "((0))"),
                     ONS_WWWHaslo = table.Column<string>(unicode: false, maxLength: 127, nullable: false, defaultValueSql: "''"),
-                    ONS_WWWHaslo_DataAktualizacji = table.Column<DateTime>(type: "timestamp", nullable: false, defaultValueSql: "''"),
+                    ONS_WWWHaslo_DataAktualizacji = table.Column<DateTime>(type: "datetime", nullable: false, defaultValueSql: "''"),
                     ONS_WWWHaslo_Typ = table.Column<int>(nullable: false, defaultValueSql: "0"),
                     ONS_WWWHaslo_FormatHaszowania = table.Column<int>(nullable: false, defaultValueSql: "0"),
                     orn_OpiekF = table.Column<byte?>(nullable: false),
