@@ -46,9 +46,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key constraint takes the table's own name instead of a PK_ prefix. Any
+                    // The key constraint takes the table's name with a PK_ prefix. Any
                     // later migration that drops or renames this key has to use that exact name.
-                    table.PrimaryKey("eWebDaneDok", x => x.TW_ZIOMEK);
+                    table.PrimaryKey("PK_eWebDaneDok", x => x.TW_ZIOMEK);
                 });
 
             // Wide table whose column set does not follow the ExternalWarehouseDocument entity
@@ -65,7 +65,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     kurstimedate = table.Column<System.DateTime>(type: "datetime", nullable: true),
                     casstimedate = table.Column<System.DateTime>(type: "datetime", nullable: true),
                     Wkurstimedate = table.Column<System.DateTime>(type: "datetime", nullable: true),
-                    twpoz_kodTw = table.Column<string>(nullable: true),
+                    twpoz_kodTw = table.Column<string>(maxLength: 450, nullable: false),
                     uslIdent = table.Column<int>(nullable: true),
                     p_Nazwa1 = table.Column<string>(nullable: true),
                     np_nazwa1 = table.Column<string>(nullable: true),
@@ -76,12 +76,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     _uzZalId = table.Column<int>(nullable: true),
                     _umIdent = table.Column<int>(nullable: true),
                     _opercaty2 = table.Column<short>(nullable: false),
-                    _twpoz_cena = table.Column<decimal>(nullable: true),
-                    _twpoz_ilosc = table.Column<decimal>(nullable: true),
-                    _twpoz_cenaMinPrzeglad = table.Column<decimal>(nullable: true),
+                    _twpoz_cena = table.Column<decimal>(nullable: false),
+                    _twpoz_ilosc = table.Column<decimal>(nullable: false),
+                    _twpoz_cenaMinPrzeglad = table.Column<decimal>(nullable: false),
                     _usl_kod = table.Column<string>(nullable: true),
-                    _twpoz_GIDNumer = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    _twpoz_GIDNumer = table.Column<long>(nullable: false),
                     _twpar_ident = table.Column<int>(nullable: false),
                     _poz_cenyIdent = table.Column<int>(nullable: true),
                     wnt_netto = table.Column<decimal>(nullable: false),
@@ -103,10 +102,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Rozr_Nazwa = table.Column<string>(nullable: true),
                     Rozr_Zapis = table.Column<System.DateTime>(type: "datetime", nullable: true),
                     RoDo_GIDId = table.Column<int>(nullable: false),
-                    RoDo_GIDNumer = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    Zam_Id = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    RoDo_GIDNumer = table.Column<long>(nullable: false),
+                    Zam_Id = table.Column<int>(nullable: false),
                     Zam_Komunikat = table.Column<string>(nullable: false),
                     _konRokFin = table.Column<bool>(nullable: true),
                     _konRokObr = table.Column<bool>(nullable: true),
@@ -114,22 +111,19 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     _konOkrRozl = table.Column<bool>(nullable: true),
                     _dataWpr = table.Column<System.DateTime>(type: "datetime", nullable: false),
                     _dataMod = table.Column<System.DateTime>(type: "datetime", nullable: false),
-                    Wl_Id = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    Wl_Id = table.Column<long>(nullable: false),
                     Wl_nazwaWl = table.Column<string>(nullable: false),
                     Wl_wartSTR = table.Column<string>(nullable: true),
                     Wl_wartDec = table.Column<decimal>(nullable: true),
                     Wl_wartDdat = table.Column<System.DateTime>(nullable: true),
                     Wl_WeTime = table.Column<System.DateTime>(type: "datetime", nullable: false),
-                    PlP_ID = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    PlP_ID = table.Column<long>(nullable: false),
                     PlP_idSchemat = table.Column<int>(nullable: false),
                     PlP_KodFormatki = table.Column<int>(nullable: false),
                     PlP_WartSTR = table.Column<string>(nullable: true),
                     ResZrd_Nazwa1 = table.Column<string>(nullable: true),
                     ResZrd_Nazwa2 = table.Column<string>(nullable: true),
-                    Sl_ident = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    Sl_ident = table.Column<long>(nullable: false),
                     Sl_kwalifikator = table.Column<string>(nullable: true),
                     Sl_idModulu = table.Column<int>(nullable: false),
                     Sl_idSchemat = table.Column<int>(nullable: false),
@@ -166,7 +160,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     // The key lambda selects members of the anonymous column object, not the SQL
                     // column names. Renaming a member above without updating it here breaks the
-                    // migration. The constraint is named PK_eWebNakErpTW, unlike the table-named
+                    // migration. The constraint is named PK_eWebNakErpTW, like the PK_-prefixed
                     // keys elsewhere in this migration.
                     table.PrimaryKey("PK_eWebNakErpTW", x => new { x.twpar_ident, x.twpoz_kodTw, x._twpoz_cena, x._twpoz_ilosc, x._twpoz_cenaMinPrzeglad });
                 });
@@ -185,9 +179,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // As with eWebDaneDok, the key constraint carries the table name. Later
-                    // migrations must reference it that way.
-                    table.PrimaryKey("eWebPlatForm", x => x.PlP_ID);
+                    // As with eWebDaneDok, the key constraint carries the table name with a PK_
+                    // prefix. Later migrations must reference it that way.
+                    table.PrimaryKey("PK_eWebPlatForm", x => x.PlP_ID);
                 });
 
             // The dictionary table. Sl_nazwa1 is required and limited to 50 characters. Sl_dataOd,
@@ -220,8 +214,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key is named eWebSlownik, the same as the table.
-                    table.PrimaryKey("eWebSlownik", x => x.Sl_ident);
+                    // The key is named PK_eWebSlownik.
+                    table.PrimaryKey("PK_eWebSlownik", x => x.Sl_ident);
                 });
 
             // Closing records. Zam_Id is an int identity, unlike the long identities of the other
@@ -243,8 +237,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key constraint name equals the table name.
-                    table.PrimaryKey("eWebSystem", x => x.Zam_Id);
+                    // The key constraint name is the table name with a PK_ prefix.
+                    table.PrimaryKey("PK_eWebSystem", x => x.Zam_Id);
                 });
 
             // Property values: one row holds a name plus optional string, decimal and date values.
@@ -265,7 +259,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 constraints: table =>
                 {
                     // The key constraint is named after the table.
-                    table.PrimaryKey("eWebWlas", x => x.Wl_Id);
+                    table.PrimaryKey("PK_eWebWlas", x => x.Wl_Id);
                 });
 
             // Here the key column is created as Id. The model maps the key to _id_Zrodla, so the
@@ -283,8 +277,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key constraint takes the table name edtPodmiot.
-                    table.PrimaryKey("edtPodmiot", x => x.Id);
+                    // The key constraint takes the name PK_edtPodmiot.
+                    table.PrimaryKey("PK_edtPodmiot", x => x.Id);
                 });
 
             // The table name is created as DatWartoscNag. SQL Server name comparison follows the
@@ -319,8 +313,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // The key constraint is named DatWartoscNag, the same as the table.
-                    table.PrimaryKey("DatWartoscNag", x => x.NTW_Id);
+                    // The key constraint is named PK_DatWartoscNag.
+                    table.PrimaryKey("PK_DatWartoscNag", x => x.NTW_Id);
                 });
         }
 
