@@ -8,11 +8,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 {
     /// <summary>
     /// The Migration id orders this step by its timestamp prefix and is recorded in the migrations
-    /// history; DbContext ties it to CompanyDbContext.
+    /// history; DbContext ties it to CompanyDbContext. Both attributes are applied in the Designer file.
     /// </summary>
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20200707132049_IdConversion")]
-    public class IdConversion : Migration
+    public partial class IdConversion : Migration
     {
     }
 }
