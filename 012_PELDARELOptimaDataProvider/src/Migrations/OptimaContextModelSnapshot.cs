@@ -332,6 +332,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.Property<string>("User")
                         .HasColumnName("Uytkownik");
 
+                    b.HasKey("GetAchTableID");
+
                     // GetAchTable maps to dbo.GetAchTable.
                     b.ToTable("GetAchTable","dbo");
                 });
@@ -518,6 +520,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     b.Property<decimal>("ResidualValueAmount_4_2")
                         .HasColumnName("WartoscWykup4z2");
+
+                    b.HasKey("GetAchTableLineID");
 
                     // The table mapping to dbo.GetAchTableLine determines where EF Core reads and
                     // writes these lines.
