@@ -39,14 +39,14 @@ tpu.PPK_ID as PPK_Id
 ,tpu.PPK_DataStatusu
 ,tpu.PPK_UwagiWeryfikacji  
 ,case when (tpu.PPK_dataWysylaniapfr is not null and tpu.PPK_DataWynikZPFR is null) 
-	  or tpu.PPK_DataStatusu = (SELECT max(tpu.PPK_DataStatusu) FROM CDN.PpkUmowy AS tpu where tpu.PPK_PPK_ID = apo.PPK_PPK_ID and tpu.PPK_DataStatusu < apo.PPK_DataStatusu) 
+	  or tpu.PPK_DataStatusu = (SELECT max(t2.PPK_DataStatusu) FROM CDN.PpkUmowy AS t2 where t2.PPK_PPK_ID = tpu.PPK_PPK_ID and t2.PPK_DataStatusu < tpu.PPK_DataStatusu) 
 	  then 1 else 0 end as Nieokreslony
 from CDN.PPKUmowy AS tpu
 left outer join CDN.PPKUmowyO as pu on tpu.PPK_PPK_ID = pu.PPK_PPK_ID and tpu.PPK_DataStatusu = pu.PPK_DataStatusu
-JOIN CDN.PPK ON PPK_ID = tpu.PPK_PPK_ID
+JOIN CDN.PPK ON PPK.PPK_ID = tpu.PPK_PPK_ID
 LEFT OUTER JOIN CDN.Operatorzy AS IO ON IO.OpeNumerPPK = tpu.PPK_InsOpeNumerPPK
 LEFT OUTER JOIN CDN.Operatorzy AS CO ON CO.OpeNumerPPK = tpu.PPK_ModOpeNumerPPK
-JOIN CDN.OpeKonfig on oe.OpeKonfigId = Opekonfig_Id where pu.PPK_DataStatusu is null;", false);
+JOIN CDN.OpeKonfig AS oe on oe.OpeKonfigId = Opekonfig_Id where pu.PPK_DataStatusu is null;", false);
             // Nieokreslony here is 1 either when the contract was sent to PFR with no result date
             // yet while PPK_Status is 1, or when the status is 1 or 5 and the termination date is
             // null or not yet past. getdate() is read at query time, so the flag can change with
@@ -70,13 +70,13 @@ apu.PPK_ID as PPK_Id
 ,apu.PPK_StawkaDodatkowa 
 ,apu.PPK_WynikPPK as PPK_WynikPPK
 ,apu.PPK_DataStatusu as PPK_DataStatusu
-,Datyumowy.PPK_UwagiWeryfikacji  
+,apu.PPK_UwagiWeryfikacji  
 ,case when (apu.PPK_dataWysylaniapfr is not null and apu.PPK_DataWynikZPFR is null and apu.PPK_Status = 1)
   or (apu.PPK_DataStatusu = (SELECT max(PPK_DataStatusu) FROM CDN.PpkUmowy AS tpu where tpu.PPK_PPK_ID = apo.PPK_PPK_ID and tpu.PPK_DataStatusu < apo.PPK_DataStatusu) 
   and apu.PPK_Status in (1,5) and (apu.PPK_DataRozwiazaniaUmowyPPK is null or apu.PPK_DataRozwiazaniaUmowyPPK >=getdate())) then 1 else 0 end as Nieokreslony
 from CDN.PPKuMOWYAktualne as apu
 left outer join CDN.PPKUmowyAktualnaO as apo on apu.PPK_ID = apo.PPK_ID and apu.PPK_DataStatusu = apo.PPK_DataStatusu and apu.PPK_Status = apo.PPK_Status
-LEFT OUTER JOIN CDN.PPK ON PPK_ID = apu.PPK_PPK_ID
+LEFT OUTER JOIN CDN.PPK ON PPK.PPK_ID = apu.PPK_PPK_ID
 LEFT OUTER JOIN CDN.Operatorzy AS IO ON IO.OpeNumerPPK = apu.PPK_InsOpeNumerPPK
 LEFT OUTER JOIN CDN.Operatorzy AS CO ON CO.OpeNumerPPK = apu.PPK_ModOpeNumerPPK
 LEFT OUTER JOIN CDN.PPK AS U ON U.PPK_ID = apu.PPK_PPK_ID
