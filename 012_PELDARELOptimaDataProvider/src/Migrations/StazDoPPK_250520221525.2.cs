@@ -178,7 +178,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("Cnt_GlnKey")
                         .IsUnique()
                         .HasName("SLContra_Index_Numer")
-                        .HasFilter("([cnt_aosnumer]<>'')");
+                        .HasFilter("([Cnt_GLNKey]<>'')");
 
                     b.HasIndex("Cnt_Grupa")
                         .HasName("SLContra_Index_Ref_Grupa");
