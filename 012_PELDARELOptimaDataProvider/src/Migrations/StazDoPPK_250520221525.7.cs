@@ -167,9 +167,9 @@ entityTypeBuilder.Property<string>("Idoperatorminimalneuprawnienia").IsRequired(
 entityTypeBuilder.Property<byte>("Typminimalnejwielkoscilimitu").HasColumnName("typminimalnejwielkoscilimitu");
 entityTypeBuilder.Property<string>("Rolawizytowka").IsRequired().HasColumnName("rolawizytowka").HasMaxLength(51);
 // This is a computed column, so EF reads it back after every insert and update and never writes
-// it. It is built from [ID], so its value exists only after the identity has been assigned.
+// it. It is built from [id_rol], so its value exists only after the identity has been assigned.
 // Changing the SQL text changes the column definition in the database.
-entityTypeBuilder.Property<string>("Rolawizytowkacalaikodng").ValueGeneratedOnAddOrUpdate().HasComputedColumnSql("([dbo].[Rola.WizytowkaNG](0,(7009600),[ID]))").HasColumnName("rolawizytowkacalaikodng").HasMaxLength(51);
+entityTypeBuilder.Property<string>("Rolawizytowkacalaikodng").ValueGeneratedOnAddOrUpdate().HasComputedColumnSql("([dbo].[Rola.WizytowkaNG](0,(7009600),[id_rol]))").HasColumnName("rolawizytowkacalaikodng").HasMaxLength(51);
 entityTypeBuilder.Property<string>("Autysopid").IsRequired().HasColumnName("autysopid").HasMaxLength(20).IsUnicode(false);
 entityTypeBuilder.Property<byte>("Czyparamsutwrustawienia").HasColumnName("czyparamsutwrustawienia");
 entityTypeBuilder.Property<byte>("Czyparamsutwrdedykowane").HasColumnName("czyparamsutwrdedykowane");
