@@ -22,7 +22,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // join with the IS NULL test skips any row whose Id already matches a tabela_id in
             // ppk.tabela, so running this again adds no duplicates for ids already there. Every
             // copied row gets tabela_etat = 1.
-            migrationBuilder.Sql("Insert into ppk.tabela (tabela_id, tabela_data_do, tabela_data_od, tabela_osoba_id, tabela_typ_id, tabela_war, tabela_kwota, tabela_etat ) SELECT ROW_NUMBER() OVER(Order By sa.Tabela) + a.tabela_id, sa.DataDo as tabela_data_do, sa.DataOd as tabela_data_o, a.Tabela_osoba as tabela_osoba_id, sa.Typ as tabela_typ_id,sa.Stawka as tabela_war, sa.Kwota as tabela_kwota, 1 as tabela_etat  from sa_tabela sa left join ppk.tabela a on a.tabela_id=sa.Id WHERE sa.Typ IN (1,2,3) and sa.Frm=-1 AND sa.Del=0 AND (a.tabela_id IS NULL);", suppressTransaction: false);
+            migrationBuilder.Sql("Insert into ppk.tabela (tabela_id, tabela_data_do, tabela_data_od, tabela_osoba_id, tabela_typ_id, tabela_war, tabela_kwota, tabela_etat ) SELECT sa.Id as tabela_id, sa.DataDo as tabela_data_do, sa.DataOd as tabela_data_o, sa.Tabela as tabela_osoba_id, sa.Typ as tabela_typ_id,sa.Stawka as tabela_war, sa.Kwota as tabela_kwota, 1 as tabela_etat  from sa_tabela sa left join ppk.tabela a on a.tabela_id=sa.Id WHERE sa.Typ IN (1,2,3) and sa.Frm=-1 AND sa.Del=0 AND (a.tabela_id IS NULL);", suppressTransaction: false);
             // Updates in passes of 5000 rows until no row with Typ 1, 2 or 3 is left. Each pass
             // sets Typ to 4, so the matching set shrinks and the loop ends. Doing it in passes
             // keeps each UPDATE small, so one statement never holds locks on the whole table. This
