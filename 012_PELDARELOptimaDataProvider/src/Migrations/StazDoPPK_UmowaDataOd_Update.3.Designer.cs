@@ -135,7 +135,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("_Search_Name_Comp")
                         .HasName("_Search_Name_Comp");
 
-                    b.HasIndex("Sync", "WzorcowyFlag", "WysylkaId")
+                    b.HasIndex("Stan", "Witryna")
                         .HasName("cou_StanWitryna");
 
                     b.ToTable("cou", "CDN");
