@@ -35,8 +35,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
         // The foreign key is the PpkKod column on the seniority table, under the constraint name
         // given here.
-        entity.HasOne("Stanowisko", "Pracodawca")
-              .WithMany("StażDoPPK")
+        entity.HasOne("Pracownik", "Pracodawca")
+              .WithMany()
               .HasForeignKey("PpkKod").HasConstraintName("FK_StażDoPPK_PpkKod_Pracownik_Id");
 
         entity.HasOne("Stanowisko", "OkresyObowiazywaniaUmowyOUprawnieniuDoPPK")
