@@ -301,8 +301,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("DeP_PoczNazKrajNazwaID")
                         .HasName("OPT_DeklRPoczNazKrajNazwaID");
 
-                    b.HasIndex("DeP_SystemWersja")
-                        .IsUnique()
+                    b.HasIndex("DeP_TypDokumID")
                         .HasName("OPT_DeklRTypDokum");
 
                     b.HasIndex("DeP_PodOdlicznyKosztWaluta4", "DeP_PodOdlicznyKosztDok", "DeP_PodOdlicznyKosztWaluta3")
