@@ -17,24 +17,24 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // This marks seniority rows for the savings plan when the current year minus
-            // year(ENS_StazLata) is greater than 1. getdate() is read when the migration runs, so
+            // ENS_StazLata is greater than 1. getdate() is read when the migration runs, so
             // the set of rows matched depends on the run date, not on when the migration was
             // written. Passing false for suppressTransaction keeps all three statements inside the
             // migration's transaction, so a failure in any one of them rolls back the others.
-            migrationBuilder.Sql($"update pr_Skladnik_Staz set ENS_StazDoPPK = 1 where year(getdate()) - year(ENS_StazLata) > 1", false);
+            migrationBuilder.Sql($"update pr_Skladnik_Staz set ENS_StazDoPPK = 1 where year(getdate()) - ENS_StazLata > 1", false);
             // This fills ENS_UmowaDataOd only where it is null, so existing values are kept and a
             // second run changes nothing already filled. It builds a text value from the year
             // part, the month part and a literal '01' day, and SQL Server converts it implicitly
             // into the int column. The row filter repeats the age test from the statement above,
             // so only rows that statement can mark are touched. Each filled row also gets
             // ENS_statusrekordu = 4.
-            migrationBuilder.Sql($"update pr_Skladnik_Staz set ENS_UmowaDataOd = cast(ENS_StazLata as varchar(4))+cast(ENS_StazMiesiace as varchar(2))+'01', ENS_statusrekordu = 4 where ENS_UmowaDataOd is null and year(getdate()) - year(ENS_StazLata) > 1", false);
+            migrationBuilder.Sql($"update pr_Skladnik_Staz set ENS_UmowaDataOd = cast(ENS_StazLata as varchar(4))+right('0'+cast(ENS_StazMiesiace as varchar(2)),2)+'01', ENS_statusrekordu = 4 where ENS_UmowaDataOd is null and year(getdate()) - ENS_StazLata > 1", false);
             // This must run after the statement above, because it reads ENS_UmowaDataOd and only
             // acts where that value is not null. Rows filled a moment ago are therefore included.
             // Existing ENS_ZUS_MiesiacOd values are kept, since only null ones are written. The
-            // month is built from year() and month() of ENS_UmowaDataOd plus a literal '01', under
+            // month is built from the year and month parts of ENS_UmowaDataOd plus a literal '01', under
             // the same age filter, and the status is set to 4 as above.
-            migrationBuilder.Sql($"update pr_Skladnik_Staz set ENS_ZUS_MiesiacOd = cast(year(ENS_UmowaDataOd) as varchar(4))+cast(month(ENS_UmowaDataOd) as varchar(2))+'01', ENS_statusrekordu = 4 where ENS_ZUS_MiesiacOd is null and ENS_UmowaDataOd is not null and year(getdate()) - year(ENS_StazLata) > 1", false);
+            migrationBuilder.Sql($"update pr_Skladnik_Staz set ENS_ZUS_MiesiacOd = cast(ENS_UmowaDataOd / 10000 as varchar(4))+right('0'+cast(ENS_UmowaDataOd / 100 % 100 as varchar(2)),2)+'01', ENS_statusrekordu = 4 where ENS_ZUS_MiesiacOd is null and ENS_UmowaDataOd is not null and year(getdate()) - ENS_StazLata > 1", false);
         }
 
         /// <inheritdoc />
