@@ -217,10 +217,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasMaxLength(20)
                         .IsUnicode(false);
 
-                    b.Property<byte>(Constant.Plec)
+                    b.Property<byte?>(Constant.Plec)
                         .HasColumnName(Constant.PlecColumn);
 
-                    b.Property<byte>(Constant.StanCywilny)
+                    b.Property<byte?>(Constant.StanCywilny)
                         .HasColumnName(Constant.StanCywilnyColumn);
 
                     b.Property<string>(Constant.NazwCyww)
@@ -250,7 +250,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     b.Property<decimal>(Constant.OplataStalaProc)
                         .HasColumnName(Constant.OplataStalaProcColumn)
-                        .HasColumnType(Constant.Decimal182);
+                        .HasColumnType(Constant.Decimal162);
 
                     b.Property<byte>(Constant.PowrotDoSlubowania)
                         .HasColumnName(Constant.PowrotDoSlubowaniaColumn);
@@ -260,6 +260,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     b.Property<int?>(Constant.KTZ)
                         .HasColumnName(Constant.KTZColumn);
+
+                    b.Property<int?>(Constant.Index);
 
                     // For a required string with a SQL default, EF Core omits the column on insert
                     // when the property is null, and the database default fills it. After
@@ -273,23 +275,22 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasMaxLength(20)
                         .IsUnicode(false);
 
-                    // This has no IsUnicode(false), so EF Core treats it as nvarchar(50) with a
+                    // This has IsUnicode(false), so EF Core treats it as varchar(50) with a
                     // 50-character limit.
                     b.Property<string>(Constant.Pesel)
-                        .IsRequired()
+                        .IsRequired(false)
                         .ValueGeneratedOnAdd()
                         .HasColumnName(Constant.PeselColumn)
                         .HasDefaultValueSql(Constant.DefaultStringSql)
-                        .HasMaxLength(50);
+                        .HasMaxLength(50)
+                        .IsUnicode(false);
 
                     b.Property<int?>(Constant.Ubezpieczony)
                         .HasColumnName(Constant.UbezpieczonyColumn);
 
                     b.Property<string>(Constant.RokUrodzenia)
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
+                        .IsRequired(false)
                         .HasColumnName(Constant.RokUrodzeniaColumn)
-                        .HasDefaultValueSql(Constant.DefaultStringSql)
                         .HasMaxLength(20)
                         .IsUnicode(false);
 
@@ -317,7 +318,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.Property<decimal>(Constant.WznRentaTypB)
                         .ValueGeneratedOnAdd()
                         .HasColumnName(Constant.WznRentaTypBColumn)
-                        .HasColumnType(Constant.Decimal162)
+                        .HasColumnType(Constant.Decimal182)
                         .HasDefaultValueSql(Constant.WznRentaTypBDefault);
 
                     b.Property<short>(Constant.RokPod)
@@ -374,7 +375,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     // Filtered unique index. Only rows matching the filter text are checked for
                     // duplicates, and the filter string must match the one used in Up character
                     // for character or EF Core treats it as a changed index.
-                    b.HasIndex(Constant.IdenNumerPlatnika)
+                    b.HasIndex(Constant.Index)
                         .IsUnique()
                         .HasName(Constant.IX_Staz_PPK_Index)
                         .HasFilter(Constant.Roword_IsNotNull);
@@ -385,11 +386,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     // The column order in HasIndex is the index key order. Swapping entries
                     // describes a different index, even with the same set of columns.
-                    b.HasIndex(Constant.InwalidaI, Constant.KodUrzeduSkarbowego, Constant.RokPod, Constant.NIP)
+                    b.HasIndex(Constant.ImieNapiser, Constant.NazwiskoNapiser, Constant.KodUrzeduSkarbowego, Constant.NIP)
                         .IsUnique()
                         .HasName(Constant.IX_Staz_PPK_ImiaNazw);
 
-                    b.HasIndex(Constant.InwalidaI, Constant.RokPod, Constant.KodUrzeduSkarbowego, Constant.NIP)
+                    b.HasIndex(Constant.KodUrzeduSkarbowego, Constant.NazwiskoNapiser, Constant.ImieNapiser, Constant.NIP)
                         .IsUnique()
                         .HasName(Constant.IX_Staz_PPK_NazwiskoNapiser_KodUrzeduSkarbowego_ImieNapiser_NIP);
 
