@@ -227,10 +227,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "PK__KzdUzyt__3214EC07AC896F34",
                 table: "KzdUzyt");
             
-            migrationBuilder.DropColumn(
-                name: "Oceny",
-                table: "Pracownicy");
-            
             // Dropping the table discards every length-of-service report row stored in it. Running
             // Up again creates an empty table and does not bring the data back.
             migrationBuilder.DropTable(
