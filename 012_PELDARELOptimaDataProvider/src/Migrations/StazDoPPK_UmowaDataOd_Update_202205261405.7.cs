@@ -25,7 +25,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 				// The key is drawn from SQL Server's HiLo sequence, so EF reserves blocks of ids
 				// client-side before insert. Ids therefore rise but can have gaps between blocks.
 				entity.Property<int>("ID").ValueGeneratedOnAdd().HasColumnName("id")
-					.HasAnnotation("SqlServer:Identity", SqlServerValueGenerationStrategy.SequenceHiLo);
+					.HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
 				entity.Property<byte>("AktualnaZmienionaWartoscDlaWytypowanychRekordow").HasColumnName("AktualnaZmienionaWartoscDlaWytypowanychRekordow");
 				// Every decimal(15,2) column holds at most 13 integer digits and two fractional
 				// digits. For example, 12345.678 is stored as 12345.68, and a value of 10^13 or
