@@ -16,7 +16,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations {
             // source with the same value still resets the queue entry. Setting state to 0 marks
             // the employee's syncPPKQueue rows for resending. The reset is skipped when
             // PPKPracownikNieAktualny returns 1.
-            migrationBuilder.Sql("CREATE or alter  trigger CDN.PPK_UPD_PRACOWNIK ON CDN.KadryPlace AFTER  UPDATE AS BEGIN        SET NOCOUNT ON;        IF( Update(GRP_GrupId) OR Update(zrodlo_dod) ) AND  dbo.PPKPracownikNieAktualny(inserted.syncId) = 0           Update [dbo].[syncPPKQueue] set state = 0 where [Employee_$ID] = inserted.syncid   END");
+            migrationBuilder.Sql("CREATE or alter  trigger CDN.PPK_UPD_PRACOWNIK ON CDN.KadryPlace AFTER  UPDATE AS BEGIN        SET NOCOUNT ON;        IF( Update(GRP_GrupId) OR Update(zrodlo_dod) )           Update q set state = 0 FROM [dbo].[syncPPKQueue] q JOIN inserted ON q.[Employee_$ID] = inserted.syncid WHERE dbo.PPKPracownikNieAktualny(inserted.syncId) = 0   END");
             // Fires on both insert and update of contract rows. On INSERT, UPDATE(column) is true
             // for every column, so every new contract resets the queue. The join chain links each
             // affected contract through PLC_Id to KadryPlace, then through syncId to the queue, so
@@ -24,7 +24,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations {
             // rows locked by other sessions instead of waiting for them; employees whose rows are
             // locked at that moment are not reset. This trigger does not consult
             // PPKPracownikNieAktualny.
-            migrationBuilder.Sql("CREATE or alter TRIGGER[CDN].[PPK_UPD_PRACOWNIK_UMOWA] ON CDN.KadryPlaceUmowy after insert, update AS BEGIN SET NOCOUNT ON;Update p set state = 0 FROM [dbo].[syncPPKQueue] p join CDN.KadryPlace k on k.syncId = p.Employee_$ID JOIN inserted ON inserted.PLC_Id = k.PLC_Id with (READPAST)  WHERE(Update(UMW_TrwaleDo) OR Update(KwotaNetto) ) END");
+            migrationBuilder.Sql("CREATE or alter TRIGGER[CDN].[PPK_UPD_PRACOWNIK_UMOWA] ON CDN.KadryPlaceUmowy after insert, update AS BEGIN SET NOCOUNT ON;Update p set state = 0 FROM [dbo].[syncPPKQueue] p join CDN.KadryPlace k with (READPAST) on k.syncId = p.Employee_$ID JOIN inserted ON inserted.PLC_Id = k.PLC_Id  WHERE(Update(UMW_TrwaleDo) OR Update(KwotaNetto) ) END");
             // Returns 1 only when two things hold for the employee with this syncId. First, the
             // employee has a contract that is in force at GETDATE() (server local time): it
             // started on or before now, and is either permanent (UMW_TrwaleDo = 1) or ends on or
@@ -36,7 +36,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations {
             // Fires on insert and update of tax rows. Changing the relief id, the computed PIT
             // advance or the relief code resets the employee's queue entries to state 0, under the
             // same PPKPracownikNieAktualny = 0 condition as the pay trigger.
-            migrationBuilder.Sql("CREATE or alter  TRIGGER[CDN].[PPK_UPD_PRACOWNIK_Podatki] ON CDN.[KadryPlacePodatki] AFTER  insert, update AS BEGIN    SET NOCOUNT ON;        IF( Update(PPP_IdUlgaObl) OR Update(ZaliczkaOblPIT) OR Update(PPP_KodUlgi) )AND  dbo.PPKPracownikNieAktualny(inserted.syncId) = 0          Update [dbo].[syncPPKQueue] set state = 0  where [Employee_$ID] = inserted.syncid   END");
+            migrationBuilder.Sql("CREATE or alter  TRIGGER[CDN].[PPK_UPD_PRACOWNIK_Podatki] ON CDN.[KadryPlacePodatki] AFTER  insert, update AS BEGIN    SET NOCOUNT ON;        IF( Update(PPP_IdUlgaObl) OR Update(ZaliczkaOblPIT) OR Update(PPP_KodUlgi) )          Update q set state = 0 FROM [dbo].[syncPPKQueue] q JOIN CDN.KadryPlace k ON k.syncId = q.[Employee_$ID] JOIN inserted ON inserted.PLC_Id = k.PLC_Id WHERE dbo.PPKPracownikNieAktualny(k.syncId) = 0   END");
         }
 
         /// <inheritdoc />
@@ -367,11 +367,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations {
                 // = 1 or a null Procent are unconstrained by both.
                 b.HasIndex("Dzien_Id", "When")
                     .IsUnique()
-                    .HasFilter("[Inne] = 0  and [When] is not null and [Procent] is not null");
+                    .HasFilter("[Inne] = 0  and [Miesiac] is not null and [Procent] is not null");
 
                 b.HasIndex("Dzien_Id", "Swiadectwo_Id")
                     .IsUnique()
-                    .HasFilter("[Inne] = 0  and [When] is null and [Procent] is not null");
+                    .HasFilter("[Inne] = 0  and [Miesiac] is null and [Procent] is not null");
 
                 b.ToTable("DzienGodzin", "CDN");
             });
