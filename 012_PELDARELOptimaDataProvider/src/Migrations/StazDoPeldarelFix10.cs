@@ -348,7 +348,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     // the uniqueness check. Other rows may repeat ZodpPracovnik freely.
                     b.HasIndex("ZodpPracovnik")
                         .IsUnique()
-                        .HasFilter("([DopravaID] = 0 AND [ZucastnenecUliceVK] is not null)")
+                        .HasFilter("([DopravaID] = 0 AND [Zucastnenec_UliceVK] is not null)")
                         .HasName("UzemVK");
 
                     // The column order (ZakazkaKmen, SymbolOP, VlastnostUctaDH) decides which
