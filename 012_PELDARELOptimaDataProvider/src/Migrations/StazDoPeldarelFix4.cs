@@ -133,12 +133,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasForeignKey("OfferingSupplierCode", "CompanyCode")
                         .HasPrincipalKey("Code", "CompanyCode");
 
-                    // MaterialId is a single column but the principal key is the composite (Code,
+                    // MaterialId is paired with CompanyCode to match the composite principal key (Code,
                     // CompanyCode); the dependent and principal key sizes must match, so a change
                     // to either side here has to be mirrored on the other.
                     b.HasOne("PELDAREL.Data.Model.PELDARELMaterialRelated", "Material")
                         .WithMany("BuildMaterials")
-                        .HasForeignKey("MaterialId")
+                        .HasForeignKey("MaterialId", "CompanyCode")
                         .HasPrincipalKey("Code", "CompanyCode");
                 });
 
