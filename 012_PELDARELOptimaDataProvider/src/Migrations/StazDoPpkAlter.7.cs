@@ -161,7 +161,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
                     Stawka = table.Column<int>(nullable: false),
                     OperacjeOpisowa = table.Column<string>(type: "varchar(256)", nullable: false),
-                    OperacjeNumeryczna = table.Column<int>(type: "varchar(54)", nullable: false)
+                    OperacjeNumeryczna = table.Column<int>(nullable: false)
                 },
                 constraints: table =>
                 {
