@@ -54,7 +54,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     JRn_cJrnBan = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
                     JRn_cJrnCallerType = table.Column<int>(nullable: true, defaultValueSql: "((0))"),
                     JRn_cJrnHash = table.Column<string>(unicode: false, maxLength: 51, nullable: false),
-                    JRn_cJrnHashW = table.Column<string>(unicode: false, maxLength: 51, nullable: true, computedColumnSql: "(substring(dbo.pik_MD5_String(JRN_CHASHW),(1),(51)))"),
+                    JRn_cJrnHashW = table.Column<string>(unicode: false, maxLength: 51, nullable: true, computedColumnSql: "(substring(dbo.pik_MD5_String(JRn_cJrnHash),(1),(51)))"),
                     JRn_cJrnWydanieBankowe = table.Column<byte>(nullable: true, defaultValueSql: "((0))"),
                     JRn_cJrnTypSys = table.Column<short>(nullable: true, defaultValueSql: "((0))"),
                     JRn_NrPerDod = table.Column<int>(nullable: true),
