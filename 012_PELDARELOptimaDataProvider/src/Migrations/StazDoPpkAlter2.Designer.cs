@@ -65,7 +65,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasMaxLength(20)
                         .IsUnicode(false);
 
-                    b.Property<short>("IsBuyer")
+                    b.Property<short?>("IsBuyer")
                         .HasColumnName("IsOdbiorca");
 
                     b.Property<short?>("IsCompany")
