@@ -23,7 +23,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.Sql(@"
                 UPDATE pracEtaty 
                 SET endTM = CAST(YEAR(GETDATE()) as int)
-                where (YEAR(trEnd) is null and endTM is null) or endTM like '20%'
+                where YEAR(trEnd) is null and (endTM is null or endTM like '20%')
             ", false);
         }
 
