@@ -966,7 +966,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     b.HasIndex("EmployerId");
 
-                    b.HasIndex("OperationType", "OperationItemId");
+                    b.HasIndex("OperationId", "OperationItemId");
 
                     b.HasIndex("ProofOfProvidingEmployerServicePositionId");
 
