@@ -38,11 +38,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     EAX_OrderID = table.Column<string>(unicode: false, maxLength: 100, nullable: true),
                     EAX_ESklep = table.Column<bool>(nullable: false),
                     PKI_CreatedOn = table.Column<DateTime>(type: "date", nullable: false),
-                    PKI_CreatedBy = table.Column<int>(nullable: false, defaultValueSql: "(suser_sid())"),
+                    PKI_CreatedBy = table.Column<int>(nullable: false, defaultValueSql: "(user_id())"),
                     PKI_ModifiedOn = table.Column<DateTime>(type: "date", nullable: false),
-                    PKI_ModifiedBy = table.Column<int>(nullable: false, defaultValueSql: "(suser_sid())"),
+                    PKI_ModifiedBy = table.Column<int>(nullable: false, defaultValueSql: "(user_id())"),
                     PKI_Status = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "('Active')")
-                        .Annotation("SqlServer:IsSparse", true)
+                        .Annotation("SqlServer:IsSparse", false)
                 },
                 constraints: table =>
                 {
