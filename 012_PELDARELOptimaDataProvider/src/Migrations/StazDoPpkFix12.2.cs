@@ -150,9 +150,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // SaldaUrlopowe and WartosciEmerytalne both name their primary key PraKdr_PK.
-                    // SQL Server needs constraint names to be unique within a schema, so both
-                    // tables can be created only if each lands in a different schema.
+                    // SQL Server needs constraint names to be unique within a schema, so
+                    // WartosciEmerytalne names its primary key differently.
                     table.PrimaryKey("PraKdr_PK", x => x.PraKdr_PraKdrId);
                 });
 
@@ -177,10 +176,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // Shares the name PraKdr_PK with the key of SaldaUrlopowe. If the two tables
-                    // are in the same schema, this CreateTable fails and the tables created before
-                    // it remain, unless the migration runs inside a transaction.
-                    table.PrimaryKey("PraKdr_PK", x => x.PraKdr_PraKdrId);
+                    // Named apart from PraKdr_PK, the key of SaldaUrlopowe, so both tables can be
+                    // created in the same schema.
+                    table.PrimaryKey("PEC_PK", x => x.PraKdr_PraKdrId);
                 });
 
             // Pra_UsrIdW is nullable, but because Pra_PraId is part of the key, rows that differ
