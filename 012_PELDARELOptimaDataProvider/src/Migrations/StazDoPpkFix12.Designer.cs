@@ -237,7 +237,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasName("IX_sEmerytury_6");
 
             entity.HasIndex("StazObliczonyCalkAlt")
-                .IsUnique()
+                .IsUnique(false)
                 .HasName("IX_sEmerytury_7")
                 .HasFilter("[StazObliczonyCalkAlt] IS NOT NULL");
 
