@@ -6,8 +6,6 @@ using PELDAREL.OptimaDataProvider.Model;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20200319081455_StazDoPpkFix2")]
     public partial class StazDoPpkFix2 : Migration
     {
         /// <summary>
@@ -149,7 +147,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             // Adds a separate index on the key column, alongside the primary key created above.
             migrationBuilder.CreateIndex(
-                name: "PK_MpkCategory",
+                name: "IX_MpkCategory_IdKategoriPodzialu",
                 table: "MpkCategory",
                 column: "IdKategoriPodzialu");
 
@@ -174,7 +172,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             // A non-unique index for finding rows by RequestId.
             migrationBuilder.CreateIndex(
-                name: "PK_OptiStaVictoriaRequest",
+                name: "IX_OptiStaVictoriaRequest_RequestId",
                 table: "OptiStaVictoriaRequest",
                 column: "RequestId");
         }
