@@ -41,11 +41,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     StaDoSummarumStatusPowOdmowy2 = table.Column<decimal>(type: "money", nullable: false),
                     Stadow_wynikau = table.Column<int>(nullable: true),
                     Stadow_wynikuu = table.Column<int>(nullable: true),
-                    Sta_idwnio_flow = table.Column<string>(maxLength: 20, unicode: false, nullable: false),
-                    Sta_idzus_flow = table.Column<string>(maxLength: 50, nullable: false),
+                    Sta_idwnio_flow = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
+                    Sta_idzus_flow = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')"),
                     Stal_uid1 = table.Column<int>(nullable: true),
-                    Stal_uid3 = table.Column<string>(maxLength: 20, unicode: false, nullable: false),
-                    Stal_uid5 = table.Column<string>(maxLength: 50, nullable: false),
+                    Stal_uid3 = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
+                    Stal_uid5 = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')"),
                     Stas_bezskladkiemaster = table.Column<decimal>(type: "money", nullable: false),
                     Stas_bezskladkisolidarnosciowej = table.Column<decimal>(type: "money", nullable: true),
                     Stas_bpkwotadru = table.Column<decimal>(type: "money", nullable: false),
@@ -53,16 +53,16 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Stas_ckddatawygenerowania = table.Column<DateTime>(type: "datetime", nullable: false),
                     Stas_ckdstatusid = table.Column<int>(nullable: true),
                     Stas_ckdstatusopis = table.Column<string>(maxLength: 50, nullable: false),
-                    Stas_komkoszty = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_komkoszty = table.Column<decimal>(type: "money", nullable: true),
                     Stas_komprosta = table.Column<decimal>(type: "money", nullable: false),
                     Stas_nrrozl = table.Column<string>(maxLength: 50, nullable: false),
                     Stas_pkpwynikiem = table.Column<string>(unicode: false, maxLength: 3, nullable: false),
                     Stas_poltrakcie = table.Column<decimal>(type: "money", nullable: false),
                     Stas_przerwa = table.Column<decimal>(type: "money", nullable: false),
-                    Stas_roznicawyrcho = table.Column<decimal>(type: "money", nullable: false),
-                    Stas_skladkizus = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_roznicawyrcho = table.Column<decimal>(type: "money", nullable: true),
+                    Stas_skladkizus = table.Column<decimal>(type: "money", nullable: true),
                     Stas_suma = table.Column<decimal>(type: "money", nullable: false),
-                    Stas_sumabezb = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_sumabezb = table.Column<decimal>(type: "money", nullable: true),
                     Stas_sumahip = table.Column<decimal>(type: "money", nullable: false),
                     Stas_sumaspoleczne = table.Column<decimal>(type: "money", nullable: false),
                     Stas_swiadczeniaend = table.Column<decimal>(type: "money", nullable: false),
@@ -73,7 +73,25 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Stas_bpkid = table.Column<int>(nullable: true),
                     Stas_gid = table.Column<int>(nullable: false),
                     Stas_bd_symKwot = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "((0))"),
-                    Stas_bd_idWniosku0 = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')")
+                    Stas_bd_idWniosku0 = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')"),
+                    Stas_kwota01 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota02 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota03 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota04 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota05 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota06 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota07 = table.Column<decimal>(type: "money", nullable: true),
+                    Stas_kwota08 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota09 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota10 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota11 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota12 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota13 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota14 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_kwota15 = table.Column<decimal>(type: "money", nullable: false),
+                    Stas_ref1 = table.Column<int>(nullable: true),
+                    Stas_ref2 = table.Column<int>(nullable: true),
+                    Stas_ref3 = table.Column<int>(nullable: false)
                 },
                 constraints: table =>
                 {
@@ -123,6 +141,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
+                    table.PrimaryKey("PK_292_StazDoPpkSkladki", x => x.StaPPKSkladkaID);
                     // The column is a non-nullable int, so every row must point at an existing
                     // StaDoPPKId. Deleting the parent StazDoPpk row removes all of its rows here.
                     table.ForeignKey(
