@@ -12,15 +12,15 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     public partial class StazDoPpkFix3 : Migration
     {
         /// <summary>
-        /// Creates only PPK_PpkEmployees. The column names here follow the property names one for
-        /// one (for example CodeCity, IndividualAccountNumber), not the PPK_-prefixed names in the
-        /// target model below.
+        /// Creates only PPK_PpkEmployees. Where a column name differs from the property name (for
+        /// example CodeCity, IndividualAccountNumber), it is set with name: to the PPK_-prefixed
+        /// names in the target model below.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // Columns declared with nullable: false become NOT NULL. Every insert must therefore
-            // supply LastUpdateBy, PPK_DataOd, PPK_DataRej, PPK_Update and the non-nullable int
-            // codes, or SQL Server rejects the row. A default DateTime of 0001-01-01 falls outside
+            // supply LastUpdateBy, PPK_DataOd, PPK_DataRej and PPK_Update, or SQL Server rejects
+            // the row. A default DateTime of 0001-01-01 falls outside
             // the datetime range, so these columns are created as datetime2.
             migrationBuilder.CreateTable(
                 name: "PPK_PpkEmployees",
@@ -30,14 +30,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
                     LastUpdateBy = table.Column<int>(nullable: false),
                     Date = table.Column<DateTime>(nullable: true),
-                    Group = table.Column<byte>(nullable: true),
+                    Group = table.Column<byte>(name: "GrupaPłac", nullable: true),
                     WorkerSurname = table.Column<string>(nullable: true),
                     WorkerFirstName = table.Column<string>(nullable: true),
                     EmployeeCity = table.Column<string>(nullable: true),
                     EmployeeCompany = table.Column<string>(nullable: true),
                     VatIdentificator = table.Column<string>(nullable: true),
-                    ImieOjca = table.Column<string>(nullable: true),
-                    ImięMatki = table.Column<string>(nullable: true),
+                    ImieOjca = table.Column<string>(name: "PPK_ImieOjca", nullable: true),
+                    ImięMatki = table.Column<string>(name: "PPK_ImięMatki", nullable: true),
                     NazwaFirmy = table.Column<string>(nullable: true),
                     NazwaUrzękuSkarbowego = table.Column<string>(nullable: true),
                     PPK_DataOd = table.Column<DateTime>(nullable: false),
@@ -51,10 +51,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     PPK_NazwaRachunkuPPK = table.Column<string>(nullable: true),
                     PPK_RefNum = table.Column<string>(nullable: true),
                     PPK_Serwis = table.Column<string>(nullable: true),
-                    PPK_Serwis1 = table.Column<string>(nullable: true),
-                    PPK_Serwis2 = table.Column<string>(nullable: true),
-                    PPK_Serwis3 = table.Column<string>(nullable: true),
-                    PPK_Serwis3Text = table.Column<string>(nullable: true),
+                    PPK_Serwis1 = table.Column<string>(name: "PPK_ICPNameAddress", nullable: true),
+                    PPK_Serwis2 = table.Column<string>(name: "PPK_ICPNameAddress2", nullable: true),
+                    PPK_Serwis3 = table.Column<string>(name: "PPK_ICPNameAddress3", nullable: true),
+                    PPK_Serwis3Text = table.Column<string>(name: "PPK_ICPNameAddressText", nullable: true),
                     PPK_Status = table.Column<string>(nullable: true),
                     PPK_StatusFirmy = table.Column<string>(nullable: true),
                     PPK_SubserwisInterpretacja = table.Column<string>(nullable: true),
@@ -68,40 +68,40 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     PPK_WaznoscEwidencji = table.Column<string>(nullable: true),
                     SerwisText = table.Column<string>(nullable: true),
                     SerwisText2 = table.Column<string>(nullable: true),
-                    CodeCity = table.Column<string>(nullable: true),
-                    CompanyIdentificator = table.Column<string>(nullable: true),
-                    CountryCode = table.Column<string>(nullable: true),
-                    IndividualAccountNumber = table.Column<string>(nullable: true),
-                    Gender = table.Column<int>(nullable: true),
-                    Identificator = table.Column<string>(nullable: true),
-                    IsVisible = table.Column<int>(nullable: true),
-                    KodPpk = table.Column<string>(nullable: true),
-                    ModulFunkcji = table.Column<int>(nullable: true),
-                    NazwiskoRodowe = table.Column<string>(nullable: true),
-                    NrDokTozsamosci = table.Column<string>(nullable: true),
-                    NrRodzesztwa = table.Column<int>(nullable: true),
-                    NrSpoleczny = table.Column<string>(nullable: true),
-                    PESEL = table.Column<string>(nullable: true),
-                    PPK_DeklaracjaDoUmowy = table.Column<int>(nullable: false),
-                    PPK_DeklaracjaOobowiazkuZglRaty = table.Column<int>(nullable: false),
-                    PPK_KodInstytucji = table.Column<int>(nullable: false),
-                    PPK_KodRodzTozsamosci = table.Column<int>(nullable: false),
+                    CodeCity = table.Column<string>(name: "PPK_KodPocztowy", nullable: true),
+                    CompanyIdentificator = table.Column<string>(name: "PPK_NazwaGrupyPracownikow", nullable: true),
+                    CountryCode = table.Column<string>(name: "PPK_KodKraju", nullable: true),
+                    IndividualAccountNumber = table.Column<string>(name: "PPK_UseApp", nullable: true),
+                    Gender = table.Column<int>(name: "PPK_Plec", nullable: true),
+                    Identificator = table.Column<string>(name: "PPK_<brak>", nullable: true),
+                    IsVisible = table.Column<int>(name: "PPK_NumerGrupyPracownikow", nullable: true),
+                    KodPpk = table.Column<string>(name: "PPK_KodPpk", nullable: true),
+                    ModulFunkcji = table.Column<int>(name: "PPK_ModulFunkcji", nullable: true),
+                    NazwiskoRodowe = table.Column<string>(name: "PPK_NazwiskoRodowe", nullable: true),
+                    NrDokTozsamosci = table.Column<string>(name: "PPK_TresInstrukcji", nullable: true),
+                    NrRodzesztwa = table.Column<int>(name: "PPK_NrRodzesztwa", nullable: true),
+                    NrSpoleczny = table.Column<string>(name: "PPK_NrSpoleczny", nullable: true),
+                    PESEL = table.Column<string>(name: "PPK_PESEL", nullable: true),
+                    PPK_DeklaracjaDoUmowy = table.Column<int>(nullable: true),
+                    PPK_DeklaracjaOobowiazkuZglRaty = table.Column<int>(nullable: true),
+                    PPK_KodInstytucji = table.Column<int>(nullable: true),
+                    PPK_KodRodzTozsamosci = table.Column<int>(nullable: true),
                     PPK_KodStanowisk = table.Column<string>(nullable: true),
                     PPK_KwotaWplat = table.Column<decimal>(nullable: true),
-                    PPK_LiczbaPPKPrac = table.Column<int>(nullable: false),
-                    PPK_NumerArchiwalny = table.Column<int>(nullable: false),
+                    PPK_LiczbaPPKPrac = table.Column<int>(nullable: true),
+                    PPK_NumerArchiwalny = table.Column<int>(nullable: true),
                     PPK_Serwis3Id = table.Column<int>(nullable: true),
-                    PPK_DnEwidencjiLlpWod = table.Column<int>(nullable: false),
+                    PPK_DnEwidencjiLlpWod = table.Column<int>(nullable: true),
                     PPK_KodCountry = table.Column<int>(nullable: true),
                     PPK_KodWeryfUprawnPrac = table.Column<int>(nullable: true),
-                    PPK_KodWeryfUprawnPrac2 = table.Column<int>(nullable: false),
+                    PPK_KodWeryfUprawnPrac2 = table.Column<int>(nullable: true),
                     PPK_market = table.Column<string>(nullable: true),
                     Surname = table.Column<string>(nullable: true),
                     Name = table.Column<string>(nullable: true),
                     Street = table.Column<string>(nullable: true),
                     StreetNumbers = table.Column<string>(nullable: true),
                     RegonPrawy = table.Column<string>(nullable: true),
-                    RegonLewy = table.Column<string>(nullable: true)
+                    RegonLewy = table.Column<string>(name: "PPK_RegonLewy", nullable: true)
                 },
                 constraints: table =>
                 {
@@ -148,7 +148,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("Id")
                         .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
 
-                    // The property name here is GrupaPłac, while Up creates a column named Group.
+                    // The property name here is GrupaPłac, and Up creates a column named GrupaPłac.
                     // The snapshot refers to a column GrupaPłac.
                     b.Property<byte?>("GrupaPłac")
                         .HasColumnName("GrupaPłac");
@@ -422,7 +422,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     // In this model PPK_KodInstytucji and PPK_KodRodzTozsamosci are int?, so a
                     // worker row may leave them null. The PPK_PpkEmployees table created in Up
-                    // declares them NOT NULL.
+                    // also allows them to be null.
                     b.Property<int?>("PPK_KodInstytucji")
                         .HasColumnName("PPK_KodInstytucji");
 
