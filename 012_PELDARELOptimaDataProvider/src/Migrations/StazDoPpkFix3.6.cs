@@ -155,14 +155,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 unique: true,
                 filter: "[NumerId] IS NOT NULL");
 
-            // OsNazwisko is unique and has no filter, and the column is non-nullable. Two staging
-            // rows with the same value make the insert fail, so the loader has to remove
-            // duplicates before it writes.
+            // OsNazwisko is non-unique and has no filter, and the column is non-nullable. Several
+            // staging rows may share the same surname.
             migrationBuilder.CreateIndex(
                 name: "IX_PPK_51SL_PRACOWNICY_SPEC_TEMP_OsNazwisko",
                 table: "PPK_51SL_PRACOWNICY_SPEC_TEMP",
                 column: "OsNazwisko",
-                unique: true);
+                unique: false);
         }
         /// <summary>
         /// Down only drops the two tables and does not recreate them, so rolling back this
