@@ -33,7 +33,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Ppk = table.Column<byte>(nullable: false),
                     IdDokumentu = table.Column<int>(nullable: true),
                     DokVatId = table.Column<short>(nullable: false),
-                    DokRodzaj = table.Column<byte>(nullable: false),
+                    DokRodzaj = table.Column<short>(nullable: false),
                     ElementId = table.Column<int>(nullable: true),
                     PozycjaId = table.Column<short>(nullable: true),
                     DataWystawienia = table.Column<DateTime>(type: "datetime", nullable: true),
@@ -121,7 +121,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Ulica = table.Column<string>(maxLength: 40, nullable: false),
                     Nr = table.Column<string>(maxLength: 10, nullable: false),
                     LokalKontakt = table.Column<string>(maxLength: 10, nullable: false),
-                    AdresDostawyMiasto = table.Column<string>(maxLength: 10, nullable: false),
+                    AdresDostawyMiasto = table.Column<string>(maxLength: 30, nullable: false),
                     AdresDostawyKodPocztowy = table.Column<string>(maxLength: 10, nullable: false),
                     AdresDostawyUlica = table.Column<string>(maxLength: 40, nullable: false),
                     AdresDostawyNr = table.Column<string>(maxLength: 40, nullable: false),
@@ -146,15 +146,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     table.PrimaryKey("PK_TrailerLog_Id", x => x.Id);
                 });
 
-            // This unique index has no filter, and SQL Server counts NULLs as equal in a unique
-            // index. So ElementId, although nullable, can be NULL in only one row, and each
-            // non-null value can appear only once.
+            // This index is not unique, so ElementId can be NULL in many rows and each non-null
+            // value can appear more than once.
             migrationBuilder.CreateIndex(
                 name: "ukTrailerLogMasterId",
                 schema: "dbo",
                 table: "TrailerLog",
                 column: "ElementId",
-                unique: true);
+                unique: false);
 
             // The filter applies uniqueness only to rows where both ElementId and PozycjaId are
             // set. Rows with either one NULL are not checked by this index.
@@ -162,7 +161,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "ukTrailerLogMasterIdDetailId",
                 schema: "dbo",
                 table: "TrailerLog",
-                column: "ElementId",
+                columns: new[] { "ElementId", "PozycjaId" },
                 unique: true,
                 filter: "([ElementId] IS NOT NULL AND [PozycjaId] IS NOT NULL)");
 
