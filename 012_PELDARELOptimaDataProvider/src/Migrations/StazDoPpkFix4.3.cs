@@ -262,9 +262,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 b.Property<string>("BuildingNumber")
                     .HasColumnName("NumerDomu");
 
-                // BankAccountNumberIBAN is stored as int?, separately from the string account
+                // BankAccountNumberIBAN is stored as a string, separately from the account
                 // number in NrRachunku.
-                b.Property<int?>("BankAccountNumberIBAN")
+                b.Property<string>("BankAccountNumberIBAN")
                     .HasColumnName("NrRachunkuIBAN");
 
                 b.Property<string>("FlatNumber")
