@@ -10,7 +10,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20200323124455_StazDoPpkFix4")]
-    public class StazDoPpkFix4 : Migration
+    public partial class StazDoPpkFix4 : Migration
     {
     }
 }
