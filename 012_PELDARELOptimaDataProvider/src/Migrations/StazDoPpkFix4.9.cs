@@ -212,7 +212,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "IX_BubEPPKEmpActions",
                 table: "BubEPPKEmpActions",
-                column: "BubPPKEmp.Id")
+                column: "Id_BUBPPKEmp")
                 .Annotation("SqlServer:Online", true);
 
             migrationBuilder.CreateIndex(
