@@ -132,7 +132,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // Computed on the server on every insert and update. EF never writes this column and
             // reads it back after saving. When ElementAdddatetime is null, datalength yields null
             // and ISNULL turns the result into 0.
-            entity.Property<string>("CDN_OpeIdM")
+            entity.Property<int>("CDN_OpeIdM")
                 .ValueGeneratedOnAddOrUpdate()
                 .HasColumnName("CDN_OpeIdM")
                 .HasComputedColumnSql("ISNULL(CONVERT(int,REPLACE(REPLACE(REPLACE(REPLACE(datalength(ElementAdddatetime),1,'-'),'-',''),6,'0'),' ','0')),0)")
