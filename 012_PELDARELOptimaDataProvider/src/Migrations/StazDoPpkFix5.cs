@@ -45,11 +45,11 @@ BEGIN
                         LEFT OUTER JOIN CDN.TwrCeny(nolock) J ON J.TwC_TwrId=ZP.ZAM_TwrId and J.TwC_TypCenyId=48
                         LEFT OUTER JOIN cdn.KursyWalut(nolock) R ON J.TwC_WalId=R.TWK_TwrID and R.TWK_DataKursu=convert(VARCHAR(10),convert(datetime,ZN.ZAM_DataRealizacji,102),112)
                         where ZP.ZAM_TyzbGrupaMinorId in (SELECT TyTp_TypId FROM [ppk_StazDoPpk] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId)
-                          AND MM.MAG_MagId=(SELECT TyTp_TypId FROM [ppk_StazDoPpkGrupy] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId ) 
+                          AND MM.MAG_MagId IN (SELECT TyTp_TypId FROM [ppk_StazDoPpkGrupy] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId ) 
                           AND SUR.pslp_BO_ZAMZId > 0 AND ist_kosztprzedzialowy=1
   GROUP BY ZP.ZAM_TyzbGrupaMinorId,MM.MAG_MagId,ZP.ZAM_TwrId,SUR.pslp_BO_DEKLId,pslp_BO_DEKZNumer,pslp_BO_DEKZId,ZN.ZAM_Id,ZP.ZAM_Zrodlo,ZP.ZAM_Lp,ZP.ZAM_Ilosc,ZP.ZAM_IloscMag,MM.MAG_Koszt,MM.MAG_StanPrzedzialowy,MM.MAG_KosztPrzedzialowy,IST_MAG_KOSZT)
 from ppk_StazDoPpk Surowce
-WHERE Surowce.PSLp_BO_DEKLId = (SELECT TyTp_TypId FROM [ppk_StazDoPpkGrupy] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId)
+WHERE Surowce.PSLp_BO_DEKLId IN (SELECT TyTp_TypId FROM [ppk_StazDoPpkGrupy] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId)
 AND Surowce.pslp_BO_ZAMZId > 0
 AND Surowce.ist_kosztprzedzialowy = 1;
 
@@ -70,7 +70,7 @@ BEGIN
    
   --zapis wartoœci KR z zestawieñ KR Nazwa = Domyœlna
   UPDATE ppk_StazDoPpkGrupyRol set pslpgr_Wartosc=
-(Select  SUM(case when ZPGRr.PSZZKR_TRYB = 1 then isnull(MZPGRr.PSPZKR_SKALA, 2)*(case when IST_MAG_KOSZT=1 THEN MM.MAG_Koszt else case when IST_MAG_KOSZT=2 then MM.MAG_StanPrzedzialowy else MM.MAG_KosztPrzedzialowy end END) else isnull(MZPGRr.PSPZKR_SKALA, 2)/1000 end) as Wartosc
+(SELECT SUM(KR.Wartosc) FROM (Select  SUM(case when ZPGRr.PSZZKR_TRYB = 1 then isnull(MZPGRr.PSPZKR_SKALA, 2)*(case when IST_MAG_KOSZT=1 THEN MM.MAG_Koszt else case when IST_MAG_KOSZT=2 then MM.MAG_StanPrzedzialowy else MM.MAG_KosztPrzedzialowy end END) else isnull(MZPGRr.PSPZKR_SKALA, 2)/1000 end) as Wartosc
 from CDN.ppk_StazDoPpkGrupyRol ZPGRr
 inner join CDN.ppk_SurMaterialowyZestawienieKR ZPGR on ZPGR.PSZZKR_TYP=ZPGRr.PSZZKR_TYP and ZPGR.PSZZKR_ID=ZPGRr.PSZZKR_ID 
 left join CDN.ppk_SurMaterialowyPozycjeZestawieniaKR MZPGRr on ZPGRr.PSZZKR_TYP = MZPGRr.PSPZKR_TYP and ZPGRr.PSZZKR_ID = MZPGRr.PSPZKR_ID
@@ -80,8 +80,8 @@ inner join CDN.TwrGrupy (nolock) ON TwrGrupy.Grp_TypId=1 and Zam.pslp_BO_TwgZrdN
 inner join CDN.Magazyny (nolock) Mag ON Mag.Mag_Numer=TwrGrupy.Grp_Lp 
 Left Outer join CDN.MMZapis (nolock) MM ON Mag.Mag_MagId=MM.MAG_MagId and MM.MAG_MmKod=0 and Zam.pslp_BO_MMNumer=MM.MAG_ZrdNumer and Zam.pslp_BO_MMLp=MM.MAG_Lp and Zam.pslp_BO_MMObNumer=MM.MAG_ObrNumer
 WHERE Zam.pslp_ID=ppk_StazDoPpkGrupyRol.pslpgr_lp
-GROUP BY ZPGR.PSZZKR_TYP, ZPGR.PSZZKR_ID,MM.MAG_Zrodlo,MM.MAG_MagId,Zam.pslp_BO_MMNumer,Zam.pslp_BO_MMLp,MM.MAG_ZrdNumer,MM.MAG_Lp,MM.MAG_ObrNumer,Zam.pslp_BO_DEKZId,Zam.pslp_BO_MMId)
-WHERE pslpgr_typ=(6100 or 6086 or 6101) AND EXISTS(select * from CDN.ppk_StazDoPpkGrupyRol ZPGRr
+GROUP BY ZPGR.PSZZKR_TYP, ZPGR.PSZZKR_ID,MM.MAG_Zrodlo,MM.MAG_MagId,Zam.pslp_BO_MMNumer,Zam.pslp_BO_MMLp,MM.MAG_ZrdNumer,MM.MAG_Lp,MM.MAG_ObrNumer,Zam.pslp_BO_DEKZId,Zam.pslp_BO_MMId) KR)
+WHERE pslpgr_typ in (6100,6086,6101) AND EXISTS(select * from CDN.ppk_StazDoPpkGrupyRol ZPGRr
 inner join CDN.ppk_SurMaterialowyZestawienieKR ZPGR on ZPGR.PSZZKR_TYP=ZPGRr.PSZZKR_TYP and ZPGR.PSZZKR_ID=ZPGRr.PSZZKR_ID 
 inner join CDN.ppk_StazDoPpkGrupyMag ZM on ZM.PSM_TYP=ZPGR.PSZZKR_TYP and ZM.PSM_ID=ZPGR.PSZZKR_ID 
 inner join CDN.ppk_StazDoPpk Zam on Zam.pslp_Typ=ZPGRr.PSZZKR_TYP and Zam.pslp_ID=ZPGRr.PSZZKR_ID 
