@@ -202,7 +202,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("CSR_PKeuc_KsiegaMarzRabGlowna", x => x.CSRId);
+                    table.PrimaryKey("CSR_PKeuc_KsiegaMarzRabGlownaPraca", x => x.CSRId);
                 });
 
             // All date columns except the create and modify times are nullable. The two
