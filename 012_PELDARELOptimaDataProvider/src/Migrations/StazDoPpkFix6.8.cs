@@ -44,12 +44,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 nullable: false,
                 defaultValueSql: "('No status')");
 
-            // Non-nullable with no default, so EF Core fills existing rows with the CLR default 0
+            // Non-nullable with default 0, so existing rows are filled with 0
             // when the column is added to a populated table.
             migrationBuilder.AddColumn<int>(
                 name: "RecordCount",
                 table: "PPK_Dok_Trans_Status",
-                nullable: false);
+                nullable: false,
+                defaultValue: 0);
 
             // Nullable so that top-level statuses, and all rows existing before this step, have no
             // parent.
