@@ -18,8 +18,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             // Raw SQL, so EF does not track this column change as a model operation. The column is
-            // nullable, so existing rows receive NULL and the ALTER succeeds on a non-empty table.
-            migrationBuilder.Sql(@"ALTER TABLE PPK_setEmployeeTime_dekretacja ADD ecf_id int NULL;");
+            // an identity, so existing rows receive generated values and the ALTER succeeds on a
+            // non-empty table.
+            migrationBuilder.Sql(@"ALTER TABLE PPK_setEmployeeTime_dekretacja ADD ecf_id int IDENTITY NOT NULL;");
             // Runs only after the ALTER above has added ecf_id. It is a separate Sql call, so SQL
             // Server compiles it as its own batch and the new column can already be resolved. In
             // one batch together with the ALTER, the reference to ecf_id would fail at compile
