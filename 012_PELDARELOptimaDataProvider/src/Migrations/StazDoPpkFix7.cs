@@ -47,7 +47,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             modelBuilder
                 .HasAnnotation("ProductVersion", "2.2.2-servicing-10034")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("Relational:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
+                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
 
             // Every Id marked ValueGeneratedOnAdd with IdentityColumn becomes an IDENTITY column,
             // so the server assigns the value on insert and callers leave it unset.
