@@ -223,10 +223,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("DocumentName")
                         .IsUnique()
                         .HasName("IX_T_PPK_Employees2Period_NAZWA")
-                        .HasFilter("([NAZWA]='')");
+                        .HasFilter("([NAZWA]<>'')");
 
                     b.HasIndex("EmploymentStart")
-                        .IsUnique()
+                        .IsUnique(false)
                         .HasName("IX_T_PPK_Employees2Period_OKRESOD");
 
                     b.HasIndex(new[] { "_2008PC", "EmploymentEnd", "_2008Count", "EmploymentStart" })
