@@ -562,7 +562,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "IX_ATK_PPK_NEW_CdN_Handlowiec_S_Id_Ops_Id",
                 schema: "PPK",
                 table: "ATK_PPK_NEW",
-                columns: new[] {"CdN_Handlowiec", "S_Id", "Ops_Id"}
+                columns: new[] {"CdN_Handlowiec", "CdN_SzablonZlecenie", "CdN_OpsId"}
             );
 
             // Lookups by CdN_PprID alone. This overlaps with the leading column of the PAY
@@ -724,6 +724,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.Property<short?>("Ops_Alias")
                         .HasColumnName("CdN_OpsAlias");
 
+                    b.Property<short?>("Ops_Id")
+                        .HasColumnName("CdN_OpsId");
+
                     b.Property<decimal>("RazemNetto")
                         .HasColumnName("CDN_RazemNetto")
                         .HasColumnType("decimal(20,2)");
@@ -767,16 +770,16 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasKey("Id")
                         .HasName("CdN_IdATK");
 
-                    b.HasIndex("CDN_Dodatkowe1")
+                    b.HasIndex("CdN_MpkNagID")
                         .HasName("IX_CdN_MpkNagID");
 
-                    b.HasIndex("CDN_Dodatkowe2")
+                    b.HasIndex("CdN_ZlecenieId")
                         .HasName("CdN_NewZlecenieId");
 
                     b.HasIndex("RodzajFormatka")
-                        .HasName("RodzajFormatka");
+                        .HasName("CdN_RodzajFormatka");
 
-                    b.HasIndex("CdN_MpkNagID", "Ops_Alias", "Nr_Lewy")
+                    b.HasIndex("CdN_Handlowiec", "S_Id", "Ops_Id")
                         .HasName("IX_ATK_PPK_NEW_CdN_Handlowiec_S_Id_Ops_Id");
 
                     b.ToTable("ATK_PPK_NEW", "PPK");
