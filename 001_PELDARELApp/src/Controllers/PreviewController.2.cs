@@ -74,7 +74,7 @@ namespace PELDAREL.App.Controllers
             var paragraphFirstName = cell.AddParagraph();           
             // Values are upper-cased because the form requires capital letters. ToUpper uses the
             // current culture, so Polish letters such as ł become Ł.
-            paragraphFirstName.AddText(employee.FirstName?.ToUpper());
+            paragraphFirstName.AddText(employee.FirstName?.ToUpper() ?? string.Empty);
             // The middle name is appended with a leading space only when it has content, so a
             // missing middle name leaves no trailing space.
             if (!string.IsNullOrEmpty(employee.MiddleName))
@@ -293,7 +293,7 @@ namespace PELDAREL.App.Controllers
             cell.AddParagraph("Imię (imiona)");
             cell = row.Cells[1];
             var paragraphFirstName = cell.AddParagraph();
-            paragraphFirstName.AddText(employee.FirstName?.ToUpper());
+            paragraphFirstName.AddText(employee.FirstName?.ToUpper() ?? string.Empty);
             if (!string.IsNullOrEmpty(employee.MiddleName))
             {
                 paragraphFirstName.AddText(" " + employee.MiddleName.ToUpper());
