@@ -332,7 +332,7 @@ namespace PELDAREL.App.Controllers
             var row = AddResignationRow(table, "2mm");
             row.Cells[0].AddParagraph("Imię (imiona)");
             var firstNames = row.Cells[1].AddParagraph();
-            firstNames.AddText(employee.FirstName?.ToUpper());
+            firstNames.AddText(employee.FirstName?.ToUpper() ?? string.Empty);
             if (!string.IsNullOrEmpty(employee.MiddleName))
             {
                 firstNames.AddText(" " + employee.MiddleName.ToUpper());
