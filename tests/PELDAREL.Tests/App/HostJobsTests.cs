@@ -137,5 +137,22 @@ namespace PELDAREL.Tests.App
                     pending.Enqueue(message);
             }
         }
+
+        /// <summary>
+        /// Shutdown asked before the start page picked a data source: the accounting connector's
+        /// mode, whose licence client is not set up on this machine; the program still stops.
+        /// </summary>
+        [Fact]
+        public async Task Shutdown_BeforeTheStartPage_StopsTheProgram()
+        {
+            await AppHostTests.WithHost(async (client, baseUrl, services) =>
+            {
+                var lifetime = services.GetRequiredService<Microsoft.AspNetCore.Hosting.IApplicationLifetime>();
+
+                Assert.Equal(HttpStatusCode.OK, (await client.SendAsync(Shell(HttpMethod.Get, baseUrl + "/Shutdown/Shutdown"))).StatusCode);
+
+                Assert.True(lifetime.ApplicationStopping.IsCancellationRequested);
+            });
+        }
     }
 }
