@@ -231,5 +231,27 @@ namespace PELDAREL.Tests.Employees
             new JProperty("sortByColumn", sortBy), new JProperty("ascending", true), new JProperty("filtersJson", filters.ToString())).ToString();
 
         internal static JArray Rows(string json) => (JArray)JObject.Parse(json)["data"];
+
+        /// <summary>
+        /// A new employee has only the registration due: a send of another kind (personal data)
+        /// from Preview Import writes no registration file in its place.
+        /// </summary>
+        [Fact]
+        public async Task Import_OfAKindTheEmployeeHasNotDue_WritesNoRegistrationInstead()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-xml-" + Guid.NewGuid().ToString("N"))).FullName;
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Rodzaje", DemoCompanySession.NewNip());
+                await user.Get("/Company/Details");
+                await user.Post("/Company/Details?handler=FileExchangeConfig", ("communicationType", "XML"), ("xmlPath", folder));
+                var anna = await AddEmployee(user, "Anna", "Kowalska", "85031512306", "K", ParticipationStatus.ActiveOptOut);
+                Assert.DoesNotContain(FileType.PersonalData, user.Provider.GetEmployeeFilesToSend(user.Current, anna).Types);
+
+                await user.PostJson("/Preview/Import", "{\"employees\":[\"" + anna + "\"],\"fileType\":\"PersonalData\"}");
+                Assert.Empty(Directory.GetFiles(folder, "Rejestracja_PPK_*"));
+            });
+            Directory.Delete(folder, true);
+        }
     }
 }
