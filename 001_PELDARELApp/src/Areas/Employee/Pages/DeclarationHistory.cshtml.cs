@@ -95,9 +95,8 @@ namespace PELDAREL.App.Areas.Employee.Pages
         public static string Content(this IUrlHelper urlHelper, string contentPath, bool toAbsolute)
         {
             string imgUrl = urlHelper.Content(contentPath);
-            // The absolute form always uses http with the request's host, whatever scheme the
-            // request used.
-            var imagefullUrl = new System.Uri($"http://{urlHelper.ActionContext.HttpContext.Request.Host}{imgUrl}");
+            // The absolute form uses the request's scheme and host.
+            var imagefullUrl = new System.Uri($"{urlHelper.ActionContext.HttpContext.Request.Scheme}://{urlHelper.ActionContext.HttpContext.Request.Host}{imgUrl}");
             return toAbsolute ? imagefullUrl.AbsoluteUri : imgUrl;
         }
     }
