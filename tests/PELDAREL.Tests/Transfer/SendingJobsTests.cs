@@ -210,5 +210,37 @@ namespace PELDAREL.Tests.TransferJobs
                 });
             }
         }
+
+        /// <summary>
+        /// March is sent three times with Anna's employee base at 100, 90 and 80; cancelling the
+        /// last transfer makes the most recent one left (90) the contribution sent, not the first.
+        /// </summary>
+        [Fact]
+        public async Task CancelingTheLastOfThreeTransfers_KeepsTheMostRecentOneLeftAsSent()
+        {
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Trzy Przelewy", DemoCompanySession.NewNip());
+                var employeeId = await ImportFiles.ImportEmployee(user);
+                await ImportFiles.ImportContributions(user, new DateTime(2025, 3, 1));
+                await user.PostJson("/Preview/Import", "{\"months\":[\"01.03.2025\"],\"fileType\":\"Contributions\",\"sendAgain\":false}");
+                foreach (var employeeBase in new[] { "90", "80" })
+                {
+                    await user.PostJson("/Contributions/List?handler=SaveContribution", "{\"month\":3,\"year\":2025,\"id\":\"" + employeeId +
+                        "\",\"basePay\":5000,\"employeeBase\":" + employeeBase + ",\"employeeExtra\":0,\"employerBase\":75,\"employerExtra\":0}");
+                    await user.PostJson("/Preview/Import", "{\"months\":[\"01.03.2025\"],\"fileType\":\"Contributions\",\"sendAgain\":true}");
+                }
+
+                await user.Get("/Transfers/List");
+                var transfers = await user.PostJson("/Transfers/List?handler=GridCallback", ImportFiles.Grid("contributionsSendDateStr"));
+                // Sorted by send date, oldest first, so the last record is the last transfer.
+                var record = Regex.Matches(transfers, "\"transferRecordId\":\"([^\"]+)\"").Select(m => m.Groups[1].Value).Last();
+                await user.PostJson("/Transfers/List?handler=CancelTransfer",
+                    "{\"employees\":[\"" + employeeId + "\"],\"records\":[\"" + record + "\"],\"contributionDate\":\"01.03.2025\"}");
+
+                var sent = Assert.Single(user.Provider.GetContributionsSentToFinancialInstitution(user.Current.CurrentCompany, 3, 2025));
+                Assert.Equal(90m, sent.EmployeeBase);
+            });
+        }
     }
 }
