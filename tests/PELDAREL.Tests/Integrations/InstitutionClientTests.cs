@@ -191,5 +191,42 @@ namespace PELDAREL.Tests.Integrations
             xml.Agreement.CommunicationType = CommunicationType.XML;
             Assert.Null(xml.Client(new RecordingCommunicationContext()));
         }
+
+        /// <summary>Each company's client sends its own token, also after another company's client was made.</summary>
+        [Fact]
+        public async Task Cyvino_TwoCompaniesClients_EachSendsWithItsOwnToken()
+        {
+            var first = await CyvinoCompany("7740001454");
+            first.AddEmployee("C4", "Ewa", "Lis", "92071314665");
+            var firstClient = first.Client(new RecordingCommunicationContext());
+            Assert.Equal(new[] { "C4" }, await firstClient.RegisterParticipants(first.Employees, first.Details));
+
+            var second = await CyvinoCompany("5260250995");
+            second.AddEmployee("C5", "Piotr", "Nowak", "88120412358");
+            Assert.Equal(new[] { "C5" }, await second.Client(new RecordingCommunicationContext()).RegisterParticipants(second.Employees, second.Details));
+
+            Assert.True((await firstClient.GetTfiPpkIds(first.Provider, first.Company)).IsSuccess);
+            Assert.StartsWith("UMOWA/PPK/1/", first.InstitutionIds["C4"].EmployeeFinancialInstitutionId);
+        }
+
+        /// <summary>A foreigner's new data without a document number is refused by the checks before sending.</summary>
+        [Fact]
+        public async Task Cyvino_IdentificationChangeWithoutDocumentNumber_IsRefusedByTheChecks()
+        {
+            var company = await CyvinoCompany("9542583988");
+            var employee = company.AddEmployee("C6", "Hans", "Weber", "85051012358");
+            var newData = Fake.Of<IEmployee>(new
+            {
+                EmployeeId = "C6", Guid = employee.Employee.Guid, FirstName = "Hans", LastName = "Weber", Sex = 'M', Nationality = "DE",
+                DocumentType = (PELDAREL.Data.Enums.DocumentType?)PELDAREL.Data.Enums.DocumentType.Passport, DateOfBirth = (DateTime?)new DateTime(1985, 5, 10)
+            });
+            var context = new RecordingCommunicationContext();
+
+            var status = await company.Client(context).IdentificationChange(employee.Employee, newData, company.Details,
+                Fake.Of<IFinancialInstitutionEmployeeData>(new { EmployeeId = "C6", EmployeeFinancialInstitutionId = "UMOWA/PPK/1/1", EmployeePpkId = "PPK1" }));
+
+            Assert.False(status.IsSuccess);
+            Assert.Contains(context.Errors, e => e.message == PELDAREL.Resources.Validation.MissingIdentification);
+        }
     }
 }
