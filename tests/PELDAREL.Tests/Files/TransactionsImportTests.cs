@@ -70,5 +70,29 @@ namespace PELDAREL.Tests.Files
 
             Assert.Null(XmlDataImport.ImportTransactions(stream, Fake.Of<ICompany>(), null, Fake.Of<IDataProvider>(), out _, out _, out _));
         }
+
+        /// <summary>A participant found by PFR number stays matched when a document of no known employee is also given.</summary>
+        [Fact]
+        public void ImportTransactions_ParticipantFoundByPfr_IsNotLostToTheDocumentLookup()
+        {
+            const string xml = @"<Plik><Uczestnicy><Uczestnik>
+  <Imie>Jan</Imie><Nazwisko>Kowalski</Nazwisko><NumerPFR>PFR-1</NumerPFR>
+  <RodzajDokumentu>Paszpor</RodzajDokumentu><NumerDokumentu>ZZ0000000</NumerDokumentu>
+  <NabycieUczestnictwa><DataTransakcji>2024-03-15</DataTransakcji></NabycieUczestnictwa>
+</Uczestnik></Uczestnicy></Plik>";
+            var employee = Fake.Of<IEmployee>(new { EmployeeId = "e1", FirstName = "Jan", LastName = "Kowalski" });
+            var provider = Fake.Of<IDataProvider>(new
+            {
+                GetEmployeeByPfr = (Func<object[], object>)(a => (string)a[1] == "PFR-1" ? employee : null),
+                GetEmployeeByPeselOrDocument = (Func<object[], object>)(a => null)
+            });
+
+            using var stream = new MemoryStream(Encoding.UTF8.GetBytes(xml));
+            var result = XmlDataImport.ImportTransactions(stream, Fake.Of<ICompany>(), null, provider, out var errors, out var skipped, out _);
+
+            Assert.Equal(0, skipped);
+            Assert.Empty(errors);
+            Assert.Equal("e1", Assert.Single(result).EmployeeId);
+        }
     }
 }
