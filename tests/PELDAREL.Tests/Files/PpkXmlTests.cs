@@ -78,5 +78,23 @@ namespace PELDAREL.Tests.Files
             Assert.False(document.HasErrors, string.Join("; ", document.Errors));
             Assert.Equal("30-001", document.SelectSingleNode("//Czlonek/Adres/KodPocztowy").InnerText);
         }
+
+        /// <summary>A wrong attribute value is reported under the member, like a wrong element value.</summary>
+        [Fact]
+        public void Validate_BadAttributeValueIsReportedUnderTheMember()
+        {
+            const string xsd = @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"">
+  <xs:element name=""Czlonek""><xs:complexType><xs:sequence>
+    <xs:element name=""Imie"" type=""xs:string"" /><xs:element name=""Nazwisko"" type=""xs:string"" />
+    <xs:element name=""Kwota""><xs:complexType><xs:attribute name=""id"" type=""xs:decimal"" use=""required"" /></xs:complexType></xs:element>
+  </xs:sequence></xs:complexType></xs:element>
+</xs:schema>";
+            var document = new Communication.Model.XmlDocument();
+            document.LoadXml(@"<Czlonek><Imie>Jan</Imie><Nazwisko>Kowalski</Nazwisko><Kwota id=""sto"" /></Czlonek>");
+            document.Schemas.Add(System.Xml.Schema.XmlSchema.Read(new System.IO.StringReader(xsd), null));
+
+            Assert.True(document.Validate());
+            Assert.StartsWith("Jan Kowalski", Assert.Single(document.Errors));
+        }
     }
 }
