@@ -187,7 +187,7 @@ namespace PELDAREL.LorriVo.PPK.Model.Core
             else if (e.DocumentType != global::PELDAREL.Data.Enums.DocumentType.PESEL && e.Nationality != "PL")
             {
                 DocumentType = (char?)e.DocumentType;
-                DocumentNumber = _letterAndDigitRegex.Replace(e.DocumentNumber, "");
+                DocumentNumber = e.DocumentNumber == null ? null : _letterAndDigitRegex.Replace(e.DocumentNumber, "");
                 DateOfBirth = e.DateOfBirth;
             }
 
@@ -210,7 +210,7 @@ namespace PELDAREL.LorriVo.PPK.Model.Core
             else if (e.DocumentType != global::PELDAREL.Data.Enums.DocumentType.PESEL && e.Nationality != "PL")
             {
                 DocumentType = (char?)e.DocumentType;
-                DocumentNumber = _letterAndDigitRegex.Replace(e.DocumentNumber, "");
+                DocumentNumber = e.DocumentNumber == null ? null : _letterAndDigitRegex.Replace(e.DocumentNumber, "");
                 DateOfBirth = e.DateOfBirth;
             }
 
