@@ -60,5 +60,29 @@ namespace PELDAREL.Tests.Optima
             Assert.Null(item.PaymentDate);
             Assert.Equal(100.5, item.NetValue);
         }
+
+        // An "other" document with code 3 is reported as a passport; its number is the other
+        // document's, not the residence card's or an empty one.
+        [Fact]
+        public void PassportFromOtherDocumentCarriesItsNumber()
+        {
+            var employee = new Employee { IdentityCard = string.Empty, Passport = string.Empty, OtherDocNr = "AB 12345", OtherDoc = 3, PermanentResidenceCard = "RK1" };
+            var shortInfo = new EmployeeShortInfo { IdentityCard = string.Empty, Passport = string.Empty, OtherDocNr = "AB 12345", OtherDoc = 3, PermanentResidenceCard = "RK1" };
+
+            Assert.Equal(DocumentType.Passport, employee.DocumentType);
+            Assert.Equal("AB12345", employee.DocumentNumber);
+            Assert.Equal(DocumentType.Passport, shortInfo.DocumentType);
+            Assert.Equal("AB12345", shortInfo.DocumentNumber);
+        }
+
+        // A residence card alone is reported as a residence card in the short info, as in Employee.
+        [Fact]
+        public void ResidenceCardAloneIsReportedAsResidenceCard()
+        {
+            var shortInfo = new EmployeeShortInfo { IdentityCard = string.Empty, Passport = string.Empty, OtherDocNr = string.Empty, PermanentResidenceCard = "RK 1" };
+
+            Assert.Equal(DocumentType.PermanentResidenceCard, shortInfo.DocumentType);
+            Assert.Equal("RK1", shortInfo.DocumentNumber);
+        }
     }
 }
