@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace PELDAREL.Utils.Validation;
 
 public static class CommonValidators
 {
     /// <summary>
-    /// Uses weights 1,3,7,9 repeated over the first ten digits. Any non-digit makes Int32.Parse
-    /// throw instead of returning false.
+    /// Uses weights 1,3,7,9 repeated over the first ten digits. A non-digit gives false.
     /// </summary>
     public static bool IsValidPesel(string pesel)
     {
-        if (pesel == null || pesel.Length != 11)
+        if (pesel == null || pesel.Length != 11 || pesel.Any(c => c < '0' || c > '9'))
             return false;
 
         int[] wages = { 9, 1, 3, 7 };

@@ -12,6 +12,7 @@ namespace PELDAREL.Tests.Files
         [InlineData("44051401359", true)]
         [InlineData("44051401358", false)]
         [InlineData("4405140135", false)]
+        [InlineData("4405140135X", false)]
         public void Pesel_Checksum(string pesel, bool valid)
         {
             Assert.Equal(valid, CommonValidators.IsValidPesel(pesel));
