@@ -117,7 +117,8 @@ namespace PELDAREL.App.Areas.Configuration.Pages
                 }
                 catch (Exception e)
                 {
-                    _logger.LogError("Nie udało się dodać klucza produktu", e);
+                    _logger.LogError(e, "Nie udało się dodać klucza produktu");
+                    ModelState.AddModelError(string.Empty, "Nie udało się dodać klucza produktu");
                     return Page();
                 }
             }
