@@ -165,14 +165,14 @@ namespace PELDAREL.App.Models
 
             // Both matching groups are merged, so when both statuses are present, staff in
             // either group are checked.
-            var participantsContributions = groupedParticipants.Where(g => g.Key == ParticipationStatus.UCZESTNIK || g.Key == ParticipationStatus.NEW_STORNO).GroupBy(g => true, (key, gs) => new { Key = key, Data = gs.SelectMany(g => g.Data).ToList(), Count = gs.Sum(g => g.Count) }).FirstOrDefault();
+            var participantsContributions = groupedParticipants.Where(g => g.Key == ParticipationStatus.UCZESTNIK || g.Key == ParticipationStatus.NEW_STORNO).SelectMany(g => g.Data).ToList();
 
-            var countParticipationContributions = participantsContributions?.Count ?? 0;
+            var countParticipationContributions = participantsContributions.Count;
             if (countParticipationContributions > 0)
             {
                 var employees = new List<EmployeeData>();
 
-                foreach (var employee in participantsContributions.Data)
+                foreach (var employee in participantsContributions)
                 {
                     // Keeps only participants who opted in this calendar month or the previous
                     // one. The .Value throws when any participant in the group has no opt-in date.
