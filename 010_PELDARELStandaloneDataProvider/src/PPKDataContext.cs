@@ -31,8 +31,6 @@ namespace PELDAREL.StandaloneDataProvider
 		/// </summary>
 		private static string _key;
 
-		private string[] _appliedBeforeMigrate;
-
 		public DbSet<User> Users { get; set; }
 
 		public DbSet<Company> Companies { get; set; }
@@ -457,17 +455,16 @@ namespace PELDAREL.StandaloneDataProvider
 		{
 			// Schema migrations run first so the seeding and data fixes below see the current
 			// tables.
-			d._appliedBeforeMigrate = d.Database.GetAppliedMigrations().ToArray();
+			var appliedBeforeMigrate = d.Database.GetAppliedMigrations().ToArray();
 			d.Database.Migrate();
 			AddToRepeatable(d);
-			ApplyFollowUpMigration(d);
+			ApplyFollowUpMigration(d, appliedBeforeMigrate);
 		}
 
-		private static void ApplyFollowUpMigration(PPKDataContext d)
+		private static void ApplyFollowUpMigration(PPKDataContext d, string[] migrations)
 		{
 			// Data fixes are keyed on applied schema migration names, so each runs only until that
 			// migration is recorded; a failure stops the remaining fixes.
-			var migrations = d._appliedBeforeMigrate.ToList();
 			if (!migrations.Any(x => x == UpdateTfiValues.Name))
 			{
 				UpdateTfiValuesMigrate(d);
