@@ -174,7 +174,7 @@ namespace PELDAREL.Tests.Standalone
             Assert.Equal(20m, contribution.EmployeeBase);
         }
 
-        private class TestEmployee : IEmployee
+        internal class TestEmployee : IEmployee
         {
             public string EmployeeId { get; set; }
             public string Guid => EmployeeId;
@@ -202,7 +202,7 @@ namespace PELDAREL.Tests.Standalone
             public int DaysWorked { get; set; }
         }
 
-        private class TestEnvironment : IHostingEnvironment
+        internal class TestEnvironment : IHostingEnvironment
         {
             public TestEnvironment(string webRoot)
             {

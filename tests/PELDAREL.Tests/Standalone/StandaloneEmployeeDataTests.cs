@@ -1,12 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using Microsoft.AspNetCore.Hosting;
-using Microsoft.Extensions.FileProviders;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
 using Xunit;
 using Provider = PELDAREL.StandaloneDataProvider.Provider.StandaloneDataProvider;
+using TestEmployee = PELDAREL.Tests.Standalone.StandaloneDataProviderTests.TestEmployee;
+using TestEnvironment = PELDAREL.Tests.Standalone.StandaloneDataProviderTests.TestEnvironment;
 
 namespace PELDAREL.Tests.Standalone
 {
@@ -119,50 +119,6 @@ namespace PELDAREL.Tests.Standalone
             Assert.Equal(3600m, provider.GetBasePayForDate(new DateTime(2023, 10, 1)));
             Assert.Equal(4242m, provider.GetBasePayForDate(new DateTime(2024, 3, 1)));
             Assert.Equal(4300m, provider.GetBasePayForDate(new DateTime(2024, 9, 1)));
-        }
-
-        private class TestEmployee : IEmployee
-        {
-            public string EmployeeId { get; set; }
-            public string Guid => EmployeeId;
-            public string CompanyId { get; set; }
-            public EmploymentType EmploymentType { get; set; }
-            public DateTime? DateOfEmployment { get; set; }
-            public string FirstName { get; set; }
-            public string MiddleName { get; set; }
-            public string LastName { get; set; }
-            public string Nationality { get; set; }
-            public string Pesel { get; set; }
-            public DocumentType? DocumentType { get; set; }
-            public string DocumentNumber { get; set; }
-            public char Sex { get; set; }
-            public DateTime? DateOfBirth { get; set; }
-            public string PhoneNumber { get; set; }
-            public string Email { get; set; }
-            public IAddress Address { get; set; }
-            public IAddress MailingAddress { get; set; }
-            public DateTime? PpkOptInDate { get; set; }
-            public DateTime? PpkOptOutDate { get; set; }
-            public DateTime? DateOfTermination { get; set; }
-            public bool EmployedThreeMonthsLastYear { get; set; }
-            public bool HasInsurence { get; set; }
-            public int DaysWorked { get; set; }
-        }
-
-        private class TestEnvironment : IHostingEnvironment
-        {
-            public TestEnvironment(string webRoot)
-            {
-                WebRootPath = webRoot;
-                ContentRootPath = webRoot;
-            }
-
-            public string EnvironmentName { get; set; } = "Development";
-            public string ApplicationName { get; set; } = "PELDAREL.Tests";
-            public string WebRootPath { get; set; }
-            public IFileProvider WebRootFileProvider { get; set; }
-            public string ContentRootPath { get; set; }
-            public IFileProvider ContentRootFileProvider { get; set; }
         }
     }
 }
