@@ -9,7 +9,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20200326081758_StazDoPpkFix8")]
-    public class StazDoPpkFix8 : Migration
+    public partial class StazDoPpkFix8 : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
