@@ -221,7 +221,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "t_BlkData",
                 column: "BnkEndPpk");
 
-            // The principal table т_КонтрагентФилиал is not created here, so it must already exist
+            // The principal table t_ФилиалКонтрагента is not created here, so it must already exist
             // with an Id key before this step runs. The key is added last, after t_CompanyInfo and
             // its ФилиалId index exist. ФилиалId is nullable, so a settings row may have no
             // branch. No delete action is given, so the provider default applies when a referenced
@@ -230,7 +230,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "FK_t_CompanyInfo_t_ФилиалКонтрагента",
                 table: "t_CompanyInfo",
                 column: "ФилиалId",
-                principalTable: "т_КонтрагентФилиал",
+                principalTable: "t_ФилиалКонтрагента",
                 principalColumn: "Id");
         }
 
