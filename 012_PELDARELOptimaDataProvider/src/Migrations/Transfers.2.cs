@@ -114,13 +114,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 column: "SourceOptimaID",
                 unique: true);
 
-            // The same rule applies to TargetOptimaID. Each target id can appear on at most one
-            // transfer.
+            // This index on TargetOptimaID is not unique, so a target id can appear on many
+            // transfers.
             migrationBuilder.CreateIndex(
                 name: "IX_Transfers_TargetOptimaID",
                 table: "Transfers",
                 column: "TargetOptimaID",
-                unique: true);
+                unique: false);
 
             // This index is filtered, so uniqueness is checked only for rows where
             // TransferOptimaId is set. Rows with a NULL TransferOptimaId may repeat the
