@@ -725,7 +725,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("LocationExternalId")
                         .IsUnique()
                         .HasName("CK_PESELClusteredIndex")
-                        .HasFilter("([PESEL]<>'')");
+                        .HasFilter("([PPK_PESEL]<>'')");
 
                     b.HasIndex("ManagerId")
                         .HasName("CK_FullNameClusteredIndex");
