@@ -21,7 +21,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "PPK_Pracownik",
                 columns: table => new
                 {
-                    ID = table.Column<int>(nullable: false, computedColumnSql: "(CONVERT([int],left([PESEL],(5)),(0))*(1000)+CONVERT([int],substring([PESEL],(9),(3)),(0)))"),
+                    ID = table.Column<int>(nullable: false, computedColumnSql: "(CONVERT([int],left([PPK_PESEL],(5)),(0))*(1000)+CONVERT([int],substring([PPK_PESEL],(9),(3)),(0)))"),
                     PPK_ID = table.Column<int>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
                     PPK_validFrom = table.Column<DateTime>(type: "datetime", nullable: false),
@@ -198,14 +198,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 column: "PPK_postCodeCity");
 
             // Unique, but only among rows that pass the filter. Rows the filter excludes are not
-            // indexed at all, so any number of them may share the same PPK_legalBasisScopeEnd
+            // indexed at all, so any number of them may share the same PPK_PESEL
             // value.
             migrationBuilder.CreateIndex(
                 name: "CK_PESELClusteredIndex",
                 table: "PPK_Pracownik",
-                column: "PPK_legalBasisScopeEnd",
+                column: "PPK_PESEL",
                 unique: true,
-                filter: "[PESEL]<>''");
+                filter: "[PPK_PESEL]<>''");
 
             migrationBuilder.CreateIndex(
                 name: "CK_FullNameClusteredIndex",
