@@ -19,12 +19,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasForeignKey("PlatnikId")
                 .HasConstraintName("FK_Ubezpieczony_Firma_PlatnikId");
 
-            entityBuilder.HasOne("PPK.OptimaDataProvider.Model.Firma", "TypPrzerwy")
+            entityBuilder.HasOne("PPK.OptimaDataProvider.Model.TypPrzerwy", "TypPrzerwy")
                 .WithMany("UbezpieczeniTypuPrzerwy")
                 .HasForeignKey("TypPrzerwyKod")
                 .HasConstraintName("FK_Ubezpieczony_TypPrzerwy_TypPrzerwyKod");
 
-            entityBuilder.HasOne("PPK.OptimaDataProvider.Model.Firma", "TypWynagrodzenia")
+            entityBuilder.HasOne("PPK.OptimaDataProvider.Model.TypWynagrodzenia", "TypWynagrodzenia")
                 .WithMany("UbezpieczeniTypuWynagrodzenia")
                 .HasForeignKey("TypWynagrodzeniaKod")
                 .HasConstraintName("FK_Ubezpieczony_TypWynagrodzenia_TypWynagrodzeniaKod");
