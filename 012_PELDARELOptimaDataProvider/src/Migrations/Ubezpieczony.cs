@@ -48,7 +48,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 			bu.Property<string>("NipPlatnika")
 				.IsRequired()
 				.HasColumnName("nip_platnika")
-				.HasMaxLength(3);
+				.HasMaxLength(40);
 
 			bu.Property<short>("NrKontaBankowego")
 				.HasColumnName("nr_konta_bankowego");
@@ -311,7 +311,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
 			// The filter is raw SQL and is passed to SQL Server as written. It is not checked
 			// against the mapped column names.
-			bu.HasIndex("RodzinnaSymbolInstytucji")
+			bu.HasIndex("Pesel")
 				.IsUnique()
 				.HasName("UIX_dropshipping_ubezpieczony_pesel")
 				.HasFilter("([Pesel] IS NOT NULL AND len([Pesel])<>(0))");
@@ -319,9 +319,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 			bu.HasIndex("RoNFzId")
 				.HasName("IX_dropshipping_ubezpieczony_ro_n_fz_id");
 
-			// Unique: no two rows may share the same DataOstatniejAktualizacji string.
+			// Non-unique: several rows may share the same DataOstatniejAktualizacji string.
 			bu.HasIndex("DataOstatniejAktualizacji")
-				.IsUnique()
+				.IsUnique(false)
 				.HasName("UIX_dropshipping_ubezpieczony_data_ostatniej_aktualizacji");
 
 			// Column order matters: only filters that include PrzyjetychUprawnionychMiesiecy can
