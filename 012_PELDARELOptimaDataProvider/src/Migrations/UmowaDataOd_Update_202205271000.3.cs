@@ -156,7 +156,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "IDX_UQ_DokHandl_Symbol",
                 schema: "dbo",
                 table: "DokHandl",
-                column: "Symbol");
+                column: "DTSymbol");
 
             migrationBuilder.CreateIndex(
                 name: "IX_DokHandl_Utworzyl",
