@@ -35,7 +35,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "empPKpIOrders",
                 columns: table => new
                 {
-                    pio_PIOid = table.Column<int>(nullable: false, defaultValue: 0)
+                    pio_PIOid = table.Column<int>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
                     pio_Anulowana = table.Column<byte>(nullable: false, defaultValue: (byte)0),
                     pio_Avans = table.Column<decimal>(nullable: true),
