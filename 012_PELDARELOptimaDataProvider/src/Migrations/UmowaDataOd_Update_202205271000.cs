@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
@@ -19,8 +21,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         {
             // This must stay ahead of the next call, since the statement names are ordered by
             // their timestamps.
-            migrationBuilder.Sql("Scripts/office-project/office_project_202205231000_sql_up.sql");
-            migrationBuilder.Sql("Scripts/office-project/office_project_202205271000_sql_up.sql");
+            migrationBuilder.Sql(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Scripts/office-project/office_project_202205231000_sql_up.sql")));
+            migrationBuilder.Sql(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Scripts/office-project/office_project_202205271000_sql_up.sql")));
         }
 
         /// <summary>
