@@ -69,7 +69,7 @@ AND D.DOKID = 40
 AND D.DOTID = 34
 AND P.praid < 40000 
 GROUP BY P.PRAID 
-HAVING MIN(datepart(mm,praDATAPARB)) < MIN(rMIESIAC)
+HAVING MIN(datepart(mm,praDATAPARB)) < MIN(D.rMIESIAC)
 AND MIN(datepart(yyyy,praDATAPARB)) = MIN(rROK))", false);
 
              // This works from the monthly sums table for September 2026 with ESD_FP = 8 and typ
