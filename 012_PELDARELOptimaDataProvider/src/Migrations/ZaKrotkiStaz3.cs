@@ -246,7 +246,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             entity.HasIndex("FolderCode")
                 .HasName("<Marker26>")
                 .IsUnique()
-                .HasFilter("([als_NumerDokumentu] IS NOT NULL)");
+                .HasFilter("([wa_Dokument] IS NOT NULL)");
 
             // Each CommentInsured value may appear in only one row. Since the column is required,
             // a duplicate or a null insert is rejected.
