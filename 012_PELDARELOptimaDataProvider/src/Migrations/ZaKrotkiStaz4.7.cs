@@ -107,7 +107,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 columns: table => new
                 {
                     Id = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None),
                     AnalitykaId = table.Column<byte>(nullable: false),
                     Ilosc = table.Column<decimal>(type: "decimal(14, 6)", nullable: true),
                     JednMiaryId = table.Column<int>(nullable: true),
