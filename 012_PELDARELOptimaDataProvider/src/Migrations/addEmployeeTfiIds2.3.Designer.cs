@@ -220,7 +220,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasKey("VBdzId")
                         .HasName("PK_CE_BUDZET_VIEW");
 
-                    b.ToTable("CE_BUDZET", "CDN");
+                    b.ToTable("CE_BUDZET_VIEW", "CDN");
                 });
 
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.OperatorzyView", b =>
