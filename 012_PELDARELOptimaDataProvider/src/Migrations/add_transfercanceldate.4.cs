@@ -60,6 +60,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     ReceiverViewConnIdPerson = table.Column<int>(nullable: true),
                     ReceiverViewDescription = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "(N'')"),
                     ReceiverViewContactNumber = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "(N'')"),
+                    ReceiverViewSubstitudeId = table.Column<int>(nullable: true),
                     Name = table.Column<string>(maxLength: 30, nullable: true, computedColumnSql: "(format([PELDAREL_TRANSFERRESOURCE_STARTDATE],'yyyy-MM-dd'))"),
                     DateArchived = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
                     ArchiveLevel = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
