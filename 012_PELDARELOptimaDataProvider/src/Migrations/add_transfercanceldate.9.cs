@@ -319,8 +319,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     side_Bill_AlfaId = table.Column<int>(nullable: false),
                     side_Bill_Name = table.Column<string>(nullable: true),
                     side_Bill_AlfaCode = table.Column<string>(nullable: true),
-                    EntryId = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    EntryId = table.Column<int>(nullable: false),
                     Status = table.Column<string>(maxLength: 128, nullable: false),
                     Payment = table.Column<decimal>(type: "decimal(17,6)", nullable: false),
                     sumAmountDiscount = table.Column<decimal>(type: "decimal(17,6)", nullable: true),
@@ -328,10 +327,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    // DocumentId again carries the key. EntryId is also annotated as identity in
-                    // the column list above, and SQL Server permits only one identity column per
-                    // table.
-                    table.PrimaryKey("PK_DocumentEntries", x => x.DocumentId);
+                    // DocumentId again carries the key. EntryId is a plain column, since SQL Server
+                    // permits only one identity column per table.
+                    table.PrimaryKey("PK_OrderWorkplaceEntry", x => x.DocumentId);
                 });
 
             // The decimal columns in this table have no explicit type, so they take the provider
