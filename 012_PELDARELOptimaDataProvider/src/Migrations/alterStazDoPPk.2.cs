@@ -117,9 +117,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 // Filtered unique index. Uniqueness of kraj_nazwa is enforced only among rows that
                 // match the filter; rows outside it may repeat the value.
                 builder.HasIndex(Names.KrajNazwaProperty()).IsUnique().HasName(Names.KrajNazwaIndexName()).HasFilter(Names.KrajNazwaIndexFilter());
-                // Single-column unique index. No two rows may share the same identity document
-                // organ value, whatever the other columns hold.
-                builder.HasIndex(Names.DokumentTozsamosciOrganProperty()).IsUnique().HasName(Names.DokumentTozsamosciOrganIndexName());
+                // Single-column non-unique index for lookups by identity document organ. Rows may
+                // share the same organ value; uniqueness comes from the composite indexes below.
+                builder.HasIndex(Names.DokumentTozsamosciOrganProperty()).IsUnique(false).HasName(Names.DokumentTozsamosciOrganIndexName());
                 // Unique across the combination of residency, document number, place and organ. A
                 // duplicate set of all four values is rejected, while rows that differ in any one
                 // of them are allowed.
