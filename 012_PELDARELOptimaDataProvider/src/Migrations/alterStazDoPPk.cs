@@ -89,10 +89,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.Property<short>("Property59").HasColumnName("Column59");
             b.HasKey("Property01").HasName("Key01");
             b.HasIndex("Property03").IsUnique().HasName("Index01");
-            // Uniqueness covers only rows where Adres1_KrajId is not NULL. The filter tests a
-            // different column from the indexed one, so duplicate Column23 values pass when that
-            // column is NULL.
-            b.HasIndex("Property23").IsUnique().HasName("Index02").HasFilter("[Adres1_KrajId] IS NOT NULL");
+            // Uniqueness covers only rows where Column23 is not NULL, so any number of rows may
+            // leave Column23 unset.
+            b.HasIndex("Property23").IsUnique().HasName("Index02").HasFilter("[Column23] IS NOT NULL");
             b.HasIndex("Property24").HasName("Index03");
             // Unique on a required column, so every row needs a distinct, non-null Column35.
             b.HasIndex("Property35").IsUnique().HasName("Index04");
