@@ -101,20 +101,20 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                 // This and the next unique index cover the same four columns in a different order.
                 // Either one blocks the same duplicates. The column order only changes which
-                // leading columns a lookup can seek on: here sign code, then carrier code.
+                // leading columns a lookup can seek on: here VAT register code, then place-of-sale stock ID.
                 migrationBuilder.CreateIndexUnique("IDX_IDTempStockCountingDocHeaders_NSIpSE", TABLE_NAME,
-                    "TSCDH_SignCode",
-                    "TSCDH_CarrierCode",
-                    "TSCDH_Year",
-                    "TSCDH_DocumentSymbol");
+                    "TSCDH_VatRegisterCode",
+                    "TSCDH_PlaceOfSaleStockID",
+                    "TSCDH_CarrierName",
+                    "TSCDH_CarrierNIP");
 
-                // Same uniqueness rule as the index above, but ordered so that lookups by sign
-                // code and year can seek without the carrier code.
+                // Same uniqueness rule as the index above, but ordered so that lookups by VAT
+                // register code and carrier name can seek without the place-of-sale stock ID.
                 migrationBuilder.CreateIndexUnique("IDX_IDTempStockCountingDocHeaders_NSImpSE", TABLE_NAME,
-                    "TSCDH_SignCode",
-                    "TSCDH_Year",
-                    "TSCDH_CarrierCode",
-                    "TSCDH_DocumentSymbol");
+                    "TSCDH_VatRegisterCode",
+                    "TSCDH_CarrierName",
+                    "TSCDH_PlaceOfSaleStockID",
+                    "TSCDH_CarrierNIP");
 
                 // The filter keeps empty codes out of the index, so any number of rows may leave
                 // this code as ''. Only non-empty codes must be unique. NULL rows are left out as
@@ -383,7 +383,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     // EF tracks unique indexes by these property lists and names. Changing either
                     // one here makes the next migration drop and recreate the index.
-                    b.HasIndex("sCarrierNIP")
+                    b.HasIndex("sExportRefSymbol")
                         .IsUnique()
                         .HasName("IDX_TempStockCountingDocHeaders_sExportRefSymbol");
 
