@@ -85,7 +85,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     NR_DOKUMENTU_KSIEGOWEGO = table.Column<int>(nullable: true),
                     RODZAJ = table.Column<byte>(nullable: false, defaultValueSql: "((1))"),
                     STATUS_KASA_DATA_CZAS = table.Column<DateTime>("datetime", nullable: true),
-                    STATUS_KASA_DATA = table.Column<DateTime>("timestamp", nullable: true),
+                    STATUS_KASA_DATA = table.Column<DateTime>("datetime", nullable: true),
                     STATUS_KASA_STANOWISKO_ID = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
