@@ -78,11 +78,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         }
 
         /// <summary>
-        /// Reverting creates BasePatSentToFi with its own column set and drops nothing. Any
-        /// PatSentToFi table and its rows stay in place after this runs.
+        /// Reverting drops PatSentToFi and creates BasePatSentToFi with its own column set.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DropTable(
+                name: "PatSentToFi");
             // The columns here must match the BasePatSentToFi entry in the target model, including
             // non-null DataZap, PoczatekWyp and KoniecWyp. If they drift, later migrations compute
             // their differences against a shape the database does not have.
