@@ -15,8 +15,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // are not held open inside an uncommitted implicit transaction.
             migrationBuilder.Sql(sql: "set implicit_transactions off;");
             this.ApplySchemaChanges(migrationBuilder: migrationBuilder);
-            // Restores implicit-transaction mode for the session once the changes have run.
-            migrationBuilder.Sql(sql: "set implicit_transactions on;");
+            // Keeps implicit-transaction mode off for the session once the changes have run.
+            migrationBuilder.Sql(sql: "set implicit_transactions off;");
         }
     }
 }
