@@ -224,12 +224,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .IsUnique()
                         .HasName("CI_ObcyPodm");
 
-                    b.HasIndex("CityTransfer")
+                    b.HasIndex("GlobalKey")
                         .IsUnique()
                         .HasFilter("[CI_IdGIDENAGLO] IS NOT NULL")
                         .HasName("CI_GIDENAGLO");
 
-                    b.HasIndex("ClientAccountTransfer")
+                    b.HasIndex("LongDescription")
                         .IsUnique()
                         .HasName("CI_OIdLOpis");
 
