@@ -60,14 +60,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(
-                name: "PELDARELWorkerProceedingToMainDocument",
-                schema: "dbo");
-
-            migrationBuilder.DropTable(
-                name: "PELDARELWorkerProceedingToPosition",
-                schema: "dbo");
-
-            migrationBuilder.DropTable(
                 name: "PELDARELWorkerEmptyNLOperation",
                 schema: "dbo");
 
