@@ -279,7 +279,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasColumnName("an_NumerDekretu");
                 b.HasKey("Id")
                 .HasName("PK_dbo.PELDARELWorkerProceedingToMainDocument");
-                b.HasIndex("Type")
+                b.HasIndex("Acronym")
                 .IsUnique()
                 .HasName("IX_an_Skrot");
                 b.HasIndex("FileIdentity")
