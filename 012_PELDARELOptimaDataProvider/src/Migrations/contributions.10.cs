@@ -15,8 +15,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // BranchId is a bigint identity, so the database assigns it on insert. Only CompanyId
-            // is required; every other column accepts null.
+            // BranchId is a bigint identity, so the database assigns it on insert. Every other
+            // column accepts null.
             migrationBuilder.CreateTable(
                 name: "optima_branches",
                 schema: "dbo",
@@ -30,11 +30,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     BranchName = table.Column<string>(maxLength: 100, nullable: true),
                     NipNumber = table.Column<string>(maxLength: 15, nullable: true),
                     RegonNumber = table.Column<string>(maxLength: 15, nullable: true),
-                    CompanyId = table.Column<int>(nullable: false)
+                    CompanyId = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
                 {
-                    // CompanyId is a non-null int with no foreign key to optima_companies. A
+                    // CompanyId is a nullable int with no foreign key to optima_companies. A
                     // branch row can therefore hold a company id that has no matching company.
                     // Removing a company leaves its branches in place.
                     table.PrimaryKey("PK_optima_branches", x => x.BranchId);
@@ -76,10 +76,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     table.PrimaryKey("PK_sys_modyfication_to_tables", x => x.ID);
                 });
 
-            // No schema argument is passed, so the table is created in the default schema of the
-            // connecting login rather than in the explicit dbo used by the other three tables.
+            // The table is created in the explicit dbo schema, like the other three tables.
             migrationBuilder.CreateTable(
                 name: "CDN_Kontrahenci",
+                schema: "dbo",
                 columns: table => new
                 {
                     ID_kontrahenta = table.Column<int>()
@@ -138,6 +138,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // are all accepted.
             migrationBuilder.CreateIndex(
                 name: "I_KONTRAHENCI_Symbol",
+                schema: "dbo",
                 table: "CDN_Kontrahenci",
                 column: "Symbol");
 
@@ -146,6 +147,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // next migration will drop and recreate the index.
             migrationBuilder.CreateIndex(
                 name: "I_KONTRAHENCI_Nip",
+                schema: "dbo",
                 table: "CDN_Kontrahenci",
                 column: "UPR");
 
@@ -153,6 +155,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // widening this column can push the index key past that limit.
             migrationBuilder.CreateIndex(
                 name: "I_KONTRAHENCI_UnikId",
+                schema: "dbo",
                 table: "CDN_Kontrahenci",
                 column: "UnikId");
 
@@ -160,6 +163,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // provide it.
             migrationBuilder.CreateIndex(
                 name: "I_KONTRAHENCI_Akronim",
+                schema: "dbo",
                 table: "CDN_Kontrahenci",
                 column: "Akronim");
         }
