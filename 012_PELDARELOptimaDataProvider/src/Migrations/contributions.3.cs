@@ -48,7 +48,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 columns: table => new
                 {
                     SIH_SihId = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo),
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
                     SIH_GIDNumber = table.Column<string>(nullable: true),
                     SIH_TransDate = table.Column<DateTime>(nullable: false),
                     SIH_ValueGross = table.Column<decimal>(nullable: false),
