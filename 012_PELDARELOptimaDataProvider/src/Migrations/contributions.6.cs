@@ -69,9 +69,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.Property<byte>("연체료").HasColumnName("extrat");
             b.Property<int>("연체기간").HasColumnName("exdays");
             b.Property<int>("거래처_코드").HasColumnName("smlouvaref");
-            // The same property name is declared again further down with another CLR type. EF Core
-            // keeps a single property per name on one entity, so both declarations configure one
-            // property.
+            // The openAmountEUR column further down uses its own property name. EF Core keeps a
+            // single property per name on one entity, so two declarations with one name would
+            // configure one property.
             b.Property<DateTime>("전표_잔액_외화").HasColumnName("openamount_m");
             b.Property<decimal>("기초_여부").HasColumnName("ob_data");
             b.Property<DateTime>("지급_예정일").HasColumnName("extrat_DATE");
@@ -86,7 +86,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.Property<string>("m_금액_레이트기준").HasColumnName("M_Operator_1_Amount");
             b.Property<string>("작성자_코드").HasColumnName("userRef");
             b.Property<string>("m_거래비율").HasColumnName("MLcontACTPERCENT");
-            b.Property<int?>("전표_잔액_외화").HasColumnName("openAmountEUR");
+            b.Property<int?>("전표_잔액_EUR").HasColumnName("openAmountEUR");
             b.Property<byte>("m_공급가액").HasColumnName("SUPPLAmount");
             b.Property<DateTime>("m_표준_코드").HasColumnName("StandardRef");
             b.Property<decimal>("m_전표_잔액_기준").HasColumnName("M_Operator_2_Amount");
