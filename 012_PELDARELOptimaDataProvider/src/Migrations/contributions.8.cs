@@ -172,7 +172,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "UQ_Kontekst_Pracownicy2",
                 schema: "dbo",
                 table: "Kontekst_Pracownicy",
-                columns: new[] { "DATA_ID", "ID_EmployeeContext", "EncoderKod_PPK" },
+                columns: new[] { "DATA_ID", "EmployeeContextId", "EncoderKod_PPK" },
                 unique: true);
 
             // Uniqueness here covers the pair, not each column on its own. Creating this index
@@ -181,7 +181,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "UQ_Kontekst_Pracownicy3",
                 schema: "dbo",
                 table: "Kontekst_Pracownicy",
-                columns: new[] { "ID_EmployeeContext", "CreatedBy" },
+                columns: new[] { "EmployeeContextId", "CreatedBy" },
                 unique: true);
 
             migrationBuilder.CreateIndex(
