@@ -52,7 +52,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "c_ERPContributionMap",
                 columns: table => new
                 {
-                    LocalId = table.Column<int>(nullable: false)
+                    LocalId = table.Column<int>(name: "ID", nullable: false)
                         .Annotation("MySQL:AutoIncrement", true)
                         .Annotation("Relational:Name", "ID"),
                     ERPYear = table.Column<int>(nullable: false),
@@ -78,7 +78,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "c_ERPWidgetMap",
                 columns: table => new
                 {
-                    LocalId = table.Column<int>(nullable: false)
+                    LocalId = table.Column<int>(name: "ID", nullable: false)
                         .Annotation("MySQL:AutoIncrement", true)
                         .Annotation("Relational:Name", "ID"),
                     ERPYear = table.Column<int>(nullable: false),
