@@ -142,7 +142,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.Property<string>("RealNakArchiwKwotaRozSzczegolyOryg")
                 .ValueGeneratedOnAddOrUpdate()
                 .HasColumnName("RealNakArchiwKwotaRozSzczegolyOryg")
-                .HasComputedColumnSql("(CONVERT([datetime], [RealNakArchiwKwotaRozSzczegolyID], ((114))))")
+                .HasComputedColumnSql("(CONVERT([varchar](30), [RealNakArchiwKwotaRozSzczegoly]))")
                 .HasMaxLength(30);
 
             b.Property<string>("RealNakArchiwOpiekun")
