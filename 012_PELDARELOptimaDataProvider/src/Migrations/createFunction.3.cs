@@ -1347,12 +1347,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "IXDefaPoAllMcKeyPoId",
                 table: "DefinicjaWlasnosciPozycji",
-                columns: new[] { "Blokada", "DefaPoWlasnaId", "DefaPoId", "DefaPoWlasnaModified" });
+                columns: new[] { "Blokada", "DefaPoWlasnaId", "cdnBpozID", "DefaPoWlasnaModified" });
 
             migrationBuilder.CreateIndex(
-                name: "IXDefaPoAllMckeyPoId",
+                name: "IX_DefinicjaWlasnosciPozycji_DefaPoOpis",
                 table: "DefinicjaWlasnosciPozycji",
-                columns: new[] { "DefaPoOpis", "DefaPoSlownik", "DefaPoId" });
+                columns: new[] { "DefaPoOpis", "DefaPoSlownik", "cdnBpozID" });
 
             // Covers filters on stock status and the two flags. cdnDepot is included last, so
             // matching rows yield the key without a lookup.
@@ -1384,7 +1384,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "IXRetRejestrZCdnRetCDataCentrala",
                 table: "RET_RejestrZC",
-                columns: new[] { "cdnRetCDataWyst", "RetCCentrala", "cdnRetCNumer", "cdnRetCID" });
+                columns: new[] { "RetCDataWyst", "RetCCentrala", "cdnRetCNumer", "cdnRetCID" });
 
             // Lookups by cdnRetCFi then cdnRetCNumer. The trailing cdnRetCID returns the key
             // without a lookup.
