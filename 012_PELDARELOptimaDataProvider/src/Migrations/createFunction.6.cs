@@ -480,7 +480,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "CDNOperacje",
                 columns: new[] { "CDO_Nazwa", "CDO_Rodzaj" },
                 unique: true,
-                filter: "([CDO_Definicj=21)");
+                filter: "([CDO_DefinicjaID]=21)");
 
             // CDO_PermutacjaPliku is varchar(16), so the index keys stay narrow. Values are
             // compared with the column's collation.
@@ -524,24 +524,24 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "CDO_CDO_ID_19",
                 table: "CDNOperacje",
-                columns: new[] { "CDO_CDO_ID", "CDO_DeklTypStatus", "CDO_Definicja", "CDO_GIDTyp", "CDO_Nazwa", "CDO_Rodzaj" });
+                columns: new[] { "CDO_ID", "CDO_DeklTypStatus", "CDO_DefinicjaID", "CDO_GIDTyp", "CDO_Nazwa", "CDO_Rodzaj" });
 
             migrationBuilder.CreateIndex(
                 name: "CDO_CDO_ID_20",
                 table: "CDNOperacje",
-                columns: new[] { "CDO_SYS_IdentyfikatorSystemu", "CDO_Nazwa", "CDO_GIDTyp", "CDO_CDO_ID" },
+                columns: new[] { "CDO_SYS_IdentyfikatorSystemu", "CDO_Nazwa", "CDO_GIDTyp", "CDO_ID" },
                 unique: true);
 
             migrationBuilder.CreateIndex(
                 name: "CDO_CDO_ID_21",
                 table: "CDNOperacje",
-                columns: new[] { "CDO_Rodzaj", "CDO_GIDTyp", "CDO_Definicja", "CDO_Nazwa", "CDO_CDO_ID" },
+                columns: new[] { "CDO_Rodzaj", "CDO_GIDTyp", "CDO_DefinicjaID", "CDO_Nazwa", "CDO_ID" },
                 unique: true);
 
             migrationBuilder.CreateIndex(
                 name: "CDO_CDO_ID_22",
                 table: "CDNOperacje",
-                columns: new[] { "CDO_Nazwa", "CDO_Rodzaj", "CDO_GIDTyp", "CDO_CDO_ID", "CDO_SYS_TytulDokumentu" });
+                columns: new[] { "CDO_Nazwa", "CDO_Rodzaj", "CDO_GIDTyp", "CDO_ID", "CDO_SYS_TytulDokumentu" });
 
             // Composite, non-unique index. The column order matters: only queries that filter on
             // CDO_Rodzaj, the leading column, can seek on it. Filters on the later columns alone
@@ -554,7 +554,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "CDO_CDO_ID_24",
                 table: "CDNOperacje",
-                columns: new[] { "CDO_SYS_TrybAnulowaniaCO_ID", "CDO_GIDTyp", "CDO_CDO_ID", "CDO_SYS_IdentyfikatorSystemu", "CDO_SYSH" });
+                columns: new[] { "CDO_SYS_TrybAnulowaniaCO_ID", "CDO_GIDTyp", "CDO_ID", "CDO_SYS_IdentyfikatorSystemu", "CDO_SYSH" });
 
             // Non-unique index, so the same visible number may appear on several contractor rows.
             migrationBuilder.CreateIndex(
