@@ -238,11 +238,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("2R_Id_Pracownika");
 
                     b.Property<DateTime>("_2RPracownikImie")
-                        .HasColumnType("SMALLDATETIME(16)")
+                        .HasColumnType("SMALLDATETIME")
                         .HasColumnName("2R_Pracownik_Imie");
 
                     b.Property<DateTime>("_2RPracownikNazwisko")
-                        .HasColumnType("SMALLDATETIME(16)")
+                        .HasColumnType("SMALLDATETIME")
                         .HasColumnName("2R_Pracownik_Nazwisko");
 
                     b.Property<int?>("_2RSwiadczeniaID")
