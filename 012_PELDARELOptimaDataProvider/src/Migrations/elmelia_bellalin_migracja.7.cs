@@ -101,7 +101,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     pfro_Count1Price = table.Column<decimal>(type: "decimal(10,4)", nullable: true),
                     pfro_Count2Value = table.Column<short>(nullable: true),
                     pfro_Count2Available = table.Column<DateTime>(type: "date", nullable: true),
-                    pfro_Count2AvAilable = table.Column<DateTime>(type: "date", nullable: true),
                     pfro_Count2Price = table.Column<decimal>(type: "decimal(10,4)", nullable: true),
                     pfro_Count3Value = table.Column<short>(nullable: true),
                     pfro_Count3Available = table.Column<DateTime>(type: "date", nullable: true),
