@@ -131,7 +131,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("pk_AmD_DataOd", x => x.AmD_DataOd);
+                    table.PrimaryKey("PK_cdn_AmWpxAtrybuty", x => x.AmD_DataOd);
                 });
 
             // Money-like columns use decimal(38,12), which leaves 26 integer digits and 12
@@ -205,7 +205,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     DeP_RoznicaNepDW = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
                     DeP_Pozycjonowanie = table.Column<byte>(nullable: false),
                     DeP_DataOper = table.Column<DateTime>(type: "datetime", nullable: false),
-                    DeP_Uwagi = table.Column<string>(type: "nvarchar(65000)", nullable: true),
+                    DeP_Uwagi = table.Column<string>(type: "nvarchar(max)", nullable: true),
                     DeP_Autor = table.Column<string>(type: "nvarchar(60)", nullable: true),
                     DeP_Aktualizacja = table.Column<string>(type: "nvarchar(60)", nullable: true),
                     DeP_Podmiot = table.Column<string>(type: "nvarchar(255)", nullable: true),
@@ -361,7 +361,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "AmD_AmId",
                 table: "cdn_AmWpxAtrybuty",
-                column: "AmD_AmId");
+                column: "AmD_AtrId");
 
             migrationBuilder.CreateIndex(
                 name: "AmD_AmsId",
@@ -383,12 +383,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "cdn_Pracownicy_PRKod_idx",
                 table: "cdn_Pracownik",
-                column: "PR_Kod");
+                column: "PRP_Kod");
 
             migrationBuilder.CreateIndex(
                 name: "cdn_Pracownicy_PRNazwa3_idx",
                 table: "cdn_Pracownik",
-                column: "PR_Nazwa3");
+                column: "PRP_Nazwa3");
 
             // An insert with an identifier already present fails, so callers must check before
             // inserting or catch the duplicate-key error.
