@@ -63,13 +63,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "ci_operator_firmy",
                 columns: table => new
                 {
-                    oper_loginid = table.Column<string>(maxLength: 50, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    oper_haslo = table.Column<string>(maxLength: 50, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    oper_loginid = table.Column<string>(maxLength: 50, nullable: false),
+                    oper_haslo = table.Column<string>(maxLength: 50, nullable: false),
                     oper_grupaoperid = table.Column<int>(nullable: true),
-                    oper_pagid = table.Column<string>(maxLength: 127, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    oper_pagid = table.Column<string>(maxLength: 127, nullable: false),
                     oper_gidtyp = table.Column<short>(nullable: false),
                     oper_gidnumer = table.Column<int>(nullable: false),
                     oper_gidlp = table.Column<short>(nullable: false),
@@ -278,8 +275,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     knumer = table.Column<int>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    kod = table.Column<string>(maxLength: 40, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    kod = table.Column<string>(maxLength: 40, nullable: false),
                     knazwa = table.Column<string>(maxLength: 256, nullable: true),
                     kNazwisko = table.Column<string>(maxLength: 40, nullable: false),
                     kImie1 = table.Column<string>(maxLength: 40, nullable: false),
@@ -358,8 +354,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "pr_depotypeID",
                 columns: table => new
                 {
-                    roles_depo_kod = table.Column<string>(maxLength: 5, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    roles_depo_kod = table.Column<string>(maxLength: 5, nullable: false),
                     rolesdepoID = table.Column<int>(nullable: false)
         },
                 constraints: table =>
@@ -375,8 +370,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 columns: table => new
                 {
                     kr_Numer = table.Column<short>(nullable: false),
-                    kr_Kod = table.Column<string>(unicode: false, maxLength: 3, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    kr_Kod = table.Column<string>(unicode: false, maxLength: 3, nullable: false),
                     kr_Nazwa = table.Column<string>(maxLength: 36, nullable: false),
                     kr_Def = table.Column<byte>(nullable: false),
                     kr_Kod3 = table.Column<string>(unicode: false, maxLength: 2, nullable: false),
@@ -437,10 +431,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     tw_Id = table.Column<int>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    tw_Symbol = table.Column<string>(maxLength: 40, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    tw_Nazwa = table.Column<string>(maxLength: 50, nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    tw_Symbol = table.Column<string>(maxLength: 40, nullable: false),
+                    tw_Nazwa = table.Column<string>(maxLength: 50, nullable: false),
                     tw_NazwaPelna = table.Column<string>(maxLength: 256, nullable: true),
                     tw_Nazwa1 = table.Column<string>(maxLength: 50, nullable: false),
                     tw_Nazwa2 = table.Column<string>(maxLength: 50, nullable: false),
@@ -625,9 +617,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         },
                 constraints: table =>
                 {
-                    // The goods table is clustered on tw_Id unless another index takes the
-                    // clustered slot.
-                    table.PrimaryKey("PK_tw_Towar", x => x.tw_Id);
+                    // The key is nonclustered, because the tw_TowarGID index further down takes
+                    // the table's one clustered slot.
+                    table.PrimaryKey("PK_tw_Towar", x => x.tw_Id)
+                        .Annotation("SqlServer:Clustered", false);
                 });
 
             // The key is not generated, so the inserting code must provide unique ids.
