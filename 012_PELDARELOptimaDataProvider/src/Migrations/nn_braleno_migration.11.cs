@@ -25,9 +25,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasForeignKey("ZamNag_ZmN_GIDNumer")
                 .HasConstraintName("FK_SpOrderDetail_ZamNag_GIDTyp_GIDNumer");
 
-            // Every relation here targets the ZamNag entity, so each one needs its own inverse
-            // collection. Otherwise EF Core could not tell which navigation pairs with which.
-            b.HasOne("ZamNag", "ZamPoz")
+            // Each relation here has its own inverse collection, since several target the same
+            // entity. Otherwise EF Core could not tell which navigation pairs with which.
+            b.HasOne("ZamPoz", "ZamPoz")
                 .WithMany("SpOrderDetailPositions")
                 .HasForeignKey("ZamPoz_ZmE_GIDNumer")
                 .HasConstraintName("FK_SpOrderDetail_ZamPoz_GIDTyp_GIDNumer_GIDLp");
