@@ -78,7 +78,14 @@ public partial class nn_braleno_migration : Migration
                 LastModificationDateTime = table.Column<DateTime>(type: "datetime", nullable: false),
                 ShortcutAlias = table.Column<string>(type: "nvarchar(30)", maxLength: 30, nullable: false),
                 Guid = table.Column<string>(type: "nvarchar(40)", maxLength: 40, nullable: false),
-                ForeignCurrency = table.Column<short>(type: "smallint", nullable: false)
+                ForeignCurrency = table.Column<short>(type: "smallint", nullable: false),
+                Priority = table.Column<short>(type: "smallint", nullable: true),
+                Street2 = table.Column<string>(type: "nvarchar(40)", maxLength: 40, nullable: false),
+                CustomerType = table.Column<short>(type: "smallint", nullable: true, defaultValueSql: "0"),
+                Address2 = table.Column<string>(type: "nvarchar(40)", maxLength: 40, nullable: false),
+                Contact = table.Column<string>(type: "nvarchar(30)", maxLength: 30, nullable: false),
+                Notes = table.Column<string>(type: "varchar(254)", unicode: false, maxLength: 254, nullable: false),
+                BankAccount = table.Column<string>(type: "nvarchar(40)", maxLength: 40, nullable: false)
             },
             constraints: table =>
             {
@@ -112,7 +119,8 @@ public partial class nn_braleno_migration : Migration
             });
 
         // This table has the same column layout as customer_meta, except the customer column is
-        // named CustomerId without an underscore. Queries must use the column name of the table
+        // named CustomerId without an underscore, and LastChangeDate, Comment and IdPrac are
+        // added. Queries must use the column name of the table
         // they target.
         migrationBuilder.CreateTable(
             name: "customers_meta",
@@ -126,13 +134,16 @@ public partial class nn_braleno_migration : Migration
                 ButtonA = table.Column<string>(type: "nvarchar(max)", nullable: true),
                 AlarmCnt = table.Column<string>(type: "nvarchar(max)", nullable: true),
                 lastMod = table.Column<string>(type: "nvarchar(max)", nullable: true),
-                CustomerId = table.Column<int>(type: "int", nullable: false)
+                CustomerId = table.Column<int>(type: "int", nullable: false),
+                LastChangeDate = table.Column<DateTime>(type: "datetime2", nullable: false),
+                Comment = table.Column<string>(type: "nvarchar(max)", nullable: true),
+                IdPrac = table.Column<int>(type: "int", nullable: false)
             },
             constraints: table =>
             {
                 // SQL Server requires constraint names to be unique within a schema, so this name
                 // has to stay distinct from every other constraint in dbo.
-                table.PrimaryKey("PK_Customer_Meta", x => x.Id);
+                table.PrimaryKey("PK_customers_meta", x => x.Id);
             });
 
         // LastChangeDate is datetime2, while the customer table's dates are datetime. datetime2
@@ -246,7 +257,7 @@ public partial class nn_braleno_migration : Migration
         b.Property<string>("City").IsRequired().HasColumnName("City").HasMaxLength(20).IsUnicode(false);
         b.Property<string>("CompanyName").HasColumnName("CompanyName").HasMaxLength(140);
         b.Property<string>("ContactName").HasColumnName("ContactName").HasMaxLength(140);
-        b.Property<byte?>("ContactTitle").HasColumnName("ContactTitle");
+        b.Property<string>("ContactTitle").HasColumnName("ContactTitle").HasMaxLength(30);
         b.Property<string>("Country").IsRequired().HasColumnName("Country").HasMaxLength(3);
         b.Property<short>("CreateDate").HasColumnName("CreateDate");
         b.Property<string>("DatevSm").IsRequired().HasColumnName("DatevSm").HasMaxLength(127);
@@ -255,7 +266,7 @@ public partial class nn_braleno_migration : Migration
         b.Property<short?>("IsBlocked").HasColumnName("IsBlocked");
         b.Property<short?>("LastMod").HasColumnName("LastMod");
         b.Property<short?>("Mod1").HasColumnName("Mod1");
-        b.Property<short?>("Mod2").HasColumnName("Mod2");
+        b.Property<int?>("Mod2").HasColumnName("Mod2");
         b.Property<int?>("RabatGrpId").HasColumnName("RabatGrpId");
         b.Property<short?>("ModUser").HasColumnName("ModUser");
         b.Property<int?>("SalesManId").HasColumnName("SalesManId");
@@ -315,20 +326,19 @@ public partial class nn_braleno_migration : Migration
         b.HasKey("Id").HasName("PK__customer__3214EC27CB6A3DCB");
         // Index names are matched to the names created in Up, so EF Core can find these indexes
         // when it compares the model with the database.
-        b.HasIndex("City").IsUnique().HasName("customer_than72_WfmRecnum_6f75edf4");
-        b.HasIndex("Remarks").IsUnique().HasName("WfmRecnum_3bc34cc6_uniq").HasFilter("[WfmRecnum] IS NOT NULL AND [WfmRecnum] != ''");
-        b.HasIndex("AccManId").HasName("customer_than72_Taxident2_xactive");
-        b.HasIndex("VatcGt").IsUnique().HasName("customer_than72_Guid_key");
-        b.HasIndex("Priority", "RabatGrpId", "SalesManId").HasName("idx_gis_coordinates");
-        b.HasIndex("VatExempt", "VatcGt", "City", "Id").IsUnique().HasName("taxidentinactive");
+        b.HasIndex(new[] { "WfmRecnum" }, "customer_than72_WfmRecnum_6f75edf4").IsUnique().HasName("customer_than72_WfmRecnum_6f75edf4");
+        b.HasIndex(new[] { "WfmRecnum" }, "WfmRecnum_3bc34cc6_uniq").IsUnique().HasName("WfmRecnum_3bc34cc6_uniq").HasFilter("[WfmRecnum] IS NOT NULL AND [WfmRecnum] != ''");
+        b.HasIndex("Taxident2").HasName("customer_than72_Taxident2_xactive");
+        b.HasIndex("Guid").IsUnique().HasName("customer_than72_Guid_key");
+        b.HasIndex("PostCode").HasName("idx_gis_coordinates").HasAnnotation("SqlServer:Include", new[] { "City", "Street", "Country", "CompanyName" });
+        b.HasIndex("XActive", "Taxident2", "WfmRecnum", "Id").IsUnique().HasName("taxidentinactive").HasFilter(null);
         // The mapping targets the dbo schema explicitly, so it does not depend on the connecting
         // user's default schema.
         b.ToTable("customer_than72", "dbo");
     }
 
     /// <summary>
-    /// Maps a customer_meta row. lastMod is read as a non-nullable DateTime, so reading a row where
-    /// that column is NULL throws during materialization.
+    /// Maps a customer_meta row. lastMod is read as nullable text, as the column stores it.
     /// </summary>
     private static void BuildCustomerMetaEntity(EntityTypeBuilder b)
     {
@@ -338,8 +348,8 @@ public partial class nn_braleno_migration : Migration
         b.Property<string>("Status").HasColumnName("Status");
         b.Property<string>("ButtonA").HasColumnName("ButtonA");
         b.Property<string>("AlarmCnt").HasColumnName("AlarmCnt");
-        // The value read here has to parse as a date to be loaded into this property.
-        b.Property<DateTime>("lastMod").HasColumnName("lastMod");
+        // The value is read here as the text the column stores.
+        b.Property<string>("lastMod").HasColumnName("lastMod");
         b.Property<int>("Customer_Id").HasColumnName("Customer_Id");
         b.HasKey("Id");
         b.ToTable("customer_meta", "dbo");
@@ -377,7 +387,7 @@ public partial class nn_braleno_migration : Migration
         b.Property<string>("IsInWorkflowMode").HasColumnName("IsInWorkflowMode");
         b.Property<string>("ActiveWorkflowStep").HasColumnName("ActiveWorkflowStep");
         b.Property<string>("Status").HasColumnName("Status");
-        b.Property<string>("Note").HasColumnName("Note");
+        b.Property<int?>("IdPrac").HasColumnName("IdPrac");
         b.Property<int>("CustomerId").HasColumnName("CustomerId");
         b.Property<string>("lastMod").HasColumnName("lastMod");
         b.Property<string>("AlarmCnt").HasColumnName("AlarmCnt");
