@@ -125,7 +125,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Htr_HtEuWdId = table.Column<int>(nullable: true),
                     Htr_HtEuZaliczka = table.Column<decimal>(type: "decimal(19, 2)", nullable: true),
                     Htr_HtIlosc = table.Column<decimal>(type: "decimal(19, 2)", nullable: true),
-                    Htr_HtIloScum = table.Column<object>(nullable: true),
+                    Htr_HtIloScum = table.Column<object>(type: "sql_variant", nullable: true),
                     Htr_HtKatInNumer = table.Column<int>(nullable: false),
                     Htr_HtLiczbaMnoznika = table.Column<decimal>(type: "decimal(19, 2)", nullable: false),
                     Htr_HtOddDzial = table.Column<int>(nullable: false),
