@@ -441,23 +441,20 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 nullable: false,
                 defaultValue: (short)0);
 
-            // The default is DateTime's minimum (0001-01-01), which SQL Server's datetime type
-            // cannot hold, since its range starts at 1753, so adding this column to a table that
-            // has rows fails. The snapshot maps these two columns as nullable.
+            // Added as nullable with no default, so existing rows hold null. The snapshot maps
+            // these two columns as nullable.
             migrationBuilder.AddColumn<DateTime>(
                 name: "KpR_DateFrom",
                 table: "tmp_id_pkpr10",
                 type: "datetime",
-                nullable: false,
-                defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+                nullable: true);
 
-            // The same default and date range limit as KpR_DateFrom.
+            // Nullable like KpR_DateFrom.
             migrationBuilder.AddColumn<DateTime>(
                 name: "KpR_DateTo",
                 table: "tmp_id_pkpr10",
                 type: "datetime",
-                nullable: false,
-                defaultValue: new DateTime(1, 1, 1, 0, 0, 0, 0, DateTimeKind.Unspecified));
+                nullable: true);
 
             migrationBuilder.AddColumn<decimal>(
                 name: "KpR_Wart_towC_DEMONT_wal",
@@ -902,12 +899,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "tmp_kp_pkpher10",
                 newName: "KpH_DokEWiDKierunek");
 
-            // Re-adds KpH_KodInv as non-nullable with no default value; on a table that already
-            // has rows SQL Server rejects this, so Down is limited to an empty table.
+            // Re-adds KpH_KodInv as non-nullable; the empty-string default fills rows that
+            // already exist in the table.
             migrationBuilder.AddColumn<string>(
                 name: "KpH_KodInv",
                 table: "tmp_kp_pkpher10",
-                nullable: false);
+                nullable: false,
+                defaultValue: "");
 
             migrationBuilder.AddPrimaryKey(
                 name: "PK_KpH_DSC_ID",
