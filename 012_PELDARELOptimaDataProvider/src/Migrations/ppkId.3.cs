@@ -119,7 +119,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     NoteAlt = table.Column<string>(maxLength: 20, nullable: true),
                     NoteAlt1 = table.Column<string>(maxLength: 50, nullable: true),
                     Par05_3A = table.Column<string>(maxLength: 50, nullable: true),
-                    ParentID = table.Column<int>(nullable: false),
+                    ParentID = table.Column<long>(nullable: false),
                     Payment_ = table.Column<short>(nullable: true),
                     Price3 = table.Column<decimal>(type: "smallmoney", nullable: false),
                     RegisterKSH = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "space(50)"),
@@ -127,7 +127,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     StatisticsWho = table.Column<byte>(nullable: false),
                     VAT = table.Column<short>(nullable: false),
                     WhereStock = table.Column<int>(nullable: true),
-                    ZoneNumber = table.Column<int>(nullable: true),
+                    ZoneNumber = table.Column<long>(nullable: true),
                     CreateDate = table.Column<DateTime>(type: "datetime", nullable: false),
                     AmendDate = table.Column<DateTime>(type: "datetime", nullable: false)
                 },
