@@ -16,15 +16,15 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Default organisation row for a business partner branch. BranchID is an identity
-            // column and also a foreign key to _BizPartnerBranch, so inserts must produce a value
+            // Default organisation row for a business partner branch. BranchID is supplied on
+            // insert and is also a foreign key to _BizPartnerBranch, so inserts must give a value
             // that already exists in the branch table.
             migrationBuilder.CreateTable(
                 name: "_BizClientDefaultOrganization",
                 columns: table => new
                 {
                     BranchID = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.None),
                     BranchCode = table.Column<string>(maxLength: 40, nullable: false),
                     Location = table.Column<byte>(nullable: false),
                     GUID = table.Column<Guid>(nullable: true),
@@ -44,37 +44,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         column: x => x.BranchID,
                         principalTable: "_BizPartnerBranch",
                         principalColumn: "BranchID",
-                        onDelete: ReferentialAction.Cascade);
-                });
-
-            // Join table between clients and client type definitions. The composite key allows
-            // each client/type pair only once, while a client may carry several types.
-            migrationBuilder.CreateTable(
-                name: "_BizClientTypes",
-                columns: table => new
-                {
-                    ClientID = table.Column<int>(nullable: false),
-                    TypeID = table.Column<int>(nullable: false)
-                },
-                constraints: table =>
-                {
-                    // Key order is (ClientID, TypeID), so this key also serves lookups by client.
-                    // Lookups by type use the separate TypeID index.
-                    table.PrimaryKey("PK__BizClien__E702304099EDFD24", x => new { x.ClientID, x.TypeID });
-                    // Cascade: deleting a client removes all of its type assignments.
-                    table.ForeignKey(
-                        name: "FK__BizClient__Clien__67DE6983",
-                        column: x => x.ClientID,
-                        principalTable: "_BizClients",
-                        principalColumn: "ClientID",
-                        onDelete: ReferentialAction.Cascade);
-                    // Cascade: deleting a type definition in _BizTypeBizClients removes it from
-                    // every client that carried it.
-                    table.ForeignKey(
-                        name: "FK__BizClient__TypeI__68D28DBC",
-                        column: x => x.TypeID,
-                        principalTable: "_BizTypeBizClients",
-                        principalColumn: "ClientTypeDefID",
                         onDelete: ReferentialAction.Cascade);
                 });
 
@@ -193,6 +162,37 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     table.PrimaryKey("PK__BizClien__5E5A8E27B013F77F", x => x.ClientID);
                 });
 
+            // Join table between clients and client type definitions. The composite key allows
+            // each client/type pair only once, while a client may carry several types.
+            migrationBuilder.CreateTable(
+                name: "_BizClientTypes",
+                columns: table => new
+                {
+                    ClientID = table.Column<int>(nullable: false),
+                    TypeID = table.Column<int>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    // Key order is (ClientID, TypeID), so this key also serves lookups by client.
+                    // Lookups by type use the separate TypeID index.
+                    table.PrimaryKey("PK__BizClien__E702304099EDFD24", x => new { x.ClientID, x.TypeID });
+                    // Cascade: deleting a client removes all of its type assignments.
+                    table.ForeignKey(
+                        name: "FK__BizClient__Clien__67DE6983",
+                        column: x => x.ClientID,
+                        principalTable: "_BizClients",
+                        principalColumn: "ClientID",
+                        onDelete: ReferentialAction.Cascade);
+                    // Cascade: deleting a type definition in _BizTypeBizClients removes it from
+                    // every client that carried it.
+                    table.ForeignKey(
+                        name: "FK__BizClient__TypeI__68D28DBC",
+                        column: x => x.TypeID,
+                        principalTable: "_BizTypeBizClients",
+                        principalColumn: "ClientTypeDefID",
+                        onDelete: ReferentialAction.Cascade);
+                });
+
             // Links a client and branch to an account. No primary key is declared, so row identity
             // rests on the unique indexes below.
             migrationBuilder.CreateTable(
@@ -220,13 +220,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         principalTable: "ACC_ACCOUNT",
                         principalColumn: "Account_AccountID",
                         onDelete: ReferentialAction.Cascade);
-                    // Composite foreign key. Both columns must match a principal row together, and
-                    // deleting that row cascades to the references.
+                    // BranchID must match a principal row, and deleting that row cascades to the
+                    // references.
                     table.ForeignKey(
                         name: "FK__BizPartne__Bizcl__6CF39299",
-                        columns: x => new { x.ClientID, x.BranchID },
+                        column: x => x.BranchID,
                         principalTable: "_BizClientDefaultOrganization",
-                        principalColumns: new[] { "ClientID", "BranchID" },
+                        principalColumn: "BranchID",
                         onDelete: ReferentialAction.Cascade);
                 });
 
