@@ -171,7 +171,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "UK_管理プログラムゲキ照合ｷｰ照合基本出庫数量閾値",
                 table: "管理程序ゲキ照合指定ﾃｰﾌﾞﾙ",
-                columns: new[] { "照合ｷｰ", "照合基本出庫数量閾値" });
+                columns: new[] { "照合ｷｰ" });
 
             // This is a plain lookup index; duplicates are allowed.
             migrationBuilder.CreateIndex(
@@ -199,7 +199,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             migrationBuilder.CreateIndex(
                 name: "UK_管理プログラムゲキライン名ラインマスタ名",
                 table: "管理程序ゲキ照合指定ﾃｰﾌﾞﾙ",
-                columns: new[] { "ライン名", "ラインマスタ名" });
+                columns: new[] { "ラインマスタ名" });
         }
 
         /// <summary>
