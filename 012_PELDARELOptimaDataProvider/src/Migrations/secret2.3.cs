@@ -282,7 +282,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Popis = table.Column<string>(nullable: true),
                     VyrRodDokl = table.Column<int>(nullable: true),
                     Adresa = table.Column<string>(nullable: true),
-                    PSČ = table.Column<byte>(nullable: true),
+                    PSČ = table.Column<string>(nullable: true),
                     Město = table.Column<string>(nullable: true),
                     Země = table.Column<string>(nullable: true),
                     ČísloÚčtu = table.Column<string>(nullable: true),
