@@ -312,14 +312,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         principalColumn: "TowarId",
                         onDelete: ReferentialAction.Cascade);
                     // This is a second, independent nullable link to the same Towar table through
-                    // a different column. Either link can delete the card when its Towar row is
-                    // removed.
+                    // a different column. It does not cascade, so a Towar row still referenced
+                    // here cannot be deleted.
                     table.ForeignKey(
                         name: "FK_Towar2_TwrKarty2",
                         column: x => x.TwrJMTerminDni,
                         principalTable: "Towar",
                         principalColumn: "TowarId",
-                        onDelete: ReferentialAction.Cascade);
+                        onDelete: ReferentialAction.NoAction);
                     // Nullable link into TwrPKWiU. A card with a value here is deleted along with
                     // the referenced TwrPKWiU row.
                     table.ForeignKey(
@@ -329,13 +329,14 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         principalColumn: "TwrPKWiUId",
                         onDelete: ReferentialAction.Cascade);
                     // This second TwrPKWiU link is independent of TwrKatSps1. The two columns may
-                    // point at the same or different rows, and each one cascades on its own.
+                    // point at the same or different rows; this one does not cascade, so a
+                    // TwrPKWiU row still referenced here cannot be deleted.
                     table.ForeignKey(
                         name: "FK_TwrPKWiU2_TwrKarty2",
                         column: x => x.TwrKatSps2,
                         principalTable: "TwrPKWiU",
                         principalColumn: "TwrPKWiUId",
-                        onDelete: ReferentialAction.Cascade);
+                        onDelete: ReferentialAction.NoAction);
                 });
 
             migrationBuilder.CreateIndex(
