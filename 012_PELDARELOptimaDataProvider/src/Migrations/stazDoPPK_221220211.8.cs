@@ -62,18 +62,36 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     SyKurs = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
                     ZagRodzaj = table.Column<int>(type: "int", nullable: true),
                     WydRodzaj = table.Column<int>(type: "int", nullable: false),
-                    CreateDateOrd = table.Column<DateTime>(type: "datetime", nullable: false, defaultValueSql: "convert(datetime, CreateDate, 120)"),
-                    ModifyDateOrd = table.Column<DateTime>(type: "datetime", nullable: true, defaultValueSql: "convert(datetime, ModifyDate, 120)"),
+                    CreateDateOrd = table.Column<DateTime>(type: "datetime", nullable: false, computedColumnSql: "convert(datetime, CreateDate, 120)"),
+                    ModifyDateOrd = table.Column<DateTime>(type: "datetime", nullable: true, computedColumnSql: "convert(datetime, ModifyDate, 120)"),
                     IwpPracId = table.Column<int>(type: "int", nullable: true),
                     FrId = table.Column<int>(type: "int", nullable: false),
                     VatValue = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
                     Code = table.Column<string>(type: "varchar(3)", unicode: false, maxLength: 3, nullable: false),
                     IdentPozORG = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
                     Factor = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
-                    TaxValue = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
-                    RegDate = table.Column<DateTime>(type: "datetime", nullable: false),
+                    TaxValue = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
+                    RegDate = table.Column<DateTime>(type: "datetime", nullable: true),
                     KnpBudzetId = table.Column<int>(type: "int", nullable: false),
-                    EstimatedValue = table.Column<decimal>(type: "decimal(18,2)", nullable: false)
+                    EstimatedValue = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount01 = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
+                    Amount02 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount03 = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
+                    Amount04 = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
+                    Amount05 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount06 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount07 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount08 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount09 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount10 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount11 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount12 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount13 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount14 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount15 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    Amount16 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    RefId01 = table.Column<int>(type: "int", nullable: true),
+                    RefId02 = table.Column<int>(type: "int", nullable: true)
                 },
                 constraints: table =>
                 {
@@ -148,10 +166,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // the database default. A value set in code is then not sent unless it differs from
             // the CLR default.
             b.Property<string>("CreateDate").IsRequired().ValueGeneratedOnAdd().HasColumnName("CreateDate").HasDefaultValueSql("CURRENT_TIMESTAMP").HasMaxLength(20).IsUnicode(false);
-            b.Property<string>("CreatedBy").IsRequired().ValueGeneratedOnAdd().HasColumnName("CreatedBy").HasDefaultValueSql("CURRENT_TIMESTAMP").HasMaxLength(50);
+            b.Property<string>("CreatedBy").ValueGeneratedOnAdd().HasColumnName("CreatedBy").HasDefaultValueSql("USER_NAME()").HasMaxLength(50);
             b.Property<int?>("AcceptedDocumentPositionOrder").HasColumnName("AcceptedDocumentPositionOrder");
             b.Property<string>("ModifyDate").IsRequired().ValueGeneratedOnAdd().HasColumnName("ModifyDate").HasDefaultValueSql("CURRENT_TIMESTAMP").HasMaxLength(20).IsUnicode(false);
-            b.Property<string>("ModifiedBy").IsRequired().ValueGeneratedOnAdd().HasColumnName("ModifiedBy").HasDefaultValueSql("CURRENT_TIMESTAMP").HasMaxLength(50);
+            b.Property<string>("ModifiedBy").ValueGeneratedOnAdd().HasColumnName("ModifiedBy").HasDefaultValueSql("USER_NAME()").HasMaxLength(50);
             b.Property<decimal>("GtuQuantityBasisUnitWaga").HasColumnName("GtuQuantityBasisUnitWaga").HasColumnType("decimal(18,2)");
             b.Property<decimal>("GtuWageBasisForUnitGtuQuantity").HasColumnName("GtuWageBasisForUnitGtuQuantity").HasColumnType("decimal(18,2)");
             b.Property<decimal>("GtuAmountBasisForOneGtuQuantity").HasColumnName("GtuAmountBasisForOneGtuQuantity").HasColumnType("decimal(18,2)");
@@ -187,7 +205,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // Declared as datetime, not datetime2, so values carry SQL Server datetime precision
             // of about 3 milliseconds and cannot be earlier than 1753.
             b.Property<DateTime>("CreateDateOrd").HasColumnName("CreateDateOrd").HasColumnType("datetime");
-            b.Property<DateTime>("ModifyDateOrd").HasColumnName("ModifyDateOrd").HasColumnType("datetime");
+            b.Property<DateTime?>("ModifyDateOrd").HasColumnName("ModifyDateOrd").HasColumnType("datetime");
             b.Property<int?>("IwpPracId").HasColumnName("IwpPracId");
             b.Property<int>("FrId").HasColumnName("FrId");
             b.Property<decimal>("VatValue").HasColumnName("VatValue").HasColumnType("decimal(18,2)");
