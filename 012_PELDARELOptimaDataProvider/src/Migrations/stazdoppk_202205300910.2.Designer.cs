@@ -300,11 +300,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 					b.Property<int>("SALE_ASWBP_IDPOS")
 						.HasColumnName("SALE_ASWBP_IDPOS");
 
-					b.Property<DateTime>("SALE_ASWBP_IDPOS_DATE")
+					b.Property<DateTime?>("SALE_ASWBP_IDPOS_DATE")
 						.HasColumnName("SALE_ASWBP_IDPOS_DATE")
 						.HasColumnType("datetime");
 
-					b.Property<DateTime>("SALE_ORDER_IDPOS")
+					b.Property<DateTime?>("SALE_ORDER_IDPOS")
 						.HasColumnName("SALE_ORDER_IDPOS")
 						.HasColumnType("datetime");
 
@@ -324,7 +324,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 						.HasMaxLength(3)
 						.IsUnicode(false);
 
-					b.Property<decimal>("SORDER_IN_SHIPPING")
+					b.Property<decimal?>("SORDER_IN_SHIPPING")
 						.HasColumnName("SORDER_IN_SHIPPING")
 						.HasColumnType("decimal(15, 2)");
 
