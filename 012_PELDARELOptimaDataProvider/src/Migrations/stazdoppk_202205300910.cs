@@ -44,7 +44,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // A MaxIdentifierLength of 128 is the SQL Server limit for names. Table and column
             // names used in these entities must stay within it.
             modelBuilder
-                .HasAnnotation("", "")
                 .HasAnnotation("MaxIdentifierLength", 128)
                 .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
