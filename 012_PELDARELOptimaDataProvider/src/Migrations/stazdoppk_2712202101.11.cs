@@ -20,7 +20,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Absences has no foreign-key column to an absence type in this column list. Each
+            // Absences holds its foreign-key column to an absence type, AbsenceType_Id. Each
             // start date is a SQL date, so time of day is not stored. A row may leave its end date
             // (DateTo) empty.
             migrationBuilder.CreateTable(
@@ -35,6 +35,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     DateFromParental = table.Column<DateTime>(type: "date", nullable: true),
                     ReasonId = table.Column<int>(nullable: true),
                     EmployeeId = table.Column<int>(nullable: false),
+                    AbsenceType_Id = table.Column<int>(nullable: true),
                     Quantity = table.Column<decimal>(type: "decimal(13, 4)", nullable: false),
                     DateUpdate = table.Column<DateTime>(type: "date", nullable: false),
                     PaymentSubjectId = table.Column<int>(nullable: true),
@@ -332,15 +333,15 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 principalColumn: "Id",
                 onDelete: ReferentialAction.Restrict);
 
-            // This key points CompanyId back to Id in the same table. Cascade means deleting a row
-            // also deletes every row whose CompanyId holds that row's Id.
+            // This key points CompanyId back to Id in the same table. Restrict means a row cannot
+            // be deleted while any row's CompanyId holds that row's Id.
             migrationBuilder.AddForeignKey(
                 name: "FK_Att_AbsenceTypes_Att_AbsenceSetups",
                 table: "AttAbsenceTypes_local",
                 column: "CompanyId",
                 principalTable: "AttAbsenceTypes_local",
                 principalColumn: "Id",
-                onDelete: ReferentialAction.Cascade);
+                onDelete: ReferentialAction.Restrict);
         }
     }
 }
