@@ -60,10 +60,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     tar_DokMagId = table.Column<int>(nullable: true),
                     tar_DokMagAutoId = table.Column<int>(nullable: true),
                     tar_StBrutto2 = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
-                    tar_StrOBiez = table.Column<DateTime>(type: "datetime(0)", nullable: true),
-                    tar_Data = table.Column<DateTime>(type: "datetime(0)", nullable: false),
-                    tar_StrOSpplr = table.Column<DateTime>(type: "datetime(0)", nullable: true),
-                    tar_StrOZam = table.Column<DateTime>(type: "datetime(0)", nullable: false),
+                    tar_StrOBiez = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
+                    tar_Data = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
+                    tar_StrOSpplr = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
+                    tar_StrOZam = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
                     tar_St4 = table.Column<short>(nullable: false),
                     tar_OpcjaP = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
                     tar_StCel = table.Column<short>(nullable: true),
@@ -319,19 +319,19 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // TarStrOZam are required and must always be set.
             b.Property<DateTime?>("TarStrOBiez")
                 .HasColumnName("tar_StrOBiez")
-                .HasColumnType("datetime(0)");
+                .HasColumnType("datetime2(0)");
 
             b.Property<DateTime>("TarData")
                 .HasColumnName("tar_Data")
-                .HasColumnType("datetime(0)");
+                .HasColumnType("datetime2(0)");
 
             b.Property<DateTime?>("TarStrOSpplr")
                 .HasColumnName("tar_StrOSpplr")
-                .HasColumnType("datetime(0)");
+                .HasColumnType("datetime2(0)");
 
             b.Property<DateTime>("TarStrOZam")
                 .HasColumnName("tar_StrOZam")
-                .HasColumnType("datetime(0)");
+                .HasColumnType("datetime2(0)");
 
             b.Property<short>("TarSt4")
                 .HasColumnName("tar_St4");
