@@ -7,8 +7,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.Sql("",false);
-
             // The index covers ks_typ and carries ks_data, so queries filtering on type and
             // reading the date avoid key lookups into the table.
             migrationBuilder.Sql("CREATE INDEX [IK_KS__Dokument_ks_typ] ON [dbo].[KS__Dokument] ([ks_typ]) INCLUDE ([ks_data]);",false);
