@@ -25,12 +25,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "PPK_TFIOptionDefinition_View",
                 columns: table => new
                 {
-                    TofDefId = table.Column<long>(nullable: false)
+                    TofDefId = table.Column<long>(name: "TOF_DefId", nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    TofOptName = table.Column<string>(nullable: true),
-                    TofOptKod = table.Column<string>(nullable: true),
-                    TfoDisplayFormat = table.Column<string>(nullable: true),
-                    TfoDetailType = table.Column<string>(nullable: true)
+                    TofOptName = table.Column<string>(name: "TOF_OptName", nullable: true),
+                    TofOptKod = table.Column<string>(name: "TOF_OptKod", nullable: true),
+                    TfoDisplayFormat = table.Column<string>(name: "TFO_DisplayFormat", nullable: true),
+                    TfoDetailType = table.Column<string>(name: "TFO_DetailType", nullable: true)
                 },
                 schema: "dbo",
                 constraints: table =>
@@ -62,8 +62,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
 
-            // Column names here (TOF_DefId, TOF_OptName, ...) differ from those created in Up
-            // (TofDefId, TofOptName, ...), so mapped queries target names that Up does not create.
+            // Column names here (TOF_DefId, TOF_OptName, ...) match those created in Up.
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.PpkTFIOptionDefinition", b1 =>
             {
                 b1.Property<long>("TofDefId")
@@ -176,7 +175,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // foreign key on the dependent side: TrsoOumId on PpkTranss, TrsoTrsId on PpkTranso.
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.PpkTranss", b1 =>
             {
-                b1.HasOne("PPK.OptimaDataProvider.Model.PpkTranso2", "TrsoOum")
+                b1.HasOne("PPK.OptimaDataProvider.Model.PpkTranso", "TrsoOum")
                     .WithOne("PpkTranss")
                     .HasForeignKey("PPK.OptimaDataProvider.Model.PpkTranss", "TrsoOumId");
             });
