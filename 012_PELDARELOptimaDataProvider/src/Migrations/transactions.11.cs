@@ -83,9 +83,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .Annotation("Relational:ColumnOrder", 1),
                     Tre_MsoRcvId = table.Column<string>(maxLength: 36, nullable: true)
                         .Annotation("Relational:ColumnOrder", 2),
-                    Tre_Quantity = table.Column<decimal>(type: "decimal(20, 4) unsigned", nullable: true)
+                    Tre_Quantity = table.Column<decimal>(type: "decimal(20, 4)", nullable: true)
                         .Annotation("Relational:ColumnOrder", 3),
-                    Tre_DefaultPrice = table.Column<decimal>(type: "decimal(18, 4) unsigned", nullable: true)
+                    Tre_DefaultPrice = table.Column<decimal>(type: "decimal(18, 4)", nullable: true)
                         .Annotation("Relational:ColumnOrder", 4),
                     Tre_Des = table.Column<string>(maxLength: 4000, nullable: true)
                         .Annotation("Relational:ColumnOrder", 5),
