@@ -1018,7 +1018,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("TrN_GIDNumer", "TrN_DekretID")
                         .HasName("_dta_index_TraNag_11_1624721616__K1_K38");
 
-                    b.HasIndex("TrN_GIDNumer", "TrN_GIDTyp", "TrN_GIDNumer", "TrN_DataRealizacji")
+                    b.HasIndex("TrN_GIDNumer", "TrN_GIDTyp", "TrN_DataRealizacji")
                         .HasName("_dta_index_TraNag_11_1624721616__K1_K3_K1_K4");
 
                     b.HasIndex("TrN_NumerOryginalu", "TrN_GIDTyp", "TrN_NumerWlasnyNr", "TrN_GIDNumer")
