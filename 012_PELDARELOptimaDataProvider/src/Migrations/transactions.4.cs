@@ -201,7 +201,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     DEK_Synchronizacja_3 = table.Column<decimal>(name: "DEK_SynchronizacjaWersja", nullable: true),
                     DEK_ZS_DataEtykiet = table.Column<DateTime>(nullable: true),
                     DEK_ZS_Wartosc = table.Column<decimal>(nullable: true),
-                    DEK_ZgloszenieMasy = table.Column<decimal>(nullable: true)
+                    DEK_ZgloszenieMasy = table.Column<decimal>(nullable: true),
+                    DEK_DO_KG_Data = table.Column<DateTime>(nullable: true)
                 },
                 constraints: table =>
                 {
@@ -242,7 +243,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     TrN_Drukowany = table.Column<byte>(nullable: false),
                     TrN_Masa = table.Column<byte>(nullable: false),
                     TrN_Rozliczono = table.Column<decimal>(nullable: true),
-                    TrN_RozliczonoWal = table.Column<decimal>(nullable: true)
+                    TrN_RozliczonoWal = table.Column<decimal>(nullable: true),
+                    TrN_DekretID = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
                 {
