@@ -143,6 +143,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         bkh_DataDo = table.Column<DateTime>(type: "datetime", nullable: true),
                         kh_KwSp1 = table.Column<decimal>(type: "decimal(18, 4)", nullable: true),
                         bisNew = table.Column<DateTime>(name: "BisNew", type: "datetime", nullable: false),
+                        kh_Optima = table.Column<byte>(nullable: false),
                         kh_Procent = table.Column<decimal>(type: "decimal(18, 4)", nullable: false),
                         BisDeleted = table.Column<byte>(nullable: false),
                         prc_WrTeg = table.Column<decimal>(type: "decimal(18, 4)", nullable: false),
