@@ -166,11 +166,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "KAT_ZAKR_OTK",
                 newName: nameof(ProductionOperation)+"s");
 
-            // KAT_ZAKR_CZT is renamed back to PRS_ROZLICZENIE rather than to a name built from the
-            // class. The alters that follow address it under that name.
+            // KAT_ZAKR_CZT is renamed back to the name built from the class. The alters that
+            // follow address it under that name.
             migrationBuilder.RenameTable(
                 name: "KAT_ZAKR_CZT",
-                newName: "PRS_ROZLICZENIE");
+                newName: nameof(EmployeeTime)+"s");
 
             migrationBuilder.RenameTable(
                 name: "KAT_ZAKR_MAGLOG",
@@ -181,7 +181,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // int fits in 45 characters.
             migrationBuilder.AlterColumn<string>(
                 name: "GIDNUMER",
-                table: "PRS_ROZLICZENIE",
+                table: nameof(EmployeeTime)+"s",
                 type: "char(45)",
                 maxLength: 45,
                 nullable: true,
@@ -191,7 +191,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // before rolling back.
             migrationBuilder.AlterColumn<decimal>(
                 name: "MODUL",
-                table: "PRS_ROZLICZENIE",
+                table: nameof(EmployeeTime)+"s",
                 type: "decimal(1)",
                 nullable: false,
                 oldClrType: typeof(int),
@@ -199,7 +199,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             migrationBuilder.AlterColumn<int>(
                 name: "MODULID",
-                table: "PRS_ROZLICZENIE",
+                table: nameof(EmployeeTime)+"s",
                 type: "decimal(2)",
                 nullable: true,
                 oldClrType: typeof(int),
@@ -210,18 +210,17 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             
             
             
-            migrationBuilder.AlterColumn<int>(
+            migrationBuilder.AlterColumn<string>(
                 name: "GIDNUMER",
-                table: "KAT_OPERACJI",
-                type: "int",
+                table: nameof(ProductionOperation)+"s",
+                type: "char(45)",
                 maxLength: 45,
                 nullable: false,
-                oldClrType: typeof(string),
-                oldType: "char(45)");
+                oldClrType: typeof(int));
 
             migrationBuilder.AlterColumn<string>(
                 name: "ORIGNAME",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 type: "char(250)",
                 maxLength: 250,
                 nullable: true,
@@ -231,37 +230,37 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // The conversions between byte and bool turn any nonzero value into true.
             migrationBuilder.AlterColumn<bool>(
                 name: "AKTYWNE",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 nullable: false,
                 oldClrType: typeof(byte));
 
             migrationBuilder.AlterColumn<bool>(
                 name: "MD_DODAL",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 nullable: false,
                 oldClrType: typeof(byte));
 
             migrationBuilder.AlterColumn<bool>(
                 name: "MD_UZUPELNIL",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 nullable: false,
                 oldClrType: typeof(byte));
 
             migrationBuilder.AlterColumn<bool>(
                 name: "U_DODAL",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 nullable: false,
                 oldClrType: typeof(byte));
 
             migrationBuilder.AlterColumn<bool>(
                 name: "U_UZUPELNIL",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 nullable: false,
                 oldClrType: typeof(byte));
 
             migrationBuilder.AlterColumn<string>(
                 name: "KOLEJNOSC ",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 type: "smallint",
                 nullable: false,
                 oldClrType: typeof(short),
@@ -270,7 +269,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             migrationBuilder.AlterColumn<decimal>(
                 name: "KOMORKA",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 type: "int",
                 nullable: false,
                 oldClrType: typeof(int),
@@ -278,7 +277,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             migrationBuilder.AlterColumn<decimal>(
                 name: "PROGRES",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 type: "decimal(12, 6)",
                 nullable: false,
                 oldClrType: typeof(short),
@@ -286,29 +285,29 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             migrationBuilder.AddPrimaryKey(
                 name: "PK_KAT_OPERACJI",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 column: "ID");
 
             migrationBuilder.AddPrimaryKey(
                 name: "PK_KAT_NC",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 column: "ID");
 
             // This is a filtered index, so only rows whose AKTYWNE differs from '0' are indexed.
             migrationBuilder.CreateIndex(
                 name: "AKTYWNE",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 column: "AKTYWNE",
                 filter: "AKTYWNE <> '0'");
 
             migrationBuilder.CreateIndex(
                 name: "Index_4",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 column: "KOD");
 
             migrationBuilder.CreateIndex(
                 name: "Index_3",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 column: "NAZWA");
 
             // The unique index on WORKER is filtered, so uniqueness is enforced only among rows
@@ -316,22 +315,22 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // against that filter, not against each other.
             migrationBuilder.CreateIndex(
                 name: "Index_2",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 column: "WORKER",
                 unique: true,
                 filter: "WORKER <> 'NULL'");
 
             migrationBuilder.CreateIndex(
                 name: "GIDTYPE",
-                table: "KAT_OPERACJI",
+                table: nameof(ProductionOperation)+"s",
                 column: "GIDTYPE");
 
             // Names only need to be unique within one table, so Index_3 can exist on both
-            // KAT_OPERACJI and KAT_NC. On KAT_NC it is unique, and creating it fails if two rows
+            // ProductionOperations and Ncs. On Ncs it is unique, and creating it fails if two rows
             // share a NAZWA.
             migrationBuilder.CreateIndex(
                 name: "Index_3",
-                table: "KAT_NC",
+                table: nameof(Nc)+"s",
                 column: "NAZWA",
                 unique: true);
         }
