@@ -73,8 +73,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     .HasMaxLength(5)
                     .IsUnicode(false);
 
-                // Unlike the code columns above, this column is nullable. It is also the key
-                // column of the filtered unique index defined below.
+                // Unlike the code columns above, this column is nullable. It is not part of the
+                // filtered unique index defined below.
                 entity.Property<string>(nameof(FK.Polaczona.Artykul.Track.Usuniety))
                     .HasColumnName("Usuniety")
                     .HasMaxLength(36)
@@ -253,7 +253,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 // same indexed value without a violation. The filter text is raw SQL and refers to
                 // the column name, not the property name, so renaming the Kodkres column requires
                 // editing this string as well.
-                entity.HasIndex(nameof(FK.Polaczona.Artykul.Track.Usuniety))
+                entity.HasIndex(nameof(FK.Polaczona.Artykul.Track.Kodkres))
                     .IsUnique()
                     .HasName("NU_Artykul_Kodkres")
                     .HasFilter("([Kodkres]<>'')");
