@@ -71,7 +71,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     PESEL = table.Column<short>(nullable: false),
                     Typ = table.Column<decimal>(type: "numeric(15, 2)", nullable: false),
                     AkronimLower = table.Column<string>(maxLength: 51, nullable: false),
-                    AkronimComputed = table.Column<string>(maxLength: 51, nullable: true, computedColumnSql: "(lower([Akronim]))"),
+                    AkronimComputed = table.Column<string>(maxLength: 51, nullable: true, computedColumnSql: "(lower([AkronimNazwa]))"),
                     Aktywny = table.Column<byte>(nullable: false),
                     AkronimAkronim_Nazwa = table.Column<string>(unicode: false, maxLength: 20, nullable: false),
                     IdAkronim = table.Column<int>(nullable: true),
@@ -181,7 +181,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKAS_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKAS_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKAS_NazwaSezonu = table.Column<decimal>(nullable: false),
                     CRKAS_ExEwidencja = table.Column<decimal>(nullable: false),
                     CRKAS_SezonOcena = table.Column<string>(unicode: false, maxLength: 50, nullable: false),
@@ -224,7 +224,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKLI_KampaniaIdGlowna = table.Column<decimal>(nullable: false),
+                    CRKLI_KampaniaIdGlowna = table.Column<long>(nullable: false),
                     CRKLI_KampaniaIdPodrzedna = table.Column<decimal>(nullable: false),
                     CRKLI_WersjaAlfa = table.Column<string>(nullable: true),
                     CRKLI_MaksymalnaIloscRabatow = table.Column<decimal>(nullable: false),
@@ -261,7 +261,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKLM_KampaniaId = table.Column<decimal>(nullable: false),
+                    CRKLM_KampaniaId = table.Column<long>(nullable: false),
                     CRKLM_Grupa = table.Column<string>(nullable: false),
                     CRKLM_Towar = table.Column<string>(nullable: true),
                     CRKLM_Quantity1 = table.Column<decimal>(nullable: false),
@@ -288,7 +288,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKGS_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKGS_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKGS_RegulaminUwag1 = table.Column<string>(nullable: true),
                     CRKGS_RegulaminUwag2 = table.Column<string>(nullable: true),
                     CRKGS_GotowkowyNieZwracany = table.Column<int>(nullable: false),
@@ -333,7 +333,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKNR_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKNR_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKNR_Nazwa = table.Column<string>(nullable: false),
                     CRKNR_TimeStamp_gmk = table.Column<DateTime>(nullable: false),
                     CRKNR_TimeStamp_gdk = table.Column<DateTime>(nullable: true),
@@ -360,7 +360,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKRP_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKRP_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKRP_DataOd = table.Column<DateTime>(nullable: true),
                     CRKRP_DataDo = table.Column<DateTime>(nullable: true),
                     CRKRP_DataZmianOd = table.Column<DateTime>(nullable: false),
@@ -397,7 +397,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKZR_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKZR_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKZR_RokNarzutu = table.Column<string>(nullable: true),
                     CRKZR_OkresNarzutu = table.Column<string>(nullable: true),
                     CRKZR_RokRozliczenia = table.Column<string>(nullable: true),
@@ -429,7 +429,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKZS_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKZS_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKZS_CzyDezaktywowany = table.Column<decimal>(nullable: false),
                     CRKZS_StatusNegocjacji = table.Column<decimal>(nullable: false),
                     CRKZS_CzyWersjaNegocjowana = table.Column<decimal>(nullable: false),
@@ -503,7 +503,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     Id = table.Column<long>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    CRKZA_KampaniaGUID = table.Column<decimal>(nullable: false),
+                    CRKZA_KampaniaGUID = table.Column<long>(nullable: false),
                     CRKZA_TimeStamp_gmk = table.Column<DateTime>(nullable: false),
                     CRKZA_TimeStamp_gdk = table.Column<DateTime>(nullable: true),
                     CRKZA_TimeStamp_glk = table.Column<DateTime>(nullable: true),
