@@ -326,9 +326,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
                     b.HasIndex("KOD_POCZTOWY");
 
-                    b.HasIndex("PAËSTWO");
+                    b.HasIndex("PANSTWO");
 
-                    b.HasIndex("ID OPROGRAMOWANIE SSK FIRMA")
+                    b.HasIndex("ID")
                         .IsUnique()
                         .HasName("PPKPKA_PK");
 
