@@ -52,7 +52,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Pod_Adres = table.Column<string>(nullable: true),
                     Pod_KodPocztowy = table.Column<string>(nullable: true),
                     Pod_Miasto = table.Column<string>(nullable: true),
-                    Pod_Nazwa = table.Column<int>(nullable: true),
+                    Pod_Nazwa = table.Column<string>(nullable: true),
                     Pod_Paczka = table.Column<string>(nullable: true),
                     Pod_Telefon_1 = table.Column<string>(nullable: true),
                     Pod_Telefon_2 = table.Column<string>(nullable: true),
@@ -105,7 +105,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("Twr_Id", x => x.Twr_Id);
+                    table.PrimaryKey("PK_@kTowarTypTowar", x => x.Twr_Id);
                 });
         }
 
