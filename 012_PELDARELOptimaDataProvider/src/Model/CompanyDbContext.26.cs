@@ -6,7 +6,7 @@ using PELDAREL.OptimaDataProvider.Models.Company;
 
 namespace PELDAREL.OptimaDataProvider.Model
 {
-	public class CompanyDbContext : DbContext
+	public partial class CompanyDbContext : DbContext
 	{
         public             DbSet<SchematPlatnosciNew> SchematyPlatnosci               { get; set; }
         public             DbSet<WalutyNew>           WalutyDoZaplaty                 { get; set; }
@@ -60,6 +60,7 @@ namespace PELDAREL.OptimaDataProvider.Model
 			string useCommand = "USE [" + identifierName + "];";
 			using(CompanyDbContext db = new CompanyDbContext(options))
 			{
+				db.Database.OpenConnection ();
 				// TRUSTWORTHY is set on every database whose name matches company before switching
 				// into it to change its owner.
 				db.Database.ExecuteSqlCommand (trustworthyCommand);
