@@ -111,13 +111,13 @@ namespace PELDAREL.OptimaDataProvider.Model
                     .HasColumnName("SPL_RachunekNr0")
                     .HasMaxLength(51)
                     .ValueGeneratedOnAddOrUpdate()
-                    .HasComputedColumnSql("('replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(SPL_RachunekNr,'&')," +
-                        ",' ', '', )," +
-                        "')','', )," +
-                        "'(','', )," +
+                    .HasComputedColumnSql("(replace(replace(replace(replace(replace(replace(replace(replace(replace(SPL_RachunekNr,'&','')," +
+                        "' ','')," +
+                        "')','')," +
+                        "'(','')," +
                         "'"
-                        + "-','', )," +
-                        "'-','', )," +
+                        + "-','')," +
+                        "'-','')," +
                         "'ó','o')," +
                         "'.','')," +
                         "',',''))");
