@@ -42,9 +42,9 @@ namespace PELDAREL.OptimaDataProvider.Model
 				return;
 
 			optionsBuilder.UseSqlServer(_connectionString);
-			// Sensitive data logging puts parameter values, including employee data, into logs and
-			// exception messages.
-			optionsBuilder.EnableSensitiveDataLogging();
+			// Sensitive data logging stays off so parameter values, including employee data, are kept
+			// out of logs and exception messages.
+			optionsBuilder.EnableSensitiveDataLogging(false);
 		}
 
 		/// <summary>
