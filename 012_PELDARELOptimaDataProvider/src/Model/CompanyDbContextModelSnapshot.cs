@@ -293,10 +293,10 @@ namespace PELDAREL.OptimaDataProvider.Model
                     b.HasIndex("IdSerii")
                         .HasName("Modyfikacje_mod_IDSerii");
 
-                    // The filter leaves NULL values out of the uniqueness check, so only non-null
-                    // mod_Jezyk values must differ from each other.
+                    // The filter leaves NULL values out of the index. The index is not unique, so
+                    // many rows may share the same mod_Jezyk value.
                     b.HasIndex("Jezyk")
-                        .IsUnique()
+                        .IsUnique(false)
                         .HasName("Modyfikacje_mod_Jezyk")
                         .HasFilter("[mod_Jezyk] IS NOT NULL");
 
