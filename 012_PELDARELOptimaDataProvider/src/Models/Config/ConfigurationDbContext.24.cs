@@ -17,8 +17,8 @@ namespace PELDAREL.OptimaDataProvider.Models.Config
             // named after the property.
             modelBuilder.Entity<Operatorzy>(entity =>
             {
-                // The key property is named OpeOpeId but is bound to column OPE_ITEM below, so
-                // queries and lookups by key filter on OPE_ITEM. The constraint name only matters
+                // The key property is named OpeOpeId and is bound to column OPE_OPE_ID below, so
+                // queries and lookups by key filter on OPE_OPE_ID. The constraint name only matters
                 // if a schema is ever generated from this model.
                 entity.HasKey(e => e.OpeOpeId)
                     .HasName("OPERATORZY_PK");
@@ -39,9 +39,9 @@ namespace PELDAREL.OptimaDataProvider.Models.Config
                 entity.HasIndex(e => new { e.OpeGidtyp, e.OpeGidfirma, e.OpeGidnumer })
                     .HasName("OPERATORZY_GID_PK");
 
-                // The property name and column name differ here, unlike most other mappings;
+                // The property name and column name follow the same scheme as the other mappings;
                 // renaming either side alone breaks the key mapping.
-                entity.Property(e => e.OpeOpeId).HasColumnName("OPE_ITEM");
+                entity.Property(e => e.OpeOpeId).HasColumnName("OPE_OPE_ID");
 
                 entity.Property(e => e.OpeAdministrator).HasColumnName("OPE_ADMINISTRATOR");
 
