@@ -66,11 +66,11 @@ namespace PELDAREL.OptimaDataProvider.Models.Config
                 // instead of the provider's default for the property.
                 entity.Property(e => e.RcsTsStart)
                     .HasColumnName("rcs_ts_start")
-                    .HasColumnType("timestamp(10) with time zone");
+                    .HasColumnType("timestamp with time zone");
 
                 entity.Property(e => e.RcsTsStop)
                     .HasColumnName("rcs_ts_stop")
-                    .HasColumnType("timestamp(10) with time zone");
+                    .HasColumnType("timestamp with time zone");
 
                 entity.HasOne(d => d.RcsBaz)
                     .WithMany(p => p.Rcsesje)
