@@ -108,11 +108,11 @@ namespace PELDAREL.OptimaDataProvider.Models.Config
                 // type.
                 entity.Property(e => e.InfTsMod)
                     .HasColumnName("InfTsMod")
-                    .HasColumnType("timestamp(0)");
+                    .HasColumnType("datetime2(0)");
 
                 entity.Property(e => e.InfTsZal)
                     .HasColumnName("InfTsZal")
-                    .HasColumnType("timestamp(0)");
+                    .HasColumnType("datetime2(0)");
 
                 entity.Property(e => e.InfTypDefinicji)
                     .HasColumnName("InfTypDefinicji");
