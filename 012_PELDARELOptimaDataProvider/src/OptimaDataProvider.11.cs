@@ -90,7 +90,10 @@ namespace PELDAREL.OptimaDataProvider
         public ICompany GetCompany(string companyId)
         {
             // Logs in first so that CompanyDb points at the chosen company before it is queried.
-            this.LoginToCompany(companyId);
+            if (!this.LoginToCompany(companyId))
+            {
+                return null;
+            }
             var companyName = string.Empty;
 
             using (var db = ConfigurationDb)
