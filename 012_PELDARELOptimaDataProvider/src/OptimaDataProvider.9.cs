@@ -37,10 +37,9 @@ namespace PELDAREL.OptimaDataProvider
                     var cfgKlucze = dbc.CfgKlucze;
                     var cfgWartosci = dbc.CfgWartosci;
 
-                    // The period start is exclusive and the end inclusive: a key valid from the
-                    // 1st is not matched on the 1st itself.
+                    // The period start and end are both inclusive.
                     var zmienna = cfgKlucze.Join(cfgWartosci, k => k.CfkCfkId, w => w.CfwCfkId, (k, w) => new { cfk = k, cfw = w })
-                        .Where(x => x.cfk.CfkNazwa == "ZMIENNA_WYNAGRODZENIE_ZASADNICZE_PODSTAWA" && x.cfk.CfkOkresOd < date && x.cfk.CfkOkresDo >= date)
+                        .Where(x => x.cfk.CfkNazwa == "ZMIENNA_WYNAGRODZENIE_ZASADNICZE_PODSTAWA" && x.cfk.CfkOkresOd <= date && x.cfk.CfkOkresDo >= date)
                         .Select(x => x.cfw.CfwWartosc).FirstOrDefault();
 
                     // A missing or empty setting yields 0, and that 0 is cached like a real value.
