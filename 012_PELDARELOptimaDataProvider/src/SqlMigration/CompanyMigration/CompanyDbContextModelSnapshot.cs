@@ -23,8 +23,8 @@ namespace PELDAREL.OptimaDataProvider.SqlMigration.CompanyMigration
             // SaveChanges, and gaps between them are normal.
             modelBuilder
                 .HasAnnotation("ProductVersion", "2.2.0-servicing-10035")
-                .HasAnnotation("SqlServer:Autoincrement", 128)
-                .HasAnnotation("SqlServer:ValueGeneration", SqlServerValueGenerationStrategy.SequenceHiLo);
+                .HasAnnotation("Relational:MaxIdentifierLength", 128)
+                .ForSqlServerUseSequenceHiLo();
 
             modelBuilder.Entity("PPK.OptimaDataProvider.SqlProxies.Gidfk", entity =>
                 {
