@@ -83,7 +83,7 @@ namespace PELDAREL.OptimaDataProvider.Utils
 
             // The filter is applied after ordering, so the ordering still holds in the filtered
             // rows.
-            var query = (orderedData != null) ? orderedData.Where(x => filter.WhereSelector(x)) : data.Where(x => filter.WhereSelector(x));
+            var query = (orderedData != null) ? orderedData.AsEnumerable().Where(x => filter.WhereSelector(x)) : data.AsEnumerable().Where(x => filter.WhereSelector(x));
 
             // TotalCount ignores the filter. The page holds End - Start rows; for example, Start
             // 20 and End 30 give rows 20 to 29.
