@@ -78,7 +78,7 @@ namespace PELDAREL.Utils
         return value;
       // Removes a repeated "X-X" pair entirely. Example: "12-12" becomes "", while "12-13" is
       // kept.
-      var regex = new Regex(@"([A-Z0-9]+)-\1");
+      var regex = new Regex(@"^([A-Z0-9]+)-\1$");
       value = regex.Replace(value, string.Empty);
       return value;
     }
@@ -180,11 +180,11 @@ namespace PELDAREL.Utils
       if (num is string)
       {
         var str = (string) num;
-        // en-US is tried first with NumberStyles.Any, which allows thousands separators. So "1,5"
-        // parses as 15 here, and pl-PL is used only when en-US rejects the text.
-        if (decimal.TryParse(str, NumberStyles.Any, CultureInfo.GetCultureInfo("en-US"), out result))
-          return result;
+        // pl-PL is tried first with NumberStyles.Any, so a comma is the decimal separator and "1,5"
+        // parses as 1.5 here, and en-US is used only when pl-PL rejects the text.
         if (decimal.TryParse(str, NumberStyles.Any, CultureInfo.GetCultureInfo("pl-PL"), out result))
+          return result;
+        if (decimal.TryParse(str, NumberStyles.Any, CultureInfo.GetCultureInfo("en-US"), out result))
           return result;
         // Reached only when neither culture parses; the current culture decides or this throws
         // FormatException.
