@@ -25,7 +25,9 @@ public class ValidateCollectionAttribute : ValidationAttribute
         if (!(value is IEnumerable result))
         {
             List<ValidationResult> simpleResults = new();
-            Validator.TryValidateObject(value, validationContext, simpleResults, true);
+            Validator.TryValidateObject(value, new ValidationContext(value), simpleResults, true);
+            if (simpleResults.Count == 0)
+                return ValidationResult.Success;
             baseValidationResult.NestedResults = simpleResults;
             return baseValidationResult;
         }
