@@ -23,7 +23,7 @@ namespace KonektorERPOptima.DatabaseAccess
             // registry is not read.
             string connectionString = string.IsNullOrEmpty(companyDatabase) ? GetCompanyConnectionStringFromRegistry(enableLogs) : companyDatabase;
 
-            if (enableLogs) { Log.Info($"Odczytano ciąg połączenia: {connectionString}"); }
+            if (enableLogs) { Log.Info("Odczytano ciąg połączenia."); }
 
             // Credentials are derived from the same raw string that is parsed next, so both must
             // come from one source.
@@ -38,7 +38,7 @@ namespace KonektorERPOptima.DatabaseAccess
 
             string connectionString = GetCompanyConnectionStringFromConfigDatabase(appName, firmDatabaseName, enableLogs);
 
-            if (enableLogs) { Log.Info($"Odczytano ciąg połączenia: {connectionString}"); }
+            if (enableLogs) { Log.Info("Odczytano ciąg połączenia."); }
 
             OptimaCredentials credentials = new OptimaCredentials(enableLogs, connectionString);
 
@@ -47,7 +47,7 @@ namespace KonektorERPOptima.DatabaseAccess
 
         protected virtual TConnectionStringBuilder Parse(bool enableLogs, string appName, string connectionString, string userName = "", string password = "")
         {
-            if (enableLogs) { Log.Info($"Rozpoczęto parsowanie ciągu połączenia z bazą danych: {connectionString}"); }
+            if (enableLogs) { Log.Info("Rozpoczęto parsowanie ciągu połączenia z bazą danych."); }
 
             TConnectionStringBuilder connectionStringBuilder = new TConnectionStringBuilder();
 
@@ -91,8 +91,7 @@ namespace KonektorERPOptima.DatabaseAccess
                 connectionStringBuilder[XL_HOST] = Environment.MachineName;
             }
 
-            // The password is removed before logging, but the raw string logged earlier is written
-            // unmasked.
+            // The password is removed before logging; the raw string is never logged.
             if (enableLogs) { Log.Info($"Zakończono parsowanie ciągu połączenia z bazą danych: {WithoutPassword(connectionStringBuilder.ConnectionString)}"); }
 
             return connectionStringBuilder;
@@ -120,7 +119,7 @@ namespace KonektorERPOptima.DatabaseAccess
                 }
             }
 
-            if (enableLogs) { Log.Info($"Parametr {COMPANY_CONNECTION_STRING}: {connectionString}"); }
+            if (enableLogs) { Log.Info($"Odczytano parametr {COMPANY_CONNECTION_STRING}."); }
 
             return connectionString;
         }
@@ -171,7 +170,7 @@ namespace KonektorERPOptima.DatabaseAccess
 
                     if (enableLogs)
                     {
-                        Log.Info($"Odczytano cąg polączenia z bazą firmową: {connectionString}");
+                        Log.Info("Odczytano cąg polączenia z bazą firmową.");
                         Log.Info("Próba zamknięcia połączenia z bazą..");
                     }
 
