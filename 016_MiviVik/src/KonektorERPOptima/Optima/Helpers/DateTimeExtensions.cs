@@ -65,9 +65,9 @@ namespace KonektorERPOptima.Optima.Helpers
 		[Localizable(false)]
 		public static string ToSqlTimeOnly(this DateTime dateTime, DbServerType serverType)
 		{
-			// The non-PostgreSql branch joins hour, minute and second with dashes, e.g.
-			// "13-05-09".
-			string sDateTimeFormat = serverType == DbServerType.PostgreSql ? "{0}:{1}:{2}" : "{0}-{1}-{2}";
+			// Hour, minute and second are joined with colons, e.g.
+			// "13:05:09".
+			string sDateTimeFormat = serverType == DbServerType.PostgreSql ? "{0}:{1}:{2}" : "{0}:{1}:{2}";
 			return string.Format(sDateTimeFormat, dateTime.Hour.ToString("D2"), dateTime.Minute.ToString("D2"), dateTime.Second.ToString("D2"));
 		}
 
@@ -131,9 +131,9 @@ namespace KonektorERPOptima.Optima.Helpers
 			var minute = Convert.ToInt32(dateTimeStr.Sub(14, 2));
 			var second = Convert.ToInt32(dateTimeStr.Sub(17, 2));
 			int millisecond = 0;
-			// Milliseconds are read only when the text contains a dot at position 19, not the
-			// colon that ToCanonicalString writes.
-			if (dateTimeStr.Contains("."))
+			// Milliseconds are read when the text contains a dot, or the colon that
+			// ToCanonicalString writes at position 19.
+			if (dateTimeStr.Contains(".") || (dateTimeStr.Length >= 23 && dateTimeStr[19] == ':'))
 			{
 				millisecond = Convert.ToInt32(dateTimeStr.Sub(20, 3));
 			}
