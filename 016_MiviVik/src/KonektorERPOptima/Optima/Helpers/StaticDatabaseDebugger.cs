@@ -12,10 +12,10 @@ namespace KonektorERPOptima.Optima.Helpers
 			return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "MiviVik");
 		}
 		/// <summary>
-		/// The file name embeds DateTime.Today in the current culture's format, so a new file
+		/// The file name embeds DateTime.Today as yyyy-MM-dd, so a new file
 		/// starts each day.
 		/// </summary>
-		private static string LogsPath { get => Path.Combine(GetBasePath(), "Debugowanie", $"Dziennik ({DateTime.Today}).log"); }
+		private static string LogsPath { get => Path.Combine(GetBasePath(), "Debugowanie", $"Dziennik ({DateTime.Today:yyyy-MM-dd}).log"); }
 		internal static void Log(string message)
 		{
 			try
