@@ -13,7 +13,7 @@ namespace KonektorERPOptima.Optima.Helpers
 				StaticDatabaseDebugger.Log("Apply override/Zastosuj adres - server: {0}, port:{1}");
 				StaticDatabaseDebugger.Log($"Actual/Aktualny: {connectionString} , Overriden/Zastąpiony : {DebuggingSettings.SqlServer}, Port: {DebuggingSettings.Port}");
 			}
-			Regex dataSourceRegex = new Regex(@"(Data Source=)([\S]+)(;)");
+			Regex dataSourceRegex = new Regex(@"(Data Source=)([^;\s]+)(;)");
 			// A server override takes precedence and leaves the port untouched; otherwise only the
 			// port may change.
 			string result = DebuggingSettings.ApplyServerOverride ? dataSourceRegex.Replace(connectionString, "$1{server}$3").Replace("{server}", DebuggingSettings.SqlServer) : OverridePort(log, connectionString, DebuggingSettings.Port);
@@ -33,7 +33,7 @@ namespace KonektorERPOptima.Optima.Helpers
 			{
 				StaticDatabaseDebugger.Log($"Apply port override/Zastosuj port zastąpienia - port: {port}");
 			}
-			Regex dataSourceRegex = new Regex(@"(Data Source=)([\S]+)(;)");
+			Regex dataSourceRegex = new Regex(@"(Data Source=)([^;\s]+)(;)");
 			if (port.HasValue)
 			{
 				// The port is appended after the existing server value, e.g. "Data Source=srv;"
