@@ -525,7 +525,7 @@ namespace KonektorERPOptima.Optima.Helpers
         /// <returns>A string that does not contain invalid XML characters.</returns>
         public static string RemoveIllegalXmlCharacters(this string xmlString)
         {
-            var regex = new Regex(@"((x|&#x)[\da-fA-F]+);", RegexOptions.IgnoreCase);
+            var regex = new Regex(@"[^\x09\x0A\x0D\x20-\uD7FF\uE000-\uFFFD\uD800-\uDBFF\uDC00-\uDFFF]");
             return regex.Replace(xmlString, string.Empty);
         }
 
@@ -871,7 +871,7 @@ namespace KonektorERPOptima.Optima.Helpers
                                     { "Ę", "E" },
                                     { "È", "E" },
                                     { "É", "E" },
-                                    { "łl", "f" },
+                                    { "łl", "l" },
                                     { "ǐ", "i" },
                                     { "Ì", "I" },
                                     { "f", "f" },
@@ -1074,13 +1074,14 @@ namespace KonektorERPOptima.Optima.Helpers
         public static List<string> SplitText(this string text, char[] separators, int maxLen)
         {
             // This repeats the two-way split until the rest fits in maxLen. An empty or null text
-            // yields an empty list, because SplitTextOnTwo returns no items and tempTexts[0] is
-            // then read.
+            // yields an empty list, because SplitTextOnTwo then returns no items.
             var result = new List<string>();
             var tempString = text;
             do
             {
                 List<string> tempTexts = SplitTextOnTwo(tempString, separators, maxLen);
+                if (tempTexts.Count == 0)
+                    break;
                 result.Add(tempTexts[0]);
                 if (tempTexts.Count == 1)
                     break;
