@@ -66,13 +66,13 @@ namespace MiviVik.KonektorOptima.Optima.Zestawienia
             string ret = string.Empty;
             XmlSerializer xs = new XmlSerializer(typeof(ERP2SFType));
             XmlWriterSettings xws = new XmlWriterSettings { Encoding = new UTF8Encoding(false), Indent = false, OmitXmlDeclaration = false};
-            using (StringWriter tw = new StringWriter())
+            using (MemoryStream ms = new MemoryStream())
             {
-                using (XmlWriter xw = XmlWriter.Create(tw, xws))
+                using (XmlWriter xw = XmlWriter.Create(ms, xws))
                 {
                     xs.Serialize(xw, this);
                 }
-                ret = tw.ToString();
+                ret = Encoding.UTF8.GetString(ms.ToArray());
             }
             return ret;
         }
