@@ -228,6 +228,7 @@ namespace MiviVik.KonektorOptima.Optima.Zestawienia
 
         private void WriteHeader()
         {
+            SF = new ERP2SFType();
             SF.Naglowek = new TNaglowek();
             SF.Naglowek.TypZestawienia = TypZestawienia;
             SF.Naglowek.TypSprawozdania = TypJednostki;
@@ -249,8 +250,12 @@ namespace MiviVik.KonektorOptima.Optima.Zestawienia
             decimal ma;
             if (bie != null)
             {
-                bie.Kod = GetKodSF(dr);
-                bie.Nazwa = GetNazwaSF(dr);
+                DataRow[] rowsSlw = wynikiDT.Select(string.Format("ZKW_ZkpID={0}", Convert.ToInt32(dr["ZKP_ZkpID"])));
+                if (rowsSlw.Any())
+                {
+                    bie.Kod = GetKodSF(rowsSlw[0]);
+                    bie.Nazwa = GetNazwaSF(rowsSlw[0]);
+                }
             }
 
             int pozId = Convert.ToInt32(dr["ZKP_ZkpID"]);
@@ -323,8 +328,7 @@ namespace MiviVik.KonektorOptima.Optima.Zestawienia
             { return false; }
 
             WriteHeader();
-            // SF is kept across calls, so a second run on the same instance appends to the items
-            // already built.
+            // SF is recreated by WriteHeader on each run, so items from an earlier run are not kept.
             Write(0);
             Save(fileName);
             return true;
