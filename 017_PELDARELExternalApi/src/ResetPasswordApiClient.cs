@@ -16,14 +16,13 @@ namespace PELDAREL.ExternalApi
         private static readonly string _developBaseUri = Secret.DEVELOP_BASE_URI;
         private static readonly string _productionBaseUri = Secret.PRODUCTION_BASE_URI;
 
-        private static string _baseUri;
+        private readonly string _baseUri;
 
         private readonly HttpClient _client;
 
         public ResetPasswordApiClient(bool testMode)
         {
-            // _baseUri is static, so the most recently constructed client decides the server for
-            // every instance, and Endpoints reads it too.
+            // Each client keeps its own _baseUri and passes it to Endpoints.
             _baseUri = testMode
                 ? _developBaseUri
                 : _productionBaseUri;
@@ -41,7 +40,7 @@ namespace PELDAREL.ExternalApi
                 email,
             };
 
-            var response = await SendAsync(HttpMethod.Post, Endpoints.ResendConfirmation, data);
+            var response = await SendAsync(HttpMethod.Post, Endpoints.ResendConfirmation(_baseUri), data);
 
             // Only 204 No Content counts as success; any other status, including other 2xx codes,
             // gives false.
@@ -58,7 +57,7 @@ namespace PELDAREL.ExternalApi
                 key,
             };
 
-            var response = await SendAsync(HttpMethod.Post, Endpoints.RegisterUser, data);
+            var response = await SendAsync(HttpMethod.Post, Endpoints.RegisterUser(_baseUri), data);
 
             // Registration counts as successful only on 201 Created.
             return response.StatusCode == System.Net.HttpStatusCode.Created;
@@ -66,7 +65,7 @@ namespace PELDAREL.ExternalApi
 
         public async Task<bool> CheckIfUserEmailConfirmedAsync(string userId)
         {
-            var response = await SendAsync(HttpMethod.Get, Endpoints.UsersGETPUT(userId));
+            var response = await SendAsync(HttpMethod.Get, Endpoints.UsersGETPUT(_baseUri, userId));
 
             var stream = response.Stream;
             // Any status other than 200, such as an unknown user, reads as unconfirmed rather than
@@ -84,7 +83,7 @@ namespace PELDAREL.ExternalApi
                 newKey = key,
             };
 
-            var response = await SendAsync(HttpMethod.Put, Endpoints.UsersGETPUT(userId), data);
+            var response = await SendAsync(HttpMethod.Put, Endpoints.UsersGETPUT(_baseUri, userId), data);
 
             // Only 204 No Content counts as a successful update.
             return response.StatusCode == System.Net.HttpStatusCode.NoContent;
@@ -98,7 +97,7 @@ namespace PELDAREL.ExternalApi
                 userId,
             };
 
-            var response = await SendAsync(HttpMethod.Post, Endpoints.PasswordReset, resetData);
+            var response = await SendAsync(HttpMethod.Post, Endpoints.PasswordReset(_baseUri), resetData);
 
             // Only 204 No Content counts as a started reset.
             return response.StatusCode == System.Net.HttpStatusCode.NoContent;
@@ -169,25 +168,25 @@ namespace PELDAREL.ExternalApi
         }
 
         /// <summary>
-        /// Each URI is rebuilt on every access from the current _baseUri, so it follows whichever
-        /// mode was set last.
+        /// Each URI is rebuilt on every access from the given base URI of the calling client;
+        /// Company takes RouteCompanies, which already holds the production address.
         /// </summary>
         private static class Endpoints
         {
-            public static string RegisterUser =>
-                $"{_baseUri}{Strings.RouteUsersPOST}";
-            public static string ResendConfirmation =>
-                $"{_baseUri}{Strings.RouteUsersResendConfirmationsPOST}";
+            public static string RegisterUser(string baseUri) =>
+                $"{baseUri}{Strings.RouteUsersPOST}";
+            public static string ResendConfirmation(string baseUri) =>
+                $"{baseUri}{Strings.RouteUsersResendConfirmationsPOST}";
             /// <summary>
             /// The userId is appended as it stands, with no URL escaping, so it must already be
             /// safe to place in a path.
             /// </summary>
-            public static string UsersGETPUT(string userId) =>
-                $"{_baseUri}{Strings.RouteUsers}{userId}";
-            public static string PasswordReset =>
-                $"{_baseUri}{Strings.RouteUsersPasswordResetsPOST}";
-            public static string Alerts(string userId) =>
-                $"{_baseUri}{Strings.RouteUsers}{userId}{Strings.RouteAlerts}";
+            public static string UsersGETPUT(string baseUri, string userId) =>
+                $"{baseUri}{Strings.RouteUsers}{userId}";
+            public static string PasswordReset(string baseUri) =>
+                $"{baseUri}{Strings.RouteUsersPasswordResetsPOST}";
+            public static string Alerts(string baseUri, string userId) =>
+                $"{baseUri}{Strings.RouteUsers}{userId}{Strings.RouteAlerts}";
             public static string Company(string nip) =>
                 $"{Strings.RouteCompanies}{nip}";
         }
