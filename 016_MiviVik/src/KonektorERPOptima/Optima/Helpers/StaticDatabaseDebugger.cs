@@ -30,7 +30,7 @@ namespace KonektorERPOptima.Optima.Helpers
 			// Passwords are masked before the server name, so no secret reaches the log file.
 			message = Regex.Replace(message, @"((?:Password|Pwd)\s*=)[^;]*", "$1***", RegexOptions.IgnoreCase);
 			string baseServer = KsiegaRachunkowaIds.PodstawaProWsp();
-			Regex dataSourceRegex = new Regex(@"(Data Source=)([\S]+)(;)");
+			Regex dataSourceRegex = new Regex(@"(Data Source=)([^;\s]+)(;)");
 			var match = dataSourceRegex.Match(message);
 			// Only the first Data Source match is compared, but every match is then labelled the
 			// same way.
