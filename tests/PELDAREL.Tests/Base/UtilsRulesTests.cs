@@ -31,6 +31,15 @@ namespace PELDAREL.Tests.Base
             Assert.Equal(valid, CommonValidators.IsGenderValid(pesel, gender));
         }
 
+        [Theory]
+        [InlineData("12-12", "")]
+        [InlineData("11-1", "11-1")]
+        [InlineData("112-12", "112-12")]
+        public void AddressNumber_OnlyAWholeRepeatedPairIsRemoved(string number, string expected)
+        {
+            Assert.Equal(expected, IntegrationHelper.NormalizeAdressNo(number));
+        }
+
         [Fact]
         public void XmlVersion_UnknownInstitution_GetsDefault()
         {
