@@ -288,7 +288,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 .HasFilter("([an_Status]<>(0))");
                 b.HasIndex("BillId")
                 .HasName("IX_an_DataOperacji");
-                b.HasIndex("SndRcvStatus")
+                b.HasIndex("ZalPodstawowy")
                 .IsUnique()
                 .HasName("IX_an_ZalPodstawowy");
                 b.HasIndex("DecreeF3","PayF3","PaymentStatus")
