@@ -1345,7 +1345,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 column: "TrN_GIDTyp");
 
             migrationBuilder.CreateIndex(
-                name: "IXDefaPoAllMcKeyPoId",
+                name: "IX_DefinicjaWlasnosciPozycji_Blokada",
                 table: "DefinicjaWlasnosciPozycji",
                 columns: new[] { "Blokada", "DefaPoWlasnaId", "cdnBpozID", "DefaPoWlasnaModified" });
 
