@@ -67,10 +67,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("OstatniaModyfikacja")
                         .HasColumnType("datetimeoffset(7)");
 
-                    b.Property<DateTime>("Rowguid")
+                    b.Property<Guid>("Rowguid")
                         .ValueGeneratedOnAdd()
                         .HasColumnName("rowguid")
-                        .HasColumnType("datetimeoffset(7)")
+                        .HasColumnType("uniqueidentifier")
                         .HasDefaultValueSql("(newsequentialid())");
 
                     b.Property<int>("SzpedycjaId")
