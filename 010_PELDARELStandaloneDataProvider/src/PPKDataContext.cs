@@ -691,7 +691,7 @@ namespace PELDAREL.StandaloneDataProvider
 			Connection = new SQLiteConnection(builder.ToString());
 
 			optionsBuilder.UseSqlite(Connection);
-			optionsBuilder.EnableSensitiveDataLogging();
+			optionsBuilder.EnableSensitiveDataLogging(false);
 		}
 
 		protected override void OnModelCreating(ModelBuilder modelBuilder)
