@@ -67,7 +67,7 @@ namespace KonektorERPOptima.Optima.Helpers
 		{
 			// Hour, minute and second are joined with colons, e.g.
 			// "13:05:09".
-			string sDateTimeFormat = serverType == DbServerType.PostgreSql ? "{0}:{1}:{2}" : "{0}:{1}:{2}";
+			string sDateTimeFormat = "{0}:{1}:{2}";
 			return string.Format(sDateTimeFormat, dateTime.Hour.ToString("D2"), dateTime.Minute.ToString("D2"), dateTime.Second.ToString("D2"));
 		}
 
