@@ -248,17 +248,16 @@ namespace MiviVik.KonektorOptima.Optima.Zestawienia
         {
             decimal wn;
             decimal ma;
+            int pozId = Convert.ToInt32(dr["ZKP_ZkpID"]);
             if (bie != null)
             {
-                DataRow[] rowsSlw = wynikiDT.Select(string.Format("ZKW_ZkpID={0}", Convert.ToInt32(dr["ZKP_ZkpID"])));
+                DataRow[] rowsSlw = wynikiDT.Select(string.Format("ZKW_ZkpID={0}", pozId));
                 if (rowsSlw.Any())
                 {
                     bie.Kod = GetKodSF(rowsSlw[0]);
                     bie.Nazwa = GetNazwaSF(rowsSlw[0]);
                 }
             }
-
-            int pozId = Convert.ToInt32(dr["ZKP_ZkpID"]);
 
             string filter = string.Format("ZKW_ZkpID={0} AND ZKW_TypID={1}", pozId,(int)TKontoBilansu.Ma );
             DataRow[] rowsMA = wynikiDT.Select(filter);
