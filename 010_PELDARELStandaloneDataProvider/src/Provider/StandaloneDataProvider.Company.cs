@@ -102,25 +102,27 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     this.ChangeContributionBalance(storedEmployee.EmployeeId);
                 }
 
+                // The active address of a type is taken from the context first, then from the
+                // database; when none exists there is nothing to end.
+                void EndActiveAddress(Models.AddressType type)
+                {
+                    var previousAddress = 뙈뙿.Addresses.Local.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == type && x.IsActive)
+                        ?? 뙈뙿.Addresses.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.AddressType == type && x.IsActive);
+                    if (previousAddress != null)
+                        previousAddress.RecordEndDate = DateTime.Now.Date;
+                }
+
                 if (existingEmployee.Address != null)
                 {
                     existingEmployee.AddressImpl.LinkedId = storedEmployee.EmployeeId;
-                    // The active address is taken from the context first, then from the database;
-                    // when none exists there is nothing to end.
-                    var previousAddress = 뙈뙿.Addresses.Local.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == Models.AddressType.Address && x.IsActive)
-                        ?? 뙈뙿.Addresses.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.AddressType == Models.AddressType.Address && x.IsActive);
-                    if (previousAddress != null)
-                        previousAddress.RecordEndDate = DateTime.Now.Date;
+                    EndActiveAddress(Models.AddressType.Address);
 
                 }
 
                 if (existingEmployee.MailingAddress != null)
                 {
                     existingEmployee.MailingAddressImpl.LinkedId = storedEmployee.EmployeeId;
-                    var prevoiusMailingAddress = 뙈뙿.Addresses.Local.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.Type == Models.AddressType.MailingAddress && x.IsActive)
-                        ?? 뙈뙿.Addresses.FirstOrDefault(x => x.LinkedId == storedEmployee.EmployeeId && x.AddressType == Models.AddressType.MailingAddress && x.IsActive);
-                    if (prevoiusMailingAddress != null)
-                        prevoiusMailingAddress.RecordEndDate = DateTime.Now.Date;
+                    EndActiveAddress(Models.AddressType.MailingAddress);
                 }
 
                 // Replacing an existing record reports success with an informational duplicate
