@@ -154,11 +154,11 @@ namespace PELDAREL.Tests.App
         {
             for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                var candidate = Path.Combine(dir.FullName, "001_PELDARELApp");
+                var candidate = Path.Combine(dir.FullName, "PELDAREL.App");
                 if (Directory.Exists(candidate))
                     return candidate;
             }
-            throw new DirectoryNotFoundException("001_PELDARELApp");
+            throw new DirectoryNotFoundException("PELDAREL.App");
         }
     }
 }
