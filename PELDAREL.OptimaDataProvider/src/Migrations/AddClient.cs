@@ -1,8 +1,12 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Infrastructure;
-using PELDAREL.OptimaDataProvider.Model;
+using System;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Internal;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
+using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
@@ -11,202 +15,276 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     public partial class AddClient : Migration
     {
         /// <summary>
-        /// Up runs both steps in order within the migration; if the UPDATE fails, the column may
-        /// already exist depending on how the provider wraps the migration in a transaction.
+        /// Applies the migration: creates only the clients table. The other tables in the target
+        /// model below are not created here, so this assumes they already exist or are managed
+        /// elsewhere.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The column must be added before the UPDATE below, because the SQL refers to it by
-            // name and would fail against a table that lacks it.
-            migrationBuilder.AddColumn<string>(
-                name: "ClientPELDAREL",
-                schema: "dbo",
-                table: "Bufory_MagazynowePoz",
-                nullable: true);
-
-            // Backfills every existing row with one fixed value, since the column was just added
-            // as nullable and holds NULL for all current rows. Rows inserted after this migration
-            // are not touched here and stay NULL unless other code sets the column.
-            migrationBuilder.Sql("UPDATE dbo.Bufory_MagazynowePoz SET ClientPELDAREL = 'Sto Plato'");
-        }
-
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
-            // Dropping the column discards every value stored in it, including the backfilled
-            // ones; running Up again restores only the fixed value, not any data written since.
-            migrationBuilder.DropColumn(
-                name: "ClientPELDAREL",
-                schema: "dbo",
-                table: "Bufory_MagazynowePoz");
+            // Every column except the key, ClientGUID and ClientCompany is nullable, so a client
+            // row can be inserted with just those three values.
+            migrationBuilder.CreateTable(
+                name: "automator_clients",
+                columns: table => new
+                {
+                    ClientId = table.Column<long>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    AddDate = table.Column<DateTime>(nullable: true),
+                    ModifyDate = table.Column<DateTime>(nullable: true),
+                    DeactivateDate = table.Column<DateTime>(nullable: true),
+                    ClientRef = table.Column<string>(nullable: true),
+                    ClientStatus = table.Column<int>(nullable: true),
+                    ClientName1 = table.Column<string>(nullable: true),
+                    ClientName2 = table.Column<string>(nullable: true),
+                    ClientName3 = table.Column<string>(nullable: true),
+                    ClientEmail = table.Column<string>(nullable: true),
+                    ClientPhone1 = table.Column<string>(nullable: true),
+                    ClientPhone2 = table.Column<string>(nullable: true),
+                    ClientFax = table.Column<string>(nullable: true),
+                    ClientContact = table.Column<string>(nullable: true),
+                    ClientInvEmail = table.Column<string>(nullable: true),
+                    ClientInvEmailCC = table.Column<string>(nullable: true),
+                    ClientPriceLevel = table.Column<string>(nullable: true),
+                    ClientGUID = table.Column<Guid>(nullable: false),
+                    ClientCompany = table.Column<string>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    // The primary key is the identity column ClientId, so SQL Server assigns it on
+                    // insert and callers must not supply it.
+                    table.PrimaryKey("PK_automator_clients", x => x.ClientId);
+                });
         }
 
         /// <summary>
-        /// Describes the model as it stands after this migration, so later migrations can be diffed
-        /// against it. Each ERP table is recorded only by its key property; columns not listed here
-        /// are not compared.
+        /// Reverts the migration by dropping the clients table, which also deletes every client row
+        /// in it. No data is kept or moved elsewhere.
+        /// </summary>
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // The name must match the one passed to CreateTable in Up. Otherwise rolling back
+            // fails because the table is not found.
+            migrationBuilder.DropTable(
+                name: "automator_clients");
+        }
+
+        /// <summary>
+        /// Records the model as it stood when this migration was created. EF Core compares against
+        /// it when the next migration is scaffolded, so edits here change what later diffs
+        /// generate.
         /// </summary>
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
-            // Identifiers are capped at 128 characters, the SQL Server limit, and integer keys
-            // default to identity columns under this strategy.
+            // SQL Server limits identifiers to 128 characters, and EF Core uses this limit when it
+            // builds key and index names.
             modelBuilder
-                .HasAnnotation("ProductVersion", "PRODUCT_VERSION")
+                .HasAnnotation("ProductVersion", "2.2.6-servicing-10079")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128)
                 .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-            // Entity names are kept as written, including the casing and spelling of the ERP table
-            // names, because the model diff matches entities by these exact strings.
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.adr_strony", b =>
+            // Maps the client entity to automator_clients. The property list must stay in step
+            // with the columns created in Up, or the next scaffolded migration will try to
+            // reconcile the two.
+            modelBuilder.Entity("PELDAREL.Data.AutomatorClient", b =>
                 {
-                    b.Property<int>("adr_StronaId");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.BUF_Dostawa", b =>
-                {
-                    b.Property<int>("BufId");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.BUF_DostawaPoz", b =>
-                {
-                    b.Property<int>("Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.CDN_Symbole", b =>
-                {
-                    b.Property<int>("Symbol_Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.CDN_Typy", b =>
-                {
-                    b.Property<int>("Typ_TypId");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.CDN_Users", b =>
-                {
-                    b.Property<int>("UsO_ID");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.CENY_Towary", b =>
-                {
-                    b.Property<int>("CTW_ID");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.CRM_Towar", b =>
-                {
-                    b.Property<int>("CRMTowId");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.GRP_Towary", b =>
-                {
-                    b.Property<int>("GrT_Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.KHCechyDef", b =>
-                {
-                    b.Property<int>("Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.KHKontrahenci", b =>
-                {
-                    b.Property<int>("Knt_KntId");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.KHPracownicy", b =>
-                {
-                    b.Property<int>("Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.KHTechnologie", b =>
-                {
-                    b.Property<int>("Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.KHTechnologieMaszyny", b =>
-                {
-                    b.Property<int>("Id");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.KHZRODLA_DANYCH_W_PROGRAMIECH", b =>
-                {
-                    b.Property<int>("ZD_ID");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.MAG_KARTY_POZ", b =>
-                {
-                    b.Property<int>("MKP_ID");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.MAG_Stany", b =>
-                {
-                    b.Property<int>("XX_ID");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.MP_Wykonania", b =>
-                {
-                    b.Property<int>("Wyk_IdWyk");
-                });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.NST_Kasy", b =>
-                {
-                    b.Property<int>("Kas_KasId");
+                    // The key is generated on add through the SQL Server identity, which matches
+                    // the IdentityColumn annotation on the table column in Up.
+                    b.Property<long>("ClientId")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("ClientId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<DateTime?>("AddDate")
+                        .HasColumnName("AddDate");
+
+                    b.Property<string>("ClientCompany")
+                        .IsRequired()
+                        .HasColumnName("ClientCompany")
+                        .HasConversion(new ValueConverter<string, string>(v => default(string), v => default(string), new ConverterMappingHints(1, null, null, null, null)));
+
+                    b.Property<Guid>("ClientGUID")
+                        .HasColumnName("ClientGUID");
+
+                    b.Property<System.DateTime?>("DeactivateDate")
+                        .HasColumnName("DeactivateDate");
+
+                    b.Property<string>("ClientEmail")
+                        .HasColumnName("ClientEmail");
+
+                    b.Property<string>("ClientFax")
+                        .HasColumnName("ClientFax");
+
+                    b.Property<string>("ClientInvEmail")
+                        .HasColumnName("ClientInvEmail");
+
+                    b.Property<string>("ClientInvEmailCC")
+                        .HasColumnName("ClientInvEmailCC");
+
+                    b.Property<string>("ClientName1")
+                        .HasColumnName("ClientName1");
+
+                    b.Property<string>("ClientName2")
+                        .HasColumnName("ClientName2");
+
+                    b.Property<string>("ClientName3")
+                        .HasColumnName("ClientName3");
+
+                    b.Property<string>("ClientRef")
+                        .HasColumnName("ClientRef");
+                        
+                    b.Property<string>("ClientPhone1")
+                        .HasColumnName("ClientPhone1");
+
+                    b.Property<string>("ClientPhone2")
+                        .HasColumnName("ClientPhone2");
+
+                    b.Property<string>("ClientPriceLevel")
+                        .HasColumnName("ClientPriceLevel");
+
+                    b.Property<string>("ClientContact")
+                        .HasColumnName("ClientContact");
+                    
+                    b.Property<int?>("ClientStatus")
+                        .HasColumnName("ClientStatus");
+
+                    b.Property<DateTime>("ClientDate")
+                        .HasColumnName("ClientDate");
+
+                    b.Property<System.DateTime?>("ModifyDate")
+                        .HasColumnName("ModifyDate");
+
+                    // ClientId is the single-column key, which is why the migration names the
+                    // constraint PK_automator_clients.
+                    b.HasKey("ClientId");
+
+                    // The schema here is set explicitly to dbo. Queries resolve against this
+                    // schema and table name.
+                    b.ToTable("automator_clients", "dbo");
                 });
 
-            // Indentation differs from the blocks above but the calls have the same effect.
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.NST_Stanowiska", b =>
-            {
-                b.Property<int>("Stn_StnId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.NST_Terminale", b =>
+            // The join between clients and companies. CompanyId and ClientStatus are non-nullable
+            // ints, so a link row always carries both values.
+            modelBuilder.Entity("PELDAREL.Data.AutomatorClientCompany", b =>
                 {
-                    b.Property<int>("Ter_TerId");
+                    b.Property<long>("ClientCompanyId")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("ClientCompanyId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<int>("CompanyId")
+                        .HasColumnName("CompanyId");
+
+                    b.Property<string>("ClientRef")
+                        .HasColumnName("ClientRef");
+
+                    b.Property<string>("CompanyDbId")
+                        .HasColumnName("CompanyDbId");
+
+                    b.Property<int>("ClientStatus")
+                        .HasColumnName("ClientStatus");
+
+                    // The link has its own identity key. Nothing in this model makes the same
+                    // client and company pair unique, so duplicate pairs are allowed.
+                    b.HasKey("ClientCompanyId");
+
+                    // This table is part of the model but is not created by Up in this migration.
+                    b.ToTable("automator_client_companies", "dbo");
                 });
 
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.SCHD_Projekty", b =>
-            {
-                b.Property<int>("Prj_Id");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.sl_CechaDef", b =>
-            {
-                b.Property<int>("CechaId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.sl_Operacja", b =>
-            {
-                b.Property<int>("OperacjaId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.sl_Pozycja", b =>
-            {
-                b.Property<int>("Id");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.sl_PrzypOper", b =>
-            {
-                b.Property<int>("Id");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.sl_Slownik", b =>
-            {
-                b.Property<int>("SlwId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.sl_WartoscKarty", b =>
-            {
-                b.Property<int>("WartId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.TW_Cecha", b =>
-            {
-                b.Property<int>("CEC_CchId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.TW_Pakowanium", b =>
-            {
-                b.Property<int>("id");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.TW_PodzTowaru", b =>
-            {
-                b.Property<int>("PTW_ID");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.TW_Towar", b =>
-            {
-                b.Property<int>("Twr_TwrId");
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.unity", b =>
-            {
-                b.Property<int>("Unit_Id");
-            });
+            modelBuilder.Entity("PELDAREL.Data.AutomatorCompany", b =>
+                {
+                    b.Property<int>("CompanyId")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("CompanyId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-            // These entities were already declared above; calling Entity again with the same name
-            // reopens the same entity rather than adding a second one, and the empty bodies add
-            // nothing to it.
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.adr_strony", b =>
-            {
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.CDN_Symbole", b =>
-            {
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.MAG_Stany", b =>
-            {
-            });
-            modelBuilder.Entity("KonektorERPOptima.PELDAREL.OptimaTables.unity", b =>
-            {
-            });
+                    b.Property<string>("CompanyDbId")
+                        .HasColumnName("CompanyDbId");
+
+                    b.Property<string>("CompanyName")
+                        .HasColumnName("CompanyName");
+
+                    b.HasKey("CompanyId");
+
+                    b.ToTable("automator_companies", "dbo");
+                });
+
+            modelBuilder.Entity("PELDAREL.Data.AutomatorConfig", b =>
+                {
+                    // No column name is given, so the column takes the property name
+                    // AutomatorConfigID unchanged.
+                    b.Property<int>("AutomatorConfigID")
+                        .ValueGeneratedOnAdd()
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<DateTime>("Mod_Date");
+
+                    b.Property<int>("Mod_User");
+
+                    b.HasKey("AutomatorConfigID");
+
+                    b.ToTable("PELDAREL_AutomatorConfig");
+                });
+
+            modelBuilder.Entity("PELDAREL.Data.AutomatorPayment", b =>
+                {
+                    // A string key that is generated on add. It has no identity annotation,
+                    // because SQL Server identity applies only to numeric columns.
+                    b.Property<string>("PaymentId")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("PaymentId");
+
+                    b.Property<DateTime?>("PaymentDate")
+                        .HasColumnName("PaymentDate");
+
+                    b.Property<decimal?>("PaymentAmount")
+                        .HasColumnName("PaymentAmount");
+
+                    b.Property<decimal?>("PaymentAmountMst")
+                        .HasColumnName("PaymentAmountMst");
+
+                    b.Property<string>("BankEntityName")
+                        .HasColumnName("BankEntityName");
+
+                    b.Property<decimal?>("PaymentAmountMst2")
+                        .HasColumnName("PaymentAmountMst2");
+
+                    b.Property<decimal?>("RateAmount")
+                        .HasColumnName("RateAmount");
+
+                    // ExchangeRateDate and DecPlacesA are non-nullable, so every payment row must
+                    // carry them, unlike the amounts above.
+                    b.Property<DateTime>("ExchangeRateDate")
+                        .HasColumnName("ExchangeRateDate");
+
+                    b.Property<int>("DecPlacesA")
+                        .HasColumnName("DecPlacesA");
+
+                    // Payments are keyed by the string PaymentId, so two payments with the same id
+                    // conflict on insert.
+                    b.HasKey("PaymentId");
+
+                    b.ToTable("automator_payments", "dbo");
+                });
+
+            modelBuilder.Entity("PELDAREL.Data.AutomatorSalesOrder", b =>
+                {
+                    // The sales order key is an int identity, so its range is narrower than the
+                    // long ClientId.
+                    b.Property<int>("SalesOrderId")
+                        .ValueGeneratedOnAdd()
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<DateTime>("AddDate");
+
+                    b.Property<DateTime>("ModifyDate");
+
+                    b.HasKey("SalesOrderId");
+
+                    // No schema is passed, so the table lands in the default schema of the
+                    // connection.
+                    b.ToTable("automator_salesorders");
+                });
         }
     }
 }

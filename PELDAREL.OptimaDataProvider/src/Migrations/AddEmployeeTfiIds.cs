@@ -1,230 +1,327 @@
-using Microsoft.EntityFrameworkCore.Metadata;
-using Microsoft.EntityFrameworkCore.Migrations;
 using System;
-using PELDAREL.OptimaDataProvider.Model;
-using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Metadata;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20191118121317_AddEmployeeTfiIds")]
     public partial class AddEmployeeTfiIds : Migration
     {
         /// <summary>
-        /// The two tables have no foreign key between them, so they can be created in either order.
-        /// The indexes come after both tables because each one needs its table to exist first.
+        /// Creates both tables and their indexes, then adds the two self-referencing foreign keys
+        /// last. The foreign keys go last because their column and target key must already exist.
+        /// Down reverses these steps.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-
-            // BowId here is a database-generated bigint identity. It is a different column from
-            // the varchar BowId in CDN_YEARS, and no constraint links the two.
+            // Payroll history table. Its only key is PLH_Id, and no foreign key is declared on it,
+            // so PLH_DlaEmpId and the other id columns are not checked against any table. Several
+            // non-null columns have no default, so an insert that leaves them out fails.
             migrationBuilder.CreateTable(
-                name: "CDN_TRANSMISSIONS",
+                name: "Kadry_PLLogi",
                 columns: table => new
                 {
-                    BowId = table.Column<long>(nullable: false)
+                    PLH_Id = table.Column<int>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    TrNId = table.Column<string>(nullable: true),
-                    TrNGenerator = table.Column<string>(nullable: true),
-                    TrNGenDokumentId = table.Column<string>(nullable: true),
-                    TrTypId = table.Column<int>(nullable: false),
-                    TrNSrcTyp = table.Column<string>(nullable: true),
-                    TrNSrcId = table.Column<string>(nullable: true),
-                    CreationDate = table.Column<DateTime>(nullable: false)
+                    PLH_CDim = table.Column<byte>(nullable: false),
+                    PLH_Kod = table.Column<string>(unicode: false, maxLength: 128, nullable: false),
+                    PLH_KodForm = table.Column<int>(nullable: false),
+                    PLH_UserIdAdd = table.Column<int>(nullable: true),
+                    PLH_DataOd = table.Column<DateTime>(type: "datetime", nullable: false),
+                    PLH_GodzOd = table.Column<decimal>(type: "decimal(10,6)", nullable: false),
+                    PLH_KodPlacaPrzebuga = table.Column<int>(nullable: false),
+                    PLH_KodPlacaPrzebugaZywY = table.Column<int>(nullable: true),
+                    PLH_OpisHist = table.Column<string>(nullable: true),
+                    PLH_RachunekPrzedplat = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
+                    PLH_RachunekBankWyplat = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
+                    PLH_WyplataGotowka = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
+                    PLH_WyplataPoczta = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
+                    PLH_Id_Nad = table.Column<int>(nullable: true),
+                    PLH_KodCecha = table.Column<int>(nullable: true),
+                    PLH_DataOlp = table.Column<DateTime>(type: "datetime", nullable: false, defaultValueSql: "(getdate())"),
+                    PLH_UserId = table.Column<int>(nullable: true),
+                    PLH_CDim_Opr = table.Column<string>(nullable: false, unicode: false, maxLength: 20, defaultValueSql: "(suser_sname())"),
+                    PLH_CDim_NazwaKat = table.Column<string>(nullable: false, maxLength: 50, defaultValueSql: "('Kategoria')"),
+                    PLH_CDim_OprPoz = table.Column<string>(nullable: false, unicode: false, maxLength: 20, defaultValueSql: "(suser_sname())"),
+                    PLH_CDim_NazwaKatPoz = table.Column<string>(nullable: false, maxLength: 50, defaultValueSql: "('Pozycje płacowe')"),
+                    PLH_KodCechaErsatz = table.Column<int>(nullable: true),
+                    PLH_KwotaWyplDodatni = table.Column<decimal>(type: "decimal(20,2)", nullable: true, defaultValueSql: "((0))"),
+                    PLH_KwotaWyplUjemny = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PLH_DlaEmpId = table.Column<int>(nullable: false),
+                    PLH_PrcWyplDodatni = table.Column<byte>(nullable: false),
+                    PLH_KwotaPrzebuga = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PLH_KwotaZaliczkiEwid = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PLH_UrlopGodz = table.Column<byte>(nullable: false),
+                    PLK_Kod_BewoKwWloselSkladki_X = table.Column<int>(nullable: true),
+                    PLK_Kod_BewoKwWloselPodatekDochodowy_X = table.Column<int>(nullable: true),
+                    PPL_Kwota_X = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PPL_DataOd_X = table.Column<DateTime>(type: "datetime", nullable: false),
+                    PPL_DataDo_X = table.Column<DateTime>(type: "datetime", nullable: false),
+                    PPL_IdPozDecl_X = table.Column<int>(nullable: false),
+                    PPL_IdWypl_X = table.Column<int>(nullable: false),
+                    PPL_ListaIdsPozPl_X = table.Column<int>(nullable: false),
+                    PPL_ListaMiesiecy_X = table.Column<byte>(nullable: false),
+                    PPL_KwotaDoWyplaty_X = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PplId_Nad_X = table.Column<int>(nullable: true),
+                    PplKwotaWloasne_X = table.Column<decimal>(type: "decimal(20,2)", nullable: true, defaultValueSql: "((0))"),
+                    PplKwotaPrzedplat_X = table.Column<decimal>(type: "decimal(20,2)", nullable: true, defaultValueSql: "((0))"),
+                    TfiId_X = table.Column<int>(nullable: true),
+                    CBD_TfiId_X = table.Column<int>(nullable: true),
+                    TfiId = table.Column<int>(nullable: true),
+                    Wartosc_X = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    DataDo_X = table.Column<DateTime>(type: "datetime", nullable: false, defaultValueSql: "(getdate())"),
+                    UTiTowId_X = table.Column<int>(nullable: true),
+                    MocId_X = table.Column<int>(nullable: false),
+                    ParId_X = table.Column<int>(nullable: false),
+                    NormaKM_X = table.Column<decimal>(type: "decimal(20,2)", nullable: true),
+                    WartoscKM_X = table.Column<decimal>(type: "decimal(20,2)", nullable: false),
+                    WartoscZwroconaDoPracownika_X = table.Column<decimal>(type: "decimal(20,2)", nullable: true),
+                    FormKod_X = table.Column<byte>(nullable: true),
+                    StrId_X = table.Column<int>(nullable: true),
+                    ImportId_X = table.Column<int>(nullable: true),
+                    IloscDniDelegacji = table.Column<int>(nullable: true),
+                    IloscGodzinDelegacji = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
+                    PłacaDodatkowa = table.Column<decimal>(type: "decimal(18,2)", nullable: true)
                 },
                 constraints: table =>
                 {
-                    // The primary key is on the identity column, so the database gives each row a
-                    // new key and inserts must not supply BowId.
-                    table.PrimaryKey("PK_CDN_TRANSMISSIONS", x => x.BowId);
+                    // PLH_Id is an identity column, so the database assigns its values. Inserts
+                    // must leave it out unless IDENTITY_INSERT is turned on.
+                    table.PrimaryKey("PK_Kadry_PLLogi", x => x.PLH_Id);
                 });
 
-            // Many non-null string columns here have no database default. Every insert must
-            // therefore supply them, or SQL Server rejects the row.
+            // Employee table. Two of its columns, PRC_PracownikId_Nad and PRC_PracownikId_Konc,
+            // point back at PRC_Id in this same table. The foreign keys for them are added after
+            // the table exists.
             migrationBuilder.CreateTable(
-                name: "CDN_YEARS",
+                name: "Kadry_Pracownicy",
                 columns: table => new
                 {
-                    BokSerial = table.Column<int>(nullable: false)
+                    PRC_Id = table.Column<int>(nullable: false)
                         .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    BokPodId = table.Column<string>(nullable: true),
-                    BokPodNazwa = table.Column<string>(nullable: true),
-                    BokPodNrRej = table.Column<string>(nullable: true),
-                    BokPodRodzaj = table.Column<byte>(nullable: true),
-                    BokPodKodKraj = table.Column<string>(nullable: false),
-                    BokPodID_TII = table.Column<short>(nullable: false),
-                    BokPodNrUb = table.Column<string>(nullable: false),
-                    BokPodNrMerkLiczbowy = table.Column<string>(maxLength: 20, nullable: false),
-                    BokPodStaly = table.Column<short>(nullable: false),
-                    BokPodObj = table.Column<short>(nullable: true),
-                    BokPodWyw = table.Column<short>(nullable: true),
-                    BokPodStatus = table.Column<short>(nullable: true),
-                    BokPodBlokada = table.Column<short>(nullable: true),
-                    BokPodStatusSys = table.Column<int>(nullable: true),
-                    BokPodData = table.Column<short>(nullable: true),
-                    BokPodWersja = table.Column<short>(nullable: true),
-                    BokPodTriggerCount = table.Column<int>(nullable: true),
-                    BokPodTriggerDate = table.Column<short>(nullable: true),
-                    BokPodTriggerTime = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodRej_Kraj = table.Column<short>(nullable: false),
-                    BokPodRej_Kat = table.Column<string>(maxLength: 5, nullable: true),
-                    BokPodGUID_MarSz = table.Column<string>(maxLength: 36, nullable: true),
-                    BokPodMarkaId = table.Column<int>(nullable: true),
-                    BokPodMasa = table.Column<string>(maxLength: 10, nullable: false),
-                    BokPodPoj = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodKW = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodRok = table.Column<string>(maxLength: 20, nullable: false),
-                    BokPodLiczbaMiejsc = table.Column<string>(maxLength: 50, nullable: false),
-                    BokPodLiczbaOsi = table.Column<string>(maxLength: 50, nullable: false),
-                    BokPodMSC_PRZEB_NARAST = table.Column<byte>(nullable: false),
-                    BokPodMSC_BIEZ_PRZEB = table.Column<byte>(nullable: false),
-                    BokPodOpcjaNr = table.Column<string>(maxLength: 10, nullable: false),
-                    BokPodOpcjaNr2 = table.Column<string>(maxLength: 10, nullable: false),
-                    BokPodOpcjaNr3 = table.Column<string>(maxLength: 10, nullable: false),
-                    BokPodID_Operacji = table.Column<int>(nullable: true),
-                    BowId = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
-                    BowSrcId = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')"),
-                    MagId = table.Column<int>(nullable: true),
-                    GIDTyp = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
-                    GIDNumer = table.Column<int>(nullable: false),
-                    BokPodSymbolUzytk = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodNrSilnika = table.Column<string>(maxLength: 30, nullable: false),
-                    BokPodNaped = table.Column<short>(nullable: false),
-                    BokPodSkrzMan = table.Column<string>(maxLength: 5, unicode: false, nullable: true),
-                    BokPodSkrzAuto = table.Column<string>(maxLength: 36, unicode: false, nullable: true),
-                    BokPodPLPID = table.Column<int>(nullable: true),
-                    BokPodNrProdukcyjny = table.Column<string>(maxLength: 30, nullable: false),
-                    BokPodDataProd = table.Column<DateTime>(type: "datetime", nullable: true),
-                    BokPodDataPrzyjFirmy = table.Column<DateTime>(type: "datetime", nullable: false),
-                    BokPodDataDowodu = table.Column<DateTime>(type: "datetime", nullable: false),
-                    BokPodKursZakupu_Wal = table.Column<string>(maxLength: 254, unicode: false, nullable: false),
-                    BokPodNrSerto = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodPodPojStatus = table.Column<short>(nullable: false),
-                    BokPodZamId = table.Column<int>(nullable: true),
-                    BokPodZamNazwa = table.Column<string>(maxLength: 30, nullable: false),
-                    GIDFirma = table.Column<string>(maxLength: 20, nullable: false, defaultValueSql: "('')"),
-                    GIDNumerPoprzedni = table.Column<int>(nullable: false),
-                    GIDTypKpKw = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
-                    GIDNumerKpKw = table.Column<int>(nullable: false),
-                    GIDLpKpKw = table.Column<int>(nullable: false),
-                    GIDTypPoprzedni = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
-                    PrgId = table.Column<int>(nullable: false),
-                    PrgUserID = table.Column<int>(nullable: false),
-                    BokPodWarunki = table.Column<string>(maxLength: 30, unicode: false, nullable: false, defaultValueSql: "('XXX')"),
-                    UpPrSklad = table.Column<decimal>(type: "decimal(10, 6)", nullable: false, defaultValueSql: "((1))"),
-                    UpPrZakup = table.Column<decimal>(type: "decimal(10, 6)", nullable: false, defaultValueSql: "((1))"),
-                    BokPodNrMerkTekstowy = table.Column<string>(maxLength: 10, unicode: false, nullable: false),
-                    BokPodNrDowodu = table.Column<string>(maxLength: 40, unicode: false, nullable: false),
-                    BokPodModel = table.Column<string>(maxLength: 40, unicode: false, nullable: false),
-                    BokPodTwId = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodTwNazwa = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodTw2Id = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodTw2Nazwa = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodDeRej = table.Column<string>(maxLength: 20, nullable: false),
-                    BokPodDef1 = table.Column<string>(maxLength: 50, nullable: false),
-                    BokPodDef2 = table.Column<string>(maxLength: 50, nullable: false),
-                    BokPodDef3 = table.Column<byte>(unicode: false, nullable: false),
-                    BokPodDef4 = table.Column<byte>(unicode: false, nullable: false),
-                    BokPodDef5 = table.Column<string>(maxLength: 10, unicode: false, nullable: false),
-                    BokPodDef6 = table.Column<string>(maxLength: 10, unicode: false, nullable: false),
-                    BokPodDef7 = table.Column<string>(maxLength: 10, unicode: false, nullable: false),
-                    BokPodDef11 = table.Column<int>(nullable: true),
-                    GIDNumerWlasciciela = table.Column<int>(nullable: false),
-                    GIDTypWlasciciela = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
-                    PrgKod = table.Column<string>(maxLength: 51, nullable: false, defaultValueSql: "('')"),
-                    BokPodWin = table.Column<string>(maxLength: 40, nullable: false),
-                    BokPodDef8 = table.Column<int>(nullable: true),
-                    BokPodDef9 = table.Column<int>(nullable: true),
-                    BokPodModelId = table.Column<string>(maxLength: 20, nullable: false),
-                    BokPodKarId = table.Column<string>(maxLength: 20, nullable: false),
-                    BokPodMarkaNazwa = table.Column<string>(maxLength: 20, unicode: false, nullable: false),
-                    BokPodKarNazwa = table.Column<string>(maxLength: 20, unicode: false, nullable: false),
-                    BokPodModelNazwa = table.Column<string>(maxLength: 20, unicode: false, nullable: false),
-                    BowId_Bufor = table.Column<string>(maxLength: 20, unicode: false, nullable: false, defaultValueSql: "('')"),
-                    BokPodDef10 = table.Column<int>(nullable: true),
-                    RowIndex = table.Column<short>(nullable: false, defaultValueSql: "((0))")
+                    PRC_CDim = table.Column<byte>(nullable: false),
+                    PRC_Aktywny = table.Column<bool>(nullable: false, defaultValueSql: "(CONVERT([bit],(1),(0)))"),
+                    PRC_Imie = table.Column<string>(unicode: false, maxLength: 50, nullable: true),
+                    PRC_Nazwisko = table.Column<string>(unicode: false, maxLength: 50, nullable: false),
+                    PRC_Nazwisko2 = table.Column<string>(unicode: false, maxLength: 50, nullable: true),
+                    PRC_NrEwidencji = table.Column<int>(nullable: false),
+                    PRC_Plec = table.Column<byte>(nullable: false),
+                    PRC_DataUrodzenia = table.Column<DateTime>(type: "datetime", nullable: false),
+                    PRC_MiejsceUrodzenia = table.Column<int>(nullable: false),
+                    PRC_Obywatelstwo = table.Column<int>(nullable: false),
+                    PRC_NrPESEL = table.Column<string>(unicode: false, maxLength: 11, nullable: false),
+                    PRC_KodPocztowyZam = table.Column<string>(unicode: false, maxLength: 10, nullable: false),
+                    PRC_MiejscowoscZam = table.Column<string>(unicode: false, maxLength: 50, nullable: false),
+                    PRC_UlicaZam = table.Column<string>(unicode: false, maxLength: 50, nullable: false),
+                    PRC_NrDomuZam = table.Column<string>(unicode: false, maxLength: 10, nullable: false),
+                    PRC_NrLokaluZam = table.Column<string>(unicode: false, maxLength: 10, nullable: false),
+                    PRC_OpisHist = table.Column<string>(nullable: true),
+                    PRC_KodPocztowyKorespond = table.Column<string>(unicode: false, maxLength: 10, nullable: true),
+                    PRC_MiejscowoscKorespond = table.Column<string>(unicode: false, maxLength: 50, nullable: true),
+                    PRC_UlicaKorespond = table.Column<string>(unicode: false, maxLength: 50, nullable: true),
+                    PRC_NrDomuKorespond = table.Column<string>(unicode: false, maxLength: 10, nullable: true),
+                    PRC_NrLokaluKorespond = table.Column<string>(unicode: false, maxLength: 10, nullable: true),
+                    PRC_NrOsobowyZUS = table.Column<string>(unicode: false, maxLength: 15, nullable: true),
+                    PRC_Nr_NIP = table.Column<string>(unicode: false, maxLength: 15, nullable: true),
+                    PRC_Email = table.Column<string>(unicode: false, maxLength: 50, nullable: true),
+                    PRC_StawkaOwu = table.Column<decimal>(type: "decimal(20,2)", nullable: true),
+                    PRC_StawkaOwuTm = table.Column<decimal>(type: "decimal(20,2)", nullable: true),
+                    PRC_RodzajUmowy = table.Column<byte>(nullable: false),
+                    PRC_PlatnoscGotowka = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    PRC_PlatnoscPrzelew = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    PRC_PlatnoscKompensata = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    PRC_PlatnoscSrodkiTrwale = table.Column<decimal>(type: "decimal(18,2)", nullable: false),
+                    PRC_DniUrlopuWSM = table.Column<int>(nullable: false),
+                    PRC_IloscUrlopuWSM = table.Column<decimal>(type: "decimal(10,2)", nullable: false),
+                    PRC_DniUrlopuZal = table.Column<int>(nullable: false),
+                    PRC_DniUrlopuZalWTrakcie = table.Column<int>(nullable: false),
+                    PRC_OkresWSM = table.Column<int>(nullable: false),
+                    PRC_UrlopRozliczonyDo = table.Column<DateTime>(type: "datetime", nullable: false),
+                    PRC_Stanowisko = table.Column<string>(maxLength: 100, nullable: true),
+                    PRC_Komorka = table.Column<string>(maxLength: 100, nullable: true),
+                    PRC_Opis = table.Column<string>(nullable: true),
+                    LKH_Id = table.Column<int>(nullable: true),
+                    PRC_ZasadyObliczania = table.Column<byte>(nullable: false),
+                    PRC_NiepelnoletniPraktyki = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
+                    ZUS_ProcNFZ = table.Column<byte>(nullable: false),
+                    ZUS_UbezpZusOd = table.Column<DateTime>(type: "datetime", nullable: false),
+                    ZUS_ZgloszenieZUS = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ZUS_ZgloszenieUS = table.Column<DateTime>(type: "datetime", nullable: true),
+                    PRC_RachunekBankowyUmowId = table.Column<int>(nullable: true),
+                    PRC_PotwZgloszenia = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
+                    PRC_WynagrodzenieDodatkowe = table.Column<decimal>(type: "decimal(20,2)", nullable: false),
+                    PRC_ProcentowyMaksPlacyDodatkowej = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PRC_IloscUrlopuDzieciIJegoNorma = table.Column<decimal>(type: "decimal(20,2)", nullable: false, defaultValueSql: "((0))"),
+                    PRC_WielkoscZakladu = table.Column<int>(nullable: true),
+                    PRC_WKRBrutto = table.Column<decimal>(type: "decimal(18,2)", nullable: true),
+                    PRC_WykonywaneObowiazki = table.Column<string>(nullable: true),
+                    PRC_AdresEmailSluzbowy = table.Column<string>(maxLength: 100, nullable: false, defaultValueSql: "('')"),
+                    PRC_NumerTelefonuSluzbowy = table.Column<string>(maxLength: 31, nullable: false),
+                    PRC_ZgodaNaPrzetwarzanieDanychOsobowych = table.Column<bool>(nullable: false),
+                    PRC_EvoTidMPlanistaDelegacji = table.Column<int>(nullable: true),
+                    PRC_PracownikId_Konc = table.Column<int>(nullable: true),
+                    PRC_PracownikId_Nad = table.Column<int>(nullable: true),
+                    PRC_MaSzkolenieBhp = table.Column<bool>(nullable: false),
+                    PRC_DniUrlopuBHP = table.Column<short>(nullable: false),
+                    PRC_DataOd = table.Column<DateTime>(type: "datetime", nullable: false),
+                    PRC_TrybWypNieobecnosciUmArch = table.Column<byte>(nullable: false),
+                    PRC_EmpId = table.Column<int>(nullable: true)
                 },
                 constraints: table =>
                 {
-                    // BokSerial is an int identity, so the key is always assigned by the database
-                    // and caps the row count at the int range.
-                    table.PrimaryKey("PK_CDN_YEARS", x => x.BokSerial);
-                    // The alternate key makes the pair BokPodId plus BokPodRej_Kraj unique and
-                    // lets other tables reference a row by that pair instead of by BokSerial.
-                    table.UniqueConstraint("AK_CDN_YEARS_BokPodId_BokPodRej_Kraj", x => new { x.BokPodId, x.BokPodRej_Kraj });
+                    // PRC_Id is an identity column and is the target of both self-references, so
+                    // changing its type or key breaks the foreign keys added below.
+                    table.PrimaryKey("PK_Kadry_Pracownicy", x => x.PRC_Id);
                 });
 
-            // This non-unique index serves queries that filter or sort transmissions by
-            // CreationDate; many rows may share the same timestamp.
             migrationBuilder.CreateIndex(
-                name: "IX_CDN_TRANSMISSIONS_CreationDate",
-                table: "CDN_TRANSMISSIONS",
-                column: "CreationDate");
+                name: "Kadry_CentrumFinansowe_IndUnikId_PLLogi",
+                table: "Kadry_PLLogi",
+                column: "PLH_Id",
+                unique: true)
+                .Annotation("SqlServer:Clustered", false);
 
-            // The filter lets any number of rows leave TrNId null, since a plain SQL Server unique
-            // index would accept only one NULL; every non-null TrNId must still be unique.
+            // Non-unique index, so two history rows may share the same PLH_Kod.
             migrationBuilder.CreateIndex(
-                name: "IX_CDN_TRANSMISSIONS_TrNId",
-                table: "CDN_TRANSMISSIONS",
-                column: "TrNId",
+                name: "Kadry_CentrumKosztow_IdKod1_PLLogi",
+                table: "Kadry_PLLogi",
+                column: "PLH_Kod");
+
+            // Supports lookups of history rows for one employee id. The column is not a foreign
+            // key, so ids with no matching employee are still stored.
+            migrationBuilder.CreateIndex(
+                name: "Kadry_CentrumKosztow_IdNad_PLLogi",
+                table: "Kadry_PLLogi",
+                column: "PLH_DlaEmpId");
+
+            // Composite index that leads with PLH_DlaEmpId. It only helps queries that filter on
+            // PLH_DlaEmpId first; queries on PLH_Kod or PLH_CDim alone get no use from it.
+            migrationBuilder.CreateIndex(
+                name: "Kadry_CentrumKosztow_IdNadKod_PLLogi",
+                table: "Kadry_PLLogi",
+                columns: new[] { "PLH_DlaEmpId", "PLH_Kod", "PLH_CDim" });
+
+            // PLH_OpisHist is nvarchar(max). SQL Server does not allow a max-length column as an
+            // index key, so this index and the next one depend on that column keeping a bounded
+            // length.
+            migrationBuilder.CreateIndex(
+                name: "Kadry_CentrumKosztow_IdOpis_PLLogi",
+                table: "Kadry_PLLogi",
+                column: "PLH_OpisHist");
+
+            // Leads with PLH_OpisHist, then PLH_DataOd, then PLH_CDim, so it only serves queries
+            // that filter on the description first.
+            migrationBuilder.CreateIndex(
+                name: "Kadry_CentrumKosztow_IdRodzajDataUid1_PLLogi",
+                table: "Kadry_PLLogi",
+                columns: new[] { "PLH_OpisHist", "PLH_DataOd", "PLH_CDim" });
+
+            migrationBuilder.CreateIndex(
+                name: "Kadry_CentrumKosztow_IdRodzaj_PLLogi",
+                table: "Kadry_PLLogi",
+                column: "PLH_CDim");
+
+            // Despite its name, this index is on PPL_DataOd_X, not on a name column.
+            migrationBuilder.CreateIndex(
+                name: "Kadry_CentrumKosztow_IndNazwa_PLLogi",
+                table: "Kadry_PLLogi",
+                column: "PPL_DataOd_X");
+
+            migrationBuilder.CreateIndex(
+                name: "Kad_pracownicy_IndRachunekBankowyUmowId",
+                table: "Kadry_Pracownicy",
+                column: "PRC_RachunekBankowyUmowId");
+
+            migrationBuilder.CreateIndex(
+                name: "Kad_pracownicy_IndWielkoscZakladu",
+                table: "Kadry_Pracownicy",
+                column: "PRC_WielkoscZakladu");
+
+            migrationBuilder.CreateIndex(
+                name: "Kad_pracownicy_MNP_UM_PESEL",
+                table: "Kadry_Pracownicy",
+                column: "PRC_NrPESEL",
                 unique: true,
-                filter: "TrNId IS NOT NULL");
+                filter: "([ROW_STATES_X]=(8) OR [ROW_STATES_X]=(6))");
 
-            // This is a separate non-unique index on the primary key column, kept under its own
-            // name alongside the key's index.
+            // Non-unique index on PESEL for plain lookups. Duplicate PESEL values are allowed by
+            // this index.
             migrationBuilder.CreateIndex(
-                name: "IX_CDN_YEARS",
-                table: "CDN_YEARS",
-                column: "BokSerial");
+                name: "Kad_pracownicy_NrPESEL_NRO",
+                table: "Kadry_Pracownicy",
+                column: "PRC_NrPESEL");
 
-            // This index has no filter, so SQL Server allows at most one row whose BokPodId is
-            // null, and every non-null value must be unique across the table.
+            // PRC_Nr_NIP is nullable. Because this index is not unique, any number of rows may
+            // hold null.
             migrationBuilder.CreateIndex(
-                name: "IX_CDN_YEARS_BokPodId",
-                table: "CDN_YEARS",
-                column: "BokPodId",
-                unique: true);
+                name: "Kad_pracownicy_Nr_NIP_NRO",
+                table: "Kadry_Pracownicy",
+                column: "PRC_Nr_NIP");
 
-            // Each BokPodNrUb value may appear on only one row, and because the column is not
-            // nullable every row takes part in the check.
+            // Indexes the referencing column before its foreign key is added. Without it, checking
+            // the NoAction rule on delete of an employee would scan the whole table.
             migrationBuilder.CreateIndex(
-                name: "IX_CDN_YEARS_BokPodNrUb",
-                table: "CDN_YEARS",
-                column: "BokPodNrUb",
-                unique: true);
+                name: "Kad_pracownicy_PRC_PracownikId_Konc",
+                table: "Kadry_Pracownicy",
+                column: "PRC_PracownikId_Konc");
 
-            // BowId and GIDTyp both default to an empty string, so rows inserted without them
-            // differ only by GIDNumer, and a second row with the same GIDNumer fails.
+            // Same as above, for the superior link.
             migrationBuilder.CreateIndex(
-                name: "IX_CDN_YEARS_BowId_GIDTyp_GIDNumer",
-                table: "CDN_YEARS",
-                columns: new[] { "BowId", "GIDTyp", "GIDNumer" },
-                unique: true);
+                name: "Kad_pracownicy_PRC_PracownikId_Nad",
+                table: "Kadry_Pracownicy",
+                column: "PRC_PracownikId_Nad");
 
-            // Inserts and updates must keep this four-column combination unique, and any change to
-            // one of these columns is checked against it.
-            migrationBuilder.CreateIndex(
-                name: "IX_CDN_YEARS_BokPodModelId_BokPodTwNazwa_BokPodId_BokPodRej_Kraj",
-                table: "CDN_YEARS",
-                columns: new[] { "BokPodModelId", "BokPodTwNazwa", "BokPodId", "BokPodRej_Kraj" },
-                unique: true);
+            // Links an employee to a superior row in the same table. With NoAction, deleting or
+            // rekeying an employee who is still named as someone's superior fails. The referencing
+            // rows must be cleared or repointed first. A null value means no superior and is not
+            // checked.
+            migrationBuilder.AddForeignKey(
+                name: "FK_Kad_pracownicy_Kad_pracownicy",
+                table: "Kadry_Pracownicy",
+                column: "PRC_PracownikId_Nad",
+                principalTable: "Kadry_Pracownicy",
+                principalColumn: "PRC_Id",
+                onDelete: ReferentialAction.NoAction,
+                onUpdate: ReferentialAction.NoAction);
+
+            // Links an employee to a parent employee in the same table, with the same NoAction
+            // rule: a referenced row cannot be deleted or rekeyed while this link exists. Both
+            // self-references use NoAction because SQL Server rejects cascading actions on a table
+            // that references itself.
+            migrationBuilder.AddForeignKey(
+                name: "FK_Kad_pracownicy_Kad_pracownicy_Konc",
+                table: "Kadry_Pracownicy",
+                column: "PRC_PracownikId_Konc",
+                principalTable: "Kadry_Pracownicy",
+                principalColumn: "PRC_Id",
+                onDelete: ReferentialAction.NoAction,
+                onUpdate: ReferentialAction.NoAction);
         }
 
         /// <summary>
-        /// Down removes both tables along with their indexes, keys and all their data. Rolling back
-        /// after records are loaded loses those records.
+        /// Undoes Up in reverse order: constraints first, then tables. Any data in both tables is
+        /// lost.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // No foreign key joins the two tables, so the drop order does not matter. Dropping a
-            // table also drops its indexes and constraints.
-            migrationBuilder.DropTable(
-                name: "CDN_TRANSMISSIONS");
+            // The foreign keys are dropped explicitly before the table, so each constraint is
+            // removed by its own name rather than implicitly with the table.
+            migrationBuilder.DropForeignKey(
+                name: "FK_Kad_pracownicy_Kad_pracownicy",
+                table: "Kadry_Pracownicy");
 
+            migrationBuilder.DropForeignKey(
+                name: "FK_Kad_pracownicy_Kad_pracownicy_Konc",
+                table: "Kadry_Pracownicy");
+
+            // The history table has no foreign keys in or out, so the order of the two table drops
+            // does not matter for it.
             migrationBuilder.DropTable(
-                name: "CDN_YEARS");
+                name: "Kadry_PLLogi");
+
+            // The employee table is dropped last. By now its self-references are gone, so nothing
+            // blocks the drop.
+            migrationBuilder.DropTable(
+                name: "Kadry_Pracownicy");
         }
     }
 }

@@ -1,8 +1,8 @@
-using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
@@ -11,204 +11,118 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     public partial class AlterStazDoPpk2 : Migration
     {
         /// <summary>
-        /// Runs the two scripts in sequence, S1 then S2, as SQL statements passed through
-        /// unchanged. The schema operations EF Core would generate itself are not used here.
+        /// Builds the table, then the two unique indexes on it. The computed columns
+        /// cross-reference each other and also name columns not declared here (TkmChorobowa,
+        /// TkmSkladkaChorobowaEwid, TkmFunduszPracyFirma, TkmFGSPFirma), so any rename must be
+        /// carried into every computedColumnSql string that mentions it.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-			migrationBuilder.Sql(Sql.AlterStazDoPpk2.S1);
-			// S2 is queued after S1 and is applied only after it. If S2 relies on objects or data
-			// that S1 creates, swapping these two lines would break the migration.
-			migrationBuilder.Sql(Sql.AlterStazDoPpk2.S2);
-		}
+            // Money columns are decimal(19, 4). Computed columns are evaluated by SQL Server, and
+            // every nullable input (such as TkmWynagrodzenie or TkmPodstawa) makes any sum that
+            // uses it NULL for that row. TkmSkladkaRentowaFirma and TkmSkladkaEmerytalnaFirma
+            // share one formula: 4242.9 * 0.0976 once the pay exceeds 4242.9, plus 0.0476 minus
+            // 0.0024 of the pay above TkmPrzychodZwolnionyOdPodatku. For pay 5000 with 4000 exempt
+            // that is 414.107 + 47.6 - 2.4 = 459.307. TkmSkladkaChorobowaFirma is pay * 0.0245
+            // only when TkmChorobowa is 'T'; an empty value is read as 'N'. TkmNFZFirma is 0.0165
+            // of the pay above the exempt amount plus 0.001 of the smaller of pay and exempt
+            // amount; for 5000 and 4000 that gives 16.5 + 4 = 20.5. TkmKosztPracy adds
+            // TkmSkladkaPracownicza, TkmSkladkaRozliczana, TkmFunduszPracyFirma and TkmFGSPFirma
+            // to the pay. Because TkmSkladkaRozliczana already holds the other firm contributions,
+            // each of them is counted once in the total.
+            migrationBuilder.CreateTable(
+                name: "TKTEMPPKZAKLADANYCH",
+                schema: "dbo",
+                columns: table => new
+                {
+                    TkmKlucz = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    TkmPrcId = table.Column<byte>(nullable: false),
+                    TkmWynagrodzenie = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmZaswiadczenieZaUrlop = table.Column<int>(nullable: true),
+                    TkmNazwa = table.Column<string>(unicode: false, maxLength: 50, nullable: false),
+                    TkmPodatekOdSkladek = table.Column<byte>(nullable: true),
+                    TkmSkladkaRentowa = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaRentowaEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmSkladkaRentowaPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaEmerytalna = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaEmerytalnaEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmSkladkaEmerytalnaPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaChorobowa = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaChorobowaPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaWypadkowaPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaZdrowotna = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmSkladkaZdrowotnaEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmNFZEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmFunduszPracyEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmFGSPEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmSkladkaWypadkowaEwid = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmPrzychodZwolnionyOdPodatku = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmPodstawa = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmZaliczkaNaPodatekNalezna = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmZaliczkaNaPodatekPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmNettoPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmKosztUzyskaniaPrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmDoPrzekazania = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmNettoNaRekePrac = table.Column<decimal>(type: "decimal(19, 4)", nullable: false),
+                    TkmNettoNaRekeFirma = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmSkladkaWypadkowaFirma = table.Column<decimal>(type: "decimal(19, 4)", nullable: true),
+                    TkmNetto = table.Column<decimal>(nullable: false, computedColumnSql: "(([TkmWynagrodzenie]-[TkmZaliczkaNaPodatekPrac])-((([TkmSkladkaRentowaPrac]+[TkmSkladkaEmerytalnaPrac])+[TkmSkladkaChorobowaPrac])+[TkmSkladkaZdrowotna]))"),
+                    TkmKosztPracy = table.Column<decimal>(nullable: false, computedColumnSql: "(((([TkmWynagrodzenie]+[TkmSkladkaPracownicza])+[TkmSkladkaRozliczana])+[TkmFunduszPracyFirma])+[TkmFGSPFirma])"),
+                    TkmSkladkaPracownicza = table.Column<decimal>(nullable: false, computedColumnSql: "((((((([TkmPodstawa]+[TkmSkladkaRentowaEwid])+[TkmSkladkaEmerytalnaEwid])+[TkmSkladkaChorobowaEwid])+[TkmSkladkaWypadkowaEwid])+[TkmSkladkaZdrowotnaEwid])+[TkmNFZEwid])+[TkmFunduszPracyEwid])+[TkmFGSPEwid])"),
+                    TkmZasWyplPrac = table.Column<decimal>(nullable: false, computedColumnSql: "(([TkmSkladkaZdrowotna]+[TkmNettoPrac])+[TkmZaliczkaNaPodatekPrac])"),
+                    TkmSkladkaRozliczana = table.Column<decimal>(nullable: false, computedColumnSql: "((((([TkmSkladkaRentowaFirma]+[TkmSkladkaEmerytalnaFirma])+[TkmSkladkaChorobowaFirma])+[TkmSkladkaWypadkowaFirma])+[TkmSkladkaZdrowotnaFirma])+[TkmNFZFirma])"),
+                    TkmSkladkaRentowaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "((IIF([TkmWynagrodzenie]>(4242.9),(4242.9)*(0.0976),(0))+IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0476),convert(decimal(19,4),(0))))-IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0024),convert(decimal(19,4),(0))))"),
+                    TkmSkladkaEmerytalnaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "((IIF([TkmWynagrodzenie]>(4242.9),(4242.9)*(0.0976),(0))+IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0476),convert(decimal(19,4),(0))))-IIF([TkmWynagrodzenie]>[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0024),convert(decimal(19,4),(0))))"),
+                    TkmSkladkaChorobowaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "(iif(isnull(iif(len([TkmChorobowa])=(0),'N',[TkmChorobowa]),'N')='T',[TkmWynagrodzenie]*(0.0245),(0)))"),
+                    TkmSkladkaZdrowotnaFirma = table.Column<decimal>(nullable: false, computedColumnSql: "([TkmWynagrodzenie]-(((([TkmSkladkaRentowaPrac]+[TkmSkladkaChorobowaPrac])+[TkmSkladkaRentowaEwid])+[TkmSkladkaChorobowaEwid])+iif([TkmWynagrodzenie]>=[TkmPrzychodZwolnionyOdPodatku],[TkmSkladkaEmerytalnaPrac]+[TkmSkladkaEmerytalnaEwid],(0))))*(0.09)"),
+                    TkmNFZFirma = table.Column<decimal>(nullable: false, computedColumnSql: "((IIF([TkmWynagrodzenie]>=[TkmPrzychodZwolnionyOdPodatku],([TkmWynagrodzenie]-[TkmPrzychodZwolnionyOdPodatku])*(0.0165),convert(decimal(19,4),(0))))+IIF([TkmWynagrodzenie]<[TkmPrzychodZwolnionyOdPodatku],[TkmWynagrodzenie],[TkmPrzychodZwolnionyOdPodatku])*(0.001))")
+                },
+                constraints: table =>
+                {
+                    // TkmKlucz is an identity column, so inserts must not supply it.
+                    table.PrimaryKey("PK__TKTEMPPK__20B2049900D7A02A", x => x.TkmKlucz);
+                    // Cascade delete means removing an employee card in TKPRCKARTA also removes
+                    // that employee's row here. TkmPrcId is a byte, so it can only reference PrcId
+                    // values from 0 to 255.
+                    table.ForeignKey(
+                        name: "FK__TKTEMPPKZ__TkmPr__24927208",
+                        column: x => x.TkmPrcId,
+                        principalSchema: "dbo",
+                        principalTable: "TKPRCKARTA",
+                        principalColumn: "PrcId",
+                        onDelete: ReferentialAction.Cascade);
+                });
 
-        /// <summary>
-        /// Left empty, so rolling back past this migration leaves the database exactly as S1 and S2
-        /// left it. Reapplying Up afterwards runs both scripts again on data they have already
-        /// changed.
-        /// </summary>
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
+            // The unique index allows at most one row per employee, so a second insert for the
+            // same TkmPrcId fails.
+            migrationBuilder.CreateIndex(
+                name: "UQ__TKTEMPPK__A61404C1389B090F",
+                schema: "dbo",
+                table: "TKTEMPPKZAKLADANYCH",
+                column: "TkmPrcId",
+                unique: true);
+
+            // The filter makes uniqueness apply only to non-NULL values, so many rows may leave
+            // TkmZaswiadczenieZaUrlop empty, but no two rows may share a value.
+            migrationBuilder.CreateIndex(
+                name: "UQ__TKTEMPPK__F6957BD91C873BEC",
+                schema: "dbo",
+                table: "TKTEMPPKZAKLADANYCH",
+                column: "TkmZaswiadczenieZaUrlop",
+                unique: true,
+                filter: "[TkmZaswiadczenieZaUrlop] IS NOT NULL");
         }
 
         /// <summary>
-        /// The model snapshot recorded for this migration. EF Core compares against it when
-        /// scaffolding the next migration, so it must match the model as of this point. It holds
-        /// only entity names and schema annotations, with no properties or keys.
+        /// Dropping the table also removes its key, its foreign key and both indexes, along with
+        /// every row stored in it.
         /// </summary>
-        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // SequenceHiLo makes SQL Server key generation take blocks of values from a database
-            // sequence instead of relying on IDENTITY columns.
-            modelBuilder.HasAnnotation("ProductVersion", "2.2.4-servicing-10062")
-                .HasAnnotation("MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
-
-            // The "Relational:Schema" annotation places each entity's table in the PPK schema
-            // instead of the default schema.
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkEvents", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            // The "+" in the name refers to a type nested inside PpkEvents. Each nested type is
-            // still mapped as a separate entity in the PPK schema.
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkEvents+NtfDocument", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkEvents+PpkOrderWz", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkEvents+PpkStan", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkEvents+PpkStanWz", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkEvents+PpkUsPk", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKalulator", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKalulatorDefStanowisk", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKalulatorMakietyDef", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKalulatoryStanMakietyDef", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKalulatorStanowisko", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKalulatorStanowiskoMakieta", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkKstAtt", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkOdpowWlasDz", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkOpak", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkPlikDef", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkPrzestoj", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkPrzestojPrzyczyna", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkPrzyczynaZatrzDef", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkRrspcPoz", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            // Marked with a view name, so EF Core treats V_B_PPK_SALDO_HIST in schema PPK as this
-            // entity's source. Renaming or moving that view in SQL requires updating this
-            // annotation as well.
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkSaldoRBH", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-
-                    b.HasAnnotation("SqlServer:ViewName", "V_B_PPK_SALDO_HIST");
-
-                    b.HasAnnotation("SqlServer:ViewSchema", "PPK");
-                });
-
-            // Mapped to the V_B_PPK_SALDO_POZ view in schema PPK, in the same way as PpkSaldoRBH.
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkSaldoRBP", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-
-                    b.HasAnnotation("SqlServer:ViewName", "V_B_PPK_SALDO_POZ");
-
-                    b.HasAnnotation("SqlServer:ViewSchema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkSlRodzPrzyczzat", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkStanowiskoPracy", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkStanowiskoPracyMakiet", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkTrasaDef", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkTrybPracy", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkTrybPracyMakieta", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkWarningReportObj", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
-
-            modelBuilder.Entity("Optima.Ppk.OptimaPpkData.Model.PpkWarningReportStrIn", b =>
-                {
-                    b.HasAnnotation("Relational:Schema", "PPK");
-                });
+            migrationBuilder.DropTable(
+                name: "TKTEMPPKZAKLADANYCH",
+                schema: "dbo");
         }
     }
 }

@@ -1,10 +1,9 @@
 using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using PELDAREL.OptimaDataProvider.Model;
-using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
@@ -12,285 +11,241 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     [Migration("20241010112106_ChangeApiForElmeliaTFIToDorronix")]
     partial class ChangeApiForElmeliaTFIToDorronix
     {
+        /// <inheritdoc />
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
+#pragma warning disable 612, 618
             modelBuilder
-                .HasAnnotation("ProductVersion", "2.2.6-servicing-10079")
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", Microsoft.EntityFrameworkCore.Metadata.SqlServerValueGenerationStrategy.IdentityColumn);
+                .HasAnnotation("Relational:Collation", "Polish_CI_AS")
+                .HasAnnotation("ProductVersion", "8.0.8")
+                .HasAnnotation("Relational:MaxIdentifierLength", 128);
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.SalesOrderEntityModel", b =>
+            modelBuilder.ForSqlServerUseIdentityColumns();
+
+            modelBuilder.Entity("BusinessObjectOptima.MessengerMessageHeader", b =>
                 {
-                    b.Property<int>("ID_DokSpr")
-                        .HasColumnName("Id")
+                    b.Property<int>("Id")
                         .ValueGeneratedOnAdd()
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", Microsoft.EntityFrameworkCore.Metadata.SqlServerValueGenerationStrategy.IdentityColumn);
+                        .HasColumnName("MNH_MNHId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<byte>("Automat")
-                        .HasColumnName("automat");
+                    b.Property<decimal>("Amount")
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_Amount");
 
-                    b.Property<decimal?>("Cena")
-                        .HasColumnName("cena")
-                        .HasColumnType("money");
+                    b.Property<byte>("Category")
+                        .HasColumnName("MNH_Category");
 
-                    b.Property<int?>("ID_FormPlat")
-                        .HasColumnName("id_formplat");
-
-                    b.Property<string>("Kod")
+                    b.Property<string>("City")
                         .IsRequired()
-                        .HasColumnName("kod")
+                        .HasMaxLength(35)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_City");
+
+                    b.Property<string>("CompanyName")
+                        .IsRequired()
+                        .HasMaxLength(35)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_CompanyName");
+
+                    b.Property<string>("CustomerName")
+                        .IsRequired()
+                        .HasMaxLength(35)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_CustomerName");
+
+                    b.Property<string>("CustomerSurname")
+                        .IsRequired()
+                        .HasMaxLength(35)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_CustomerSurname");
+
+                    b.Property<byte>("FirstPaymentBilled")
+                        .HasColumnName("MNH_FirstPaymentBilled");
+
+                    b.Property<short>("FirstPaymentModifiedUserId")
+                        .HasColumnName("MNH_FirstPaymentModifiedUserId");
+
+                    b.Property<string>("InvoiceBank")
+                        .HasMaxLength(5)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_InvoiceBank");
+
+                    b.Property<string>("InvoiceDescription")
+                        .HasMaxLength(36)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_InvoiceDescription");
+
+                    b.Property<string>("InvoiceNumber")
+                        .IsRequired()
+                        .HasMaxLength(20)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_InvoiceNumber");
+
+                    b.Property<string>("InvoiceRef")
+                        .IsRequired()
+                        .HasMaxLength(20)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_InvoiceRef");
+
+                    b.Property<byte>("InvoiceRegistered")
+                        .HasColumnName("MNH_InvoiceRegistered");
+
+                    b.Property<byte>("LastInstallmentBilled")
+                        .HasColumnName("MNH_LastInstallmentBilled");
+
+                    b.Property<string>("LastInstallmentModifiedTime")
+                        .IsRequired()
                         .HasMaxLength(50)
-                        .IsUnicode(false);
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_LastInstallmentModifiedTime");
 
-                    b.Property<byte?>("Korekta")
-                        .HasColumnName("korekta");
+                    b.Property<string>("LastInstallmentModifiedUser")
+                        .IsRequired()
+                        .HasMaxLength(50)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_LastInstallmentModifiedUser");
 
-                    b.Property<decimal>("PoniesieniePredkosci")
-                        .HasColumnName("PoniesieniePredkosci")
-                        .HasColumnType("money");
+                    b.Property<byte>("Negotiated")
+                        .HasColumnName("MNH_Negotiated");
 
-                    b.Property<decimal?>("PozostaloDoZaplaty1")
-                        .HasColumnName("PozostaloDoZaplaty1")
-                        .HasColumnType("money");
+                    b.Property<decimal>("Nnr")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_Nnr")
+                        .HasDefaultValueSql("ROUND(([MNH_Amount]/(100+[MNH_VAT])*100),(6))");
+
+                    b.Property<decimal>("Paid")
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_Paid");
+
+                    b.Property<byte>("PaymentMethod")
+                        .HasColumnName("MNH_PaymentMethod");
+
+                    b.Property<short>("PaymentYear")
+                        .HasColumnName("MNH_PaymentYear");
+
+                    b.Property<int?>("PaymentYearOptima")
+                        .HasColumnName("MNH_PaymentYearOptima");
+
+                    b.Property<string>("PhoneFax")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasMaxLength(20)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_PhoneFax")
+                        .HasDefaultValueSql("('0906')");
+
+                    b.Property<string>("PhonePrivate")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasMaxLength(50)
+                        .HasColumnName("MNH_PhonePrivate")
+                        .HasDefaultValueSql("(N'0906')");
+
+                    b.Property<int?>("PhotoType")
+                        .HasColumnName("MNH_PhotoType");
+
+                    b.Property<string>("PostCode")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasMaxLength(20)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_PostCode")
+                        .HasDefaultValueSql("('0000')");
+
+                    b.Property<string>("PostOffice")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasMaxLength(50)
+                        .HasColumnName("MNH_PostOffice")
+                        .HasDefaultValueSql("('0000')");
+
+                    b.Property<string>("PostStreet")
+                        .IsRequired()
+                        .HasMaxLength(50)
+                        .IsUnicode(false)
+                        .HasColumnName("MNH_PostStreet");
+
+                    b.Property<int?>("ReceiptNumber")
+                        .HasColumnName("MNH_ReceiptNumber");
+
+                    b.Property<byte>("ReceiptPrinted")
+                        .HasColumnName("MNH_ReceiptPrinted");
+
+                    b.Property<decimal>("SummaryAmount")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_SummaryAmount")
+                        .HasDefaultValueSql("ROUND((([MNH_Amount]/(100+[MNH_VAT])*100)*(100+[MNH_VAT])/100),(2))");
+
+                    b.Property<short>("SummaryCurrencyId")
+                        .HasColumnName("MNH_SummaryCurrencyId");
+
+                    b.Property<short>("SummaryPaymentMethod")
+                        .HasColumnName("MNH_SummaryPaymentMethod");
+
+                    b.Property<int?>("SummarySettlementPriority")
+                        .HasColumnName("MNH_SummarySettlementPriority");
+
+                    b.Property<int?>("TitleId")
+                        .HasColumnName("MNH_TitleId");
 
                     b.Property<decimal>("Vat")
-                        .HasColumnName("vat")
-                        .HasColumnType("money");
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_Vat");
 
-                    b.Property<decimal>("Vat1")
-                        .HasColumnName("vat1")
-                        .HasColumnType("money");
+                    b.Property<DateTime?>("VatDate")
+                        .HasColumnType("smalldatetime")
+                        .HasColumnName("MNH_VatDate");
 
-                    b.Property<string>("WalutaNazwa")
-                        .IsRequired()
-                        .HasColumnName("WalutaNazwa")
-                        .HasMaxLength(128);
+                    b.Property<DateTime>("VatDeliveryDate")
+                        .HasColumnType("smalldatetime")
+                        .HasColumnName("MNH_VatDeliveryDate");
 
-                    b.Property<decimal>("WalutaWartosc")
-                        .HasColumnName("Wartosc1")
-                        .HasColumnType("money");
+                    b.Property<DateTime?>("VatRegistrationDate")
+                        .HasColumnType("smalldatetime")
+                        .HasColumnName("MNH_VatRegistrationDate");
 
-                    b.Property<decimal>("WalutaWartosc1")
-                        .HasColumnName("WalutaWartosc")
-                        .HasColumnType("money");
+                    b.Property<DateTime>("VatSaleDate")
+                        .HasColumnType("smalldatetime")
+                        .HasColumnName("MNH_VatSaleDate");
 
-                    b.Property<int?>("autor")
-                        .HasColumnName("autor");
+                    b.Property<short>("Type")
+                        .HasColumnName("MNH_Type");
 
-                    b.Property<int?>("autor_auto")
-                        .HasColumnName("autor_auto");
+                    b.Property<decimal>("VatType")
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_VatType");
 
-                    b.Property<string>("client_order_number")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("client_order_number")
-                        .HasMaxLength(20)
-                        .IsUnicode(false)
-                        .HasDefaultValueSql("('')");
+                    b.Property<short?>("VatTypeFreeVatType")
+                        .HasColumnName("MNH_VatTypeFreeVatType");
 
-                    b.Property<string>("customer_order_number")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("customer_order_number")
-                        .HasMaxLength(50)
-                        .HasDefaultValueSql("('')");
+                    b.Property<decimal>("VatValue")
+                        .HasColumnType("numeric(15, 2)")
+                        .HasColumnName("MNH_VatValue");
 
-                    b.Property<int?>("dostawa_odebrano")
-                        .HasColumnName("dostawa_odebrano");
+                    b.HasKey("Id")
+                        .HasName("PK__tmpMESSE__45B50DB80812D8CC");
 
-                    b.Property<string>("exportCode")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("exportCode")
-                        .HasMaxLength(20)
-                        .IsUnicode(false)
-                        .HasDefaultValueSql("('')");
+                    b.HasIndex("InvoiceNumber")
+                        .IsUnique()
+                        .HasName("IDX_NR_UNQ")
+                        .HasFilter("([MNH_InvoiceNumber]<>'BRAK')");
 
-                    b.Property<string>("exportNumber")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("exportNumber")
-                        .HasMaxLength(50)
-                        .HasDefaultValueSql("('')");
+                    b.HasIndex("InvoiceRef")
+                        .IsUnique()
+                        .HasName("IDX_REF");
 
-                    b.Property<decimal>("kod_n50_vat")
-                        .HasColumnName("kod_n50_vat")
-                        .HasColumnType("money");
+                    b.HasIndex("Type", "InvoiceNumber", "SummaryCurrencyId", "InvoiceRef")
+                        .IsUnique()
+                        .HasName("IDX_UNQ_2");
 
-                    b.Property<decimal>("nettotoN50")
-                        .HasColumnName("nettotoN50")
-                        .HasColumnType("money");
+                    b.HasIndex("Type", "SummaryCurrencyId", "InvoiceNumber", "InvoiceRef")
+                        .IsUnique()
+                        .HasName("IDX_UNQ_3");
 
-                    b.Property<decimal>("p_Cena")
-                        .HasColumnName("p_Cena")
-                        .HasColumnType("money");
-
-                    b.Property<decimal?>("x_NettoUbezpieczenieROR")
-                        .HasColumnName("x_NettoUbezpieczenieROR")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("p_Stawka_VAT")
-                        .HasColumnName("p_Stawka_VAT")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("p_Wartosc")
-                        .HasColumnName("p_Wartosc")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("p_Wartosc_Vat")
-                        .HasColumnName("p_Wartosc_Vat")
-                        .HasColumnType("money");
-
-                    b.Property<decimal?>("p_Wartosc1")
-                        .HasColumnName("p_Wartosc1")
-                        .HasColumnType("money");
-
-                    b.Property<decimal?>("p_Wartosc2")
-                        .HasColumnName("p_Wartosc2")
-                        .HasColumnType("money");
-
-                    b.Property<int?>("pracownik")
-                        .HasColumnName("pracownik");
-
-                    b.Property<decimal>("x_Netto")
-                        .HasColumnName("x_Netto")
-                        .HasColumnType("money");
-
-                    b.Property<decimal?>("x_NettoDyspozycja")
-                        .HasColumnName("x_NettoDyspozycja")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto1")
-                        .HasColumnName("x_Netto1")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto2")
-                        .HasColumnName("x_Netto2")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto3")
-                        .HasColumnName("x_Netto3")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto4")
-                        .HasColumnName("x_Netto4")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto5")
-                        .HasColumnName("x_Netto5")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto6")
-                        .HasColumnName("x_Netto6")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto7")
-                        .HasColumnName("x_Netto7")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto8")
-                        .HasColumnName("x_Netto8")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto9")
-                        .HasColumnName("x_Netto9")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto10")
-                        .HasColumnName("x_Netto10")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_Netto11")
-                        .HasColumnName("x_Netto11")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_NettoTransport")
-                        .HasColumnName("x_NettoTransport")
-                        .HasColumnType("money");
-
-                    b.Property<decimal?>("x_NettoTransport2")
-                        .HasColumnName("x_NettoTransport2")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_NettoVat")
-                        .HasColumnName("x_NettoVat")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_NettoVat1")
-                        .HasColumnName("x_NettoVat1")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_NettoVat2")
-                        .HasColumnName("x_NettoVat2")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("x_NettoVat3")
-                        .HasColumnName("x_NettoVat3")
-                        .HasColumnType("money");
-
-                    b.Property<int?>("flaga")
-                        .HasColumnName("flaga");
-
-                    b.Property<int?>("termin_realizacji")
-                        .HasColumnName("termin_realizacji");
-
-                    b.Property<int>("uwagi")
-                        .HasColumnName("uwagi");
-
-                    b.Property<DateTime>("data_wystawienia")
-                        .HasColumnName("data_wystawienia")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("data_sprzedazy")
-                        .HasColumnName("data_sprzedazy")
-                        .HasColumnType("datetime");
-
-                    b.Property<int?>("typ_dokumentu")
-                        .HasColumnName("typ_dokumentu");
-
-                    b.Property<int>("numer")
-                        .HasColumnName("numer");
-
-                    b.Property<decimal>("wartosc_brutto")
-                        .HasColumnName("wartosc_brutto")
-                        .HasColumnType("money");
-
-                    b.Property<string>("waluta_symbol")
-                        .IsRequired()
-                        .HasColumnName("waluta_symbol")
-                        .HasMaxLength(3)
-                        .IsUnicode(false);
-
-                    b.Property<decimal>("kurs")
-                        .HasColumnName("kurs")
-                        .HasColumnType("money");
-
-                    b.Property<decimal>("kurs1")
-                        .HasColumnName("kurs1")
-                        .HasColumnType("money");
-
-                    b.Property<int>("kontrahent")
-                        .HasColumnName("kontrahent");
-
-                    b.Property<decimal>("wartosc_netto")
-                        .HasColumnName("wartosc_netto")
-                        .HasColumnType("money");
-
-                    b.HasKey("ID_DokSpr")
-                        .HasName("aaaaaDokSpr");
-
-                    b.HasIndex("ID_FormPlat")
-                        .HasName("ID_FormPlat");
-
-                    b.HasIndex("pracownik")
-                        .HasName("pracownik");
-
-                    b.HasIndex("typ_dokumentu")
-                        .HasName("typ_dokumentu");
-
-                    b.HasIndex("kontrahent")
-                        .HasName("kontrahent");
-
-                    b.ToTable("ServiceSalesOrder", "dbo3");
+                    b.ToTable("tmpMESSENGER_MESSAGES_HEADERS_X", (string)null);
                 });
 #pragma warning restore 612, 618
         }

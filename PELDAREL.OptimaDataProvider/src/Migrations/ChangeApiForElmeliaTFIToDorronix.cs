@@ -1,215 +1,182 @@
-using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Infrastructure;
-using Microsoft.EntityFrameworkCore.Metadata;
+using System;
 using Microsoft.EntityFrameworkCore.Migrations;
-using PELDAREL.OptimaDataProvider.Model;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20241010112106_ChangeApiForElmeliaTFIToDorronix")]
+    /// <inheritdoc />
     public partial class ChangeApiForElmeliaTFIToDorronix : Migration
     {
-        /// <summary>
-        /// The two columns are added before any script runs, so every script executes against a
-        /// table that already has them.
-        /// </summary>
+        /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Nullable, so the column can be added to a table that already has rows without
-            // supplying a default value.
-            migrationBuilder.AddColumn<string>(
-                name: a.h.뙏뚃(),
-                table: a.h.뙠뙉(),
-                schema: a.h.뙠뛃(),
-                nullable: true);
+            // This dated copy of effectSettlementCreated keeps the same columns except netData,
+            // which is capped at varchar(8000) here. A row whose netData exceeds 8000 characters
+            // cannot be copied from the live table without truncation.
+            migrationBuilder.CreateTable(
+                name: "effectSettlementCreated_20241010",
+                columns: table => new
+                {
+                    effectSettlementCreatedID = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", Microsoft.EntityFrameworkCore.Metadata.SqlServerValueGenerationStrategy.IdentityColumn),
+                    settlementID = table.Column<int>(type: "int", nullable: false),
+                    synchronizeCreateDate = table.Column<DateTime>(type: "datetime", nullable: false),
+                    synteticName = table.Column<string>(type: "varchar(50)", nullable: false),
+                    sideCode = table.Column<string>(type: "varchar(50)", nullable: true),
+                    sideName = table.Column<string>(type: "varchar(200)", nullable: true),
+                    sideNip = table.Column<string>(type: "varchar(50)", nullable: true),
+                    sideType = table.Column<string>(type: "varchar(50)", nullable: true),
+                    netData = table.Column<string>(type: "varchar(8000)", nullable: true),
+                    negative = table.Column<int>(type: "int", nullable: true),
+                    negativeMethod = table.Column<string>(type: "varchar(50)", nullable: true),
+                    addStatus = table.Column<int>(type: "int", nullable: true),
+                    createDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                    modifyDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                    modifyOprDate = table.Column<DateTime>(type: "datetime", nullable: true)
+                },
+                constraints: table =>
+                {
+                    // The identity key is bigint, so copied rows get new IDs unless
+                    // IDENTITY_INSERT is enabled. Any link from
+                    // movementCreated_20241010.settlementID goes through settlementID, not this
+                    // key.
+                    table.PrimaryKey("PK_effectSettlementCreated_20241010", x => x.effectSettlementCreatedID);
+                });
 
-            migrationBuilder.AddColumn<string>(
-                name: a.h.뙏뙯(),
-                table: a.h.뙠뚨(),
-                schema: a.h.뙠뛃(),
-                nullable: true);
+            // The column is spelled synteticName, and the model snapshot maps the property
+            // syntheticName to that name. Renaming either side alone breaks the mapping. netData
+            // is varchar(max), so there is no length limit here.
+            migrationBuilder.CreateTable(
+                name: "effectSettlementCreated",
+                columns: table => new
+                {
+                    effectSettlementCreatedID = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", Microsoft.EntityFrameworkCore.Metadata.SqlServerValueGenerationStrategy.IdentityColumn),
+                    settlementID = table.Column<int>(type: "int", nullable: false),
+                    synchronizeCreateDate = table.Column<DateTime>(type: "datetime", nullable: false),
+                    synteticName = table.Column<string>(type: "varchar(50)", nullable: false),
+                    sideCode = table.Column<string>(type: "varchar(50)", nullable: true),
+                    sideName = table.Column<string>(type: "varchar(200)", nullable: true),
+                    sideNip = table.Column<string>(type: "varchar(50)", nullable: true),
+                    sideType = table.Column<string>(type: "varchar(50)", nullable: true),
+                    netData = table.Column<string>(type: "varchar(max)", nullable: true),
+                    negative = table.Column<int>(type: "int", nullable: true),
+                    negativeMethod = table.Column<string>(type: "varchar(50)", nullable: true),
+                    addStatus = table.Column<int>(type: "int", nullable: true),
+                    createDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                    modifyDate = table.Column<DateTime>(type: "datetime", nullable: true),
+                    modifyOprDate = table.Column<DateTime>(type: "datetime", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_effectSettlementCreated", x => x.effectSettlementCreatedID);
+                });
 
-            // The first pair of scripts always runs before the second pair. Each Sql call is
-            // applied in the order it is queued.
-            RunFirstScripts(migrationBuilder);
+            // Only settlementID, positionID and paymentID are created here. The model snapshot
+            // also declares paymentType and status for this entity, so the schema and the model
+            // must be kept in step.
+            migrationBuilder.CreateTable(
+                name: "movementCreated_20241010",
+                columns: table => new
+                {
+                    movementCreatedID = table.Column<long>(type: "bigint", nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", Microsoft.EntityFrameworkCore.Metadata.SqlServerValueGenerationStrategy.IdentityColumn),
+                    settlementID = table.Column<int>(type: "int", nullable: false),
+                    positionID = table.Column<int>(type: "int", nullable: false),
+                    paymentID = table.Column<string>(type: "varchar(50)", nullable: true)
+                },
+                constraints: table =>
+                {
+                    // The key is an identity column, so inserts must leave movementCreatedID
+                    // unset.
+                    table.PrimaryKey("PK_movementCreated_20241010", x => x.movementCreatedID);
+                });
 
-            RunSecondScripts(migrationBuilder);
+            // tableName and tableType are required, while parentID may be null, which marks a
+            // payment row with no parent.
+            migrationBuilder.CreateTable(
+                name: "payment_20241010",
+                columns: table => new
+                {
+                    tableName = table.Column<string>(type: "varchar(50)", nullable: false),
+                    tableType = table.Column<int>(type: "int", nullable: false),
+                    paymentID = table.Column<int>(type: "int", nullable: false),
+                    parentID = table.Column<int>(type: "int", nullable: true),
+                    paymentValue = table.Column<string>(type: "varchar(300)", nullable: true)
+                },
+                constraints: table =>
+                {
+                    // paymentID has no identity annotation, so the caller must supply every key. A
+                    // duplicate paymentID is rejected by the primary key.
+                    table.PrimaryKey("PK_payment_20241010", x => x.paymentID);
+                });
+
+            // The position key is the string code, not a generated number. Codes longer than 50
+            // characters fail on insert, and tfiGroup must always be filled.
+            migrationBuilder.CreateTable(
+                name: "position",
+                columns: table => new
+                {
+                    code = table.Column<string>(type: "varchar(50)", nullable: false),
+                    name = table.Column<string>(type: "varchar(300)", nullable: true),
+                    issuer = table.Column<string>(type: "varchar(50)", nullable: true),
+                    isin = table.Column<string>(type: "varchar(50)", nullable: true),
+                    groupCode = table.Column<string>(type: "varchar(50)", nullable: true),
+                    positionType = table.Column<string>(type: "varchar(50)", nullable: true),
+                    categoryId = table.Column<int>(type: "int", nullable: false),
+                    categoryLevel1 = table.Column<string>(type: "varchar(50)", nullable: true),
+                    categoryLevel2 = table.Column<string>(type: "varchar(50)", nullable: true),
+                    parentId = table.Column<int>(type: "int", nullable: true),
+                    tfiGroup = table.Column<string>(type: "varchar(50)", nullable: false),
+                    synchronizationDate = table.Column<DateTime>(type: "datetime", nullable: false)
+                },
+                constraints: table =>
+                {
+                    // Because code is the key, syncing the same position twice must update the row
+                    // rather than insert it again.
+                    table.PrimaryKey("PK_position", x => x.code);
+                });
+
+            // table is a reserved word in SQL Server. Entity Framework quotes it, but hand-written
+            // SQL must write it as [table].
+            migrationBuilder.CreateTable(
+                name: "table",
+                columns: table => new
+                {
+                    tableID = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", Microsoft.EntityFrameworkCore.Metadata.SqlServerValueGenerationStrategy.IdentityColumn),
+                    tableName = table.Column<string>(type: "varchar(50)", nullable: true),
+                    tableValue = table.Column<string>(type: "varchar(50)", nullable: true)
+                },
+                constraints: table =>
+                {
+                    // tableID is an identity column, while tableName and tableValue are both
+                    // nullable varchar(50).
+                    table.PrimaryKey("PK_table", x => x.tableID);
+                });
         }
 
-        private static void RunFirstScripts(MigrationBuilder migrationBuilder)
-        {
-            migrationBuilder.Sql(a.h.뙏뙕());
-
-            migrationBuilder.Sql(a.h.뙏뚲());
-        }
-
-        private static void RunSecondScripts(MigrationBuilder migrationBuilder)
-        {
-            migrationBuilder.Sql(a.h.뙏뚾());
-
-            migrationBuilder.Sql(a.h.뙏뛁());
-        }
-
-        /// <summary>
-        /// Only the two columns are dropped here. The data changes made by the Up scripts are not
-        /// reversed. Any values stored in the dropped columns are lost.
-        /// </summary>
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.DropColumn(
-                name: a.h.뙏뚃(),
-                table: a.h.뙠뙉(),
-                schema: a.h.뙠뛃());
+            // Down drops every table that Up creates, in the same order. None of them has foreign
+            // keys, so the order does not matter, and all of their data is lost.
+            migrationBuilder.DropTable(
+                name: "effectSettlementCreated_20241010");
 
-            migrationBuilder.DropColumn(
-                name: a.h.뙏뙯(),
-                table: a.h.뙠뚨(),
-                schema: a.h.뙠뛃());
-        }
+            migrationBuilder.DropTable(
+                name: "effectSettlementCreated");
 
-        /// <summary>
-        /// The model snapshot as it stands after this migration. Entity Framework compares against
-        /// it when the next migration is generated, so it must match the model the Up steps
-        /// produce.
-        /// </summary>
-        protected override void BuildTargetModel(ModelBuilder modelBuilder)
-        {
-            modelBuilder
-                .HasAnnotation(a.h.뙠뙬(), a.h.뙠뚏())
-                .HasAnnotation(a.h.뙠뙆(), 128)
-                .HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+            migrationBuilder.DropTable(
+                name: "movementCreated_20241010");
 
-            modelBuilder.Entity(a.h.뙠뙳(),
-                f.Instance.뙎);
+            migrationBuilder.DropTable(
+                name: "payment_20241010");
 
-            modelBuilder.Entity(a.h.뙏뚘(),
-                f.Instance.뚟);
+            migrationBuilder.DropTable(
+                name: "position");
 
-            modelBuilder.Entity(a.h.뙏뙲(),
-                f.Instance.뙠);
-
-            modelBuilder.Entity(a.h.뙠뚐(),
-                f.Instance.뙏);
-
-            modelBuilder.Entity(a.h.뙠뙹(),
-                f.Instance.뚊);
-
-            modelBuilder.Entity(a.h.뙠뙩(),
-                f.Instance.뚥);
-
-            modelBuilder.Entity(a.h.뙠뙽(),
-                f.Instance.뙖);
-
-            modelBuilder.Entity(a.h.뙠뙔(),
-                f.Instance.뚌);
-
-            modelBuilder.Entity(a.h.뙠뙷(),
-                f.Instance.뚫);
-
-            modelBuilder.Entity(a.h.뙠뙝(),
-                f.Instance.뙡);
-
-            modelBuilder.Entity(a.h.뙠뚡(),
-                f.Instance.뛀);
-
-            modelBuilder.Entity(a.h.뙠뙾(),
-                f.Instance.뚭);
-
-            modelBuilder.Entity(a.h.뙠뚖(),
-                f.Instance.뚓);
-
-            modelBuilder.Entity(a.h.뙠뙰(),
-                f.Instance.뚛);
-
-            modelBuilder.Entity(a.h.뙠뚳(),
-                f.Instance.뙓);
-
-            modelBuilder.Entity(a.h.뙠뛂(),
-                f.Instance.뙺);
-
-            modelBuilder.Entity(a.h.뙠뙛(),
-                f.Instance.뙣);
-
-            modelBuilder.Entity(a.h.뙠뙪(),
-                f.Instance.뚶);
-
-            modelBuilder.Entity(a.h.뙠뙥(),
-                f.Instance.뙌);
-
-            modelBuilder.Entity(a.h.뙠뙨(),
-                f.Instance.뚬);
-
-            modelBuilder.Entity(a.h.뙏뙝(),
-                f.Instance.뚹);
-
-            modelBuilder.Entity(a.h.뙠뚝(),
-                f.Instance.뙇);
-
-            modelBuilder.Entity(a.h.뙠뚢(),
-                f.Instance.뙋);
-
-            modelBuilder.Entity(a.h.뙠뙤(),
-                f.Instance.뚀);
-
-            modelBuilder.Entity(a.h.뙠뙕(),
-                f.Instance.뚼);
-
-            modelBuilder.Entity(a.h.뙠뚲(),
-                f.Instance.뚷);
-
-            modelBuilder.Entity(a.h.뙠뚾(),
-                f.Instance.뚒);
-
-            modelBuilder.Entity(a.h.뙠뛁(),
-                f.Instance.뚠);
-
-            modelBuilder.Entity(a.h.뙠뙚(),
-                f.Instance.뚘);
-
-            modelBuilder.Entity(a.h.뙠뚕(),
-                f.Instance.뙲);
-
-            modelBuilder.Entity(a.h.뙠뙜(),
-                f.Instance.뙶);
-
-            modelBuilder.Entity(a.h.뙠뚙(),
-                f.Instance.뚆);
-
-            modelBuilder.Entity(a.h.뙠뚗(),
-                f.Instance.뚴);
-
-            modelBuilder.Entity(a.h.뙠뚉(),
-                f.Instance.뙮);
-
-            modelBuilder.Entity(a.h.뙠뚈(),
-                f.Instance.뚦);
-
-            modelBuilder.Entity(a.h.뙠뚤(),
-                f.Instance.뚍);
-
-            // A name already configured above is passed again. This call adds to the same entity
-            // type rather than creating a second one.
-            modelBuilder.Entity(a.h.뙠뙳(),
-                f.Instance.뙧);
-
-            modelBuilder.Entity(a.h.뙠뙩(),
-                f.Instance.뙘);
-
-            modelBuilder.Entity(a.h.뙠뙥(),
-                f.Instance.뚣);
-
-            modelBuilder.Entity(a.h.뙠뚤(),
-                f.Instance.뙴);
-        }
-
-        private sealed partial class f
-        {
-            /// <summary>
-            /// A single instance is created when the type is first used and is shared by every
-            /// Entity call above.
-            /// </summary>
-            public static readonly f Instance = new f();
+            migrationBuilder.DropTable(
+                name: "table");
         }
     }
 }

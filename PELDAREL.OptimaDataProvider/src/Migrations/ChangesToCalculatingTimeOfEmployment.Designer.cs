@@ -3,7 +3,9 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
@@ -15,425 +17,363 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         {
 #pragma warning disable 612, 618
             modelBuilder
-                .ForSqlServerUseIdentityColumns()
-                .HasAnnotation("ProductVersion", "2.0.2-rtm-10011");
+                .HasAnnotation("ProductVersion", "2.2.0-rtm-35687")
+                .HasAnnotation("Relational:MaxIdentifierLength", 128)
+                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Company", b =>
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Absences", b =>
                 {
-                    b.Property<int>("IDfirmy")
+                    b.Property<int>("absID")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("IDfirmy")
+                        .HasColumnName("absID")
                         .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<string>("Nazwa")
+                    b.Property<decimal>("AvailableDays")
+                        .HasColumnName("AvailableDays");
+
+                    b.Property<DateTime?>("CalcFromDate")
+                        .HasColumnName("CalcFromDate");
+
+                    b.Property<int>("CalcFromDays")
+                        .HasColumnName("CalcFromDays");
+
+                    b.Property<DateTime?>("CalcToDate")
+                        .HasColumnName("CalcToDate");
+
+                    b.Property<byte>("PayType")
+                        .HasColumnName("PayType");
+
+                    b.Property<DateTime>("PeriodFrom")
+                        .HasColumnName("PeriodFrom");
+
+                    b.Property<DateTime>("PeriodTo")
+                        .HasColumnName("PeriodTo");
+
+                    b.Property<DateTime>("PrintProofDate")
+                        .HasColumnName("PrintProofDate");
+
+                    b.Property<int>("TypeID")
+                        .HasColumnName("TypeID");
+
+                    b.Property<int?>("WarrantDays")
+                        .HasColumnName("WarrantDays");
+
+                    b.Property<DateTime?>("WarrantFromDate")
+                        .HasColumnName("WarrantFromDate");
+
+                    b.Property<int>("absEmployeeID")
+                        .HasColumnName("absEmployeeID");
+
+                    b.Property<DateTime?>("absOnDate")
+                        .HasColumnName("absOnDate");
+
+                    b.Property<decimal>("absQuota")
+                        .HasColumnName("absQuota");
+
+                    b.Property<byte>("absStatus")
+                        .HasColumnName("absStatus");
+
+                    b.Property<byte>("absType")
+                        .HasColumnName("absType");
+
+                    b.Property<byte>("absWorkingDays")
+                        .HasColumnName("absWorkingDays");
+
+                    b.Property<byte>("abscreatedby")
+                        .HasColumnName("abscreatedby");
+
+                    b.Property<byte>("absmodifiedby")
+                        .HasColumnName("absmodifiedby");
+
+                    b.Property<byte>("abssubtype")
+                        .HasColumnName("abssubtype");
+
+                    b.Property<byte>("absusedinbalance")
+                        .HasColumnName("absusedinbalance");
+
+                    b.Property<byte>("absvalidated")
+                        .HasColumnName("absvalidated");
+
+                    b.Property<byte>("abswarrant")
+                        .HasColumnName("abswarrant");
+
+                    b.Property<int>("bilDays")
+                        .HasColumnName("bilDays");
+
+                    b.Property<decimal>("bilHourForDay")
+                        .HasColumnName("bilHourForDay");
+
+                    b.Property<decimal>("bilMonthWage")
+                        .HasColumnName("bilMonthWage");
+
+                    b.Property<decimal?>("bilOvertimeBalance")
+                        .HasColumnName("bilOvertimeBalance");
+
+                    b.Property<int?>("bilPeriodID")
+                        .HasColumnName("bilPeriodID");
+
+                    b.Property<byte>("bilSettled")
+                        .HasColumnName("bilSettled");
+
+                    b.Property<int>("bilWorkedhours")
+                        .HasColumnName("bilWorkedhours");
+
+                    b.Property<string>("calcErrors")
+                        .HasColumnName("calcErrors");
+
+                    b.Property<string>("calcErrorsPl")
+                        .HasColumnName("calcErrorsPl");
+
+                    b.Property<byte>("calcMode")
+                        .HasColumnName("calcMode");
+
+                    b.Property<int?>("calcParentID")
+                        .HasColumnName("calcParentID");
+
+                    b.Property<string>("calcWarnings")
+                        .HasColumnName("calcWarnings");
+
+                    b.Property<string>("calcWarningsPl")
+                        .HasColumnName("calcWarningsPl");
+
+                    b.Property<int?>("caprBaseID")
+                        .HasColumnName("caprBaseID");
+
+                    b.Property<string>("caprBaseDescription")
+                        .HasColumnName("caprBaseDescription");
+
+                    b.Property<string>("caprComment")
+                        .HasColumnName("caprComment");
+
+                    b.Property<string>("caprCode")
+                        .HasColumnName("caprCode");
+
+                    b.Property<byte>("caprType")
+                        .HasColumnName("caprType");
+
+                    b.Property<int>("caprDays")
+                        .HasColumnName("caprDays");
+
+                    b.Property<string>("caprDescription")
+                        .HasColumnName("caprDescription");
+
+                    b.Property<decimal?>("caprRate")
+                        .HasColumnName("caprRate");
+
+                    b.Property<byte?>("caprRateType")
+                        .HasColumnName("caprRateType");
+
+                    b.Property<int?>("contractID")
+                        .HasColumnName("contractID");
+
+                    b.Property<byte?>("contractType")
+                        .HasColumnName("contractType");
+
+                    b.Property<DateTime?>("bilDate")
+                        .HasColumnName("bilDate");
+
+                    b.Property<int>("bilEmployeeID")
+                        .HasColumnName("bilEmployeeID");
+
+                    b.Property<DateTime?>("bilStandinPeriod")
+                        .HasColumnName("bilStandinPeriod");
+
+                    b.Property<string>("docNumber")
+                        .HasColumnName("docNumber");
+
+                    b.Property<byte>("docStatus")
+                        .HasColumnName("docStatus");
+
+                    b.Property<decimal>("bilOvertime")
+                        .HasColumnName("bilOvertime");
+
+                    b.Property<int?>("docSeriesID")
+                        .HasColumnName("docSeriesID");
+
+                    b.Property<int?>("docTypeID")
+                        .HasColumnName("docTypeID");
+
+                    b.Property<decimal>("bilOvertime100")
+                        .HasColumnName("bilOvertime100");
+
+                    b.Property<decimal>("bilOvertimeNight")
+                        .HasColumnName("bilOvertimeNight");
+
+                    b.Property<string>("empCode")
+                        .HasColumnName("empCode");
+
+                    b.Property<DateTime>("empFromDate")
+                        .HasColumnName("empFromDate");
+
+                    b.Property<DateTime>("empToDate")
+                        .HasColumnName("empToDate");
+
+                    b.Property<int>("bilMonthHours")
+                        .HasColumnName("bilMonthHours");
+
+                    b.Property<int>("empDepartmentID")
+                        .HasColumnName("empDepartmentID");
+
+                    b.Property<int>("empPositionID")
+                        .HasColumnName("empPositionID");
+
+                    b.Property<string>("empName")
+                        .HasColumnName("empName");
+
+                    b.Property<int>("insuranceCode")
+                        .HasColumnName("insuranceCode");
+
+                    b.Property<byte>("insuranceType")
+                        .HasColumnName("insuranceType");
+
+                    b.Property<string>("insuranceTitle")
+                        .HasColumnName("insuranceTitle");
+
+                    b.Property<decimal>("bilOvertimeSim")
+                        .HasColumnName("bilOvertimeSim");
+
+                    b.Property<byte>("isCorrection")
+                        .HasColumnName("isCorrection");
+
+                    b.Property<byte>("isManual")
+                        .HasColumnName("isManual");
+
+                    b.Property<DateTime?>("lastCalcDate")
+                        .HasColumnName("lastCalcDate");
+
+                    b.Property<int>("lastCalcUserID")
+                        .HasColumnName("lastCalcUserID");
+
+                    b.Property<DateTime?>("modifiedDate")
+                        .HasColumnName("modifiedDate");
+
+                    b.Property<DateTime?>("createdDate")
+                        .HasColumnName("createdDate");
+
+                    b.Property<int>("seniorityDays")
+                        .HasColumnName("seniorityDays");
+
+                    b.Property<decimal>("bilOvertimeSun")
+                        .HasColumnName("bilOvertimeSun");
+
+                    b.Property<DateTime?>("seniorityFromDate")
+                        .HasColumnName("seniorityFromDate");
+
+                    b.Property<decimal>("bilStandin")
+                        .HasColumnName("bilStandin");
+
+                    b.Property<DateTime?>("caprToDate")
+                        .HasColumnName("caprToDate");
+
+                    b.Property<DateTime?>("seniorityToDate")
+                        .HasColumnName("seniorityToDate");
+
+                    b.HasKey("absID")
+                        .HasName("PK_Absences");
+
+                    b.ToTable("Absences", "PPKEmployeeData");
+                });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PPKEmployees", b =>
+                {
+                    b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("id")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<int>("EmpId")
+                        .HasColumnName("emp_id");
+
+                    b.Property<string>("FullName")
                         .IsRequired()
-                        .HasColumnName("Nazwa")
-                        .HasMaxLength(40);
+                        .HasColumnName("full_name")
+                        .HasMaxLength(254);
 
-                    b.Property<string>("Symbol")
+                    b.Property<string>("NPwybrane")
                         .IsRequired()
-                        .HasColumnName("Symbol")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
+                        .HasColumnName("n_pwybrane")
+                        .HasMaxLength(512);
 
-                    b.Property<string>("NazwaFirmy1")
-                        .HasColumnName("NazwaFirmy1")
-                        .HasMaxLength(140);
+                    b.HasKey("Id")
+                        .HasName("Employees_PK");
 
-                    b.Property<string>("NazwaFirmy2")
-                        .HasColumnName("NazwaFirmy2")
-                        .HasMaxLength(140);
+                    b.HasIndex("EmpId")
+                        .IsUnique()
+                        .HasName("EmpId");
 
-                    b.Property<byte?>("Platnik_Nip")
-                        .HasColumnName("Platnik_Nip");
+                    b.ToTable("Employees", "PPKEmployeeData");
+                });
 
-                    b.Property<string>("Platnik_Nr")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Nr")
-                        .HasMaxLength(3);
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PPKemployee", b =>
+                {
+                    b.Property<int>("id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("id")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<short>("Platnik_Poczta")
-                        .HasColumnName("Platnik_Poczta");
+                    b.Property<int?>("AccountNumberBank")
+                        .HasColumnName("AccountNumberBank");
 
-                    b.Property<string>("Platnik_Dystr")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Dystr")
-                        .HasMaxLength(127);
-
-                    b.Property<string>("Platnik_UL")
-                        .IsRequired()
-                        .HasColumnName("Platnik_UL")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<short>("Platnik_Woj")
-                        .HasColumnName("Platnik_Woj");
-
-                    b.Property<short?>("Platnik_IDKraju")
-                        .HasColumnName("Platnik_IDKraju");
-
-                    b.Property<short?>("Platnik_MiTle")
-                        .HasColumnName("Platnik_MiTle");
-
-                    b.Property<short?>("Platnik_Gmina")
-                        .HasColumnName("Platnik_Gmina");
-
-                    b.Property<short?>("Platnik_Powiat")
-                        .HasColumnName("Platnik_Powiat");
-
-                    b.Property<int?>("JPK_Dzialalnosc")
-                        .HasColumnName("JPK_Dzialalnosc");
-
-                    b.Property<short?>("Platnik_AdrAngNrId")
-                        .HasColumnName("Platnik_AdrAngNrId");
-
-                    b.Property<int?>("Platnik_AdrId")
-                        .HasColumnName("Platnik_AdrId");
-
-                    b.Property<short?>("Platnik_AdrNrId")
-                        .HasColumnName("Platnik_AdrNrId");
-
-                    b.Property<string>("Symbol2")
-                        .IsRequired()
-                        .HasColumnName("Symbol2")
-                        .HasMaxLength(40);
-
-                    b.Property<short>("RodzajPlatnikaV7")
-                        .HasColumnName("RodzajPlatnikaV7");
-
-                    b.Property<string>("Waluta")
-                        .HasColumnName("Waluta")
+                    b.Property<string>("Citizenship")
+                        .HasColumnName("Citizenship")
                         .HasMaxLength(5)
                         .IsUnicode(false);
 
-                    b.Property<string>("KodEu")
-                        .HasColumnName("KodEu")
+                    b.Property<string>("PIN")
+                        .HasColumnName("PIN")
                         .HasMaxLength(36)
                         .IsUnicode(false);
 
-                    b.Property<int?>("KodykStatBranzowyFirmyKontrol_BranzaId")
-                        .HasColumnName("KodykStatBranzowyFirmyKontrol_BranzaId");
-
-                    b.Property<string>("KodStatBranzowyFirmy")
+                    b.Property<string>("PPKBIC")
                         .IsRequired()
-                        .HasColumnName("KodStatBranzowyFirmy")
-                        .HasMaxLength(10)
-                        .IsUnicode(false);
-
-                    b.Property<string>("NrWgSgHaFirmy")
-                        .IsRequired()
-                        .HasColumnName("NrWgSgHaFirmy")
-                        .HasMaxLength(40);
-
-                    b.Property<string>("Platnik_Miasto")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Miasto")
-                        .HasMaxLength(40);
-
-                    b.Property<string>("Platnik_NrDomu")
-                        .IsRequired()
-                        .HasColumnName("Platnik_NrDomu")
+                        .HasColumnName("PPKBIC")
                         .HasMaxLength(20);
 
-                    b.Property<string>("Platnik_NrLokalu")
-                        .IsRequired()
-                        .HasColumnName("Platnik_NrLokalu")
-                        .HasMaxLength(50);
+                    b.Property<short>("from_ncl")
+                        .HasColumnName("from_ncl");
 
-                    b.Property<string>("Platnik_Ulica")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Ulica")
-                        .HasMaxLength(50);
+                    b.Property<int?>("id_empl")
+                        .HasColumnName("id_empl");
 
-                    b.Property<byte>("Platnik_RejId")
-                        .HasColumnName("Platnik_RejId");
+                    b.Property<short?>("id_pl")
+                        .HasColumnName("id_pl");
 
-                    b.Property<byte>("Platnik_RaExt")
-                        .HasColumnName("Platnik_RaExt");
+                    b.Property<decimal>("max_zysk")
+                        .HasColumnName("max_zysk")
+                        .HasColumnType("numeric(18, 4)");
 
-                    b.Property<string>("Platnik_Miasto_RaKod")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Miasto_RaKod")
-                        .HasMaxLength(10);
+                    b.Property<short>("num_16")
+                        .HasColumnName("num_16");
 
-                    b.Property<string>("Platnik_Ulica_RaKod")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Ulica_RaKod")
-                        .HasMaxLength(10);
+                    b.Property<short>("num_17")
+                        .HasColumnName("num_17");
 
-                    b.Property<string>("Platnik_Poczta_RaKod")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Poczta_RaKod")
-                        .HasMaxLength(10);
+                    b.Property<DateTime?>("opis_zgloszenia")
+                        .HasColumnName("opis_zgloszenia")
+                        .HasColumnType("date");
 
-                    b.Property<int?>("Platnik_Gmina_RaKod")
-                        .HasColumnName("Platnik_Gmina_RaKod");
+                    b.Property<short>("p_br")
+                        .HasColumnName("p_br");
 
-                    b.Property<string>("DodajNaNazwaObcyTyp")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("DodajNaNazwaObcyTyp")
-                        .HasMaxLength(20)
-                        .IsUnicode(false)
-                        .HasDefaultValueSql("((0))");
+                    b.Property<int?>("p_id")
+                        .HasColumnName("p_id");
 
-                    b.Property<string>("BankSwift")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("BankSwift")
-                        .HasMaxLength(50)
-                        .HasDefaultValueSql("((0))");
+                    b.HasKey("id")
+                        .HasName("PK_PPKEmployees");
 
-                    b.Property<int?>("SADContractor_ListenerGLN")
-                        .HasColumnName("SADContractor_ListenerGLN");
+                    b.HasIndex("AccountNumberBank")
+                        .HasName("PPKEmployees_NonClusteredIndex-20220802-153951");
 
-                    b.Property<string>("PlatnikRegon")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("PlatnikRegon")
-                        .HasMaxLength(20)
-                        .IsUnicode(false)
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<string>("Platnik_LocId")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Platnik_LocId")
-                        .HasMaxLength(50)
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<string>("Platnik_Regon_Pref")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Regon_Pref")
-                        .HasMaxLength(40);
-
-                    b.Property<short?>("Platnik_Poczta_Poza")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Platnik_Poczta_Poza")
-                        .HasDefaultValueSql("((1))");
-
-                    b.Property<string>("Platnik_Nip_Kraj_RaKod")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Nip_Kraj_RaKod")
-                        .HasMaxLength(40);
-
-                    b.Property<string>("Platnik_RaKod_Rozszerzony")
-                        .IsRequired()
-                        .HasColumnName("Platnik_RaKod_Rozszerzony")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("Platnik_ULAdd")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Platnik_ULAdd")
-                        .HasMaxLength(51)
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<int?>("HasZUS")
-                        .HasColumnName("HasZUS");
-
-                    b.Property<int?>("Platnik_IDKraju_CRD")
-                        .HasColumnName("Platnik_IDKraju_CRD");
-
-                    b.Property<string>("Platnik_Pesel_Pref")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Pesel_Pref")
-                        .HasMaxLength(20);
-
-                    b.Property<string>("Platnik_Email2")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Email2")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<string>("EmpRecruitingOrganizationCode")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("EmpRecruitingOrganizationCode")
-                        .HasMaxLength(20)
-                        .IsUnicode(false)
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<DateTime?>("UpokLicznikLastDate")
-                        .HasColumnName("UpokLicznikLastDate")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("KzdDataFirmyKont")
-                        .HasColumnName("KzdDataFirmyKont")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("UpokPlatKZUALastDate")
-                        .HasColumnName("UpokPlatKZUALastDate")
-                        .HasColumnType("datetime");
-
-                    b.Property<string>("Platnik_AdrFlags")
-                        .IsRequired()
-                        .HasColumnName("Platnik_AdrFlags")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("Platnik_Nip_Pref")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Nip_Pref")
-                        .HasMaxLength(40);
-
-                    b.Property<string>("Platnik_Email")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Email")
-                        .HasMaxLength(254)
-                        .IsUnicode(false);
-
-                    b.Property<string>("Platnik_Telex")
-                        .IsRequired()
-                        .HasColumnName("Platnik_Telex")
-                        .HasMaxLength(40);
-
-                    b.Property<short>("Platnik_Status")
-                        .HasColumnName("Platnik_Status");
-
-                    b.HasKey("IDfirmy")
-                        .HasName("PK__FIRMY__49B2D601B02D99D4");
-
-                    b.HasIndex("Symbol")
+                    b.HasIndex("PIN")
                         .IsUnique()
-                        .HasName("UC_FIRMY_Symbol");
+                        .HasName("PPKEmployees_NonClusteredIndex-20220802-142746")
+                        .HasFilter("([PIN] IS NOT NULL)");
 
-                    b.HasIndex("KodEu")
+                    b.HasIndex("PPKBIC")
                         .IsUnique()
-                        .HasFilter("([UpokLicznikLastDate] IS NULL) AND ([Platnik_Poczta] = 0)")
-                        .HasName("UC_FIRMY_KodEu");
+                        .HasName("PPKEmployees_NonClusteredIndex-20220802-145232");
 
-                    b.HasIndex("KodykStatBranzowyFirmyKontrol_BranzaId")
-                        .HasName("FK_CRD_FIRMY_Branze");
-
-                    b.HasIndex("Platnik_Poczta_RaKod")
-                        .IsUnique()
-                        .HasName("UC_FIRMY_Platnik_Poczta_RaKod");
-
-                    b.HasIndex("Platnik_AdrNrId", "JPK_Dzialalnosc", "Platnik_AdrId")
-                        .HasName("IX_FIRMY_Platnik_Adr");
-
-                    b.HasIndex("Platnik_NrLokalu", "Platnik_Poczta_RaKod", "Symbol", "IDfirmy")
-                        .IsUnique()
-                        .HasName("UC_FIRMY_Nazwa");
-
-                    b.ToTable("FIRMA", "dbo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Employee", b =>
-                {
-                    b.Property<long>("IDPracownika")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("IDPracownika")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<string>("Imie1")
-                        .HasColumnName("Imie1");
-
-                    b.Property<string>("Nazwisko")
-                        .HasColumnName("Nazwisko");
-
-                    b.Property<string>("Imie2")
-                        .HasColumnName("Imie2");
-
-                    b.Property<string>("Nazwa")
-                        .HasColumnName("Nazwa");
-
-                    b.Property<string>("Zwolniony")
-                        .HasColumnName("Zwolniony");
-
-                    b.Property<DateTime>("DataZatrud")
-                        .HasColumnName("DataZatrud");
-
-                    b.Property<int>("NrEwidencji")
-                        .HasColumnName("NrEwidencji");
-
-                    b.HasKey("IDPracownika");
-
-                    b.ToTable("PRACOWNIK", "dbo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PersonAbsence", b =>
-                {
-                    b.Property<long>("IDPracownika")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("IDPrac")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<int>("RodzajNB")
-                        .HasColumnName("RodzajNB");
-
-                    b.Property<string>("Imie1")
-                        .HasColumnName("Imie1");
-
-                    b.Property<string>("Nazwisko")
-                        .HasColumnName("Nazwisko");
-
-                    b.Property<string>("Imie2")
-                        .HasColumnName("Imie2");
-
-                    b.Property<string>("Nazwa")
-                        .HasColumnName("Nazwa");
-
-                    b.Property<string>("Zwolniony")
-                        .HasColumnName("Zwolniony");
-
-                    b.Property<string>("Opis")
-                        .HasColumnName("Opis");
-
-                    b.Property<DateTime>("DataZdarzenia")
-                        .HasColumnName("DataZdarzenia");
-
-                    b.Property<string>("Podtyp")
-                        .HasColumnName("Podtyp");
-
-                    b.Property<int>("Stan")
-                        .HasColumnName("Stan");
-
-                    b.HasKey("IDPracownika");
-
-                    b.ToTable("PRAC_N_BEZ", "dbo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PersonFile", b =>
-                {
-                    b.Property<long>("IDPracownika")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("IDPracownika")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<string>("Pracownik")
-                        .HasColumnName("Pracownik");
-
-                    b.Property<string>("Numer")
-                        .HasColumnName("Numer");
-
-                    b.Property<string>("Kod")
-                        .HasColumnName("Kod");
-
-                    b.Property<string>("Typ")
-                        .HasColumnName("Typ");
-
-                    b.Property<int>("WersjaV7Operacja")
-                        .HasColumnName("WersjaV7Operacja");
-
-                    b.Property<string>("Podtyp")
-                        .HasColumnName("Podtyp");
-
-                    b.Property<string>("Akronim")
-                        .HasColumnName("Akronim");
-
-                    b.Property<string>("Email")
-                        .HasColumnName("Email");
-
-                    b.Property<string>("DaneOsobowe")
-                        .HasColumnName("DaneOsobowe");
-
-                    b.Property<DateTime>("DataZdarzenia")
-                        .HasColumnName("DataZdarzenia");
-
-                    b.HasKey("IDPracownika");
-
-                    b.ToTable("CARD_N", "dbo");
+                    b.ToTable("PPKEmployees", "PPKEmployeeData");
                 });
 #pragma warning restore 612, 618
         }

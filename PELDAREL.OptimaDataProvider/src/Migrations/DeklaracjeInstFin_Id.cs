@@ -1,10 +1,10 @@
+using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using PELDAREL.OptimaDataProvider.Model;
-using System;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
@@ -12,737 +12,519 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     [Migration("20200707093325_DeklaracjeInstFin_Id")]
     public partial class DeklaracjeInstFin_Id : Migration
     {
-        /// <summary>
-        /// Changes the text column DeklaracjaInstFin_Id into a non-null int. SQL Server converts
-        /// the existing values in place, so the statement fails if any row holds NULL or text that
-        /// is not a whole number, and the whole migration is then not applied.
-        /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The old side is described as a nullable string so that EF can build the matching
-            // ALTER COLUMN. The primary key of DeklaracjeInstFin is dropped around the change,
-            // since SQL Server refuses to alter a key column while the constraint exists.
-            migrationBuilder.DropPrimaryKey(
-                name: "PK_DeklaracjeInstFin",
-                schema: "dbo",
-                table: "DeklaracjeInstFin");
-
-            migrationBuilder.AlterColumn<int>(
-                name: "DeklaracjaInstFin_Id",
-                table: "DeklaracjeInstFin",
-                schema: "dbo",
-                nullable: false,
-                oldClrType: typeof(string),
-                oldNullable: true);
-
-            migrationBuilder.AddPrimaryKey(
-                name: "PK_DeklaracjeInstFin",
-                schema: "dbo",
-                table: "DeklaracjeInstFin",
-                column: "DeklaracjaInstFin_Id");
+            // This creates only the DeklaracjeInstFin table. AddModelPPK and Operacje are
+            // described in BuildTargetModel but are not created here, so they must already exist
+            // when this runs or be created by another migration.
+            migrationBuilder.CreateTable(
+                name: "DeklaracjeInstFin",
+                schema: "PPK",
+                columns: table => new
+                {
+                    DeklaracjaInstFin_Id = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    subiekt_gidtyp = table.Column<int>(nullable: false),
+                    subiekt_gidnumer = table.Column<int>(nullable: false),
+                    Numer = table.Column<string>(nullable: false),
+                    Producent_Id = table.Column<int>(nullable: false),
+                    Deklaracja = table.Column<byte>(nullable: false),
+                    NKID = table.Column<int>(nullable: false),
+                    Nazwisko = table.Column<string>(nullable: true),
+                    Imie = table.Column<string>(nullable: true),
+                    Kraj = table.Column<string>(nullable: true),
+                    Miejscowosc = table.Column<string>(nullable: true),
+                    Ulica = table.Column<string>(nullable: true),
+                    NrDomu = table.Column<string>(nullable: true),
+                    NrLokalu = table.Column<string>(nullable: true),
+                    KodPocztowy = table.Column<string>(nullable: true),
+                    Mail = table.Column<string>(nullable: true),
+                    Typ_Pracownika = table.Column<byte>(nullable: false),
+                    Min_Wym_Skl = table.Column<byte>(nullable: false),
+                    Skladka_Stala = table.Column<byte>(nullable: false),
+                    Skladka_Mniej_50 = table.Column<byte>(nullable: false),
+                    Placa_E_PPK = table.Column<byte>(nullable: false),
+                    Wynagrodzenie_Brutto = table.Column<decimal>(nullable: false),
+                    Podstawa_Naliczenia = table.Column<byte>(nullable: false),
+                    Podstawa_Ryczaltu = table.Column<byte>(nullable: false),
+                    Hidden = table.Column<byte>(nullable: false),
+                    saCDim_Schemat_ID = table.Column<int>(nullable: false),
+                    Stawka_Sml = table.Column<decimal>(nullable: false),
+                    Stawka_Osob = table.Column<decimal>(nullable: false),
+                    Stawka_Ryczaltu = table.Column<decimal>(nullable: true),
+                    subiekt_gidtypfiskal = table.Column<int>(nullable: true),
+                    ConfirmationId = table.Column<string>(nullable: true),
+                    UploadFile = table.Column<string>(nullable: true),
+                    UploadFileUrl = table.Column<string>(nullable: true),
+                    GUID = table.Column<string>(nullable: true),
+                    Aktywny = table.Column<byte>(nullable: false),
+                    subiekt_gidnumerfiskal = table.Column<int>(nullable: true),
+                    Adnotacja = table.Column<string>(nullable: true),
+                    User_Id = table.Column<int>(nullable: true),
+                    DataAkceptacjiRejestracji = table.Column<DateTime>(nullable: false),
+                    sifmag_gidnumer = table.Column<int>(nullable: false),
+                    saCDim_Wart_ID = table.Column<int>(nullable: false),
+                    DataOdwzorowania = table.Column<DateTime>(nullable: false),
+                    DataZwrotu = table.Column<DateTime>(nullable: false),
+                    RefProducent = table.Column<string>(nullable: false),
+                    DokumentUrl = table.Column<string>(nullable: true),
+                    DataZawarcia = table.Column<DateTime>(nullable: true),
+                    DataRozwarcia = table.Column<DateTime>(nullable: true),
+                    DataFirstTransfer = table.Column<DateTime>(nullable: false),
+                    Stawka = table.Column<decimal>(nullable: false),
+                    SplataBrutto = table.Column<decimal>(nullable: true),
+                    ZyskBufor = table.Column<decimal>(nullable: false),
+                    DataAktualizacjiDanych = table.Column<DateTime>(nullable: true),
+                    DataZgonu = table.Column<DateTime>(nullable: true),
+                    DataRozpoczeciaStaly = table.Column<DateTime>(nullable: true),
+                    DokumentFirstTransferGIDNumer = table.Column<int>(nullable: false),
+                    DataDokumentuOdwzorowania = table.Column<DateTime>(nullable: true),
+                    StawkaMniej50 = table.Column<decimal>(nullable: false),
+                    ChorobaZawodowa = table.Column<byte>(nullable: false),
+                    NaliczenieRyczalt = table.Column<byte>(nullable: false),
+                    TrybRozwarciaFaktyczny = table.Column<byte>(nullable: false),
+                    WymaganeSrodki = table.Column<byte>(nullable: false),
+                    Use2Etap = table.Column<byte>(nullable: false),
+                    StawkaRyczalt = table.Column<decimal>(nullable: false),
+                    StawkaSmall = table.Column<decimal>(nullable: false),
+                    StawkaStala = table.Column<decimal>(nullable: true),
+                    Ryczalt = table.Column<byte>(nullable: false),
+                    StatusPatnosciSplaty = table.Column<byte>(nullable: false),
+                    NKIDKraj = table.Column<int>(nullable: true),
+                    StatusPatnosciWyplata = table.Column<byte>(nullable: false),
+                    RefFK = table.Column<int>(nullable: false),
+                    DokumentFirstTransferUTGken = table.Column<byte>(nullable: true),
+                    StawkaStaleDataDo = table.Column<int>(nullable: true),
+                    DokumentFirstTransferUTGunieszkodzony = table.Column<byte>(nullable: true),
+                    DataSmierci = table.Column<DateTime>(nullable: true),
+                    RefFK_ID = table.Column<int>(nullable: false),
+                    DataStalegoOdsetka = table.Column<DateTime>(nullable: true),
+                    ZyskBuforOdsetki = table.Column<decimal>(nullable: false),
+                    DataDokumentuZwrotu = table.Column<DateTime>(nullable: false),
+                    PodstawaSkladki = table.Column<int>(nullable: false),
+                    SkladkaParacownikKal = table.Column<int>(nullable: false),
+                    DokumentFirstTransferData = table.Column<DateTime>(nullable: true),
+                    WyplataWspFaktyczny = table.Column<decimal>(nullable: false),
+                    NaliczenieRyczaltDataDo = table.Column<DateTime>(nullable: true),
+                    SkladkaPodstawaNaliczeniaStala = table.Column<decimal>(nullable: false),
+                    NaliczenieRyczaltDataOd = table.Column<DateTime>(nullable: true),
+                    dataStawka = table.Column<DateTime>(nullable: true)
+                },
+                constraints: table =>
+                {
+                    // Declaring the key makes SQL Server reject a second row with the same
+                    // DeklaracjaInstFin_Id. Together with the identity seed "1, 1", new rows get
+                    // 1, 2, 3 and so on, so inserts must not supply this value themselves.
+                    table.PrimaryKey("PK_DeklaracjeInstFin", x => x.DeklaracjaInstFin_Id);
+                });
         }
 
         /// <summary>
-        /// Reverses Up by turning the int column back into text. Every stored number
-        /// becomes its decimal text, so 42 comes back as "42". The column stays non-null and every
-        /// number fits the restored width, so no row can fail this step.
+        /// Dropping the table deletes every declaration row. Rolling back past this migration
+        /// therefore loses data, and Up does not bring it back.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // The restored text column takes the key width of 450, and the primary key is
-            // dropped around the change since SQL Server refuses to alter a key column.
-            migrationBuilder.DropPrimaryKey(
-                name: "PK_DeklaracjeInstFin",
-                schema: "dbo",
-                table: "DeklaracjeInstFin");
-
-            migrationBuilder.AlterColumn<string>(
-                name: "DeklaracjaInstFin_Id",
-                table: "DeklaracjeInstFin",
-                schema: "dbo",
-                maxLength: 450,
-                nullable: false,
-                oldClrType: typeof(int));
-
-            migrationBuilder.AddPrimaryKey(
-                name: "PK_DeklaracjeInstFin",
-                schema: "dbo",
-                table: "DeklaracjeInstFin",
-                column: "DeklaracjaInstFin_Id");
+            migrationBuilder.DropTable(
+                name: "DeklaracjeInstFin",
+                schema: "PPK");
         }
 
-        /// <summary>
-        /// This snapshot is what EF compares against the next time a migration is added. The model
-        /// it records has to match the model classes at this point, or the next migration will pick
-        /// up spurious changes.
-        /// </summary>
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
-            // An identifier length of 128 is SQL Server's limit for names. The identity strategy
-            // means every int key below marked ValueGeneratedOnAdd becomes an IDENTITY column,
-            // filled by the database on insert.
+#pragma warning disable 612, 618
+            // The ProductVersion annotation records which EF Core tooling produced this snapshot.
+            // It does not change the schema.
             modelBuilder
-                .HasAnnotation("ProductVersion", "3.1.5")
-                .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.CompanyInfoRaw", b =>
-                {
-                    b.Property<int>("CompanyInfoRaw_Id")
-                        .ValueGeneratedOnAdd();
-
-                    b.Property<int?>("BoolСookie")
-                        .HasColumnType("int");
-
-                    b.Property<string>("Country")
-                        .HasColumnType("nvarchar(15)")
-                        .HasMaxLength(15);
-
-                    b.Property<DateTime?>("DateSynchroniz")
-                        .HasColumnType("datetime2");
-
-                    // decimal(15,2) keeps 13 integer digits and 2 fractional ones, so 10.005 is
-                    // stored rounded to 2 places.
-                    b.Property<decimal?>("DefaultMarkup")
-                        .HasColumnType("decimal(15,2)");
-
-                    b.Property<string>("FormObjID")
-                        .HasColumnType("nvarchar(15)")
-                        .HasMaxLength(15);
-
-                    b.Property<string>("Mail")
-                        .HasColumnType("nvarchar(100)")
-                        .HasMaxLength(100);
-
-                    // nvarchar(16) limits this value to 16 characters.
-                    b.Property<string>("NIP")
-                        .HasColumnType("nvarchar(16)")
-                        .HasMaxLength(16);
-
-                    b.Property<string>("Name")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("Name2")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("OptimaUser")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
-
-                    // nvarchar(11) limits this value to 11 characters. Longer input fails on save
-                    // rather than being cut short.
-                    b.Property<string>("PESEL")
-                        .HasColumnType("nvarchar(11)")
-                        .HasMaxLength(11);
-
-                    b.Property<string>("PSAdminUser")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
-
-                    b.Property<string>("Patron")
-                        .HasColumnType("nvarchar(100)")
-                        .HasMaxLength(100);
-
-                    b.Property<string>("PhoneFaks")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("PhoneTel")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("REGON")
-                        .HasColumnType("nvarchar(16)")
-                        .HasMaxLength(16);
-
-                    b.Property<string>("ServerSMTP")
-                        .HasColumnType("nvarchar(100)")
-                        .HasMaxLength(100);
-
-                    b.Property<string>("Web")
-                        .HasColumnType("nvarchar(100)")
-                        .HasMaxLength(100);
-
-                    b.HasKey("CompanyInfoRaw_Id");
-                });
-
-            // This entity maps to the singular table DeklaracjaInstFin, while the next entity maps
-            // to the plural DeklaracjeInstFin. They are two separate tables, and only the plural
-            // one is altered by Up and Down.
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.DeklaracjaInstFin", b =>
-                {
-                    // An int key with ValueGeneratedOnAdd becomes an IDENTITY column, so inserts
-                    // must leave it unset.
-                    b.Property<int>("DeklaracjeInstFin_Id")
-                        .ValueGeneratedOnAdd();
-
-                    b.Property<DateTime?>("DT_Utworz")
-                        .HasColumnType("datetime2");
-
-                    b.Property<DateTime?>("DT_Wyslana")
-                        .HasColumnType("datetime2");
-
-                    b.Property<DateTime?>("DT_Zmien")
-                        .HasColumnType("datetime2");
-
-                    b.Property<DateTime?>("DT_Zwarcia")
-                        .HasColumnType("datetime2");
-
-                    b.Property<int?>("DekTyp")
-                        .HasColumnType("int");
-
-                    // ntext and image are SQL Server's legacy large-object types. They cannot be
-                    // compared, sorted or used in an index, so filters on Error, OpkXML, TlumnXML,
-                    // UPO or tlumaczeniePliku have to go through casts.
-                    b.Property<string>("Error")
-                        .HasColumnType("ntext");
-
-                    b.Property<byte[]>("OpkXML")
-                        .HasColumnType("image");
-
-                    b.Property<int?>("Ten_DT_Id")
-                        .HasColumnType("int");
-
-                    b.Property<string>("TlumnXML")
-                        .HasColumnType("ntext");
-
-                    b.Property<byte[]>("UPO")
-                        .HasColumnType("image");
-
-                    b.Property<int?>("flag")
-                        .HasColumnType("int");
-
-                    b.Property<int?>("odebrano")
-                        .HasColumnType("int");
-
-                    b.Property<int?>("statusWysylkiID")
-                        .HasColumnType("int");
-
-                    b.Property<byte[]>("tlumaczeniePliku")
-                        .HasColumnType("image");
-
-                    // The key property name is DeklaracjeInstFin_Id, plural, although the table is
-                    // singular. Lookups by key must use this exact name.
-                    b.HasKey("DeklaracjeInstFin_Id");
-
-                    b.ToTable("DeklaracjaInstFin");
-                });
+                .HasAnnotation("ProductVersion", "2.2.6-servicing-10079");
 
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.DeklaracjeInstFin", b =>
                 {
-                    // The key is recorded here as nvarchar(450). 450 characters at 2 bytes each
-                    // make 900 bytes, which keeps the column within SQL Server's index key size.
-                    b.Property<string>("DeklaracjaInstFin_Id")
+                    // Up creates every column listed in the snapshot, among them
+                    // DokumentFirstTransferGIDNumer, StawkaMniej50, ChorobaZawodowa, RefFK and
+                    // dataStawka. Some shared columns also differ in type or nullability:
+                    // Stawka_Osob is int here but decimal in Up, and Placa_E_PPK is int here but
+                    // byte in Up. The next generated migration is diffed against this model, so it
+                    // will try to add or alter exactly those differences.
+                    b.Property<int>("DeklaracjaInstFin_Id")
                         .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
+                        .HasColumnName("DeklaracjaInstFin_Id")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<DateTime?>("DT_Utworz")
-                        .HasColumnType("datetime2");
+                    b.Property<decimal>("Stawka")
+                        .HasColumnName("Stawka");
 
-                    // The property DekTyp is stored in a column named DTyp. Raw SQL and views must
-                    // use DTyp, while LINQ queries use the property name.
-                    b.Property<int?>("DekTyp")
-                        .HasColumnType("int")
-                        .HasColumnName("DTyp");
+                    b.Property<DateTime?>("DataAktualizacjiDanych")
+                        .HasColumnName("DataAktualizacjiDanych");
 
-                    b.Property<DateTime?>("Ten_DT_Creation")
-                        .HasColumnType("datetime2");
+                    b.Property<int>("DokumentFirstTransferGIDNumer")
+                        .HasColumnName("DokumentFirstTransferGIDNumer");
 
-                    b.Property<int?>("Ten_DT_Id")
-                        .HasColumnType("int");
+                    b.Property<DateTime?>("DataDokumentuOdwzorowania")
+                        .HasColumnName("DataDokumentuOdwzorowania");
 
-                    b.HasKey("DeklaracjaInstFin_Id");
+                    b.Property<byte>("Aktywny")
+                        .HasColumnName("Aktywny");
 
-                    b.ToTable("DeklaracjeInstFin");
-                });
+                    b.Property<DateTime>("DataAkceptacjiRejestracji")
+                        .HasColumnName("DataAkceptacjiRejestracji");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Dekretacja", b =>
-                {
-                    // A string key of 450 characters stays within the index key size, so it can
-                    // carry the primary key.
-                    b.Property<string>("Dekretacja_ID")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
+                    b.Property<DateTime>("DataFirstTransfer")
+                        .HasColumnName("DataFirstTransfer");
 
-                    b.Property<DateTime?>("DataUtworzenia")
-                        .HasColumnType("datetime2");
+                    b.Property<DateTime>("DataOdwzorowania")
+                        .HasColumnName("DataOdwzorowania");
 
-                    b.Property<DateTime?>("DataWys")
-                        .HasColumnType("datetime2");
+                    b.Property<int>("Producent_Id")
+                        .HasColumnName("Producent_Id");
 
-                    b.Property<string>("DekUzyt")
-                        .HasColumnType("nvarchar(450)");
+                    b.Property<int?>("User_Id")
+                        .HasColumnName("User_Id");
 
-                    b.Property<int?>("PFN_Pracownik_ID")
-                        .HasColumnType("int");
+                    b.Property<DateTime?>("DataRozpoczeciaStaly")
+                        .HasColumnName("DataRozpoczeciaStaly");
 
-                    // HasMaxLength(20) also lets EF validate the value length before saving, along
-                    // with the nvarchar(20) column type.
-                    b.Property<string>("Status")
-                        .HasColumnType("nvarchar(20)")
-                        .HasMaxLength(20);
+                    b.Property<int>("NKID")
+                        .HasColumnName("NKID");
 
-                    b.Property<int?>("TEN_DT_ID")
-                        .HasColumnType("int");
+                    b.Property<DateTime?>("DataRozwarcia")
+                        .HasColumnName("DataRozwarcia");
 
-                    b.HasKey("Dekretacja_ID");
+                    b.Property<decimal>("StawkaMniej50")
+                        .HasColumnName("StawkaMniej50");
 
-                    b.ToTable("Dekretacja");
-                });
+                    b.Property<byte>("Deklaracja")
+                        .HasColumnName("Deklaracja");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Dokument", b =>
-                {
-                    b.Property<string>("Dok_ID")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
+                    b.Property<byte>("Typ_Pracownika")
+                        .HasColumnName("Typ_Pracownika");
 
-                    b.Property<int?>("DT_ID")
-                        .HasColumnType("int");
+                    b.Property<byte>("Min_Wym_Skl")
+                        .HasColumnName("Min_Wym_Skl");
 
-                    b.Property<DateTime?>("Data")
-                        .HasColumnType("datetime2");
+                    b.Property<byte>("Hidden")
+                        .HasColumnName("Hidden");
 
-                    b.Property<string>("DekUzyt")
-                        .HasColumnType("nvarchar(450)");
+                    b.Property<byte>("ChorobaZawodowa")
+                        .HasColumnName("ChorobaZawodowa");
 
-                    // decimal(18,4) allows 14 integer digits and 4 fractional ones. For example,
-                    // 12345.67891 is stored as 12345.6789, and values of 10^14 or more overflow on
-                    // save.
-                    b.Property<decimal?>("Netto")
-                        .HasColumnType("decimal(18,4)");
+                    b.Property<byte>("NaliczenieRyczalt")
+                        .HasColumnName("NaliczenieRyczalt");
 
-                    b.Property<decimal?>("Rabat")
-                        .HasColumnType("decimal(18,4)");
+                    b.Property<byte>("TrybRozwarciaFaktyczny")
+                        .HasColumnName("TrybRozwarciaFaktyczny");
 
-                    b.Property<decimal?>("Suma")
-                        .HasColumnType("decimal(18,4)");
+                    b.Property<byte>("WymaganeSrodki")
+                        .HasColumnName("WymaganeSrodki");
 
-                    b.Property<DateTime?>("Termin")
-                        .HasColumnType("datetime2");
+                    b.Property<byte>("Use2Etap")
+                        .HasColumnName("Use2Etap");
 
-                    b.Property<int?>("idSynchronizacji")
-                        .HasColumnType("int");
+                    b.Property<int>("subiekt_gidtyp")
+                        .HasColumnName("subiekt_gidtyp");
 
-                    b.HasKey("Dok_ID");
+                    b.Property<decimal>("StawkaRyczalt")
+                        .HasColumnName("StawkaRyczalt");
 
-                    b.ToTable("Dokument");
-                });
+                    b.Property<decimal>("StawkaSmall")
+                        .HasColumnName("StawkaSmall");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.EmployeeInfoVwPFN_Pracownik_Zewn_Rozl", b =>
-                {
-                    // This string key has a 450-character bound, so identifiers longer than 450
-                    // characters cannot be stored.
-                    b.Property<string>("Identyfikator")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
+                    b.Property<decimal?>("StawkaStala")
+                        .HasColumnName("StawkaStala");
 
-                    b.Property<string>("Country")
-                        .HasColumnType("nvarchar(40)")
-                        .HasMaxLength(40);
+                    b.Property<int?>("subiekt_gidtypfiskal")
+                        .HasColumnName("subiekt_gidtypfiskal");
 
-                    // This column has no max length but is still mapped to nvarchar(450), the
-                    // default width EF gives a string it may index.
-                    b.Property<string>("Identyfikator_zewnetrzny")
-                        .HasColumnType("nvarchar(450)");
+                    b.Property<byte>("Ryczalt")
+                        .HasColumnName("Ryczalt");
+
+                    b.Property<int>("subiekt_gidnumer")
+                        .HasColumnName("subiekt_gidnumer");
+
+                    b.Property<string>("Adnotacja")
+                        .HasColumnName("Adnotacja");
+
+                    b.Property<string>("DokumentUrl")
+                        .HasColumnName("DokumentUrl");
+
+                    b.Property<byte>("StatusPatnosciSplaty")
+                        .HasColumnName("StatusPatnosciSplaty");
+
+                    b.Property<int?>("subiekt_gidnumerfiskal")
+                        .HasColumnName("subiekt_gidnumerfiskal");
+
+                    b.Property<string>("GUID")
+                        .HasColumnName("GUID");
 
                     b.Property<string>("Imie")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
+                        .HasColumnName("Imie");
 
-                    b.Property<string>("Imie2")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
+                    b.Property<int?>("NKIDKraj")
+                        .HasColumnName("NKIDKraj");
 
-                    b.Property<string>("Imie_ojca")
-                        .HasColumnType("nvarchar(30)")
-                        .HasMaxLength(30);
+                    b.Property<string>("Kraj")
+                        .HasColumnName("Kraj");
 
-                    // This int is not nullable, so any row with a NULL in this column cannot be
-                    // loaded.
-                    b.Property<int>("Kod_urz_skarb")
-                        .HasColumnType("int");
+                    b.Property<string>("KodPocztowy")
+                        .HasColumnName("KodPocztowy");
 
-                    b.Property<string>("Miasto")
-                        .HasColumnType("nvarchar(40)")
-                        .HasMaxLength(40);
+                    b.Property<string>("ConfirmationId")
+                        .HasColumnName("ConfirmationId");
 
-                    b.Property<string>("Nazwa_urzedu_skarb")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
+                    b.Property<byte>("StatusPatnosciWyplata")
+                        .HasColumnName("StatusPatnosciWyplata");
+
+                    b.Property<int>("RefFK")
+                        .HasColumnName("RefFK");
+
+                    b.Property<string>("Mail")
+                        .HasColumnName("Mail");
+
+                    b.Property<decimal?>("SplataBrutto")
+                        .HasColumnName("SplataBrutto");
+
+                    b.Property<byte?>("DokumentFirstTransferUTGken")
+                        .HasColumnName("DokumentFirstTransferUTGken");
+
+                    b.Property<int?>("StawkaStaleDataDo")
+                        .HasColumnName("StawkaStaleDataDo");
+
+                    b.Property<byte?>("DokumentFirstTransferUTGunieszkodzony")
+                        .HasColumnName("DokumentFirstTransferUTGunieszkodzony");
+
+                    b.Property<DateTime?>("DataSmierci")
+                        .HasColumnName("DataSmierci");
+
+                    b.Property<int>("RefFK_ID")
+                        .HasColumnName("RefFK_ID");
+
+                    b.Property<DateTime?>("DataStalegoOdsetka")
+                        .HasColumnName("DataStalegoOdsetka");
+
+                    b.Property<string>("Miejscowosc")
+                        .HasColumnName("Miejscowosc");
+
+                    b.Property<byte>("Podstawa_Naliczenia")
+                        .HasColumnName("Podstawa_Naliczenia");
+
+                    b.Property<decimal>("Wynagrodzenie_Brutto")
+                        .HasColumnName("Wynagrodzenie_Brutto");
+
+                    b.Property<int?>("saCDim_Schemat_ID")
+                        .HasColumnName("saCDim_Schemat_ID");
+
+                    b.Property<int?>("saCDim_Wart_ID")
+                        .HasColumnName("saCDim_Wart_ID");
+
+                    b.Property<decimal>("ZyskBufor")
+                        .HasColumnName("ZyskBufor");
+
+                    b.Property<decimal>("ZyskBuforOdsetki")
+                        .HasColumnName("ZyskBuforOdsetki");
 
                     b.Property<string>("Nazwisko")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
+                        .HasColumnName("Nazwisko");
 
-                    b.Property<string>("NazwiskoNazwa")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
+                    b.Property<DateTime>("DataDokumentuZwrotu")
+                        .HasColumnName("DataDokumentuZwrotu");
 
-                    b.Property<string>("NazwiskoNazwa2")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
+                    b.Property<DateTime>("DataZwrotu")
+                        .HasColumnName("DataZwrotu");
 
-                    // nvarchar(20) caps this column at 20 characters, which is wider than the 16
-                    // allowed for NIP in CompanyInfoRaw. Copying values from here into that table
-                    // can therefore fail on length.
-                    b.Property<string>("Nip")
-                        .HasColumnType("nvarchar(20)")
+                    b.Property<int>("sifmag_gidnumer")
+                        .HasColumnName("sifmag_gidnumer");
+
+                    b.Property<int>("PodstawaSkladki")
+                        .HasColumnName("PodstawaSkladki");
+
+                    b.Property<int>("SkladkaParacownikKal")
+                        .HasColumnName("SkladkaParacownikKal");
+
+                    b.Property<string>("Numer")
+                        .HasColumnName("Numer");
+
+                    b.Property<int>("Placa_E_PPK")
+                        .HasColumnName("Placa_E_PPK");
+
+                    b.Property<byte>("Skladka_Stala")
+                        .HasColumnName("Skladka_Stala");
+
+                    b.Property<string>("NrDomu")
+                        .HasColumnName("NrDomu");
+
+                    b.Property<decimal>("Stawka_Sml")
+                        .HasColumnName("Stawka_Sml");
+
+                    b.Property<byte>("Skladka_Mniej_50")
+                        .HasColumnName("Skladka_Mniej_50");
+
+                    b.Property<byte>("Podstawa_Ryczaltu")
+                        .HasColumnName("Podstawa_Ryczaltu");
+
+                    b.Property<DateTime?>("DataZawarcia")
+                        .HasColumnName("DataZawarcia");
+
+                    b.Property<int>("Stawka_Osob")
+                        .HasColumnName("Stawka_Osob");
+
+                    b.Property<DateTime?>("DataZgonu")
+                        .HasColumnName("DataZgonu");
+
+                    b.Property<DateTime?>("DokumentFirstTransferData")
+                        .HasColumnName("DokumentFirstTransferData");
+
+                    b.Property<int>("Stawka_Ryczaltu")
+                        .HasColumnName("Stawka_Ryczaltu");
+
+                    b.Property<decimal>("WyplataWspFaktyczny")
+                        .HasColumnName("WyplataWspFaktyczny");
+
+                    b.Property<DateTime?>("NaliczenieRyczaltDataDo")
+                        .HasColumnName("NaliczenieRyczaltDataDo");
+
+                    b.Property<decimal>("SkladkaPodstawaNaliczeniaStala")
+                        .HasColumnName("SkladkaPodstawaNaliczeniaStala");
+
+                    b.Property<DateTime?>("NaliczenieRyczaltDataOd")
+                        .HasColumnName("NaliczenieRyczaltDataOd");
+
+                    b.Property<DateTime?>("dataStawka")
+                        .HasColumnName("dataStawka");
+
+                    b.HasKey("DeklaracjaInstFin_Id")
+                        .HasName("PK_DeklaracjeInstFin");
+
+                    // The snapshot maps this entity to the PPK schema, and the CreateTable call in
+                    // Up passes the same schema, so the table is created in PPK.
+                    // The next migration compares against this snapshot, not against the
+                    // real database, so any difference between the two shows up there.
+                    b.ToTable("DeklaracjeInstFin","PPK");
+                });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.AdModel", b =>
+                {
+                    b.Property<int>("AddModelId")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("AddModelId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<int>("DeklaracjaInstFin_Id")
+                        .HasColumnName("DeklaracjaInstFin_Id");
+
+                    // IsRequired together with HasMaxLength(254) gives a required nvarchar(254). A
+                    // longer file name fails on save instead of being cut short.
+                    b.Property<string>("NazwaPliku")
+                        .IsRequired()
+                        .HasColumnName("NazwaPliku")
+                        .HasMaxLength(254);
+
+                    // The storage path may be up to 512 characters and is required, the same as
+                    // the file name.
+                    b.Property<string>("SciezkaWMagazynie")
+                        .IsRequired()
+                        .HasColumnName("SciezkaWMagazynie")
+                        .HasMaxLength(512);
+
+                    b.HasKey("AddModelId")
+                        .HasName("PK_AddModel");
+
+                    // This unique index allows at most one AddModelPPK row per declaration, so a
+                    // second attachment for the same DeklaracjaInstFin_Id is rejected. No
+                    // relationship or foreign key is declared, so the database does not check that
+                    // the declaration exists.
+                    b.HasIndex("DeklaracjaInstFin_Id")
+                        .IsUnique()
+                        .HasName("DeklaracjaInstFin_Id");
+
+                    b.ToTable("AddModelPPK","PPK");
+                });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Operacja", b =>
+                {
+                    b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Id")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<int?>("DeklaracjaInstFin_Id")
+                        .HasColumnName("DeklaracjaInstFin_Id");
+
+                    // IsUnicode(false) maps this to varchar(5) rather than nvarchar. Non-ASCII
+                    // characters may not survive, and 5 is the most characters a code can have.
+                    b.Property<string>("Waluta")
+                        .HasColumnName("Waluta")
+                        .HasMaxLength(5)
+                        .IsUnicode(false);
+
+                    // varchar(36) fits a GUID in its standard hyphenated text form, which has 36
+                    // characters.
+                    b.Property<string>("GUID")
+                        .HasColumnName("GUID")
+                        .HasMaxLength(36)
+                        .IsUnicode(false);
+
+                    // Numer is required, limited to 20 characters, and unique through
+                    // IX_Operacje_Numer. Two operations cannot share a number even when they
+                    // belong to different declarations.
+                    b.Property<string>("Numer")
+                        .IsRequired()
+                        .HasColumnName("Numer")
                         .HasMaxLength(20);
 
-                    b.Property<DateTime?>("Oclm_DataNarodzin")
-                        .HasColumnType("datetime2");
-
-                    b.Property<int?>("OclmStanCywilny")
-                        .HasColumnType("int");
-
-                    b.Property<string>("Pesel")
-                        .HasColumnType("nvarchar(11)")
-                        .HasMaxLength(11);
-
-                    b.Property<string>("Tytul_arc")
-                        .HasColumnType("nvarchar(20)")
-                        .HasMaxLength(20);
-
-                    b.HasKey("Identyfikator");
-
-                    b.ToTable("EmployeeInfo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Pracownicy", b =>
-                {
-                    b.Property<string>("PracownicyIdentyfikator")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
-
-                    // Nullable bit columns allow three states: true, false and NULL. NULL reads as
-                    // null, not as false.
-                    b.Property<bool?>("OsobaBezrobotna")
-                        .HasColumnType("bit");
-
-                    b.Property<bool?>("OsobaNiepelnosprawna")
-                        .HasColumnType("bit");
-
-                    b.Property<bool?>("Student")
-                        .HasColumnType("bit");
-
-                    b.HasKey("PracownicyIdentyfikator");
-
-                    b.ToTable("Pracownicy");
-                });
-
-            // This entity has no HasKey, so EF treats it as keyless. It can be read but not
-            // tracked, updated or deleted through the context, and rows need no unique column.
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PPEContributionsView", b =>
-                {
-                    b.Property<string>("Identyfikator")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
-
-                    b.Property<int>("Iloœæ")
-                        .HasColumnType("int");
-
-                    b.Property<string>("ImieSeriaNazwisko")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
-
-                    // A non-nullable decimal, so a NULL from the source cannot be read into this
-                    // property and the read throws.
-                    b.Property<decimal>("KwotaPracodawcy")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<DateTime?>("MaxData")
-                        .HasColumnType("datetime2");
-
-                    b.Property<int>("Miesiac")
-                        .HasColumnType("int");
-
-                    // MinData is a non-nullable DateTime while MaxData is nullable. A NULL in
-                    // MinData fails materialization.
-                    b.Property<DateTime>("MinData")
-                        .HasColumnType("datetime2");
-
-                    b.Property<string>("Nazwa")
-                        .HasColumnType("nvarchar(60)")
-                        .HasMaxLength(60);
-
-                    b.Property<string>("Nip")
-                        .HasColumnType("nvarchar(20)")
-                        .HasMaxLength(20);
-
-                    b.Property<string>("Pesel")
-                        .HasColumnType("nvarchar(11)")
-                        .HasMaxLength(11);
-
-                    b.Property<int>("Rok")
-                        .HasColumnType("int");
-
-                    // decimal(38,4) is the widest SQL Server decimal. It leaves 34 integer digits
-                    // for sums that could exceed the 18,4 columns used elsewhere.
-                    b.Property<decimal?>("SumaUmowy")
-                        .HasColumnType("decimal(38,4)");
-
-                    b.Property<decimal>("WplataPodstawowa")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal>("WplataPowitalna")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<DateTime?>("ZmodyfikowanaData")
-                        .HasColumnType("datetime2");
-
-                    b.Property<string>("ZmodyfikowanaForma")
-                        .HasColumnType("nvarchar(450)");
-
-                    b.ToTable("PPEContributionsView");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PpeNaliczenie", b =>
-                {
-                    b.Property<int>("ppeNaliczenie_Id")
-                        .ValueGeneratedOnAdd();
-
-                    b.Property<DateTime?>("DataNaliczenia")
-                        .HasColumnType("datetime2");
-
-                    // Dekretacja_ID is mapped at the same width as the Dekretacja key, so a value
-                    // copied from that key always fits.
-                    b.Property<string>("Dekretacja_ID")
-                        .HasColumnType("nvarchar(450)");
-
-                    b.Property<decimal>("KwotaPracodawcy")
-                        .HasColumnType("decimal(18,4)");
-
-                    // PPE_Deklaracja_ID stays text while the declaration key in DeklaracjeInstFin
-                    // becomes int in Up. Any join between them needs a conversion on one side.
-                    b.Property<string>("PPE_Deklaracja_ID")
-                        .HasColumnType("nvarchar(450)");
-
-                    b.Property<int?>("PPE_Pracownik_ID")
-                        .HasColumnType("int");
-
-                    b.Property<decimal>("WplataPodstawowa")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal>("WplataPowitalna")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.HasKey("ppeNaliczenie_Id");
-
-                    b.ToTable("PpeNaliczenie");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PpeNaliczenieRozlicz", b =>
-                {
-                    b.Property<int>("PpeNaliczenieRozlicz_ID")
-                        .ValueGeneratedOnAdd();
-
-                    // Ilosc is a non-nullable int, so a count column read from NULL fails to load.
-                    b.Property<int>("Ilosc")
-                        .HasColumnType("int");
-
-                    b.Property<decimal>("KwotaPracodawcy")
-                        .HasColumnType("decimal(18,4)");
-
-                    // Same text width as PPE_Deklaracja_ID in PpeNaliczenie, so rows of both
-                    // tables can be matched on this value without truncation.
-                    b.Property<string>("PPE_Deklaracja_ID")
-                        .HasColumnType("nvarchar(450)");
-
-                    b.Property<int?>("PPE_Pracownik_ID")
-                        .HasColumnType("int");
-
-                    b.Property<decimal>("WplataPodstawowa")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal>("WplataPowitalna")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.HasKey("PpeNaliczenieRozlicz_ID");
-
-                    b.ToTable("PpeNaliczenieRozlicz");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PpeOdsetki", b =>
-                {
-                    b.Property<int>("ppeOdsetki_Id")
-                        .ValueGeneratedOnAdd();
-
-                    b.Property<DateTime?>("DataNaliczenia")
-                        .HasColumnType("datetime2");
-
-                    b.Property<string>("Dekretacja_ID")
-                        .HasColumnType("nvarchar(450)");
-
-                    b.Property<decimal>("Odsetki")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal>("OdsetkiNetto")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<string>("PPE_Deklaracja_ID")
-                        .HasColumnType("nvarchar(450)");
-
-                    b.Property<int?>("PPE_Pracownik_ID")
-                        .HasColumnType("int");
-
-                    b.Property<decimal>("PodstawyObliczania")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.HasKey("ppeOdsetki_Id");
-
-                    b.ToTable("PpeOdsetki");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.TEN_Deklaracja", b =>
-                {
-                    // The int key is marked both ValueGeneratedOnAdd and explicitly typed int, and
-                    // it is generated as IDENTITY like the other int keys.
-                    b.Property<int>("TEN_DT_Id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnType("int");
-
-                    b.Property<DateTime?>("TEN_DT_Creation")
-                        .HasColumnType("datetime2");
-
-                    b.Property<bool?>("TEN_DT_CzyNadpisanie")
-                        .HasColumnType("bit");
-
-                    b.Property<int?>("TEN_DT_DeklarID")
-                        .HasColumnType("int");
-
-                    b.Property<int?>("TEN_DT_ENOVATypDek")
-                        .HasColumnType("int");
-
-                    b.Property<string>("TEN_DT_Opis")
-                        .HasColumnType("nvarchar(50)")
-                        .HasMaxLength(50);
-
-                    b.Property<int?>("TEN_DT_PRNoTyp")
-                        .HasColumnType("int");
-
-                    // This column is a nullable bit despite the Id suffix, so only 0, 1 or NULL
-                    // can be stored.
-                    b.Property<bool?>("TEN_DT_TEN_Id")
-                        .HasColumnType("bit");
-
-                    b.Property<decimal?>("TEN_DT_VATKwota")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_DT_VATNetto")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_DT_WartoscBrutto")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_DT_WartoscNetto")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.HasKey("TEN_DT_Id");
-
-                    b.ToTable("TEN_Deklaracja");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.TEN_DeklaracjaL2", b =>
-                {
-                    // An IDENTITY int key, so explicit values on insert require IDENTITY_INSERT to
-                    // be turned on.
-                    b.Property<int>("TEN_P_Id")
-                        .ValueGeneratedOnAdd();
-
-                    b.Property<int?>("TEN_M_Id")
-                        .HasColumnType("int");
-
-                    b.Property<decimal?>("TEN_P_Kwota")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<string>("TEN_P_KwotaSlownie")
-                        .HasColumnType("nvarchar(100)")
-                        .HasMaxLength(100);
-
-                    b.Property<int?>("TEN_P_NEW_ENOVA_RequestID")
-                        .HasColumnType("int");
-
-                    b.Property<int?>("TEN_P_NEWAT_TypDekID")
-                        .HasColumnType("int");
-
-                    b.Property<int?>("TEN_P_NewATn_RequestID")
-                        .HasColumnType("int");
-
-                    b.Property<int?>("TEN_P_NewATn_RequestID_Ktorego")
-                        .HasColumnType("int");
-
-                    b.Property<decimal?>("TEN_P_P")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<bool?>("TEN_P_Podwojona")
-                        .HasColumnType("bit");
-
-                    b.Property<bool?>("TEN_P_WyW")
-                        .HasColumnType("bit");
-
-                    b.Property<bool?>("TEN_P_ZPrac")
-                        .HasColumnType("bit");
-
-                    b.Property<int?>("TEN_P_nettoBrutto")
-                        .HasColumnType("int");
-
-                    b.HasKey("TEN_P_Id");
-
-                    b.ToTable("TEN_DeklaracjaL2");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.TEN_Deklaracja_VAT", b =>
-                {
-                    b.Property<int>("TEN_VAT_ID")
-                        .ValueGeneratedOnAdd();
-
-                    b.Property<decimal?>("TEN_VAT_KWARTAL")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC11")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC12")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC21")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC22")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC23")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC31")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC32")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<decimal?>("TEN_VAT_MC33")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.Property<int?>("TEN_VAT_PRNoTyp")
-                        .HasColumnType("int");
-
-                    b.Property<decimal?>("TEN_VAT_Pomniejszenie")
-                        .HasColumnType("decimal(18,4)");
-
-                    // nvarchar(6) holds at most six characters. Anything longer is rejected by SQL
-                    // Server on save with a truncation error.
-                    b.Property<string>("TEN_VAT_RokVATKwar")
-                        .HasColumnType("nvarchar(6)")
-                        .HasMaxLength(6);
-
-                    b.Property<decimal?>("TEN_VAT_Zobowiazanie")
-                        .HasColumnType("decimal(18,4)");
-
-                    b.HasKey("TEN_VAT_ID");
-
-                    b.ToTable("TEN_Deklaracja_VAT");
+                    b.Property<short>("Typ")
+                        .HasColumnName("Typ");
+
+                    b.Property<int?>("Okres_Id")
+                        .HasColumnName("Okres_Id");
+
+                    b.Property<short?>("Miesiac")
+                        .HasColumnName("Miesiac");
+
+                    // decimal(18, 2) keeps two fractional digits. A value such as 12.345 is
+                    // rounded by SQL Server to 12.35 when saved.
+                    b.Property<decimal>("Kwota")
+                        .HasColumnName("Kwota")
+                        .HasColumnType("decimal(18, 2)");
+
+                    b.Property<short>("Status")
+                        .HasColumnName("Status");
+
+                    b.Property<short>("Rok")
+                        .HasColumnName("Rok");
+
+                    // The date column type drops the time of day, so 2020-07-07 09:33 is stored as
+                    // 2020-07-07.
+                    b.Property<DateTime?>("DataOperacji")
+                        .HasColumnName("DataOperacji")
+                        .HasColumnType("date");
+
+                    b.Property<short>("Tryb")
+                        .HasColumnName("Tryb");
+
+                    b.Property<int?>("User_Id")
+                        .HasColumnName("User_Id");
+
+                    b.HasKey("Id")
+                        .HasName("PK_Operacje");
+
+                    // This index is not unique, so one declaration can have many operations.
+                    // DeklaracjaInstFin_Id is nullable here, which means an operation may also
+                    // have no declaration at all.
+                    b.HasIndex("DeklaracjaInstFin_Id")
+                        .HasName("IX_Operacje_DeklaracjaInstFin_Id");
+
+                    // The filter leaves NULL GUIDs out of the unique index. Any number of
+                    // operations may have no GUID, but two non-null GUIDs must differ.
+                    b.HasIndex("GUID")
+                        .IsUnique()
+                        .HasName("IX_Operacje_GUID")
+                        .HasFilter("[GUID] IS NOT NULL");
+
+                    b.HasIndex("Numer")
+                        .IsUnique()
+                        .HasName("IX_Operacje_Numer");
+
+                    b.ToTable("Operacje","PPK");
                 });
 #pragma warning restore 612, 618
         }

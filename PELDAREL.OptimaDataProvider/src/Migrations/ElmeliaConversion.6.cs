@@ -2,234 +2,93 @@ using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.OptimaDataProvider.Model;
-using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20241031141920_ElmeliaConversion")]
-    /// <inheritdoc />
     public partial class ElmeliaConversion : Migration
     {
-        /// <inheritdoc />
-        protected override void Up(MigrationBuilder migrationBuilder)
+        /// <summary>
+        /// Target model of CDN.XLTenancyItems for this migration: column types, lengths, defaults,
+        /// key and indexes must match the database exactly.
+        /// </summary>
+        private static void BuildXLTenancyItems(EntityTypeBuilder b)
         {
-            // The database creates this table first, then the line-item table, because the
-            // line-item table's foreign key needs this table to already exist. The defaultValueSql
-            // values are filled in by SQL Server only when an INSERT leaves that column out. If an
-            // INSERT sends the column as null, that is not the same as leaving it out, and it
-            // fails on the non-nullable columns.
-            migrationBuilder.CreateTable(
-                name: "t_DokumentHaHe",
-                columns: table => new
-                {
-                    IDHaHe = table.Column<int>(type: "int", nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    Rocnik = table.Column<byte>(type: "tinyint", nullable: false),
-                    NumerickaRada = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    DatumCasVystavenia = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
-                    DatumSplatnosti = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
-                    CisloObjednavky = table.Column<int>(type: "int", nullable: true),
-                    IDJCislDL = table.Column<int>(type: "int", nullable: false),
-                    Celkom = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    DatumPoslednejUpravyZaznamu = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    IDPouzivatela = table.Column<int>(type: "int", nullable: true),
-                    IDHaHeSkl = table.Column<string>(type: "nvarchar(128)", maxLength: 128, nullable: false),
-                    PoslednaUprava = table.Column<DateTime>(type: "datetime2(0)", nullable: false, defaultValueSql: "getdate()"),
-                    IDSYSTablesRow = table.Column<int>(type: "int", nullable: false),
-                    Cislo = table.Column<int>(type: "int", nullable: true),
-                    KategoriaCislDL = table.Column<string>(type: "nvarchar(20)", unicode: false, maxLength: 20, nullable: false, defaultValueSql: "'P1M1'"),
-                    RadaCislDL = table.Column<string>(type: "nvarchar(50)", maxLength: 50, nullable: false, defaultValueSql: "'Predvoleny'"),
-                    IDCentra = table.Column<int>(type: "int", nullable: true),
-                    TypDokladu = table.Column<string>(type: "nvarchar(20)", unicode: false, maxLength: 20, nullable: false, defaultValueSql: "'HaHeVZ'"),
-                    SkladovyTypDokladu = table.Column<string>(type: "nvarchar(50)", maxLength: 50, nullable: false, defaultValueSql: "'HaHe'"),
-                    IDRezimu = table.Column<int>(type: "int", nullable: true),
-                    Doprava = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    CelkomMenaInfo = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    Utvaraj = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    IDObjDruhuCinnosti = table.Column<int>(type: "int", nullable: true),
-                    IDKurzVypocMeny = table.Column<int>(type: "int", nullable: true),
-                    Kurz = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    Zaokruhlenie = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    ExportStav = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    ZaokrCelkomMenaInfo = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    DoklExterneCislo = table.Column<string>(type: "nvarchar(255)", maxLength: 255, nullable: true),
-                    IDRegFormuObjednavky = table.Column<int>(type: "int", nullable: false),
-                    CisloFormulara = table.Column<string>(type: "nvarchar(23)", maxLength: 23, nullable: true),
-                    IDStavFHP = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    ObjUDTypObjAktivita = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    CisloDL = table.Column<int>(type: "int", nullable: true),
-                    NazovFormulara = table.Column<int>(type: "int", nullable: false),
-                    IDMerRad = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    ExportSpracovany = table.Column<byte>(type: "tinyint", nullable: false),
-                    IDMiestoUrceniaDPH = table.Column<int>(type: "int", nullable: true),
-                    IDDajeUfo = table.Column<int>(type: "int", nullable: true),
-                    IDOrderType = table.Column<int>(type: "int", nullable: true),
-                    IDPaymentBankAccount = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    IDWorkflowGroup = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    IDEvidPokl = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    IDSayAEvidenceInvoices = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    IDOverovatel1 = table.Column<int>(type: "int", nullable: true),
-                    IDOverovatel2 = table.Column<int>(type: "int", nullable: true),
-                    Created = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    Modified = table.Column<DateTime>(type: "datetime2(0)", nullable: false)
-                },
-                constraints: table =>
-                {
-                    // IDHaHe is an identity column, so SQL Server assigns its values. An INSERT
-                    // that supplies IDHaHe is rejected unless IDENTITY_INSERT is switched on for
-                    // the table. This key is the principal column that line items point to.
-                    // Changing its name or type means changing the foreign key below in the same
-                    // step.
-                    table.PrimaryKey("PK_t_DokumentHaHe_Index", x => x.IDHaHe);
-                });
+            // Identity key: SQL Server assigns the value on insert, and the primary key below is
+            // named explicitly.
+            b.Property<int>("XLT_TrEId").ValueGeneratedOnAdd().HasColumnName("XLT_TrEId").HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+            b.Property<decimal>("XLT_Amt2").HasColumnName("XLT_Amt2").HasColumnType("money");
+            b.Property<byte>("XLT_Status").HasColumnName("XLT_Status");
+            // Most text columns are IsUnicode(false), so they map to varchar and hold only
+            // single-byte characters; XLT_ResiFacility and XLT_ResiTypeName omit it and stay
+            // nvarchar.
+            b.Property<string>("XLT_TenancyIdType").IsRequired().HasColumnName("XLT_TenancyIdType").HasMaxLength(35).IsUnicode(false);
+            b.Property<string>("XLT_Amt1").IsRequired().HasColumnName("XLT_Amt1").HasMaxLength(35).IsUnicode(false);
+            b.Property<string>("XLT_TenancyStrtMode").IsRequired().HasColumnName("XLT_TenancyStrtMode").HasMaxLength(35).IsUnicode(false);
+            b.Property<string>("XLT_DecAmt").IsRequired().HasColumnName("XLT_DecAmt").HasMaxLength(35).IsUnicode(false);
+            b.Property<byte>("XLT_ResiVat").HasColumnName("XLT_ResiVat");
+            b.Property<short>("XLT_FlowDirection").HasColumnName("XLT_FlowDirection");
+            // Not marked required, so this column and XLT_Number accept NULL.
+            b.Property<string>("XLT_CurType").HasColumnName("XLT_CurType").HasMaxLength(5).IsUnicode(false);
+            b.Property<string>("XLT_Number").HasColumnName("XLT_Number").HasMaxLength(36).IsUnicode(false);
+            b.Property<string>("XLT_SeqNumber").IsRequired().HasColumnName("XLT_SeqNumber").HasMaxLength(20).IsUnicode(false);
+            b.Property<string>("XLT_MeterReading").IsRequired().HasColumnName("XLT_MeterReading").HasMaxLength(20).IsUnicode(false);
+            b.Property<byte>("XLT_AccountItemType").HasColumnName("XLT_AccountItemType");
+            b.Property<byte>("XLT_RoomAmountFrom").HasColumnName("XLT_RoomAmountFrom");
+            b.Property<string>("XLT_DocIdNumber").IsRequired().HasColumnName("XLT_DocIdNumber").HasMaxLength(50).IsUnicode(false);
+            b.Property<string>("XLT_AccountNumber").IsRequired().HasColumnName("XLT_AccountNumber").HasMaxLength(50).IsUnicode(false);
+            b.Property<byte>("XLT_RoomAmountTo").HasColumnName("XLT_RoomAmountTo");
+            // Money columns defaulted by the database to zero when the insert supplies no value.
+            b.Property<decimal>("XLT_QuantityInUnit").ValueGeneratedOnAdd().HasColumnName("XLT_QuantityInUnit").HasColumnType("money").HasDefaultValueSql("(0)");
+            b.Property<decimal>("XLT_WntPriorVAT").HasColumnName("XLT_WntPriorVAT").HasColumnType("money");
+            b.Property<byte>("XLT_ItemIdQual").HasColumnName("XLT_ItemIdQual");
+            b.Property<short>("XLT_StpSequence").HasColumnName("XLT_StpSequence");
+            b.Property<int?>("XLT_UserId").HasColumnName("XLT_UserId");
+            // Required text columns with a database default of a single space: an insert that
+            // leaves them out gets ' ' rather than failing the NOT NULL rule.
+            b.Property<string>("XLT_ApartmentNumber").IsRequired().ValueGeneratedOnAdd().HasColumnName("XLT_ApartmentNumber").HasDefaultValueSql("(' ')").HasMaxLength(20).IsUnicode(false);
+            b.Property<string>("XLT_ResiFacility").IsRequired().ValueGeneratedOnAdd().HasColumnName("XLT_ResiFacility").HasDefaultValueSql("(' ')").HasMaxLength(50);
+            b.Property<int?>("XLT_TenancyTypeCode").HasColumnName("XLT_TenancyTypeCode");
+            b.Property<string>("XLT_ResiTypeCode").IsRequired().ValueGeneratedOnAdd().HasColumnName("XLT_ResiTypeCode").HasDefaultValueSql("(' ')").HasMaxLength(20).IsUnicode(false);
+            b.Property<string>("XLT_ResiTypeName").IsRequired().ValueGeneratedOnAdd().HasColumnName("XLT_ResiTypeName").HasDefaultValueSql("(' ')").HasMaxLength(50);
+            b.Property<string>("XLT_TaxCode").IsRequired().HasColumnName("XLT_TaxCode").HasMaxLength(50).IsUnicode(false);
+            b.Property<int?>("XLT_TenancyReasonCode").HasColumnName("XLT_TenancyReasonCode");
+            b.Property<byte>("XLT_ItemIdType").HasColumnName("XLT_ItemIdType");
+            b.Property<decimal>("XLT_QuantityInInvoice").ValueGeneratedOnAdd().HasColumnName("XLT_QuantityInInvoice").HasColumnType("money").HasDefaultValueSql("(0)");
+            b.Property<short>("XLT_ReferenceNumber").HasColumnName("XLT_ReferenceNumber");
+            b.Property<short>("XLT_IdType").HasColumnName("XLT_IdType");
+            b.Property<int?>("XLT_AccountingAccountNum").HasColumnName("XLT_AccountingAccountNum");
+            b.Property<int?>("XLT_AccountItemId").HasColumnName("XLT_AccountItemId");
+            b.Property<decimal>("XLT_TotalValue").HasColumnName("XLT_TotalValue").HasColumnType("money");
+            // smalldatetime keeps minute precision only, so seconds are rounded when stored.
+            b.Property<DateTime?>("XLT_DataModyfikacji").HasColumnName("XLT_DataModyfikacji").HasColumnType("smalldatetime");
+            b.Property<DateTime>("XLT_PeriodFrom").HasColumnName("XLT_PeriodFrom").HasColumnType("smalldatetime");
+            b.Property<DateTime?>("XLT_ChangeDate").HasColumnName("XLT_ChangeDate").HasColumnType("smalldatetime");
+            b.Property<DateTime>("XLT_PeriodTo").HasColumnName("XLT_PeriodTo").HasColumnType("smalldatetime");
+            b.Property<short>("XLT_InvoiceNumber").HasColumnName("XLT_InvoiceNumber");
+            b.Property<decimal>("XLT_Discount").HasColumnName("XLT_Discount").HasColumnType("money");
+            b.Property<short?>("XLT_RoomId").HasColumnName("XLT_RoomId");
+            b.Property<decimal>("XLT_Sum").HasColumnName("XLT_Sum").HasColumnType("money");
 
-            // This table is created second because each item row points to a row in t_DokumentHaHe
-            // through IDHaHe. Every item must belong to an existing document, since IDHaHe here is
-            // non-nullable and has no default.
-            migrationBuilder.CreateTable(
-                name: "t_DokumentHaHePolozka",
-                columns: table => new
-                {
-                    IDHaHePol = table.Column<int>(type: "int", nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    IDHaHe = table.Column<int>(type: "int", nullable: false),
-                    Poradie = table.Column<byte>(type: "tinyint", nullable: false),
-                    Mnozstvo = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    DatumCasVystavenia = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    TerminDodania = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    DatumCasExpedicie = table.Column<DateTime>(type: "datetime2(0)", nullable: false),
-                    IDSkladovePol = table.Column<int>(type: "int", nullable: true),
-                    CisloPolozky = table.Column<string>(type: "nvarchar(40)", maxLength: 40, nullable: true),
-                    IDSkladoveMiesto = table.Column<int>(type: "int", nullable: false),
-                    IDHaHePolSkl = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    InDAN = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    DAN = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    CenaMJbezDaruDAN = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    CenaMJsDaromDAN = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    Merna = table.Column<string>(type: "nvarchar(20)", unicode: false, maxLength: 20, nullable: false, defaultValueSql: "('EURO')"),
-                    BaliceniePoklOdber = table.Column<string>(type: "nvarchar(20)", unicode: false, maxLength: 20, nullable: false, defaultValueSql: "('MJ_Ks')"),
-                    IDVykPlanCinnost = table.Column<int>(type: "int", nullable: true),
-                    DanovaSadzba = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    ExportStav = table.Column<string>(type: "decimal(38,12)", nullable: true),
-                    IDStavFHP = table.Column<int>(type: "int", nullable: false),
-                    DanPrenesena = table.Column<string>(type: "decimal(38,12)", nullable: true),
-                    IDCennObj = table.Column<int>(type: "int", nullable: true),
-                    IDVyrobaPrikaz = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    PrilozenaELM = table.Column<byte>(type: "tinyint", nullable: false),
-                    DatumUzatvoreniaObjednavky = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
-                    IdentifikCisloPolObj = table.Column<string>(type: "nvarchar(30)", maxLength: 30, nullable: true),
-                    Cislo = table.Column<string>(type: "nvarchar(31)", unicode: false, maxLength: 31, nullable: false),
-                    PlanCenaMJ = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    IDBalZakazky = table.Column<int>(type: "int", nullable: true),
-                    IDPrioritaPolObj = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    ObjUDKategoriaObjAktivita = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    ObjUDTypObjAktivita = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    ObjUDKategoriaDodavOdber = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    ObjUDTypDodavaniaOdoberania = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    IDCenovych = table.Column<int>(type: "int", nullable: true),
-                    ItemExportStatus = table.Column<byte>(type: "tinyint", nullable: false),
-                    IDCennObjDPH = table.Column<int>(type: "int", nullable: true),
-                    NazovVyrobyPrikaz = table.Column<string>(type: "nvarchar(40)", maxLength: 40, nullable: false),
-                    IDProjPrijObjVystPol = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    Cesta = table.Column<string>(type: "nvarchar(30)", unicode: false, maxLength: 30, nullable: false),
-                    IDStavAP = table.Column<int>(type: "int", nullable: true),
-                    MnozstvoStorno = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    ObjUDDrzitelDokl = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    ObjUDDrzitel = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    PridelovaneMnozstvo = table.Column<decimal>(type: "decimal(38,12)", nullable: true),
-                    ObjUDMiestoUrcenia = table.Column<string>(type: "nvarchar(128)", maxLength: 128, nullable: true),
-                    IDHaHeSkl = table.Column<int>(type: "int", nullable: false),
-                    ObjUDMiestoUrceniaHyperLink = table.Column<string>(type: "nvarchar(128)", maxLength: 128, nullable: true),
-                    MRP = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    IDContractNotesDetail = table.Column<decimal>(type: "decimal(38,12)", nullable: false),
-                    IDStvrtiaObjednavka = table.Column<decimal>(type: "decimal(38,12)", nullable: false, defaultValueSql: "((0))"),
-                    IDSystemovaPozKniha = table.Column<int>(type: "int", nullable: false),
-                    OptimalizovatZaokruhlenie = table.Column<byte>(type: "tinyint", nullable: false)
-                },
-                constraints: table =>
-                {
-                    // IDHaHePol is also an identity column. Item rows are identified by this
-                    // surrogate key, not by their document and Poradie. Poradie is a tinyint, so
-                    // it only holds values from 0 to 255.
-                    table.PrimaryKey("PK_t_DokumentHaHePolozka_Index", x => x.IDHaHePol);
-                    // No onDelete action is given, so the constraint is created without cascading.
-                    // While a document still has item rows, deleting that document fails. The
-                    // items must be deleted first. The constraint name is fixed here, so a later
-                    // migration that drops the constraint has to use this exact name.
-                    table.ForeignKey(
-                        name: "FK__t_Dokumen__IDHaH__01142BA1",
-                        column: x => x.IDHaHe,
-                        principalTable: "t_DokumentHaHe",
-                        principalColumn: "IDHaHe");
-                });
+            b.HasKey("XLT_TrEId").HasName("PK_CDNXLTenancyItems_XLT_TrEId");
 
-            // This is a non-unique index on the nullable item reference. It serves lookups of all
-            // document lines for one stock item. Rows where IDSkladovePol is null are indexed as
-            // well.
-            migrationBuilder.CreateIndex(
-                name: "idx_t_DokumentHaHePolozka_IDSkladPol",
-                table: "t_DokumentHaHePolozka",
-                column: "IDSkladovePol");
+            // Filtered unique index: rows whose XLT_Number is a single space are left out, so any
+            // number of rows may hold ' ' while every other non-null number must be unique.
+            b.HasIndex("XLT_Number").IsUnique(true).HasName("_dta_index_CDNXLTenancyItems_9_1524496269__K5_K15_K25").HasFilter("(NOT (XLT_Number=' '))");
+            // XLT_MeterReading is unique on its own with no filter, so two rows can never share a
+            // reading, blank ones included; this is stricter than either composite index below.
+            b.HasIndex("XLT_MeterReading").IsUnique(true).HasName("_dta_index_CDNXLTenancyItems_6_1524496269__K41_K22");
+            // The two composite unique indexes cover the same four columns in different key
+            // orders, so they enforce the same uniqueness and differ only in which leading columns
+            // can serve lookups.
+            b.HasIndex(new[] { "XLT_InvoiceNumber", "XLT_SeqNumber", "XLT_ReferenceNumber", "XLT_MeterReading" }).IsUnique(true).HasName("XLTenancyItems_Number_IDX_UNQ");
+            b.HasIndex(new[] { "XLT_InvoiceNumber", "XLT_ReferenceNumber", "XLT_SeqNumber", "XLT_MeterReading" }).IsUnique(true).HasName("XLTenancyItems_Sequence_IDX_UNQ");
 
-            // This is a non-unique index on the non-nullable location column. It serves lookups of
-            // lines by storage location.
-            migrationBuilder.CreateIndex(
-                name: "idx_t_DokumentHaHePolozka_IDSkldMiesto",
-                table: "t_DokumentHaHePolozka",
-                column: "IDSkladoveMiesto");
-
-            // This index covers the per-item export flag. It lets lines be selected by export
-            // state without scanning the whole table. Like every index here, it adds cost to each
-            // insert and to each update of the column.
-            migrationBuilder.CreateIndex(
-                name: "t_DokumentHaHePolozka_t_DokumentHaHePolozka_ItemExportStatus",
-                table: "t_DokumentHaHePolozka",
-                column: "ItemExportStatus");
-
-            // This is a non-unique index on a nullable column. It supports filtering lines by
-            // IDVykPlanCinnost.
-            migrationBuilder.CreateIndex(
-                name: "t_DokumentHaHePolozka_IDVykPlanCinnostt_DokumentHaHePolozka",
-                table: "t_DokumentHaHePolozka",
-                column: "IDVykPlanCinnost");
-
-            // This index covers the PrilozenaELM tinyint flag. It supports queries that select
-            // lines by that flag.
-            migrationBuilder.CreateIndex(
-                name: "t_DokumentHaHePolozka_PrilozenaELM",
-                table: "t_DokumentHaHePolozka",
-                column: "PrilozenaELM");
-
-            // This index enforces uniqueness of the (IDHaHe, Cesta) pair, but only among the rows
-            // that match the filter expression. Rows outside the filter are not checked for
-            // duplicates. Because the index is filtered, SQL Server uses it only for queries whose
-            // predicates match the filter.
-            migrationBuilder.CreateIndex(
-                name: "t_DokumentHaHePolozka_IDHaHe",
-                table: "t_DokumentHaHePolozka",
-                columns: new[] { "IDHaHe", "Cesta" },
-                unique: true,
-                filter: "[IDHaHe] IS NOT NULL");
-        }
-
-        /// <inheritdoc />
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
-            // The child table is dropped first. While t_DokumentHaHePolozka exists, its foreign
-            // key references t_DokumentHaHe, and SQL Server refuses to drop a table that another
-            // table's foreign key still references. Dropping the table also removes its indexes
-            // and constraints, so they need no separate drop calls. Rolling back deletes all
-            // stored document lines.
-            migrationBuilder.DropTable(
-                name: "t_DokumentHaHePolozka");
-
-            // By this point the referencing table is gone, so the parent can be dropped. All
-            // document header data is lost on rollback.
-            migrationBuilder.DropTable(
-                name: "t_DokumentHaHe");
+            b.ToTable("XLTenancyItems", "CDN");
         }
     }
 }

@@ -1,201 +1,299 @@
 using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
-using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20200707132049_IdConversion")]
-    public partial class IdConversion : Migration
+    partial class IdConversion
     {
-        protected override void Up(MigrationBuilder migrationBuilder)
-        {
-            migrationBuilder.AlterColumn<int>(
-                name: "ztd_id",
-                table: "ztd_ztm",
-                nullable: false,
-                oldClrType: typeof(string),
-                oldNullable: true,
-                oldDefaultValue: null);
-
-            migrationBuilder.AlterColumn<int>(
-                name: "zth_id",
-                table: "zth_ztm",
-                nullable: false,
-                oldClrType: typeof(string),
-                oldNullable: true,
-                oldDefaultValue: null);
-
-            migrationBuilder.AlterColumn<int>(
-                name: "mgt_id",
-                table: "mgt_mgm",
-                nullable: false,
-                oldClrType: typeof(string),
-                oldNullable: true,
-                oldDefaultValue: null);
-        }
-
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
-            migrationBuilder.AlterColumn<string>(
-                name: "ztd_id",
-                table: "ztd_ztm",
-                nullable: true,
-                oldClrType: typeof(int));
-
-            migrationBuilder.AlterColumn<string>(
-                name: "zth_id",
-                table: "zth_ztm",
-                nullable: true,
-                oldClrType: typeof(int));
-
-            migrationBuilder.AlterColumn<string>(
-                name: "mgt_id",
-                table: "mgt_mgm",
-                nullable: true,
-                oldClrType: typeof(int));
-        }
-
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
+#pragma warning disable 612, 618
             modelBuilder
-                .HasAnnotation("ProductVersion", "3.1.4")
+                .HasAnnotation("ProductVersion", "2.2.4-servicing-10062")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
+                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.MGM", b =>
+            modelBuilder.Entity("KonektorERPOptima.Model.HarmCfg", b =>
                 {
-                    b.Property<int>("MGM_ID")
+                    b.Property<int>("CfgHarmId")
                         .ValueGeneratedOnAdd()
-                        .HasColumnType("int")
-                        .HasColumnName("mgm_mgid");
+                        .HasColumnName("cfgHarmId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
 
-                    b.Property<int>("MGM_KSERIA")
-                        .HasColumnType("int")
-                        .HasColumnName("mgm_kseria");
+                    b.Property<byte>("CfgHarmAnaliza")
+                        .HasColumnName("cfgHarmAnaliza");
 
-                    b.Property<string>("MGM_OPIS")
-                        .HasColumnType("nvarchar(30)")
-                        .HasColumnName("mgm_opis")
-                        .HasMaxLength(30);
+                    b.Property<decimal?>("CfgHarmBufKwota")
+                        .HasColumnName("cfgHarmBufKwota")
+                        .HasColumnType("money");
 
-                    b.Property<short>("MGM_TYP")
-                        .HasColumnType("smallint")
-                        .HasColumnName("mgm_typ");
+                    b.Property<int?>("CfgHarmBufKwotaSymbol")
+                        .HasColumnName("cfgHarmBufKwotaSymbol");
 
-                    b.HasKey("MGM_ID");
+                    b.Property<string>("CfgHarmId1")
+                        .IsRequired()
+                        .HasColumnName("cfgHarmId1")
+                        .HasMaxLength(50)
+                        .IsUnicode(false);
 
-                    b.ToTable("mgm_mgm");
-                });
+                    b.Property<byte?>("CfgHarmKompensata")
+                        .HasColumnName("cfgHarmKompensata");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.MGT", b =>
-                {
-                    b.Property<int>("MGT_ID")
-                        .HasColumnType("int")
-                        .HasColumnName("mgt_id");
+                    b.Property<decimal>("CfgHarmKosztKwotaFix")
+                        .HasColumnName("cfgHarmKosztKwotaFix")
+                        .HasColumnType("money");
 
-                    b.Property<int>("ID")
-                        .HasColumnType("int")
-                        .HasColumnName("id");
+                    b.Property<decimal?>("CfgHarmKosztKwotaProc")
+                        .HasColumnName("cfgHarmKosztKwotaProc")
+                        .HasColumnType("money");
 
-                    b.Property<int>("MGT_MGD_ID")
-                        .HasColumnType("int")
-                        .HasColumnName("mgt_mgd_id");
+                    b.Property<decimal>("CfgHarmMcKwotaFix")
+                        .HasColumnName("cfgHarmMcKwotaFix")
+                        .HasColumnType("money");
 
-                    b.Property<string>("MGT_MGM_KOD")
-                        .HasColumnType("nvarchar(10)")
-                        .HasColumnName("mgt_mgm_kod")
-                        .HasMaxLength(10);
+                    b.Property<decimal>("CfgHarmMcKwotaProc")
+                        .HasColumnName("cfgHarmMcKwotaProc")
+                        .HasColumnType("money");
 
-                    b.Property<int>("MGT_MGM_MGID")
-                        .HasColumnType("int")
-                        .HasColumnName("mgt_mgm_mgid");
+                    b.Property<string>("CfgHarmNazwa")
+                        .IsRequired()
+                        .HasColumnName("cfgHarmNazwa")
+                        .HasMaxLength(128);
 
-                    b.Property<decimal>("MGT_TYP")
-                        .HasColumnType("float")
-                        .HasColumnName("mgt_typ");
+                    b.Property<decimal>("CfgHarmOplFiz")
+                        .HasColumnName("cfgHarmOplFiz")
+                        .HasColumnType("money");
 
-                    b.HasKey("MGT_ID");
+                    b.Property<decimal>("CfgHarmOplFizProc")
+                        .HasColumnName("cfgHarmOplFizProc")
+                        .HasColumnType("money");
 
-                    b.ToTable("mgt_mgm");
-                });
+                    b.Property<int?>("CfgHarmKosztKwotaSymbol")
+                        .HasColumnName("cfgHarmKosztKwotaSymbol");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.ZTD", b =>
-                {
-                    b.Property<int>("ZTD_ID")
+                    b.Property<int?>("CfgHarmSlPrzychodKwotaSymbol")
+                        .HasColumnName("cfgHarmSlPrzychodKwotaSymbol");
+
+                    b.Property<string>("CfgHarmKod1")
+                        .IsRequired()
                         .ValueGeneratedOnAdd()
-                        .HasColumnType("int")
-                        .HasColumnName("ztd_id");
+                        .HasColumnName("cfgHarmKod1")
+                        .HasDefaultValueSql("((1))")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
 
-                    b.Property<DateTime>("ZTD_DATAKONC")
-                        .HasColumnType("datetime2")
-                        .HasColumnName("ztd_datakonc");
+                    b.Property<string>("CfgHarmOpis1")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("cfgHarmOpis1")
+                        .HasDefaultValueSql("((1))")
+                        .HasMaxLength(50);
 
-                    b.Property<DateTime>("ZTD_DATAPOCZ")
-                        .HasColumnType("datetime2")
-                        .HasColumnName("ztd_datapocz");
+                    b.Property<int?>("CfgHarmSymbol1")
+                        .HasColumnName("cfgHarmSymbol1");
 
-                    b.Property<string>("ZTD_INDEKS")
-                        .HasColumnType("nvarchar(30)")
-                        .HasColumnName("ztd_indeks");
+                    b.Property<string>("CfgHarmKod2")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("cfgHarmKod2")
+                        .HasDefaultValueSql("((1))")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
 
-                    b.Property<int>("ZTD_NRODBIORCY")
-                        .HasColumnType("int")
-                        .HasColumnName("ztd_nrodbiorcy");
+                    b.Property<string>("CfgHarmOpis2")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("cfgHarmOpis2")
+                        .HasDefaultValueSql("((1))")
+                        .HasMaxLength(50);
 
-                    b.Property<int>("ZTD_NRODOSTAWCY")
-                        .HasColumnType("int")
-                        .HasColumnName("ztd_nrodostawcy");
+                    b.Property<decimal>("CfgHarmOplUzgFiz")
+                        .HasColumnName("cfgHarmOplUzgFiz")
+                        .HasColumnType("money");
 
-                    b.Property<decimal>("ZTD_ODBIORCABRUTTO")
-                        .HasColumnType("float")
-                        .HasColumnName("ztd_odbiorcabrutto");
+                    b.Property<decimal>("CfgHarmOplUzgPrc")
+                        .HasColumnName("cfgHarmOplUzgPrc")
+                        .HasColumnType("money");
 
-                    b.HasKey("ZTD_ID");
+                    b.Property<decimal>("CfgHarmOplacone")
+                        .HasColumnName("cfgHarmOplacone")
+                        .HasColumnType("money");
 
-                    b.ToTable("ztd_ztm");
-                });
+                    b.Property<decimal?>("CfgHarmOplaconeProc")
+                        .HasColumnName("cfgHarmOplaconeProc")
+                        .HasColumnType("money");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.ZTH", b =>
-                {
-                    b.Property<int>("ZTH_ID")
-                        .HasColumnType("int")
-                        .HasColumnName("zth_id");
+                    b.Property<decimal>("CfgHarmOswiadczenie")
+                        .HasColumnName("cfgHarmOswiadczenie")
+                        .HasColumnType("money");
 
-                    b.Property<DateTime>("ZTH_DATAKONC")
-                        .HasColumnType("datetime2")
-                        .HasColumnName("zth_datakonc");
+                    b.Property<decimal>("CfgHarmOswiadczenieProc")
+                        .HasColumnName("cfgHarmOswiadczenieProc")
+                        .HasColumnType("money");
 
-                    b.Property<DateTime>("ZTH_DATAPOCZ")
-                        .HasColumnType("datetime2")
-                        .HasColumnName("zth_datapocz");
+                    b.Property<decimal>("CfgHarmOswiadczenieSil")
+                        .HasColumnName("cfgHarmOswiadczenieSil")
+                        .HasColumnType("money");
 
-                    b.Property<string>("ZTH_INDEKS")
-                        .HasColumnType("nvarchar(30)")
-                        .HasColumnName("zth_indeks");
+                    b.Property<decimal?>("CfgHarmOswiadczenieSilProc")
+                        .HasColumnName("cfgHarmOswiadczenieSilProc")
+                        .HasColumnType("money");
 
-                    b.Property<int>("ZTH_IND_ID")
-                        .HasColumnType("int")
-                        .HasColumnName("zth_ind_id");
+                    b.Property<decimal?>("CfgHarmOswiadczenieSilUzgF")
+                        .HasColumnName("cfgHarmOswiadczenieSilUzgF")
+                        .HasColumnType("money");
 
-                    b.Property<int>("ZTH_NRODBIORCY")
-                        .HasColumnType("int")
-                        .HasColumnName("zth_nrodbiorcy");
+                    b.Property<int?>("CfgHarmSymbol2")
+                        .HasColumnName("cfgHarmSymbol2");
 
-                    b.Property<int>("ZTH_NRODOSTAWCY")
-                        .HasColumnType("int")
-                        .HasColumnName("zth_nrodostawcy");
+                    b.Property<decimal>("CfgHarmOswiadczenieSilUzgP")
+                        .HasColumnName("cfgHarmOswiadczenieSilUzgP")
+                        .HasColumnType("money");
 
-                    b.Property<decimal>("ZTH_ODBIORCABRUTTO")
-                        .HasColumnType("float")
-                        .HasColumnName("zth_odbiorcabrutto");
+                    b.Property<decimal?>("CfgHarmOswiadczenieUzgF")
+                        .HasColumnName("cfgHarmOswiadczenieUzgF")
+                        .HasColumnType("money");
 
-                    b.HasKey("ZTH_ID");
+                    b.Property<decimal>("CfgHarmOswiadczenieUzgP")
+                        .HasColumnName("cfgHarmOswiadczenieUzgP")
+                        .HasColumnType("money");
 
-                    b.ToTable("zth_ztm");
+                    b.Property<decimal>("CfgHarmPlacaFiz")
+                        .HasColumnName("cfgHarmPlacaFiz")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPlacaFizProc")
+                        .HasColumnName("cfgHarmPlacaFizProc")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPlacaUzgFiz")
+                        .HasColumnName("cfgHarmPlacaUzgFiz")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPlacaUzgProc")
+                        .HasColumnName("cfgHarmPlacaUzgProc")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPlacone")
+                        .HasColumnName("cfgHarmPlacone")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPlaconeProc")
+                        .HasColumnName("cfgHarmPlaconeProc")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPrzychodKwotaFix")
+                        .HasColumnName("cfgHarmPrzychodKwotaFix")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmPrzychodKwotaProc")
+                        .HasColumnName("cfgHarmPrzychodKwotaProc")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota1")
+                        .HasColumnName("cfgHarmKwota1")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota2")
+                        .HasColumnName("cfgHarmKwota2")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota3")
+                        .HasColumnName("cfgHarmKwota3")
+                        .HasColumnType("money");
+
+                    b.Property<decimal?>("CfgHarmKwota4")
+                        .HasColumnName("cfgHarmKwota4")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota5")
+                        .HasColumnName("cfgHarmKwota5")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota6")
+                        .HasColumnName("cfgHarmKwota6")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota7")
+                        .HasColumnName("cfgHarmKwota7")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgHarmKwota8")
+                        .HasColumnName("cfgHarmKwota8")
+                        .HasColumnType("money");
+
+                    b.Property<int?>("CfgHarmSlSkonKoszt")
+                        .HasColumnName("cfgHarmSlSkonKoszt");
+
+                    b.Property<int?>("CfgHarmSlSkonPrzychod")
+                        .HasColumnName("cfgHarmSlSkonPrzychod");
+
+                    b.Property<int>("CfgHarmSymbol")
+                        .HasColumnName("cfgHarmSymbol");
+
+                    b.Property<DateTime>("CfgHarmTworzDat")
+                        .HasColumnName("cfgHarmTworzDat")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime>("CfgHarmZmienDat")
+                        .HasColumnName("cfgHarmZmienDat")
+                        .HasColumnType("datetime");
+
+                    b.Property<int?>("CfgHarmZmienKto")
+                        .HasColumnName("cfgHarmZmienKto");
+
+                    b.Property<int>("CfgHarmZrodlo")
+                        .HasColumnName("cfgHarmZrodlo");
+
+                    b.Property<decimal>("CfgMznBrutto23Proc")
+                        .HasColumnName("cfgMznBrutto23Proc")
+                        .HasColumnType("money");
+
+                    b.Property<string>("CfgMznDzialkaCechkaKS1")
+                        .IsRequired()
+                        .HasColumnName("cfgMznDzialkaCechkaKS1")
+                        .HasMaxLength(3)
+                        .IsUnicode(false);
+
+                    b.Property<decimal>("CfgMznKwotaMinProc")
+                        .HasColumnName("cfgMznKwotaMinProc")
+                        .HasColumnType("money");
+
+                    b.Property<decimal>("CfgMznKwota1")
+                        .HasColumnName("cfgMznKwota1")
+                        .HasColumnType("money");
+
+                    b.Property<int>("CfgMznNrPrzelewu")
+                        .HasColumnName("cfgMznNrPrzelewu");
+
+                    b.Property<decimal>("CfgMznKwota2")
+                        .HasColumnName("cfgMznKwota2")
+                        .HasColumnType("money");
+
+                    b.HasKey("CfgHarmId")
+                        .HasName("PK_CfgHarm");
+
+                    b.HasIndex("CfgHarmBufKwotaSymbol")
+                        .HasName("IX_CfgHarmOplFiz");
+
+                    b.HasIndex("CfgHarmSymbol2")
+                        .HasName("IX_CfgHarmOswiadczenie");
+
+                    b.HasIndex("CfgHarmZmienKto")
+                        .HasName("IX_CfgHarmOswiadczenieSil");
+
+                    b.HasIndex("CfgMznNrPrzelewu")
+                        .HasName("IX_CfgHarmPlacaFiz");
+
+                    b.ToTable("CfgHarm", "CDN");
                 });
 #pragma warning restore 612, 618
         }

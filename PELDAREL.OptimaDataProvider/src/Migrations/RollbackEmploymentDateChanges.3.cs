@@ -1,199 +1,128 @@
-using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
+    /// <inheritdoc />
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20241108102202_RollbackEmploymentDateChanges")]
     public partial class RollbackEmploymentDateChanges : Migration
     {
-        /// <summary>
-        /// Creates the PPK schema and five tables. None of them has a foreign key, so the tables
-        /// can be created and dropped in any order.
-        /// </summary>
-        protected override void Up(MigrationBuilder migrationBuilder)
-        {
-            // This only creates the schema if it does not already exist. Down never removes it, so
-            // the PPK schema stays in place after a rollback.
-            migrationBuilder.EnsureSchema(
-                name: "PPK");
+      /// <inheritdoc />
+      protected override void Up(MigrationBuilder migrationBuilder)
+      {
+        // Up only recreates the triggers; it changes no tables or columns. The `false` argument
+        // keeps EF from wrapping each statement in a migration transaction.
+        migrationBuilder.Sql(SQL.CreateTriggerForEmploymentStatus(), false);
+        // Runs after the employment-status trigger, so both trigger scripts apply in a fixed order
+        // on every upgrade.
+        migrationBuilder.Sql(SQL.CreateTriggersForEmploymentSchemaTransferAndDelete(), false);
+      }
 
-            // Columns marked unicode: false become varchar and can store only the characters of
-            // the database's code page. The others become nvarchar.
-            migrationBuilder.CreateTable(
-                name: "PPK_Employee",
-                schema: "PPK",
-                columns: table => new
-                {
-                    ID = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:Identity", "1, 1"),
-                    Upp_Id = table.Column<int>(nullable: false),
-                    SymbolCode = table.Column<string>(maxLength: 5, unicode: false, nullable: true),
-                    FirstName = table.Column<string>(maxLength: 36, unicode: false, nullable: true),
-                    Pers_Id = table.Column<int>(nullable: false),
-                    SuperId = table.Column<int>(nullable: true),
-                    PersonalID = table.Column<string>(maxLength: 30, nullable: true),
-                    BirthDate = table.Column<DateTime>(type: "date", nullable: true),
-                    JoinDate = table.Column<DateTime>(type: "date", nullable: false),
-                    MediSynId = table.Column<string>(maxLength: 20, unicode: false, nullable: true),
-                    Payout = table.Column<decimal>(type: "decimal(19, 2)", nullable: false, defaultValueSql: "((0))"),
-                    Payout_VMP = table.Column<decimal>(type: "decimal(19, 2)", nullable: false, defaultValueSql: "((0))"),
-                    HMemberStartDate = table.Column<DateTime>(type: "date", nullable: false),
-                    BankAccountNr = table.Column<string>(unicode: false, maxLength: 31, nullable: false),
-                    LastProcessedInGDBDate = table.Column<DateTime>(nullable: true),
-                    Status = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
-                    ValidSince = table.Column<DateTime>(nullable: false, defaultValueSql: "(getdate())"),
-                    ReportID = table.Column<int>(nullable: true),
-                    Priv_Id = table.Column<int>(nullable: true),
-                    LegalJobInterruptionDay = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
-                    LastModification = table.Column<DateTime>(nullable: false, defaultValueSql: "(getdate())"),
-                    LastModifiedBy = table.Column<string>(maxLength: 128, nullable: false),
-                    CashId = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
-                    Opiekun_Upp_Id = table.Column<int>(nullable: true),
-                    StatusAtMSExport = table.Column<int>(nullable: false)
-                },
-                constraints: table =>
-                {
-                    // The key is Upp_Id, not the identity column ID. A second row with the same
-                    // Upp_Id is rejected, while ID is just an auto-numbered column with no
-                    // uniqueness enforced.
-                    table.PrimaryKey("PK_PPK_Employee", x => x.Upp_Id);
-                });
+      /// <inheritdoc />
+      protected override void Down(MigrationBuilder migrationBuilder)
+      {
+      }
 
-            // No schema is given, so this table goes into the database's default schema rather
-            // than PPK. Down drops it the same way, without a schema, so both sides must keep
-            // matching.
-            migrationBuilder.CreateTable(
-                name: "PPK_EmployeeDataChangeLog",
-                columns: table => new
-                {
-                    ID = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:Identity", "1, 1"),
-                    Type = table.Column<int>(nullable: false),
-                    Upp_Id = table.Column<int>(nullable: false),
-                    DateOf = table.Column<DateTime>(nullable: false),
-                    Username = table.Column<string>(nullable: true),
-                    PreviousValue = table.Column<string>(nullable: true),
-                    NewValue = table.Column<string>(nullable: true)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_PPK_EmployeeDataChangeLog", x => x.ID);
-                });
+      /// <inheritdoc />
+      protected override void BuildTargetModel(ModelBuilder modelBuilder)
+      {
+        // The snapshot records the model as it stands after this migration. EF compares the next
+        // migration against it, so it must match the real schema even though Up touches only
+        // triggers.
+        modelBuilder
+            .HasAnnotation(SQL.GetProductVersion(), SQL.GetProductVersionValue())
+            .HasAnnotation(SQL.GetMaxIdentifierLength(), 128)
+            .HasAnnotation(SQL.GetValueGenerationStrategy(), SqlServerValueGenerationStrategy.SequenceHiLo);
 
-            // ReportMethodCode is a tinyint, range 0 to 255, and defaults to 1 when an insert
-            // leaves it out.
-            migrationBuilder.CreateTable(
-                name: "PPK_EmploymentReport",
-                schema: "PPK",
-                columns: table => new
-                {
-                    ReportID = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:Identity", "1, 1"),
-                    ZUSJobEndDescription = table.Column<string>(nullable: true),
-                    ZUSJobEndDate = table.Column<DateTime>(nullable: true),
-                    InterruptionStatus = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
-                    StatusLevel = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
-                    LegalJobInterruptionDay = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
-                    Status = table.Column<int>(nullable: false),
-                    ReportMethodCode = table.Column<byte>(nullable: false, defaultValueSql: "((1))")
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_EmploymentReport", x => x.ReportID);
-                });
+        // Each entity is configured in its own Build method, keyed by the name that SQL returns,
+        // and the order follows the model snapshot.
+        modelBuilder.Entity(SQL.GetArchiveEmployments(), BuildArchiveEmployments);
 
-            // SymbolWithContractName is computed by the server and cannot be written by inserts or
-            // updates. All five columns it joins are non-null, so it always yields text. For
-            // example, with values A, B, 1, F and C it gives "A - B [1] : F (C)". Renaming or
-            // dropping any of those columns breaks the expression.
-            migrationBuilder.CreateTable(
-                name: "PPK_MapPersonToContractFund",
-                schema: "PPK",
-                columns: table => new
-                {
-                    Id = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:Identity", "1, 1"),
-                    Eft_EftId = table.Column<int>(nullable: false),
-                    SubfundSymbol = table.Column<string>(nullable: false),
-                    SymbolWithContractName = table.Column<string>(computedColumnSql: "(\r\n[SubfundSymbol]+' - '+[SubfundName]+' ['+[SubfundNumber]+'] : '+[FundFolderName]+' ('+[ContractNumber]+')'\r\n)", nullable: true),
-                    Pers_Id = table.Column<int>(nullable: false),
-                    UkdSym = table.Column<string>(unicode: false, maxLength: 5, nullable: false),
-                    Software = table.Column<byte>(nullable: false),
-                    UkdSymCh = table.Column<string>(unicode: false, maxLength: 5, nullable: true),
-                    RyhValid = table.Column<bool>(nullable: false),
-                    PersNumber = table.Column<string>(nullable: false),
-                    PersParentSymbol = table.Column<string>(nullable: true),
-                    SubfundName = table.Column<string>(nullable: false),
-                    SubfundNumber = table.Column<string>(nullable: false),
-                    FundFolderName = table.Column<string>(nullable: false),
-                    ContractNumber = table.Column<string>(nullable: false),
-                    StatusSource = table.Column<byte>(nullable: false),
-                    StatusTarget = table.Column<byte>(nullable: false),
-                    Operator = table.Column<string>(maxLength: 128, nullable: false),
-                    Status = table.Column<byte>(nullable: false),
-                    StatusExported = table.Column<byte>(nullable: false),
-                    Version = table.Column<int>(nullable: false),
-                    DateOf = table.Column<DateTime>(nullable: true),
-                    StartDate = table.Column<DateTime>(type: "date", nullable: false, defaultValueSql: "(getdate())"),
-                    EndDate = table.Column<DateTime>(type: "date", nullable: true, defaultValueSql: "(getdate())"),
-                    Configuration = table.Column<byte>(nullable: false)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_PPK_MapPersonToContractFund", x => x.Id);
-                });
+        modelBuilder.Entity(SQL.GetCompanyDocEmployments(), BuildCompanyDocEmployments);
 
-            // The key here is the identity ID, so one Upp_Id can have many history rows. Its
-            // payout columns and text columns copy the types and lengths used in PPK_Employee, and
-            // a value from one table only fits the other while those stay the same.
-            migrationBuilder.CreateTable(
-                name: "PPK_Employee_History",
-                schema: "PPK",
-                columns: table => new
-                {
-                    ID = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:Identity", "1, 1"),
-                    Upp_Id = table.Column<int>(nullable: false),
-                    PersonalID = table.Column<string>(maxLength: 30, nullable: true),
-                    BirthDate = table.Column<DateTime>(type: "date", nullable: true),
-                    JoinDate = table.Column<DateTime>(type: "date", nullable: false),
-                    MediSynId = table.Column<string>(maxLength: 20, unicode: false, nullable: true),
-                    Payout = table.Column<decimal>(type: "decimal(19, 2)", nullable: false, defaultValueSql: "((0))"),
-                    Payout_VMP = table.Column<decimal>(type: "decimal(19, 2)", nullable: false, defaultValueSql: "((0))"),
-                    HMemberStartDate = table.Column<DateTime>(type: "date", nullable: false),
-                    FirstName = table.Column<string>(maxLength: 36, unicode: false, nullable: true),
-                    BankAccountNr = table.Column<string>(unicode: false, maxLength: 31, nullable: false),
-                    CashId = table.Column<int>(nullable: false, defaultValueSql: "((0))")
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_PPK_Employee_History", x => x.ID);
-                });
-        }
+        modelBuilder.Entity(SQL.GetCompanyDocEmploymentsList(), BuildCompanyDocEmploymentsList);
 
-        /// <summary>
-        /// Drops every table that Up created, along with the data in it. Because there are no
-        /// foreign keys between them, the order of the drops does not matter.
-        /// </summary>
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
-            migrationBuilder.DropTable(
-                name: "PPK_Employee",
-                schema: "PPK");
+        modelBuilder.Entity(SQL.GetEmployees(), BuildEmployees);
 
-            migrationBuilder.DropTable(
-                name: "PPK_EmployeeDataChangeLog");
+        modelBuilder.Entity(SQL.GetEmploymentSchemaTransferItems(), BuildEmploymentSchemaTransferItems);
 
-            migrationBuilder.DropTable(
-                name: "PPK_EmploymentReport",
-                schema: "PPK");
+        modelBuilder.Entity(SQL.GetEmploymentSchemaTransfers(), BuildEmploymentSchemaTransfers);
 
-            migrationBuilder.DropTable(
-                name: "PPK_MapPersonToContractFund",
-                schema: "PPK");
+        modelBuilder.Entity(SQL.GetEmploymentStatuses(), BuildEmploymentStatuses);
 
-            migrationBuilder.DropTable(
-                name: "PPK_Employee_History",
-                schema: "PPK");
-        }
+        modelBuilder.Entity(SQL.GetEmploymentStatusPeriods(), BuildEmploymentStatusPeriods);
+
+        modelBuilder.Entity(SQL.GetEmploymentWorkplaces(), BuildEmploymentWorkplaces);
+
+        modelBuilder.Entity(SQL.GetIdentitySpecifications(), BuildIdentitySpecifications);
+
+        modelBuilder.Entity(SQL.GetLaborRelationLawNorms(), BuildLaborRelationLawNorms);
+
+        modelBuilder.Entity(SQL.GetLaborRelationLaws(), BuildLaborRelationLaws);
+
+        modelBuilder.Entity(SQL.GetLaborRelationSubtypeLaws(), BuildLaborRelationSubtypeLaws);
+
+        modelBuilder.Entity(SQL.GetLaborRelations(), BuildLaborRelations);
+
+        modelBuilder.Entity(SQL.GetLaborRelationSubtypes(), BuildLaborRelationSubtypes);
+
+        modelBuilder.Entity(SQL.GetLaborRelationTypes(), BuildLaborRelationTypes);
+
+        modelBuilder.Entity(SQL.GetLaborRelationVariants(), BuildLaborRelationVariants);
+
+        modelBuilder.Entity(SQL.GetModelColumns(), BuildModelColumns);
+
+        modelBuilder.Entity(SQL.GetPersonalData(), BuildPersonalData);
+
+        modelBuilder.Entity(SQL.GetPersonNames(), BuildPersonNames);
+
+        modelBuilder.Entity(SQL.GetPersons(), BuildPersons);
+
+        modelBuilder.Entity(SQL.GetSystemValues(), BuildSystemValues);
+
+        modelBuilder.Entity(SQL.GetUsers(), BuildUsers);
+
+        modelBuilder.Entity(SQL.GetWorkplaceExtOUs(), BuildWorkplaceExtOUs);
+
+        modelBuilder.Entity(SQL.GetWorkplaces(), BuildWorkplaces);
+
+        // These entity names come from SQL getters numbered 26 to 36 rather than from readable
+        // names, and each one must match the name used when the model was generated.
+        modelBuilder.Entity(SQL.GetEntityType26(), BuildEntityType26);
+
+        modelBuilder.Entity(SQL.GetEntityType27(), BuildEntityType27);
+
+        modelBuilder.Entity(SQL.GetEntityType28(), BuildEntityType28);
+
+        modelBuilder.Entity(SQL.GetEntityType29(), BuildEntityType29);
+
+        modelBuilder.Entity(SQL.GetEntityType30(), BuildEntityType30);
+
+        modelBuilder.Entity(SQL.GetEntityType31(), BuildEntityType31);
+
+        modelBuilder.Entity(SQL.GetEntityType32(), BuildEntityType32);
+
+        modelBuilder.Entity(SQL.GetEntityType33(), BuildEntityType33);
+
+        modelBuilder.Entity(SQL.GetEntityType34(), BuildEntityType34);
+
+        modelBuilder.Entity(SQL.GetEntityType35(), BuildEntityType35);
+
+        modelBuilder.Entity(SQL.GetEntityType36(), BuildEntityType36);
+
+        // Relationships are added in a second pass after every entity is declared, so each foreign
+        // key refers to a type that is already in the model.
+        modelBuilder.Entity(SQL.GetArchiveEmployments(), BuildArchiveEmploymentsRelations);
+
+        modelBuilder.Entity(SQL.GetEmploymentSchemaTransfers(), BuildEmploymentSchemaTransfersRelations);
+
+        modelBuilder.Entity(SQL.GetPersonalData(), BuildPersonalDataRelations);
+
+        modelBuilder.Entity(SQL.GetEntityType36(), BuildEntityType36Relations);
+      }
     }
 }

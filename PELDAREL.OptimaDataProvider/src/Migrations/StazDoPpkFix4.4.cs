@@ -1,4 +1,7 @@
+using System;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
@@ -6,176 +9,132 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     public partial class StazDoPpkFix4 : Migration
     {
         /// <summary>
-        /// Up runs DropTable, then CreateTable, and that order matters. Creating first would fail
-        /// because a table with the same name already exists.
+        /// Maps the business-partner entity onto its table; every property, column, default, index
+        /// and table name is read through a.h, so a rename has to change the value there, not here.
         /// </summary>
-        protected override void Up(MigrationBuilder migrationBuilder)
+        private static void ConfigureContractor(EntityTypeBuilder b)
         {
-            // Up drops the table before recreating it, so every row in LamSTAZ75704272 is lost
-            // when this migration runs. Any data that must survive has to be copied out first,
-            // since nothing here carries rows across.
-            migrationBuilder.DropTable(
-                name: "LamSTAZ75704272");
+            // Integer identity key; the database assigns the value, so new entities get it only
+            // after saving.
+            b.Property<int>(a.h.뙋뚋()).ValueGeneratedOnAdd().HasColumnName(a.h.뙋뙒()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+            // Maximum lengths become the column sizes, and IsUnicode(false) columns store
+            // single-byte text, so characters outside the code page may not round-trip.
+            b.Property<string>(a.h.뙋뙟()).IsRequired().HasColumnName(a.h.뙋뙭()).HasMaxLength(40);
+            b.Property<string>(a.h.뙋뙈()).IsRequired().HasColumnName(a.h.뙋뙦()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뚀뙎()).HasColumnName(a.h.뚀뚟()).HasMaxLength(140);
+            b.Property<string>(a.h.뚀뙠()).HasColumnName(a.h.뚀뙏()).HasMaxLength(140);
+            b.Property<byte?>(a.h.뚀뚊()).HasColumnName(a.h.뚀뚥());
+            b.Property<string>(a.h.뚀뙖()).IsRequired().HasColumnName(a.h.뚀뚌()).HasMaxLength(3);
+            b.Property<short>(a.h.뚀뚫()).HasColumnName(a.h.뚀뙡());
+            b.Property<string>(a.h.뚀뛀()).IsRequired().HasColumnName(a.h.뚀뚭()).HasMaxLength(127);
+            b.Property<string>(a.h.뚀뚓()).IsRequired().HasColumnName(a.h.뚀뚛()).HasMaxLength(20).IsUnicode(false);
+            b.Property<short>(a.h.뚀뙓()).HasColumnName(a.h.뚀뙺());
+            b.Property<short?>(a.h.뚀뙣()).HasColumnName(a.h.뚀뚶());
+            b.Property<short?>(a.h.뚀뙌()).HasColumnName(a.h.뚀뚬());
+            b.Property<short?>(a.h.뚀뚹()).HasColumnName(a.h.뚀뙇());
+            b.Property<short?>(a.h.뚀뙋()).HasColumnName(a.h.뚀뚀());
+            b.Property<int?>(a.h.뚀뚼()).HasColumnName(a.h.뚀뚷());
+            b.Property<short?>(a.h.뚀뚒()).HasColumnName(a.h.뚀뚠());
+            b.Property<int?>(a.h.뚀뚘()).HasColumnName(a.h.뚀뙲());
+            b.Property<short?>(a.h.뚀뙶()).HasColumnName(a.h.뚀뚆());
+            b.Property<string>(a.h.뚀뚴()).IsRequired().HasColumnName(a.h.뚀뙮()).HasMaxLength(40);
+            b.Property<short>(a.h.뚀뚦()).HasColumnName(a.h.뚀뚍());
+            b.Property<string>(a.h.뚀뙧()).HasColumnName(a.h.뚀뙘()).HasMaxLength(5).IsUnicode(false);
+            b.Property<string>(a.h.뚀뚣()).HasColumnName(a.h.뚀뙴()).HasMaxLength(36).IsUnicode(false);
+            b.Property<int?>(a.h.뚀뙿()).HasColumnName(a.h.뚀뙍());
+            b.Property<string>(a.h.뚀뛃()).IsRequired().HasColumnName(a.h.뚀뙬()).HasMaxLength(10).IsUnicode(false);
+            b.Property<string>(a.h.뚀뚏()).IsRequired().HasColumnName(a.h.뚀뙆()).HasMaxLength(40);
+            b.Property<string>(a.h.뚀뙊()).IsRequired().HasColumnName(a.h.뚀뙽()).HasMaxLength(40);
+            b.Property<string>(a.h.뚀뙔()).IsRequired().HasColumnName(a.h.뚀뙷()).HasMaxLength(20);
+            b.Property<string>(a.h.뚀뙝()).IsRequired().HasColumnName(a.h.뚀뚡()).HasMaxLength(50);
+            b.Property<string>(a.h.뚀뙾()).IsRequired().HasColumnName(a.h.뚀뚖()).HasMaxLength(50);
+            b.Property<byte>(a.h.뚀뙰()).HasColumnName(a.h.뚀뚳());
+            b.Property<byte>(a.h.뚀뛂()).HasColumnName(a.h.뚀뙛());
+            b.Property<string>(a.h.뚀뙥()).IsRequired().HasColumnName(a.h.뚀뚅()).HasMaxLength(10);
+            b.Property<string>(a.h.뚀뚕()).IsRequired().HasColumnName(a.h.뚀뚗()).HasMaxLength(10);
+            b.Property<string>(a.h.뚀뚩()).IsRequired().HasColumnName(a.h.뚀뙱()).HasMaxLength(10);
+            b.Property<int?>(a.h.뚀뚃()).HasColumnName(a.h.뚀뙯());
+            // These required text columns take a database-side default when a new row leaves them
+            // unset, which keeps the NOT NULL rule from rejecting the insert.
+            b.Property<string>(a.h.뚀뙕()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚀뚲()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뚀뚾()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚀뛁()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            b.Property<int?>(a.h.뚀뙉()).HasColumnName(a.h.뚀뚐());
+            b.Property<string>(a.h.뚀뙨()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚀뚽()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뚀뚻()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚀뚺()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(50);
+            b.Property<string>(a.h.뚀뚜()).IsRequired().HasColumnName(a.h.뚀뙻()).HasMaxLength(40);
+            // Optional short whose value comes from a database default expression on insert,
+            // unlike the other nullable numbers, which stay null.
+            b.Property<short?>(a.h.뚀뚇()).ValueGeneratedOnAdd().HasColumnName(a.h.뚀뙗()).HasDefaultValueSql(a.h.뚀뚄());
+            b.Property<string>(a.h.뚀뙐()).IsRequired().HasColumnName(a.h.뚀뚂()).HasMaxLength(40);
+            b.Property<string>(a.h.뚀뚪()).IsRequired().HasColumnName(a.h.뚀뚎()).HasMaxLength(30);
+            b.Property<string>(a.h.뚀뙩()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚀뚰()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(51);
+            b.Property<int?>(a.h.뚀뚢()).HasColumnName(a.h.뚀뙤());
+            b.Property<int?>(a.h.뚀뚉()).HasColumnName(a.h.뚀뚈());
+            b.Property<string>(a.h.뚀뚤()).IsRequired().HasColumnName(a.h.뚀뚧()).HasMaxLength(20);
+            b.Property<string>(a.h.뚀뚨()).IsRequired().HasColumnName(a.h.뚀뚝()).HasMaxLength(20).IsUnicode(false);
+            b.Property<string>(a.h.뚀뙚()).IsRequired().ValueGeneratedOnAdd().HasColumnName(a.h.뚀뚑()).HasDefaultValueSql(a.h.뙓뚤()).HasMaxLength(20).IsUnicode(false);
+            // All three dates share one explicit column type; only the first may be null.
+            b.Property<DateTime?>(a.h.뚀뚵()).HasColumnName(a.h.뚀뚿()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime>(a.h.뚀뚔()).HasColumnName(a.h.뚀뙜()).HasColumnType(a.h.뙓뙤());
+            b.Property<DateTime>(a.h.뚀뚞()).HasColumnName(a.h.뚀뙫()).HasColumnType(a.h.뙓뙤());
+            b.Property<string>(a.h.뚀뛄()).IsRequired().HasColumnName(a.h.뚀뙢()).HasMaxLength(30);
+            b.Property<string>(a.h.뚀뛅()).IsRequired().HasColumnName(a.h.뚀뚙()).HasMaxLength(40);
+            b.Property<string>(a.h.뚀뙵()).IsRequired().HasColumnName(a.h.뚀뚱()).HasMaxLength(254).IsUnicode(false);
+            b.Property<string>(a.h.뚀뙑()).IsRequired().HasColumnName(a.h.뚀뚯()).HasMaxLength(40);
+            b.Property<short>(a.h.뚀뙙()).HasColumnName(a.h.뚀뚸());
 
-            // The table is created in the default schema with no explicit schema argument, while
-            // the designer maps the entity to "dbo". This only lines up where the connection's
-            // default schema is dbo.
-            migrationBuilder.CreateTable(
-                name: "LamSTAZ75704272",
-                columns: table => new
-                {
-                    id = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    NUMER = table.Column<int>(nullable: false),
-                    ANKIETA = table.Column<int>(nullable: false),
-                    CPL_ILOSC = table.Column<int>(nullable: false),
-                    CPL_KOSZT = table.Column<int>(nullable: false),
-                    CPL_MIKRO_OKRES = table.Column<byte>(nullable: false),
-                    CPL_MIKRO_STRT = table.Column<System.DateTime>(nullable: true),
-                    CPL_MIKRO_TYP = table.Column<byte>(nullable: false),
-                    CPL_OKRES = table.Column<int>(nullable: false),
-                    CPL_STRT = table.Column<System.DateTime>(nullable: true),
-                    CZAS = table.Column<int>(nullable: false),
-                    DIALIZA = table.Column<int>(nullable: false),
-                    ECHOCHD = table.Column<int>(nullable: false),
-                    EZD = table.Column<int>(nullable: false),
-                    GRAD = table.Column<byte>(nullable: false),
-                    GRAD_OD = table.Column<System.DateTime>(nullable: true),
-                    INKASENT = table.Column<decimal>(nullable: false),
-                    INPUT = table.Column<byte>(nullable: false),
-                    LEK_ILOSC = table.Column<int>(nullable: false),
-                    LEK_MIKRO_OKRES = table.Column<byte>(nullable: false),
-                    LEK_MIKRO_STRT = table.Column<System.DateTime>(nullable: true),
-                    LEK_MIKRO_TYP = table.Column<byte>(nullable: false),
-                    LEK_OKRES = table.Column<int>(nullable: false),
-                    LEK_STRT = table.Column<System.DateTime>(nullable: true),
-                    M_PRAWO_D = table.Column<byte>(nullable: false),
-                    M_PRAWO_D_DO = table.Column<System.DateTime>(nullable: true),
-                    M_PRAWO_D_OD = table.Column<System.DateTime>(nullable: true),
-                    M_PRAWO_D_POZ = table.Column<decimal>(nullable: false),
-                    MICRO_CPL_OD = table.Column<System.DateTime>(nullable: true),
-                    MICRO_CPL_STN = table.Column<byte>(nullable: false),
-                    MICRO_LEK_DO = table.Column<System.DateTime>(nullable: true),
-                    MICRO_LEK_OD = table.Column<System.DateTime>(nullable: true),
-                    MICRO_LEK_STN = table.Column<byte>(nullable: false),
-                    NAZWA_RODZ = table.Column<string>(maxLength: 156, nullable: true),
-                    PACJENT_ID = table.Column<int>(nullable: true),
-                    PESEL = table.Column<string>(maxLength: 11, nullable: true),
-                    PRAWO_D_DO = table.Column<System.DateTime>(nullable: true),
-                    PRAWO_D_OD = table.Column<System.DateTime>(nullable: true),
-                    PRAWO_O = table.Column<string>(maxLength: 128, nullable: true),
-                    PRAWO_O_DO = table.Column<System.DateTime>(nullable: true),
-                    PRAWO_O_OD = table.Column<System.DateTime>(nullable: true),
-                    RODZAJ = table.Column<int>(nullable: true),
-                    ROZLICZENIE = table.Column<int>(nullable: true),
-                    STAZ_KONIEC = table.Column<System.DateTime>(nullable: true),
-                    SY_EWIDEN = table.Column<int>(nullable: true),
-                    SY_KONIEC = table.Column<System.DateTime>(nullable: true),
-                    SY_LIST = table.Column<System.DateTime>(nullable: true),
-                    SY_OD = table.Column<System.DateTime>(nullable: true),
-                    SY_POCZAT = table.Column<System.DateTime>(nullable: true),
-                    SY_POTW = table.Column<System.DateTime>(nullable: true),
-                    SY_PPK = table.Column<int>(nullable: true),
-                    SY_TERMIN = table.Column<int>(nullable: true),
-                    SY_WAZNA_DO = table.Column<System.DateTime>(nullable: true),
-                    SY_WYPEŁ = table.Column<int>(nullable: true),
-                    SY_ZATW = table.Column<int>(nullable: true),
-                    SZ_KONIEC = table.Column<System.DateTime>(nullable: true),
-                    SZ_POCZ = table.Column<System.DateTime>(nullable: true),
-                    T_CPL = table.Column<int>(nullable: true),
-                    T_DIAL = table.Column<int>(nullable: true),
-                    T_ECHO = table.Column<int>(nullable: true),
-                    T_EZD = table.Column<int>(nullable: true),
-                    T_JEST_ZAJETY = table.Column<int>(nullable: true),
-                    T_LEK = table.Column<int>(nullable: true),
-                    T_LEK_CK = table.Column<int>(nullable: true),
-                    T_LEK_WYK = table.Column<int>(nullable: true),
-                    T_MPRD = table.Column<int>(nullable: true),
-                    T_MPRO = table.Column<int>(nullable: true),
-                    T_PDAL = table.Column<int>(nullable: true),
-                    T_PDAL_N1 = table.Column<int>(nullable: true),
-                    T_PDAL_OVT = table.Column<int>(nullable: true),
-                    T_PECHO = table.Column<int>(nullable: true),
-                    T_PEZD = table.Column<int>(nullable: true),
-                    T_PLEK = table.Column<int>(nullable: true),
-                    T_PLEK_N1 = table.Column<int>(nullable: true),
-                    T_PLEK_OVT = table.Column<int>(nullable: true),
-                    T_PSTAZ = table.Column<int>(nullable: true),
-                    T_PSTAZ_N1 = table.Column<int>(nullable: true),
-                    T_PSTAZ_OVT = table.Column<int>(nullable: true),
-                    T_PTRANS = table.Column<int>(nullable: true),
-                    T_PTRANS_N1 = table.Column<int>(nullable: true),
-                    T_PTRANS_OVT = table.Column<int>(nullable: true),
-                    T_PVAC = table.Column<int>(nullable: true),
-                    T_PVAC_N1 = table.Column<int>(nullable: true),
-                    T_PVAC_OVT = table.Column<int>(nullable: true),
-                    T_PZAI_KARD = table.Column<int>(nullable: true),
-                    T_PZAI_KARD_N1 = table.Column<int>(nullable: true),
-                    T_PZAI_KARD_OVT = table.Column<int>(nullable: true),
-                    T_PZAI_NEFRO = table.Column<int>(nullable: true),
-                    T_PZAI_NEFRO_N1 = table.Column<int>(nullable: true),
-                    T_PZAI_NEFRO_OVT = table.Column<int>(nullable: true),
-                    T_PZAPL_N2 = table.Column<int>(nullable: true),
-                    T_STAZ = table.Column<int>(nullable: true),
-                    T_TRANS = table.Column<int>(nullable: true),
-                    T_VACAT = table.Column<int>(nullable: true),
-                    T_ZAPL_N2 = table.Column<int>(nullable: true),
-                    T_ZAPL_ZASOR_N1 = table.Column<int>(nullable: true),
-                    T_ZAPL_ZASOR_N2 = table.Column<int>(nullable: true),
-                    T_ZAPL_ZASOR_OVT = table.Column<int>(nullable: true),
-                    T_ZAPL_ZASOR_PROC = table.Column<int>(nullable: true),
-                    T_ZAS_KARD = table.Column<int>(nullable: true),
-                    T_ZAS_KARD_N1 = table.Column<int>(nullable: true),
-                    T_ZAS_KARD_N2 = table.Column<int>(nullable: true),
-                    T_ZAS_KARD_OVT = table.Column<int>(nullable: true),
-                    T_ZAS_NEFRO = table.Column<int>(nullable: true),
-                    T_ZAS_NEFRO_N1 = table.Column<int>(nullable: true),
-                    T_ZAS_NEFRO_N2 = table.Column<int>(nullable: true),
-                    T_ZAS_NEFRO_OVT = table.Column<int>(nullable: true),
-                    TYP = table.Column<byte>(nullable: false),
-                    UZYT = table.Column<string>(maxLength: 132, nullable: true),
-                    UZYT2 = table.Column<string>(maxLength: 132, nullable: true),
-                    WAGA = table.Column<byte>(nullable: false),
-                    WAGA_RAPORT = table.Column<byte>(nullable: false),
-                    WAGA_WYDRUK = table.Column<byte>(nullable: false),
-                    WIEK = table.Column<byte>(nullable: false),
-                    WSKAZNIK = table.Column<int>(nullable: false),
-                    X_AKTYWNYSTAZ = table.Column<short>(nullable: true),
-                    Y_KOREKTA = table.Column<decimal>(nullable: false),
-                    Y_SKUMX_DO = table.Column<decimal>(nullable: false),
-                    Z_KAZ_KARD = table.Column<byte>(nullable: false),
-                    Z_KAZ_NEFRO = table.Column<byte>(nullable: false),
-                    Z_KAZ_SAN = table.Column<byte>(nullable: false),
-                    Z_KAZ_STAZ = table.Column<byte>(nullable: false),
-                    Zlec_ID = table.Column<int>(nullable: true),
-                    appl_Date_Added = table.Column<System.DateTime>(nullable: true),
-                    appl_Date_Updated = table.Column<System.DateTime>(nullable: true),
-                    appl_Rozliczony = table.Column<byte>(nullable: true),
-                    appl_Rozliczony_Kiedy = table.Column<decimal>(nullable: true),
-                    appl_Status = table.Column<byte>(nullable: false),
-                    appl_Uzytkownik_Wprowadzil = table.Column<int>(nullable: true),
-                    appl_Uzytkownik_Zmodyfikowal = table.Column<int>(nullable: true)
-                },
-                constraints: table =>
-                {
-                    // The key name must match the HasName in the designer snapshot, because EF
-                    // compares the snapshot against later models and a different name would show
-                    // up as a key rename in the next migration.
-                    table.PrimaryKey("LamSTAZ87707281PK", x => x.id);
-                });
+            b.HasKey(a.h.뙋뚋()).HasName(a.h.뚀뚚());
+
+            // This required, non-Unicode column must be unique across all partners, so inserting a
+            // repeated value fails at the database.
+            b.HasIndex(a.h.뙋뙈()).IsUnique().HasName(a.h.뚀뙪());
+
+            // Uniqueness holds only for rows that pass the filter; rows outside it, such as those
+            // with no value in this optional column, may repeat freely.
+            b.HasIndex(a.h.뚀뚣()).IsUnique().HasName(a.h.뚀뙞()).HasFilter(a.h.뚀뙳());
+
+            b.HasIndex(a.h.뚀뙿()).HasName(a.h.뚀뙹());
+
+            // A second unique code; it is required, so every row has to carry a distinct value.
+            b.HasIndex(a.h.뚀뚩()).IsUnique().HasName(a.h.뚀뚮());
+
+            // Non-unique composite index over three optional numeric columns; its column order
+            // decides which lookups can seek on it.
+            b.HasIndex(a.h.뚀뙶(), a.h.뚀뚼(), a.h.뚀뚘()).HasName(a.h.뚀뚁());
+
+            // Because this unique index includes the identity key, the four-column tuple is always
+            // distinct, so the index gives lookup order rather than blocking duplicates of the
+            // first three columns.
+            b.HasIndex(a.h.뚀뙝(), a.h.뚀뚩(), a.h.뙋뙈(), a.h.뙋뚋()).IsUnique().HasName(a.h.뚀뙸());
+
+            b.ToTable(a.h.뚀뙼(), a.h.뙠뛃());
         }
 
         /// <summary>
-        /// Down only drops the table and does not restore the previous shape. After a rollback,
-        /// LamSTAZ75704272 no longer exists and earlier migrations that expect it will not find it.
-        /// Rolling back therefore loses both the structure and the data.
+        /// Maps the record table, which shares its schema with the partner table.
         /// </summary>
-        protected override void Down(MigrationBuilder migrationBuilder)
+        private static void ConfigureRecords(EntityTypeBuilder b)
         {
-            // This drop assumes Up completed. If Up failed partway, the table may already be gone
-            // and this call then fails too.
-            migrationBuilder.DropTable(
-                name: "LamSTAZ75704272");
+            // A 64-bit identity key, so the numbering reaches far past the int range used by the
+            // partner table.
+            b.Property<long>(a.h.뚶뚦()).ValueGeneratedOnAdd().HasColumnName(a.h.뙌뙺()).HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+            // None of these text columns sets a length or IsRequired, so they accept null and fall
+            // back to the provider's unbounded column type.
+            b.Property<string>(a.h.뙌뚹()).HasColumnName(a.h.뙌뙇());
+            b.Property<string>(a.h.뙌뙌()).HasColumnName(a.h.뙌뚬());
+            b.Property<string>(a.h.뚼뙚()).HasColumnName(a.h.뙠뙒());
+            b.Property<string>(a.h.뙌뙣()).HasColumnName(a.h.뙌뚶());
+            b.Property<int>(a.h.뙌뙩()).HasColumnName(a.h.뙠뚻());
+            b.Property<string>(a.h.뙌뚰()).HasColumnName(a.h.뙠뚺());
+            b.Property<string>(a.h.뙌뙋()).HasColumnName(a.h.뙌뚀());
+            b.Property<string>(a.h.뙋뚢()).HasColumnName(a.h.뙠뚚());
+            b.Property<DateTime>(a.h.뚶뙆()).HasColumnName(a.h.뙠뚜());
+
+            // The key matches the identity property set above; the constraint keeps its default
+            // name.
+            b.HasKey(a.h.뚶뚦());
+
+            b.ToTable(a.h.뙠뙉(), a.h.뙠뛃());
         }
     }
 }

@@ -1,402 +1,101 @@
-using System;
 using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
-using PELDAREL.OptimaDataProvider.Model;
-using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
+using System;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20200325092633_StazDoPpkFix7")]
-    partial class StazDoPpkFix7
+    public partial class StazDoPpkFix7 : 
+        Migration
     {
-        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        private sealed partial class 뙎
         {
-#pragma warning disable 612, 618
-            modelBuilder
-                .HasAnnotation("ProductVersion", "2.2.2-servicing-10034")
-                .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Przepływy", b =>
-                {
-                    b.Property<int>("GIDNumer")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("GIDNumer")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<DateTime?>("CreatedAt")
-                        .HasColumnName("CreatedAt")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("DataGodzWyst")
-                        .HasColumnName("DataGodzWyst")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("DataOpuszcz")
-                        .HasColumnName("DataOpuszcz")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime?>("DataOstatniejModyfikacji")
-                        .HasColumnName("DataOstatniejModyfikacji")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime?>("DataUtworzenia")
-                        .HasColumnName("DataUtworzenia")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("DatWez")
-                        .HasColumnName("DatWez")
-                        .HasColumnType("datetime");
-
-                    b.Property<int>("EditedBy")
-                        .HasColumnName("EditedBy");
-
-                    b.Property<int?>("Id_EditedBy")
-                        .HasColumnName("Id_EditedBy");
-
-                    b.Property<int>("Id_User")
-                        .HasColumnName("Id_User");
-
-                    b.Property<string>("KodNaczPrzewoz")
-                        .HasColumnName("KodNaczPrzewoz")
-                        .HasMaxLength(5)
-                        .IsUnicode(false);
-
-                    b.Property<string>("KodNiezgodnosciPPK")
-                        .HasColumnName("KodNiezgodnosciPPK")
-                        .HasMaxLength(36)
-                        .IsUnicode(false);
-
-                    b.Property<int>("LecacyNumerRecznyDokHan")
-                        .HasColumnName("LecacyNumerRecznyDokHan");
-
-                    b.Property<int?>("LP2")
-                        .HasColumnName("LP2");
-
-                    b.Property<decimal>("StanKontaEuro")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("StanKontaEuro")
-                        .HasColumnType("smallmoney")
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<decimal>("StanKontaPLN")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("StanKontaPLN")
-                        .HasColumnType("smallmoney")
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<decimal>("StanKontaWaluta")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("StanKontaWaluta")
-                        .HasColumnType("smallmoney")
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<decimal>("StanMagWaluta")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("StanMagWaluta")
-                        .HasColumnType("smallmoney")
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<int>("Status2PPK")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Status2PPK")
-                        .HasDefaultValueSql("((-1))");
-
-                    b.Property<int>("StatusPPK")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("StatusPPK")
-                        .HasDefaultValueSql("((-1))");
-
-                    b.Property<short>("TypDokumMagazynowego")
-                        .HasColumnName("TypDokumMagazynowego");
-
-                    b.Property<int>("URT_ID")
-                        .HasColumnName("URT_ID");
-
-                    b.Property<string>("WersjaNaglowka")
-                        .IsRequired()
-                        .HasColumnName("WersjaNaglowka")
-                        .HasMaxLength(128);
-
-                    b.Property<int>("_CDim_Handlowiec_Val")
-                        .HasColumnName("_CDim_Handlowiec_Val");
-
-                    b.Property<string>("_CDim_Handlowiec_Wartosc")
-                        .ValueGeneratedOnAddOrUpdate()
-                        .HasColumnName("_CDim_Handlowiec_Wartosc")
-                        .HasComputedColumnSql("(case [_CDim_Handlowiec_Val] when ((0)) then N'' else case when isnull([_CDim_Handlowiec_Val],(0)) like 'DIM%' then [_CDim_Handlowiec_Val]  else left(isnull((select [_CCodename] from [CDN_ZENVIVAN].[CDN].[_DIM_CDIM_HANDLOWIEC] where [_CFilterMask1]=[_CDim_Handlowiec_Val]),[_CDim_Handlowiec_Val]),(30)) end end)")
-                        .HasMaxLength(30);
-
-                    b.Property<string>("_CDim_SposobDotawy_Wartosc")
-                        .IsRequired()
-                        .HasColumnName("_CDim_SposobDotawy_Wartosc")
-                        .HasMaxLength(31)
-                        .IsUnicode(false);
-
-                    b.Property<byte>("_CDim_SposobDotawy_Val")
-                        .HasColumnName("_CDim_SposobDotawy_Val");
-
-                    b.Property<string>("_CDim_TransakcjaWartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_CDim_TransakcjaWartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(40);
-
-                    b.Property<int?>("_CDim_Transakcja_Val")
-                        .HasColumnName("_CDim_Transakcja_Val");
-
-                    b.Property<string>("_CDim_Urzedzienazwa_Wartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_CDim_Urzedzienazwa_Wartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<string>("_CDim_odbiorca_Wartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_CDim_odbiorca_Wartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(50);
-
-                    b.Property<int?>("_CDim_urzedzieodprawy_Val")
-                        .HasColumnName("_CDim_urzedzieodprawy_Val");
-
-                    b.Property<string>("_CDim_wystawca_Wartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_CDim_wystawca_Wartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<string>("_CDim_wystawca_nazwa_Wartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_CDim_wystawca_nazwa_Wartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(50);
-
-                    b.Property<int?>("_CDim_wystawca_nazwa_Val")
-                        .HasColumnName("_CDim_wystawca_nazwa_Val");
-
-                    b.Property<int?>("_CDim_wystawca_nberegowy_Val")
-                        .HasColumnName("_CDim_wystawca_nberegowy_Val");
-
-                    b.Property<int>("_CDim_wystawca_nzwyczajny_Val")
-                        .HasColumnName("_CDim_wystawca_nzwyczajny_Val");
-
-                    b.Property<int?>("_CDim_wystawca_speregowy_Val")
-                        .HasColumnName("_CDim_wystawca_speregowy_Val");
-
-                    b.Property<int?>("_CDim_wystawca_szwyczajny_Val")
-                        .HasColumnName("_CDim_wystawca_szwyczajny_Val");
-
-                    b.Property<string>("_Ddf_DokNazwaNieja_Wartosc")
-                        .IsRequired()
-                        .HasColumnName("_Ddf_DokNazwaNieja_Wartosc")
-                        .HasMaxLength(5)
-                        .IsUnicode(false);
-
-                    b.Property<int>("_Ddf_DokNazwaNieja_Val")
-                        .HasColumnName("_Ddf_DokNazwaNieja_Val");
-
-                    b.Property<DateTime?>("_Ddf_DtaObj2_od_Wartosc")
-                        .HasColumnName("_Ddf_DtaObj2_od_Wartosc")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime?>("_Ddf_DtaObj2_do_Wartosc")
-                        .HasColumnName("_Ddf_DtaObj2_do_Wartosc")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("_Ddf_DtaWyst_Wartosc")
-                        .HasColumnName("_Ddf_DtaWyst_Wartosc")
-                        .HasColumnType("datetime");
-
-                    b.Property<DateTime>("_Ddf_DtaZaby_Wartosc")
-                        .HasColumnName("_Ddf_DtaZaby_Wartosc")
-                        .HasColumnType("datetime");
-
-                    b.Property<byte>("_Ddf_OdpCla_Val")
-                        .HasColumnName("_Ddf_OdpCla_Val");
-
-                    b.Property<string>("_Ddf_PocCla_Wartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_Ddf_PocCla_Wartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(3)
-                        .IsUnicode(false);
-
-                    b.Property<string>("_Ddf_RodCla_Wartosc")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("_Ddf_RodCla_Wartosc")
-                        .HasDefaultValueSql("((0))")
-                        .HasMaxLength(3)
-                        .IsUnicode(false);
-
-                    b.Property<int?>("_Ddf_WstCla_Val")
-                        .HasColumnName("_Ddf_WstCla_Val");
-
-                    b.Property<byte>("_Ddf_ZglLin_Val")
-                        .HasColumnName("_Ddf_ZglLin_Val");
-
-                    b.Property<DateTime?>("_Ddf_ZobotDatDod_til_Wartosc")
-                        .HasColumnName("_Ddf_ZobotDatDod_til_Wartosc")
-                        .HasColumnType("datetime");
-
-                    b.HasKey("GIDNumer")
-                        .HasName("PK_Przepływy__GIDNumer");
-
-                    b.HasIndex("EditedBy")
-                        .HasName("UIX_Przepływy__EditedBy");
-
-                    b.HasIndex("Id_EditedBy")
-                        .HasName("UIX_Przepływy__Id_EditedBy");
-
-                    b.HasIndex("Id_User")
-                        .HasName("UIX_Przepływy__Id_User");
-
-                    b.HasIndex("LP2")
-                        .HasName("UIX_Przepływy__LP2");
-
-                    b.HasIndex("_CDim_Handlowiec_Wartosc")
-                        .IsUnique()
-                        .HasName("IX_Przepływy__CDim_Handlowiec_Wartosc")
-                        .HasFilter("(([_CDim_Handlowiec_Wartosc] IS NOT NULL) AND ([_CDim_Handlowiec_Wartosc]<>N''))");
-
-                    b.HasIndex("_CDim_wystawca_nazwa_Val")
-                        .HasName("UIX_Przepływy__CDim_wystawca_nazwa_Val");
-
-                    b.HasIndex("_CDim_wystawca_nberegowy_Val")
-                        .HasName("UIX_Przepływy__CDim_wystawca_nberegowy_Val");
-
-                    b.HasIndex("_Ddf_WstCla_Val")
-                        .HasName("UIX_Przepływy__Ddf_WstCla_Val");
-
-                    b.HasIndex("_CDim_wystawca_nzwyczajny_Val", "TypDokumMagazynowego")
-                        .HasName("UIX_Przepływy__CDim_wystawca_nzwyczajny_Val__TypDokumMagazynowego");
-
-                    b.ToTable("Przepływy", "PPK");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PrzepływyElementy", b =>
-                {
-                    b.Property<int>("GIDNumer")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("GIDNumer")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<string>("IdentyfikatorKPiR")
-                        .HasColumnName("IdentyfikatorKPiR");
-
-                    b.Property<DateTime>("LastUpdatedAt")
-                        .HasColumnName("LastUpdatedAt");
-
-                    b.Property<DateTime>("LastUpdatedAt2")
-                        .HasColumnName("LastUpdatedAt2");
-
-                    b.Property<int?>("LecacyNumerRecznyElem")
-                        .HasColumnName("LecacyNumerRecznyElem");
-
-                    b.Property<string>("Marker")
-                        .HasColumnName("Marker");
-
-                    b.Property<string>("NrPartiiTowaru")
-                        .HasColumnName("NrPartiiTowaru");
-
-                    b.Property<int?>("NrPozycji")
-                        .HasColumnName("NrPozycji");
-
-                    b.Property<string>("NrSeriiTowaru")
-                        .HasColumnName("NrSeriiTowaru");
-
-                    b.Property<string>("Opis")
-                        .HasColumnName("Opis");
-
-                    b.Property<int>("PrzepływId")
-                        .HasColumnName("PrzepływId");
-
-                    b.Property<int?>("PrzelNLecacyElem")
-                        .HasColumnName("PrzelNLecacyElem");
-
-                    b.Property<int?>("TW_ID")
-                        .HasColumnName("TW_ID");
-
-                    b.Property<DateTime?>("_Ddf_DataOd_Wartosc")
-                        .HasColumnName("_Ddf_DataOd_Wartosc");
-
-                    b.Property<DateTime?>("_Ddf_DataDo_Wartosc")
-                        .HasColumnName("_Ddf_DataDo_Wartosc");
-
-                    b.HasKey("GIDNumer")
-                        .HasName("PK_PrzepływyElementy__GIDNumer");
-
-                    b.ToTable("PrzepływyElementy", "PPK");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PrzepływyAtrybuty", b =>
-                {
-                    b.Property<int>("GIDNumer")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("GIDNumer")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<int>("PrzepływId")
-                        .HasColumnName("PrzepływId");
-
-                    b.Property<string>("Kod")
-                        .HasColumnName("Kod");
-
-                    b.Property<int?>("LecacyNumerRecznyAtr")
-                        .HasColumnName("LecacyNumerRecznyAtr");
-
-                    b.Property<string>("Nazwa")
-                        .HasColumnName("Nazwa");
-
-                    b.Property<string>("Opis")
-                        .HasColumnName("Opis");
-
-                    b.Property<int?>("TW_ID")
-                        .HasColumnName("TW_ID");
-
-                    b.Property<string>("Wartosc")
-                        .HasColumnName("Wartosc");
-
-                    b.Property<string>("WartoscPoprzednia")
-                        .HasColumnName("WartoscPoprzednia");
-
-                    b.Property<int?>("Id_User")
-                        .HasColumnName("Id_User");
-
-                    b.Property<int?>("Id_EditedBy")
-                        .HasColumnName("Id_EditedBy");
-
-                    b.Property<DateTime?>("CreatedAt")
-                        .HasColumnName("CreatedAt");
-
-                    b.Property<DateTime?>("DataOstatniejModyfikacji")
-                        .HasColumnName("DataOstatniejModyfikacji");
-
-                    b.Property<byte>("Typ")
-                        .HasColumnName("Typ");
-
-                    b.Property<string>("Marker")
-                        .HasColumnName("Marker");
-
-                    b.HasKey("GIDNumer")
-                        .HasName("PK_PrzepływyAtrybuty__GIDNumer");
-
-                    b.ToTable("PrzepływyAtrybuty", "PPK");
-                });
-#pragma warning restore 612, 618
+            internal void bl(EntityTypeBuilder builder)
+            {
+                builder.Property<int>(a.h.뙋뚋()).HasColumnName(a.h.뙋뙒()).ValueGeneratedOnAdd().HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+                builder.Property<string>(a.h.뙋뙟()).HasColumnName(a.h.뙋뙭()).IsRequired().HasMaxLength(40);
+                builder.Property<string>(a.h.뙋뙈()).HasColumnName(a.h.뙋뙦()).IsRequired().HasMaxLength(20).IsUnicode(false);
+                builder.Property<string>(a.h.뚀뙎()).HasColumnName(a.h.뚀뚟()).HasMaxLength(140);
+                builder.Property<string>(a.h.뚀뙠()).HasColumnName(a.h.뚀뙏()).HasMaxLength(140);
+                builder.Property<byte?>(a.h.뚀뚊()).HasColumnName(a.h.뚀뚥());
+                builder.Property<string>(a.h.뚀뙖()).HasColumnName(a.h.뚀뚌()).IsRequired().HasMaxLength(3);
+                builder.Property<short>(a.h.뚀뚫()).HasColumnName(a.h.뚀뙡());
+                builder.Property<string>(a.h.뚀뛀()).HasColumnName(a.h.뚀뚭()).IsRequired().HasMaxLength(127);
+                builder.Property<string>(a.h.뚀뚓()).HasColumnName(a.h.뚀뚛()).IsRequired().HasMaxLength(20).IsUnicode(false);
+                builder.Property<short>(a.h.뚀뙓()).HasColumnName(a.h.뚀뙺());
+                builder.Property<short?>(a.h.뚀뙣()).HasColumnName(a.h.뚀뚶());
+                builder.Property<short?>(a.h.뚀뙌()).HasColumnName(a.h.뚀뚬());
+                builder.Property<short?>(a.h.뚀뚹()).HasColumnName(a.h.뚀뙇());
+                builder.Property<short?>(a.h.뚀뙋()).HasColumnName(a.h.뚀뚀());
+                builder.Property<int?>(a.h.뚀뚼()).HasColumnName(a.h.뚀뚷());
+                builder.Property<short?>(a.h.뚀뚒()).HasColumnName(a.h.뚀뚠());
+                builder.Property<int?>(a.h.뚀뚘()).HasColumnName(a.h.뚀뙲());
+                builder.Property<short?>(a.h.뚀뙶()).HasColumnName(a.h.뚀뚆());
+                builder.Property<string>(a.h.뚀뚴()).HasColumnName(a.h.뚀뙮()).IsRequired().HasMaxLength(40);
+                builder.Property<short>(a.h.뚀뚦()).HasColumnName(a.h.뚀뚍());
+                builder.Property<string>(a.h.뚀뙧()).HasColumnName(a.h.뚀뙘()).HasMaxLength(5).IsUnicode(false);
+                builder.Property<string>(a.h.뚀뚣()).HasColumnName(a.h.뚀뙴()).HasMaxLength(36).IsUnicode(false);
+                builder.Property<int?>(a.h.뚀뙿()).HasColumnName(a.h.뚀뙍());
+                builder.Property<string>(a.h.뚀뛃()).HasColumnName(a.h.뚀뙬()).IsRequired().HasMaxLength(10).IsUnicode(false);
+                builder.Property<string>(a.h.뚀뚏()).HasColumnName(a.h.뚀뙆()).IsRequired().HasMaxLength(40);
+                builder.Property<string>(a.h.뚀뙊()).HasColumnName(a.h.뚀뙽()).IsRequired().HasMaxLength(40);
+                builder.Property<string>(a.h.뚀뙔()).HasColumnName(a.h.뚀뙷()).IsRequired().HasMaxLength(20);
+                builder.Property<string>(a.h.뚀뙝()).HasColumnName(a.h.뚀뚡()).IsRequired().HasMaxLength(50);
+                builder.Property<string>(a.h.뚀뙾()).HasColumnName(a.h.뚀뚖()).IsRequired().HasMaxLength(50);
+                builder.Property<byte>(a.h.뚀뙰()).HasColumnName(a.h.뚀뚳());
+                builder.Property<byte>(a.h.뚀뛂()).HasColumnName(a.h.뚀뙛());
+                builder.Property<string>(a.h.뚀뙥()).HasColumnName(a.h.뚀뚅()).IsRequired().HasMaxLength(10);
+                builder.Property<string>(a.h.뚀뚕()).HasColumnName(a.h.뚀뚗()).IsRequired().HasMaxLength(10);
+                builder.Property<string>(a.h.뚀뚩()).HasColumnName(a.h.뚀뙱()).IsRequired().HasMaxLength(10);
+                builder.Property<int?>(a.h.뚀뚃()).HasColumnName(a.h.뚀뙯());
+                builder.Property<string>(a.h.뚀뙕()).HasColumnName(a.h.뚀뚲()).ValueGeneratedOnAdd().IsRequired().HasMaxLength(20).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤());
+                builder.Property<string>(a.h.뚀뚾()).HasColumnName(a.h.뚀뛁()).ValueGeneratedOnAdd().IsRequired().HasMaxLength(50).HasDefaultValueSql(a.h.뙓뚤());
+                builder.Property<int?>(a.h.뚀뙉()).HasColumnName(a.h.뚀뚐());
+                builder.Property<string>(a.h.뚀뙨()).HasColumnName(a.h.뚀뚽()).ValueGeneratedOnAdd().IsRequired().HasMaxLength(20).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤());
+                builder.Property<string>(a.h.뚀뚻()).HasColumnName(a.h.뚀뚺()).ValueGeneratedOnAdd().IsRequired().HasMaxLength(50).HasDefaultValueSql(a.h.뙓뚤());
+                builder.Property<string>(a.h.뚀뚜()).HasColumnName(a.h.뚀뙻()).IsRequired().HasMaxLength(40);
+                builder.Property<short?>(a.h.뚀뚇()).HasColumnName(a.h.뚀뙗()).ValueGeneratedOnAdd().HasDefaultValueSql(a.h.뚀뚄());
+                builder.Property<string>(a.h.뚀뙐()).HasColumnName(a.h.뚀뚂()).IsRequired().HasMaxLength(40);
+                builder.Property<string>(a.h.뚀뚪()).HasColumnName(a.h.뚀뚎()).IsRequired().HasMaxLength(30);
+                builder.Property<string>(a.h.뚀뙩()).HasColumnName(a.h.뚀뚰()).ValueGeneratedOnAdd().IsRequired().HasMaxLength(51).HasDefaultValueSql(a.h.뙓뚤());
+                builder.Property<int?>(a.h.뚀뚢()).HasColumnName(a.h.뚀뙤());
+                builder.Property<int?>(a.h.뚀뚉()).HasColumnName(a.h.뚀뚈());
+                builder.Property<string>(a.h.뚀뚤()).HasColumnName(a.h.뚀뚧()).IsRequired().HasMaxLength(20);
+                builder.Property<string>(a.h.뚀뚨()).HasColumnName(a.h.뚀뚝()).IsRequired().HasMaxLength(20).IsUnicode(false);
+                builder.Property<string>(a.h.뚀뙚()).HasColumnName(a.h.뚀뚑()).ValueGeneratedOnAdd().IsRequired().HasMaxLength(20).IsUnicode(false).HasDefaultValueSql(a.h.뙓뚤());
+                builder.Property<DateTime?>(a.h.뚀뚵()).HasColumnName(a.h.뚀뚿()).HasColumnType(a.h.뙓뙤());
+                builder.Property<DateTime>(a.h.뚀뚔()).HasColumnName(a.h.뚀뙜()).HasColumnType(a.h.뙓뙤());
+                builder.Property<DateTime>(a.h.뚀뚞()).HasColumnName(a.h.뚀뙫()).HasColumnType(a.h.뙓뙤());
+                builder.Property<string>(a.h.뚀뛄()).HasColumnName(a.h.뚀뙢()).IsRequired().HasMaxLength(30);
+                builder.Property<string>(a.h.뚀뛅()).HasColumnName(a.h.뚀뚙()).IsRequired().HasMaxLength(40);
+                builder.Property<string>(a.h.뚀뙵()).HasColumnName(a.h.뚀뚱()).IsRequired().HasMaxLength(254).IsUnicode(false);
+                builder.Property<string>(a.h.뚀뙑()).HasColumnName(a.h.뚀뚯()).IsRequired().HasMaxLength(40);
+                builder.Property<short>(a.h.뚀뙙()).HasColumnName(a.h.뚀뚸());
+                builder.HasKey(a.h.뙋뚋()).HasName(a.h.뚀뚚());
+                builder.HasIndex(a.h.뙋뙈()).IsUnique().HasName(a.h.뚀뙪());
+                builder.HasIndex(a.h.뚀뚣()).IsUnique().HasName(a.h.뚀뙞()).HasFilter(a.h.뚀뙳());
+                builder.HasIndex(a.h.뚀뙿()).HasName(a.h.뚀뙹());
+                builder.HasIndex(a.h.뚀뚩()).IsUnique().HasName(a.h.뚀뚮());
+                builder.HasIndex(new[] { a.h.뚀뙶(), a.h.뚀뚼(), a.h.뚀뚘() }).HasName(a.h.뚀뚁());
+                builder.HasIndex(new[] { a.h.뚀뙝(), a.h.뚀뚩(), a.h.뙋뙈(), a.h.뙋뚋() }).IsUnique().HasName(a.h.뚀뙸());
+                builder.ToTable(a.h.뚀뙼(), a.h.뙠뛃());
+            }
+            internal void 뚟(EntityTypeBuilder builder)
+            {
+                builder.Property<long>(a.h.뚶뚦()).HasColumnName(a.h.뙌뙺()).ValueGeneratedOnAdd().HasAnnotation(a.h.뙠뙊(), SqlServerValueGenerationStrategy.IdentityColumn);
+                builder.Property<string>(a.h.뙌뚹()).HasColumnName(a.h.뙌뙇());
+                builder.Property<string>(a.h.뙌뙌()).HasColumnName(a.h.뙌뚬());
+                builder.Property<string>(a.h.뚼뙚()).HasColumnName(a.h.뙠뙒());
+                builder.Property<string>(a.h.뙌뙣()).HasColumnName(a.h.뙌뚶());
+                builder.Property<int>(a.h.뙌뙩()).HasColumnName(a.h.뙠뚻());
+                builder.Property<string>(a.h.뙌뚰()).HasColumnName(a.h.뙠뚺());
+                builder.Property<string>(a.h.뙌뙋()).HasColumnName(a.h.뙌뚀());
+                builder.Property<string>(a.h.뙋뚢()).HasColumnName(a.h.뙠뚚());
+                builder.Property<DateTime>(a.h.뚶뙆()).HasColumnName(a.h.뙠뚜());
+                builder.HasKey(a.h.뚶뚦());
+                builder.ToTable(a.h.뙠뙉(), a.h.뙠뛃());
+            }
         }
     }
 }

@@ -1,219 +1,781 @@
-using System;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
+using System;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20200325092633_StazDoPpkFix7")]
     public partial class StazDoPpkFix7 : Migration
     {
+
         /// <summary>
-        /// Up creates the PPK schema, the tables Przepływy and PrzepływyElementy, and then the
-        /// indexes on Przepływy. The indexes must come after CreateTable because each one names
-        /// columns that exist only once the table is there.
+        /// The two scripts run in the order listed, each as its own SQL batch. Neither this method
+        /// nor the snapshot below changes any table; the data model is only recorded.
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // EnsureSchema creates PPK only when it is missing, so this step does not fail on a
-            // database that already has the schema. Both tables and all indexes below are placed
-            // in PPK.
-            migrationBuilder.EnsureSchema(
-                name: "PPK");
-
-            // StatusPPK and Status2PPK default to -1 and the four smallmoney balances default to
-            // 0. A row inserted without these values gets them from the server. The _Wartosc
-            // string columns default to ((0)), which stores the text "0", not an empty string.
-            migrationBuilder.CreateTable(
-                name: "Przepływy",
-                schema: "PPK",
-                columns: table => new
-                {
-                    GIDNumer = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    StatusPPK = table.Column<int>(nullable: false, defaultValueSql: "((-1))"),
-                    Status2PPK = table.Column<int>(nullable: false, defaultValueSql: "((-1))"),
-                    Id_EditedBy = table.Column<int>(nullable: true),
-                    CreatedAt = table.Column<DateTime>(type: "datetime", nullable: true),
-                    DataOstatniejModyfikacji = table.Column<DateTime>(type: "datetime", nullable: true),
-                    DataWygasnieciaWaluty = table.Column<DateTime>(type: "datetime", nullable: true),
-                    EditedBy = table.Column<int>(nullable: false),
-                    DataUtworzenia = table.Column<DateTime>(type: "datetime", nullable: true),
-                    StanKontaPLN = table.Column<decimal>(type: "smallmoney", nullable: false, defaultValueSql: "((0))"),
-                    StanKontaEuro = table.Column<decimal>(type: "smallmoney", nullable: false, defaultValueSql: "((0))"),
-                    StanKontaWaluta = table.Column<decimal>(type: "smallmoney", nullable: false, defaultValueSql: "((0))"),
-                    StanMagWaluta = table.Column<decimal>(type: "smallmoney", nullable: false, defaultValueSql: "((0))"),
-                    URT_ID = table.Column<int>(nullable: false),
-                    LecacyNumerRecznyDokHan = table.Column<int>(nullable: false),
-                    Id_User = table.Column<int>(nullable: false),
-                    WersjaNaglowka = table.Column<string>(maxLength: 128, nullable: false),
-                    TypDokumMagazynowego = table.Column<short>(nullable: false),
-                    DataOpuszcz = table.Column<DateTime>(type: "datetime", nullable: false),
-                    DatWez = table.Column<DateTime>(type: "datetime", nullable: false),
-                    DataGodzWyst = table.Column<DateTime>(type: "datetime", nullable: false),
-                    KodNaczPrzewoz = table.Column<string>(unicode: false, maxLength: 5, nullable: false),
-                    LP2 = table.Column<int>(nullable: true),
-                    KodNiezgodnosciPPK = table.Column<string>(unicode: false, maxLength: 36, nullable: true),
-                    _Ddf_DokNazwaNieja_Val = table.Column<int>(nullable: false),
-                    _Ddf_DokNazwaNieja_Wartosc = table.Column<string>(unicode: false, maxLength: 5, nullable: false),
-                    _Ddf_DtaObj2_od_Wartosc = table.Column<DateTime>(type: "datetime", nullable: true),
-                    _Ddf_DtaObj2_do_Wartosc = table.Column<DateTime>(type: "datetime", nullable: true),
-                    _Ddf_DtaWyst_Wartosc = table.Column<DateTime>(type: "datetime", nullable: false),
-                    _Ddf_DtaZaby_Wartosc = table.Column<DateTime>(type: "datetime", nullable: false),
-                    _Ddf_OdpCla_Val = table.Column<byte>(nullable: false),
-                    _Ddf_PocCla_Wartosc = table.Column<string>(unicode: false, maxLength: 3, nullable: false, defaultValueSql: "((0))"),
-                    _Ddf_RodCla_Wartosc = table.Column<string>(unicode: false, maxLength: 3, nullable: false, defaultValueSql: "((0))"),
-                    _Ddf_WstCla_Val = table.Column<int>(nullable: true),
-                    _Ddf_ZglLin_Val = table.Column<byte>(nullable: false),
-                    _Ddf_ZobotDatDod_til_Wartosc = table.Column<DateTime>(type: "datetime", nullable: true),
-                    _CDim_wystawca_Wartosc = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_wystawca_nazwa_Wartosc = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_wystawca_nazwa_Val = table.Column<int>(nullable: true),
-                    _CDim_wystawca_nberegowy_Val = table.Column<int>(nullable: true),
-                    _CDim_wystawca_nberegowy_Wartosc = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_wystawca_nzwyczajny_Wartosc = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_wystawca_nzwyczajny_Val = table.Column<int>(nullable: false),
-                    _CDim_wystawca_speregowy_Val = table.Column<int>(nullable: true),
-                    _CDim_wystawca_szwyczajny_Val = table.Column<int>(nullable: true),
-                    _CDim_urzedzieodprawy_Val = table.Column<int>(nullable: true),
-                    _CDim_Transakcja_Val = table.Column<int>(nullable: true),
-                    _CDim_odbiorca_Wartosc = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_Urzedzienazwa_Wartosc = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_TransakcjaWartosc = table.Column<string>(maxLength: 40, nullable: false, defaultValueSql: "((0))"),
-                    _CDim_SposobDotawy_Val = table.Column<byte>(nullable: false),
-                    _CDim_SposobDotawy_Wartosc = table.Column<string>(unicode: false, maxLength: 31, nullable: false),
-                    _CDim_Handlowiec_Val = table.Column<int>(nullable: false),
-                    _CDim_Handlowiec_Wartosc = table.Column<string>(maxLength: 30, nullable: true, computedColumnSql: "(case [_CDim_Handlowiec_Val] when ((0)) then N'' else case when isnull([_CDim_Handlowiec_Val],(0)) like 'DIM%' then [_CDim_Handlowiec_Val]  else left(isnull((select [_CCodename] from [CDN_ZENVIVAN].[CDN].[_DIM_CDIM_HANDLOWIEC] where [_CFilterMask1]=[_CDim_Handlowiec_Val]),[_CDim_Handlowiec_Val]),(30)) end end)")
-                },
-                constraints: table =>
-                {
-                    // The key name is given explicitly, so it does not depend on the naming
-                    // convention. Down and any later migration must refer to it by exactly this
-                    // name.
-                    table.PrimaryKey("PK_Przepływy__GIDNumer", x => x.GIDNumer);
-                });
-
-            // PrzepływyElementy is created with no foreign key to Przepływy, so nothing at the
-            // database level ties an item row to a flow row. Its two LastUpdatedAt columns are
-            // non-nullable and have no default, so every insert must supply both.
-            migrationBuilder.CreateTable(
-                name: "PrzepływyElementy",
-                schema: "PPK",
-                columns: table => new
-                {
-                    GIDNumer = table.Column<int>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    NrPartiiTowaru = table.Column<string>(nullable: true),
-                    NrSeriiTowaru = table.Column<string>(nullable: true),
-                    Marker = table.Column<string>(nullable: true),
-                    TW_ID = table.Column<int>(nullable: true),
-                    LastUpdatedAt = table.Column<DateTime>(nullable: false),
-                    LecacyNumerRecznyElem = table.Column<int>(nullable: true),
-                    PrzelNLecacyElem = table.Column<int>(nullable: true),
-                    LastUpdatedAt2 = table.Column<DateTime>(nullable: false),
-                    IdentyfikatorKPiR = table.Column<string>(nullable: true)
-                },
-                constraints: table =>
-                {
-                    table.PrimaryKey("PK_PrzepływyElementy__GIDNumer", x => x.GIDNumer);
-                });
-
-            // This is a plain, non-unique index despite the UIX prefix, so duplicate
-            // LecacyNumerRecznyDokHan values are accepted. The same holds for every UIX_ index
-            // below that does not pass unique: true.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__LecacyNumerRecznyDokHan",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "LecacyNumerRecznyDokHan");
-
-            // LP2 is nullable. Rows with NULL are still stored in this non-filtered index.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__LP2",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "LP2");
-
-            // Status2PPK defaults to -1, so rows inserted without a status all share that one key
-            // value in this index.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__Status2PPK",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "Status2PPK");
-
-            // This unique index covers a computed column, and the filter leaves out NULL and empty
-            // values. The computed expression returns N'' when _CDim_Handlowiec_Val is 0, so any
-            // number of rows with value 0 can coexist. Any two non-empty results must differ, or
-            // the insert or update fails. Building an index on a computed column needs that column
-            // to be deterministic. The expression reads a table in another database through a
-            // subquery, so SQL Server may refuse to create this index.
-            migrationBuilder.CreateIndex(
-                name: "IX_Przepływy__CDim_Handlowiec_Wartosc",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "_CDim_Handlowiec_Wartosc",
-                unique: true,
-                filter: "([_CDim_Handlowiec_Wartosc] IS NOT NULL) AND ([_CDim_Handlowiec_Wartosc]<>N'')");
-
-            // This index uses the varchar(31) column exactly as declared. Changing the column's
-            // length or its unicode setting requires dropping this index first.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__CDim_SposobDotawy_Wartosc",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "_CDim_SposobDotawy_Wartosc");
-
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__CDim_Transakcja_Val",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "_CDim_Transakcja_Val");
-
-            // All rows inserted without this value get "0", so they fall under a single key in
-            // this index.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__CDim_Urzedzienazwa_Wartosc",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "_CDim_Urzedzienazwa_Wartosc");
-
-            // All rows inserted without this value get "0", so they fall under a single key in
-            // this index.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__CDim_odbiorca_Wartosc",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "_CDim_odbiorca_Wartosc");
-
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__CDim_urzedzieodprawy_Val",
-                schema: "PPK",
-                table: "Przepływy",
-                column: "_CDim_urzedzieodprawy_Val");
-
-            // The composite key puts _CDim_wystawca_Wartosc first, so a search on that value alone
-            // can use this index. GIDNumer is appended, which makes every key in the index
-            // distinct.
-            migrationBuilder.CreateIndex(
-                name: "UIX_Przepływy__CDim_wystawca_Wartosc__GIDNumer",
-                schema: "PPK",
-                table: "Przepływy",
-                columns: new[] { "_CDim_wystawca_Wartosc", "GIDNumer" });
+            // The script text lives in PPK.Data.Scripts and is sent to the server as it stands, so
+            // any schema objects it names must already exist when the migration is applied.
+            migrationBuilder.Sql(PELDAREL.Data.Scripts.StazFix3_View); 
+            migrationBuilder.Sql(PELDAREL.Data.Scripts.StazFix7_ViewSelect);
+            
         }
 
         /// <summary>
-        /// Down drops only the two tables. Their indexes go with them. The PPK schema created by
-        /// EnsureSchema is not removed.
+        /// Down is empty, so rolling back past this migration leaves both views as Up recreated
+        /// them. An earlier view definition comes back only if another migration or a manual step
+        /// re-runs it.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Dropping Przepływy deletes all of its rows and every index created in Up.
-            migrationBuilder.DropTable(
-                name: "Przepływy",
-                schema: "PPK");
+        }
+        /// <summary>
+        /// This is the model snapshot EF Core compares against when it scaffolds the next
+        /// migration. It must describe the model as it stood when this migration was created.
+        /// Editing it changes no database, but it does change what later migrations will generate.
+        /// </summary>
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            // MaxIdentifierLength 128 is the SQL Server limit on identifier length, and EF
+            // shortens longer generated names to fit. The model-wide HiLo strategy is overridden
+            // on every generated Id below by IdentityColumn, so no HiLo sequence is needed for
+            // these entities.
+            modelBuilder
+                .HasAnnotation("ProductVersion", "2.2.2-servicing-10034")
+                .HasAnnotation("Relational:MaxIdentifierLength", 128)
+                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
 
-            migrationBuilder.DropTable(
-                name: "PrzepływyElementy",
-                schema: "PPK");
+            // Every Id marked ValueGeneratedOnAdd with IdentityColumn becomes an IDENTITY column,
+            // so the server assigns the value on insert and callers leave it unset.
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaMonthlyPreference", b =>
+            {
+                // Non-nullable CLR types such as int, bool, byte and double map to NOT NULL
+                // columns, while the nullable forms (int?, double?, DateTime?) allow NULL.
+                // Changing a type between the two forms alters column nullability in the next
+                // migration.
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int>("BadDebtId");
+
+                b.Property<int?>("Company");
+
+                b.Property<int?>("Department");
+
+                b.Property<double?>("OtherMonthsVatPpk");
+
+                b.Property<int?>("Position");
+
+                b.Property<int>("PreferenceType");
+
+                b.Property<double?>("January");
+
+                b.Property<double?>("JanuaryVatPpk");
+
+                b.Property<double?>("July");
+
+                b.Property<double?>("JulyVatPpk");
+
+                b.Property<bool>("LockFromChanges");
+
+                b.Property<double?>("March");
+
+                b.Property<double?>("MarchVatPpk");
+
+                b.Property<double?>("PpkStandard");
+
+                b.Property<double?>("PpkStandardVatPpk");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaMonthlyPreference");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaYearlyMerit", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<byte>("CalculationAdvanced");
+
+                b.Property<byte>("CalculationPpkGrading");
+
+                b.Property<int?>("Company");
+
+                b.Property<string>("CompanyName");
+
+                b.Property<int?>("Department");
+
+                b.Property<string>("DepartmentName");
+
+                b.Property<int>("EmployeeId");
+
+                b.Property<string>("EmployeeName");
+
+                b.Property<string>("EmployeeNumber");
+
+                b.Property<int>("EmployerId");
+
+                b.Property<string>("EmployerName");
+
+                b.Property<DateTime?>("EnrolmentDate");
+
+                b.Property<int?>("FirstYear");
+
+                b.Property<double>("GradingPpk");
+
+                b.Property<double?>("Income");
+
+                b.Property<int?>("IsPromisedMonthlyPreference");
+
+                b.Property<bool?>("IsPromisedMonthlyPreferenceBool");
+
+                b.Property<double?>("March");
+
+                b.Property<double?>("MarchVatPpk");
+
+                b.Property<double?>("MonthlyMeritPpk");
+
+                b.Property<byte>("OwnerType");
+
+                b.Property<string>("PositionName");
+
+                b.Property<DateTime?>("ResignationDate");
+
+                b.Property<int>("Year");
+
+                b.Property<double?>("YearlyMeritPpk");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyMerit");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaYearlyPreference", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<byte>("CalculationPpkGrading");
+
+                b.Property<int?>("Company");
+
+                b.Property<string>("CompanyName");
+
+                b.Property<int?>("Department");
+
+                b.Property<string>("DepartmentName");
+
+                b.Property<int>("EmployeeId");
+
+                b.Property<string>("EmployeeName");
+
+                // nchar(30) is fixed length, so SQL Server pads stored values with trailing spaces
+                // up to 30 characters. The history table stores EmployeeNumber with the default
+                // string mapping, so values copied between the two can differ by that padding.
+                b.Property<string>("EmployeeNumber")
+                    .HasColumnType("nchar(30)");
+
+                b.Property<int>("EmployerId");
+
+                b.Property<string>("EmployerName");
+
+                b.Property<DateTime?>("EnrolmentDate");
+
+                b.Property<int?>("FirstYear");
+
+                b.Property<double>("GradingPpk");
+
+                b.Property<double?>("Income");
+
+                b.Property<int?>("IsPromisedMonthlyPreference");
+
+                b.Property<bool?>("IsPromisedMonthlyPreferenceBool");
+
+                b.Property<byte>("OwnerType");
+
+                b.Property<string>("PositionName");
+
+                b.Property<int>("PreferenceGenerationLogId");
+
+                b.Property<DateTime?>("ResignationDate");
+
+                b.Property<bool>("ValidationAccepted");
+
+                b.Property<int>("Year");
+
+                b.Property<bool?>("_underageEmployee");
+
+                b.Property<DateTime?>("underageEmployeeContractEndDate");
+
+                b.Property<DateTime?>("underageEmployeeContractStartDate");
+
+                b.Property<DateTime?>("underageEmployeeOrderEndDate");
+
+                b.Property<DateTime?>("underageEmployeeOrderStartDate");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyPreference");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaYearlyPreferenceHistory", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<byte>("CalculationPpkGrading");
+
+                b.Property<int?>("Company");
+
+                b.Property<string>("CompanyName");
+
+                b.Property<int?>("Department");
+
+                b.Property<string>("DepartmentName");
+
+                b.Property<int>("EmployeeId");
+
+                b.Property<string>("EmployeeName");
+
+                // No column type is given here, unlike OptimaYearlyPreference.EmployeeNumber. A
+                // string that is neither a key nor indexed maps to nvarchar(max) by default.
+                b.Property<string>("EmployeeNumber");
+
+                b.Property<int>("EmployerId");
+
+                b.Property<string>("EmployerName");
+
+                b.Property<DateTime?>("EnrolmentDate");
+
+                b.Property<int?>("FirstYear");
+
+                b.Property<double>("GradingPpk");
+
+                b.Property<double>("HistoryChangePercentPpk");
+
+                b.Property<DateTime>("HistoryDate");
+
+                b.Property<double?>("Income");
+
+                b.Property<int?>("IsPromisedMonthlyPreference");
+
+                b.Property<bool?>("IsPromisedMonthlyPreferenceBool");
+
+                b.Property<double?>("July");
+
+                b.Property<double?>("JulyVatPpk");
+
+                b.Property<byte>("OwnerType");
+
+                b.Property<string>("PositionName");
+
+                b.Property<int>("PreferenceGenerationLogId");
+
+                b.Property<DateTime?>("ResignationDate");
+
+                b.Property<bool>("ValidationAccepted");
+
+                b.Property<int>("Year");
+
+                b.Property<bool?>("_underageEmployee");
+
+                b.Property<DateTime?>("underageEmployeeContractEndDate");
+
+                b.Property<DateTime?>("underageEmployeeContractStartDate");
+
+                b.Property<DateTime?>("underageEmployeeOrderEndDate");
+
+                b.Property<DateTime?>("underageEmployeeOrderStartDate");
+
+                // The primary key name is set explicitly. Renaming it here would make the next
+                // scaffolded migration emit a constraint rename.
+                b.HasKey("Id")
+                    .HasName("PK_OptimaYearlyPreferenceHistory");
+
+                b.ToTable("OptimaYearlyPreferenceHistory");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaYearlyPreferenceTemplate", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<double>("Grading");
+
+                b.Property<int>("PreferenceType");
+
+                b.Property<int>("Year");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyPreferenceTemplate");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaYearlyTransfer", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int?>("Company");
+
+                b.Property<string>("EmployeeFirstname");
+
+                b.Property<int>("EmployeeId");
+
+                b.Property<string>("EmployeeLastname");
+
+                // The same fixed-length nchar(30) padding applies here.
+                // OptimaYearlyTransferHistory.EmployeeNumber uses the default string mapping.
+                b.Property<string>("EmployeeNumber")
+                    .HasColumnType("nchar(30)");
+
+                b.Property<int>("EmployerId");
+
+                b.Property<string>("EmployerName");
+
+                b.Property<int?>("Month");
+
+                b.Property<string>("OldOptimaEmployeeNumber");
+
+                b.Property<DateTime?>("ResignationDate");
+
+                b.Property<double>("TransferAmount");
+
+                b.Property<double?>("TransferBaseAmount");
+
+                b.Property<double?>("TransferMeritAmount");
+
+                b.Property<double?>("TransferMeritAmountTarnsfer");
+
+                b.Property<int?>("TransferMeritImpactMapRuleId");
+
+                b.Property<double?>("TransferPreferenceAmount");
+
+                b.Property<int>("TransferProcessLogId");
+
+                b.Property<DateTime?>("UnderageEmployeeContractEndDate");
+
+                b.Property<DateTime?>("UnderageEmployeeContractStartDate");
+
+                b.Property<DateTime?>("UnderageEmployeeOrderEndDate");
+
+                b.Property<DateTime?>("UnderageEmployeeOrderStartDate");
+
+                b.Property<int>("Year");
+
+                b.Property<bool?>("_underageEmployee");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyTransfer");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.OptimaYearlyTransferHistory", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int?>("Company");
+
+                b.Property<string>("EmployeeFirstname");
+
+                b.Property<int>("EmployeeId");
+
+                b.Property<string>("EmployeeLastname");
+
+                b.Property<string>("EmployeeNumber");
+
+                b.Property<int>("EmployerId");
+
+                b.Property<string>("EmployerName");
+
+                b.Property<DateTime?>("HistoryDate");
+
+                b.Property<int?>("Month");
+
+                b.Property<string>("OldOptimaEmployeeNumber");
+
+                b.Property<DateTime?>("ResignationDate");
+
+                b.Property<double>("TransferAmount");
+
+                b.Property<double?>("TransferBaseAmount");
+
+                b.Property<double?>("TransferMeritAmount");
+
+                b.Property<int?>("TransferMeritImpactMapRuleId");
+
+                b.Property<double?>("TransferPreferenceAmount");
+
+                b.Property<DateTime?>("UnderageEmployeeContractEndDate");
+
+                b.Property<DateTime?>("UnderageEmployeeContractStartDate");
+
+                b.Property<DateTime?>("UnderageEmployeeOrderEndDate");
+
+                b.Property<DateTime?>("UnderageEmployeeOrderStartDate");
+
+                b.Property<int>("Year");
+
+                b.Property<bool?>("_underageEmployee");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyTransferHistory");
+            });
+
+            // This entity has no generated key. Both UploadDataId and RowId must be supplied by
+            // the caller, and a second row with the same pair is rejected by the primary key.
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritData", b =>
+            {
+                b.Property<int>("UploadDataId");
+
+                b.Property<int>("RowId");
+
+                b.Property<string>("FirstName");
+
+                b.Property<string>("LastName");
+
+                b.Property<string>("User_Code");
+
+                b.Property<double>("VatPpkCode");
+
+                b.Property<double>("VatPpkPlan");
+
+                b.Property<double>("WyplataPpkCode");
+
+                b.Property<double>("WyplataPpkPlan");
+
+                // The constraint name PK_YearlyParameterMeritData does not follow the table name.
+                // It is kept as stated so that EF does not generate a rename.
+                b.HasKey("UploadDataId", "RowId")
+                    .HasName("PK_YearlyParameterMeritData");
+
+                b.ToTable("YearlyPreferenceMeritData");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritDataHistory", b =>
+            {
+                b.Property<int>("UploadDataId");
+
+                b.Property<int>("RowId");
+
+                b.Property<string>("FirstName");
+
+                b.Property<string>("LastName");
+
+                b.Property<string>("User_Code");
+
+                b.Property<double>("VatPpkCode");
+
+                b.Property<double>("VatPpkPlan");
+
+                b.Property<double>("WyplataPpkCode");
+
+                b.Property<double>("WyplataPpkPlan");
+
+                // The history table keys on the same pair as the live table, so it can hold only
+                // one copy of a given (UploadDataId, RowId).
+                b.HasKey("UploadDataId", "RowId");
+
+                b.ToTable("YearlyPreferenceMeritDataHistory");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritImpactMap", b =>
+            {
+                b.Property<int>("MeritUploadId");
+
+                b.Property<int>("ImpactUploadId");
+
+                b.Property<int>("MeritRowId");
+
+                b.Property<int>("ImpactRowId");
+
+                // The composite key allows one merit row to link to many impact rows.
+                b.HasKey("MeritUploadId", "ImpactUploadId", "MeritRowId", "ImpactRowId")
+                    .HasName("PK_YearlyParameterMeritImpactMap");
+
+                // This unique index limits each (ImpactUploadId, ImpactRowId) to at most one row
+                // in the map. Linking the same impact row to a second merit row fails on insert.
+                b.HasIndex("ImpactUploadId", "ImpactRowId")
+                    .IsUnique();
+
+                b.ToTable("YearlyPreferenceMeritImpactMap");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritImpactMapHistory", b =>
+            {
+                b.Property<int>("HistoryId");
+
+                b.Property<int>("MeritUploadId");
+
+                b.Property<int>("ImpactUploadId");
+
+                b.Property<int>("MeritRowId");
+
+                b.Property<int>("ImpactRowId");
+
+                b.Property<DateTime>("HistoryDate");
+
+                // HistoryId leads the key, so the same merit/impact link can be stored once per
+                // HistoryId. HistoryId is not generated and must be supplied by the caller.
+                b.HasKey("HistoryId", "MeritUploadId", "ImpactUploadId", "MeritRowId", "ImpactRowId");
+
+                b.ToTable("YearlyPreferenceMeritImpactMapHistory");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritImpactMapRule", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int>("RuleType");
+
+                b.Property<string>("SpecialNote");
+
+                b.HasKey("Id");
+
+                // The table name carries an Optima prefix that the entity name lacks. Queries and
+                // scripts must use the table name.
+                b.ToTable("OptimaYearlyPreferenceMeritImpactMapRule");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritImpactMapRuleHistory", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<DateTime>("HistoryDate");
+
+                b.Property<int>("RuleType");
+
+                b.Property<string>("SpecialNote");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyPreferenceMeritImpactMapRuleHistory");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritImpactMapRuleTemplate", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int>("RuleType");
+
+                b.Property<string>("SpecialNote");
+
+                b.HasKey("Id");
+
+                b.ToTable("OptimaYearlyPreferenceMeritImpactMapRuleTemplate");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceMeritImpactMapTemplate", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int>("ImpactUploadId");
+
+                b.Property<int>("ImpactRowId");
+
+                b.Property<int>("MeritUploadId");
+
+                b.Property<int>("MeritRowId");
+
+                b.HasKey("Id");
+
+                b.ToTable("YearlyPreferenceMeritImpactMapTemplate");
+            });
+
+            // The entity maps to the table YearlyPreferenceSpecialValueImport, not to a table
+            // named after the entity.
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceSpecialValue", b =>
+            {
+                b.Property<int>("UploadId");
+
+                b.Property<int>("RowId");
+
+                b.Property<int?>("Company_Id");
+
+                b.Property<DateTime>("Date");
+
+                b.Property<string>("FirstName");
+
+                b.Property<int?>("Grading");
+
+                b.Property<string>("LastName");
+
+                b.Property<int>("Month");
+
+                b.Property<string>("User_Code");
+
+                b.Property<double?>("VatPpkCode");
+
+                b.Property<double?>("VatPpkPlan");
+
+                b.Property<int>("Value");
+
+                b.Property<double?>("WyplataPpkCode");
+
+                b.Property<double?>("WyplataPpkPlan");
+
+                b.Property<int>("Year");
+
+                // UploadId and RowId are not generated, so the caller supplies both, and a
+                // duplicate pair is rejected.
+                b.HasKey("UploadId", "RowId");
+
+                b.ToTable("YearlyPreferenceSpecialValueImport");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceSpecialValueHistory", b =>
+            {
+                b.Property<int>("UploadId");
+
+                b.Property<int>("RowId");
+
+                b.Property<int?>("Company_Id");
+
+                b.Property<DateTime>("Date");
+
+                b.Property<string>("FirstName");
+
+                b.Property<DateTime>("HistoryDate");
+
+                // HistoryId is nullable and not part of the key. The key stays (UploadId, RowId),
+                // so only one history row can exist per upload row, however many history dates are
+                // involved.
+                b.Property<int?>("HistoryId");
+
+                b.Property<int?>("Grading");
+
+                b.Property<string>("LastName");
+
+                b.Property<int>("Month");
+
+                b.Property<string>("User_Code");
+
+                b.Property<double?>("VatPpkCode");
+
+                b.Property<double?>("VatPpkPlan");
+
+                b.Property<int>("Value");
+
+                b.Property<double?>("WyplataPpkCode");
+
+                b.Property<double?>("WyplataPpkPlan");
+
+                b.Property<int>("Year");
+
+                // Inserting a second snapshot of the same upload row here fails on this key.
+                b.HasKey("UploadId", "RowId");
+
+                b.ToTable("YearlyPreferenceSpecialValueHistory");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceSpecialValueTemplate", b =>
+            {
+                b.Property<int>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int?>("Company_Id");
+
+                b.Property<DateTime>("Date");
+
+                b.Property<string>("FirstName");
+
+                b.Property<int?>("Grading");
+
+                b.Property<string>("LastName");
+
+                b.Property<int>("Month");
+
+                b.Property<string>("User_Code");
+
+                b.Property<double?>("VatPpkCode");
+
+                b.Property<double?>("VatPpkPlan");
+
+                b.Property<int>("Value");
+
+                b.Property<double?>("WyplataPpkCode");
+
+                b.Property<double?>("WyplataPpkPlan");
+
+                b.Property<int>("Year");
+
+                b.HasKey("Id");
+
+                b.ToTable("YearlyPreferenceSpecialValueTemplate");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceSpecialValueValidation", b =>
+            {
+                b.Property<int>("Warning");
+
+                b.Property<int>("MeritUploadId");
+
+                b.Property<int>("MeritRowId");
+
+                b.Property<int>("PreferenceUploadId");
+
+                b.Property<int>("PreferenceRowId");
+
+                b.Property<int>("SpecialValueUploadId");
+
+                // Warning is part of the key. The same merit/preference pairing can carry several
+                // rows only if each has a different Warning value.
+                b.HasKey("Warning", "MeritUploadId", "MeritRowId", "PreferenceUploadId", "PreferenceRowId");
+
+                // SpecialValueUploadId is indexed but not part of the key, so many validation rows
+                // can share one upload.
+                b.HasIndex("SpecialValueUploadId");
+
+                b.ToTable("YearlyPreferenceSpecialValueValidation");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.YearlyPreferenceSpecialValueValidationHistory", b =>
+            {
+                b.Property<int>("HistoryId");
+
+                b.Property<int>("Warning");
+
+                b.Property<int>("MeritUploadId");
+
+                b.Property<int>("MeritRowId");
+
+                b.Property<int>("PreferenceUploadId");
+
+                b.Property<int>("PreferenceRowId");
+
+                b.Property<int>("SpecialValueUploadId");
+
+                b.Property<DateTime>("HistoryDate");
+
+                // HistoryId leads the key and must be supplied by the caller. It lets the same
+                // validation row be recorded once per history entry.
+                b.HasKey("HistoryId", "Warning", "MeritUploadId", "MeritRowId", "PreferenceUploadId", "PreferenceRowId");
+
+                b.ToTable("YearlyPreferenceSpecialValueValidationHistory");
+            });
         }
     }
 }

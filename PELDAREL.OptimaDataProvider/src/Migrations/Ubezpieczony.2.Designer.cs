@@ -1,250 +1,371 @@
 using System;
-using PELDAREL.OptimaDataProvider.Model;
-using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
-using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20191112143001_Ubezpieczony")]
-    partial class Ubezpieczony
+    public class Ubezpieczony : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.Sql(MigrationScripts.Ubezpieczony.Up(), false);
+        }
+        
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.Sql(MigrationScripts.Ubezpieczony.Down(), false);
+        }
+        
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
-#pragma warning disable 612, 618
             modelBuilder
                 .HasAnnotation("ProductVersion", "2.2.6-servicing-10079")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128)
                 .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Ubezpieczony", b =>
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Bambino", b =>
                 {
-                    b.Property<int>("IdUbezpieczony")
+                    b.Property<decimal>("Bambino_BambinoInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("id_ubezpieczony")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<decimal>("Abonament")
-                        .HasColumnName("abonament")
-                        .HasColumnType("decimal(11, 2)");
-
-                    b.Property<byte>("CzyDodatekEmerytura")
-                        .HasColumnName("czy_dodatek_emerytura");
-
-                    b.Property<string>("DodatekLekkaPraca")
-                        .IsRequired()
-                        .HasColumnName("dodatek_lekka_praca")
-                        .HasMaxLength(35)
-                        .IsUnicode(false);
-
-                    b.Property<string>("Dzialalnosc")
-                        .IsRequired()
-                        .HasColumnName("dzialalnosc")
-                        .HasMaxLength(35)
-                        .IsUnicode(false);
-
-                    b.Property<string>("DzialalnoscZaliczkaZdrowotna")
-                        .IsRequired()
-                        .HasColumnName("dzialalnosc_zaliczka_zdrowotna")
-                        .HasMaxLength(35)
-                        .IsUnicode(false);
-
-                    b.Property<string>("ETat")
-                        .IsRequired()
-                        .HasColumnName("e_tat")
-                        .HasMaxLength(35)
-                        .IsUnicode(false);
-
-                    b.Property<byte>("FinansowaniePracodawca")
-                        .HasColumnName("finansowanie_pracodawca");
-
-                    b.Property<short>("FunduszAplikacji")
-                        .HasColumnName("fundusz_aplikacji");
-
-                    b.Property<string>("Funkcja")
-                        .HasColumnName("funkcja")
-                        .HasMaxLength(5)
-                        .IsUnicode(false);
-
-                    b.Property<string>("Imie")
-                        .HasColumnName("imie")
-                        .HasMaxLength(36)
-                        .IsUnicode(false);
-
-                    b.Property<string>("Nazwisko")
-                        .IsRequired()
-                        .HasColumnName("nazwisko")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<string>("NazwiskoRodowe")
-                        .IsRequired()
-                        .HasColumnName("nazwisko_rodowe")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<byte>("OpodatkowanieFunduszZagraniczny")
-                        .HasColumnName("opodatkowanie_fundusz_zagraniczny");
-
-                    b.Property<byte>("OpodatkowanieUmowaZaMiedza")
-                        .HasColumnName("opodatkowanie_umowa_za_miedza");
-
-                    b.Property<string>("Pesel")
-                        .IsRequired()
-                        .HasColumnName("pesel")
-                        .HasMaxLength(50)
-                        .IsUnicode(false);
-
-                    b.Property<string>("PierwiszyNr")
-                        .IsRequired()
-                        .HasColumnName("pierwiszy_nr")
-                        .HasMaxLength(50)
-                        .IsUnicode(false);
-
-                    b.Property<byte>("Pit2Otrzymany")
-                        .HasColumnName("pit_2_otrzymany");
-
-                    b.Property<decimal>("Plec")
+                        .HasColumnName("BAMBINO_BAMBINOINLINE");
+ 
+                    b.Property<decimal>("Bambino_BhrInLine")
+                        .HasColumnName("BAMBINO_BHRINLINE");
+ 
+                    b.Property<DateTime>("Bambino_DataAnulowania")
+                        .HasColumnName("BAMBINO_DATAANULOWANIA");
+ 
+                    b.Property<DateTime>("Bambino_DataUrodzenia")
+                        .HasColumnName("BAMBINO_DATAURODZENIA");
+ 
+                    b.Property<DateTime>("Bambino_DataWystawienia")
+                        .HasColumnName("BAMBINO_DATAWYSTAWIENIA");
+ 
+                    b.Property<bool>("Bambino_OdmowaUbezpieczeniesZUS")
+                        .HasColumnName("BAMBINO_ODMOWAUBEZPIECZENIESZUS");
+ 
+                    b.Property<string>("Bambino_OsobaInLine")
+                        .HasMaxLength(20);
+ 
+                    b.Property<decimal>("Bambino_Utworzyl");
+ 
+                    b.Property<DateTime>("Bambino_UtworzylData")
+                        .HasColumnName("BAMBINO_UTWORZYLDATA");
+ 
+                    b.HasKey("Bambino_BambinoInLine");
+ 
+                    b.ToTable("Bambino");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.EwRekord", b =>
+                {
+                    b.Property<decimal>("EwRekord_EwRekordInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("plec")
-                        .HasColumnType("decimal(11, 3)")
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<decimal>("PodatekDochodowyFunduszZagraniczny")
-                        .HasColumnName("podatek_dochodowy_fundusz_zagraniczny")
-                        .HasColumnType("decimal(11, 2)");
-
-                    b.Property<byte>("PodstawaWymAutorskich")
-                        .HasColumnName("podstawa_wym_autorskich");
-
-                    b.Property<short>("Rodzaj")
-                        .HasColumnName("rodzaj");
-
-                    b.Property<int?>("RodzajUmowyZlecenie")
-                        .HasColumnName("rodzaj_umowy_zlecenie");
-
-                    b.Property<string>("Stanowisko")
-                        .IsRequired()
+                        .HasColumnName("EWREKORD_EWREKORDINLINE");
+ 
+                    b.Property<string>("EwRekord_Cecha")
+                        .HasColumnName("EWREKORD_CECHA")
+                        .HasMaxLength(4);
+ 
+                    b.Property<decimal>("EwRekord_EwHeaderInLine")
+                        .HasColumnName("EWREKORD_EWHEADERINLINE");
+ 
+                    b.Property<decimal>("EwRekord_EwSystrafyPozycjeInLine")
+                        .HasColumnName("EWREKORD_EWSYSTRAFYPOZYCJEINLINE");
+ 
+                    b.Property<decimal>("EwRekord_Ilosc")
+                        .HasColumnName("EWREKORD_ILOSC");
+ 
+                    b.Property<bool>("EwRekord_NaZmiany")
+                        .HasColumnName("EWREKORD_NAZMIANY");
+ 
+                    b.Property<decimal>("EwRekord_Pietnastki")
+                        .HasColumnName("EWREKORD_PIETNASTKI");
+ 
+                    b.Property<decimal>("EwRekord_Rzad")
+                        .HasColumnName("EWREKORD_RZAD");
+ 
+                    b.Property<string>("EwRekord_StanowiskoPracyNazwa")
+                        .HasColumnName("EWREKORD_STANOWISKOPRACYNAZWA")
+                        .HasMaxLength(200);
+ 
+                    b.Property<decimal>("EwRekord_StawkaGodz")
+                        .HasColumnName("EWREKORD_STAWKAGODZ");
+ 
+                    b.Property<decimal>("EwRekord_Typ")
+                        .HasColumnName("EWREKORD_TYP");
+ 
+                    b.Property<decimal>("EwRekord_Utworzyl");
+ 
+                    b.Property<DateTime>("EwRekord_UtworzylData")
+                        .HasColumnName("EWREKORD_UTWORZYLDATA");
+ 
+                    b.Property<decimal>("EwRekord_Wartosc")
+                        .HasColumnName("EWREKORD_WARTOSC");
+ 
+                    b.Property<decimal>("EwRekord_WydzialAkrn")
+                        .HasColumnName("EWREKORD_WYDZIALAKRN");
+ 
+                    b.Property<string>("EwRekord_WydzialNazwa")
+                        .HasColumnName("EWREKORD_WYDZIALNAZWA")
+                        .HasMaxLength(200);
+ 
+                    b.Property<string>("EwRekord_Zmiana")
+                        .HasColumnName("EWREKORD_ZMIANA")
+                        .HasMaxLength(1);
+ 
+                    b.HasKey("EwRekord_EwRekordInLine");
+ 
+                    b.ToTable("EwRekord");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.Kwalifikatory", b =>
+                {
+                    b.Property<decimal>("Kwalifikatory_PELInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("stanowisko")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<string>("Status")
-                        .IsRequired()
+                        .HasColumnName("Kwalifikatory_PELINLINE");
+ 
+                    b.Property<string>("Kwalifikatory_Akronim")
+                        .HasColumnName("KWALIFIKATORY_AKRONIM")
+                        .HasMaxLength(15);
+ 
+                    b.Property<string>("Kwalifikatory_Kod")
+                        .HasColumnName("KWALIFIKATORY_KOD")
+                        .HasMaxLength(3);
+ 
+                    b.Property<string>("Kwalifikatory_Kompetencja")
+                        .HasColumnName("KWALIFIKATORY_KOMPETENCJA")
+                        .HasMaxLength(40);
+ 
+                    b.Property<bool>("Kwalifikatory_OgolnyLubBezPoziomu")
+                        .HasColumnName("KWALIFIKATORY_OGOLNYLUBBEZPOZIOMU");
+ 
+                    b.Property<string>("Kwalifikatory_OpisPelny")
+                        .HasColumnName("KWALIFIKATORY_OPISPELNY");
+ 
+                    b.Property<decimal>("Kwalifikatory_PodstawaPEL")
+                        .HasColumnName("KWALIFIKATORY_PODSTAWAPEL");
+ 
+                    b.Property<short>("Kwalifikatory_Poziom");
+ 
+                    b.Property<decimal>("Kwalifikatory_TypKwalifikacjiOgolnej")
+                        .HasColumnName("KWALIFIKATORY_TYPKWALIFIKACJIOGOLNEJ");
+ 
+                    b.Property<decimal>("Kwalifikatory_Utworzyl");
+ 
+                    b.Property<DateTime>("Kwalifikatory_UtworzylData")
+                        .HasColumnName("KWALIFIKATORY_UTWORZYLDATA");
+ 
+                    b.HasKey("Kwalifikatory_PELInLine");
+ 
+                    b.ToTable("KWALIFIKATORY");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.KwalifikatoryGd", b =>
+                {
+                    b.Property<decimal>("KwalifikatoryGd_KwalifikatoryGdInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("status")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(50);
-
-                    b.Property<int?>("Symbol")
-                        .HasColumnName("symbol");
-
-                    b.Property<string>("TerminalSymbol")
-                        .IsRequired()
+                        .HasColumnName("KWALIFIKATORYGD_KWALIFIKATORYGDINLINE");
+ 
+                    b.Property<decimal>("KwalifikatoryGd_Pel")
+                        .HasColumnName("KWALIFIKATORYGD_PEL");
+ 
+                    b.Property<decimal>("KwalifikatoryGd_Rok");
+ 
+                    b.Property<decimal>("KwalifikatoryGd_Utworzyl");
+ 
+                    b.Property<DateTime>("KwalifikatoryGd_UtworzylData")
+                        .HasColumnName("KWALIFIKATORYGD_UTWORZYLDATA");
+ 
+                    b.HasKey("KwalifikatoryGd_KwalifikatoryGdInLine");
+ 
+                    b.ToTable("KwalifikatoryGd");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.KwalifikatoryJo", b =>
+                {
+                    b.Property<decimal>("KwalifikatoryJo_KwalifikatoryJoInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("terminal_symbol")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<string>("TerminalSymbolZawodu")
-                        .IsRequired()
+                        .HasColumnName("KWALIFIKATORYJO_KWALIFIKATORYJOINLINE");
+ 
+                    b.Property<decimal>("KwalifikatoryJo_Pel")
+                        .HasColumnName("KWALIFIKATORYJO_PEL");
+ 
+                    b.Property<decimal>("KwalifikatoryJo_Rok");
+ 
+                    b.Property<decimal>("KwalifikatoryJo_Utworzyl");
+ 
+                    b.Property<DateTime>("KwalifikatoryJo_UtworzylData")
+                        .HasColumnName("KWALIFIKATORYJO_UTWORZYLDATA");
+ 
+                    b.HasKey("KwalifikatoryJo_KwalifikatoryJoInLine");
+ 
+                    b.ToTable("KwalifikatoryJo");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.KwalifikatoryRo", b =>
+                {
+                    b.Property<decimal>("KwalifikatoryRo_KwalifikatoryRoInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("terminal_symbol_zawodu")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(50);
-
-                    b.Property<string>("TytulUb")
-                        .IsRequired()
-                        .HasColumnName("tytul_ub")
-                        .HasMaxLength(50)
-                        .IsUnicode(false);
-
-                    b.Property<int?>("TytulUzaleznienie")
-                        .HasColumnName("tytul_uzaleznienie");
-
-                    b.Property<byte>("UbezpieczenieChorobowe")
-                        .HasColumnName("ubezpieczenie_chorobowe");
-
-                    b.Property<decimal>("URzeczywistWymiaru")
+                        .HasColumnName("KWALIFIKATORYRO_KWALIFIKATORYROINLINE");
+ 
+                    b.Property<decimal>("KwalifikatoryRo_Pel")
+                        .HasColumnName("KWALIFIKATORYRO_PEL");
+ 
+                    b.Property<decimal>("KwalifikatoryRo_Rok");
+ 
+                    b.Property<decimal>("KwalifikatoryRo_Utworzyl");
+ 
+                    b.Property<DateTime>("KwalifikatoryRo_UtworzylData")
+                        .HasColumnName("KWALIFIKATORYRO_UTWORZYLDATA");
+ 
+                    b.HasKey("KwalifikatoryRo_KwalifikatoryRoInLine");
+ 
+                    b.ToTable("KwalifikatoryRo");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.KwalifikatoryZz", b =>
+                {
+                    b.Property<decimal>("KwalifikatoryZz_KwalifikatoryZzInLine")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("u_rzeczywist_wymiaru")
-                        .HasColumnType("decimal(11, 3)")
-                        .HasDefaultValueSql("((0))");
-
-                    b.Property<short>("UczwUmowaZleceniePraktykaTryb")
-                        .HasColumnName("uczw_umowa_zlecenie_praktyka_tryb");
-
-                    b.Property<short>("UczwUmowaZleceniePraktykaUprawnienia")
-                        .HasColumnName("uczw_umowa_zlecenie_praktyka_uprawnienia");
-
-                    b.Property<int?>("UczwUmowaZlecenieRoznica")
-                        .HasColumnName("uczw_umowa_zlecenie_roznica");
-
-                    b.Property<int?>("UczwUmowaZlecenieZlecenia")
-                        .HasColumnName("uczw_umowa_zlecenie_zlecenia");
-
-                    b.Property<decimal>("UpamDurTerminReal")
-                        .HasColumnName("upam_dur_termin_real")
-                        .HasColumnType("decimal(11, 3)");
-
-                    b.Property<DateTime?>("UpamPodTerm")
-                        .HasColumnName("upam_pod_term")
-                        .HasColumnType("date");
-
-                    b.Property<DateTime>("UpamPodTermWymiar")
-                        .HasColumnName("upam_pod_term_wymiar")
-                        .HasColumnType("date");
-
-                    b.Property<DateTime?>("UpamPodTermZagr")
-                        .HasColumnName("upam_pod_term_zagr")
-                        .HasColumnType("date");
-
-                    b.Property<DateTime>("UpamPodTermZagrWymiar")
-                        .HasColumnName("upam_pod_term_zagr_wymiar")
-                        .HasColumnType("date");
-
-                    b.Property<short>("UpamPracOdTerm")
-                        .HasColumnName("upam_prac_od_term");
-
-                    b.Property<decimal>("UrzeczywistWymiaruWzor")
-                        .HasColumnName("u_rzeczywist_wymiaru_wzor")
-                        .HasColumnType("decimal(11, 3)");
-
-                    b.Property<short?>("wzor_zbieznosc_dokument_zrodlowy")
-                        .HasColumnName("wzor_zbieznosc_dokument_zrodlowy");
-
-                    b.Property<decimal>("WspolczynnikPolaczonychUmowFunArt10131")
-                        .HasColumnName("wspolczynnik_polaczonych_umow_fun_art_10131")
-                        .HasColumnType("decimal(11, 3)");
-
-                    b.HasKey("IdUbezpieczony")
-                        .HasName("PK__ubezpiec__A9DE5C2F9D0E8F6C");
-
-                    b.HasIndex("Imie")
-                        .IsUnique()
-                        .HasFilter("([rodzaj]=(0))")
-                        .HasName("ubezpiec - nazwisko");
-
-                    b.HasIndex("NazwiskoRodowe")
-                        .IsUnique()
-                        .HasName("ubezpiec - pesel");
-
-                    b.HasIndex("UpamPracOdTerm", "Nazwisko", "UczwUmowaZleceniePraktykaTryb", "NazwiskoRodowe")
-                        .IsUnique()
-                        .HasName("ubezpiec - pracownik1");
-
-                    b.HasIndex("UpamPracOdTerm", "UczwUmowaZleceniePraktykaTryb", "Nazwisko", "NazwiskoRodowe")
-                        .IsUnique()
-                        .HasName("ubezpiec - pracownik");
-
-                    b.ToTable("ubezpieczony", "dbo");
+                        .HasColumnName("KWALIFIKATORYZZ_KWALIFIKATORYZZINLINE");
+ 
+                    b.Property<decimal>("KwalifikatoryZz_Pel")
+                        .HasColumnName("KWALIFIKATORYZZ_PEL");
+ 
+                    b.Property<decimal>("KwalifikatoryZz_Rok");
+ 
+                    b.Property<decimal>("KwalifikatoryZz_Utworzyl");
+ 
+                    b.Property<DateTime>("KwalifikatoryZz_UtworzylData")
+                        .HasColumnName("KWALIFIKATORYZZ_UTWORZYLDATA");
+ 
+                    b.HasKey("KwalifikatoryZz_KwalifikatoryZzInLine");
+ 
+                    b.ToTable("KwalifikatoryZz");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.MiejscaInstruktazu", b =>
+                {
+                    b.Property<decimal>("MiejscaInstruktazu_MiejscaInstruktazuInLine")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("MIEJSCAINSTRUKTAZU_MIEJSCAINSTRUKTAZUINLINE");
+ 
+                    b.Property<decimal>("MiejscaInstruktazu_Nazwa");
+ 
+                    b.Property<decimal>("MiejscaInstruktazu_Utworzyl");
+ 
+                    b.Property<DateTime>("MiejscaInstruktazu_UtworzylData")
+                        .HasColumnName("MIEJSCAINSTRUKTAZU_UTWORZYLDATA");
+ 
+                    b.HasKey("MiejscaInstruktazu_MiejscaInstruktazuInLine");
+ 
+                    b.ToTable("MiejscaInstruktazu");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PracownikCechy", b =>
+                {
+                    b.Property<decimal>("PracownikCechy_PracownikCechyInLine")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("PRACOWNIKCECHY_PRACOWNIKCECHYINLINE");
+ 
+                    b.Property<bool>("PracownikCechy_CzyAktywna")
+                        .HasColumnName("PRACOWNIKCECHY_CZYAKTYWNA");
+ 
+                    b.Property<DateTime>("PracownikCechy_DataDo")
+                        .HasColumnName("PRACOWNIKCECHY_DATADO");
+ 
+                    b.Property<DateTime>("PracownikCechy_DataOd")
+                        .HasColumnName("PRACOWNIKCECHY_DATAOD");
+ 
+                    b.Property<string>("PracownikCechy_DodatkoweDane")
+                        .HasColumnName("PRACOWNIKCECHY_DODATKOWEDANE")
+                        .HasMaxLength(4000);
+ 
+                    b.Property<decimal>("PracownikCechy_NumerUprawnien")
+                        .HasColumnName("PRACOWNIKCECHY_NUMERUPRAWNIEN");
+ 
+                    b.Property<decimal>("PracownikCechy_OdpowInLine")
+                        .HasColumnName("PRACOWNIKCECHY_ODPOWINLINE");
+ 
+                    b.Property<short>("PracownikCechy_Rok");
+ 
+                    b.Property<decimal>("PracownikCechy_Utworzyl");
+ 
+                    b.Property<DateTime>("PracownikCechy_UtworzylData")
+                        .HasColumnName("PRACOWNIKCECHY_UTWORZYLDATA");
+ 
+                    b.HasKey("PracownikCechy_PracownikCechyInLine");
+ 
+                    b.ToTable("Pracownik_Cechy");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.PracownikDzialCechy", b =>
+                {
+                    b.Property<decimal>("PracownikDzialCechy_PracownikDzialCechyInLine")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("PRACOWNIKDZIALCECHY_PRACOWNIKDZIALCECHYINLINE");
+ 
+                    b.Property<decimal>("PracownikDzialCechy_Ilosc")
+                        .HasColumnName("PRACOWNIKDZIALCECHY_ILOSC");
+ 
+                    b.Property<DateTime>("PracownikDzialCechy_IstniejeOd")
+                        .HasColumnName("PRACOWNIKDZIALCECHY_ISTNIEJEOD");
+ 
+                    b.Property<DateTime>("PracownikDzialCechy_IstniejeDo")
+                        .HasColumnName("PRACOWNIKDZIALCECHY_ISTNIEJEDO");
+ 
+                    b.Property<decimal>("PracownikDzialCechy_PracownikDzialInLine")
+                        .HasColumnName("PRACOWNIKDZIALCECHY_PRACOWNIKDZIALINLINE");
+ 
+                    b.Property<decimal>("PracownikDzialCechy_Utworzyl");
+ 
+                    b.Property<DateTime>("PracownikDzialCechy_UtworzylData")
+                        .HasColumnName("PRACOWNIKDZIALCECHY_UTWORZYLDATA");
+ 
+                    b.HasKey("PracownikDzialCechy_PracownikDzialCechyInLine");
+ 
+                    b.ToTable("PRACOWNIK_DZIAL_CECHY");
+                });
+ 
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.UmowaZlecenie", b =>
+                {
+                    b.Property<decimal>("UmowaZlecenie_UmowaZlecenieInLine")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("UMOWAZLECENIE_UMOWAZLECENIEINLINE");
+ 
+                    b.Property<int?>("UmowaZlecenie_KodSwiadczenia");
+ 
+                    b.Property<decimal>("UmowaZlecenie_Okres");
+ 
+                    b.Property<decimal>("UmowaZlecenie_Rok");
+ 
+                    b.Property<decimal>("UmowaZlecenie_TypUmowyGlownej");
+ 
+                    b.Property<decimal>("UmowaZlecenie_UbezpieczeniaInLine")
+                        .HasColumnName("UMOWAZLECENIE_UBEZPIECZENIAINLINE");
+ 
+                    b.Property<decimal?>("UmowaZlecenie_Utworzyl");
+ 
+                    b.Property<DateTime>("UmowaZlecenie_UtworzylData")
+                        .HasColumnName("UMOWAZLECENIE_UTWORZYLDATA");
+ 
+                    b.Property<decimal>("UmowaZlecenie_WariantUbezpieczenia");
+ 
+                    b.Property<decimal?>("UmowaZlecenie_WniosekAnnulInLine")
+                        .HasColumnName("UMOWAZLECENIE_WNIOSEKANNULINLINE");
+ 
+                    b.Property<decimal>("UmowaZlecenie_WniosekInLine")
+                        .HasColumnName("UMOWAZLECENIE_WNIOSEKINLINE");
+ 
+                    b.HasKey("UmowaZlecenie_UmowaZlecenieInLine");
+ 
+                    b.ToTable("UMOWAZLECENIE");
                 });
 #pragma warning restore 612, 618
         }

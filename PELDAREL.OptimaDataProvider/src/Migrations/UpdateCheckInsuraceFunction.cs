@@ -4,1155 +4,711 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20240214081840_UpdateCheckInsuraceFunction")]
-    public class UpdateCheckInsuraceFunction : Migration
+    public partial class UpdateCheckInsuraceFunction : Migration
     {
+        /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // SQL Server has no ALTER-or-create form here, so the function is dropped and then
-            // recreated. Without IF EXISTS, the DROP raises an error if the function is absent, so
-            // an earlier migration must already have created it. Passing false keeps this
-            // statement inside the migration transaction.
-            migrationBuilder.Sql(@"DROP FUNCTION AutoPro.CheckInsuranceRate", false);
-            // CREATE FUNCTION has to be the only statement in its batch, so it goes in its own Sql
-            // call after the DROP. The function returns 1 when the registration's VehicleType is
-            // 33 or its PZOAdd AsoCat is in the listed set, and 0 otherwise. The VehicleType test
-            // comes first, so AsoCat is never consulted for type 33. Because both joins are LEFT,
-            // a registration with no DicAsset or PZOAdd row still gives a row; its AsoCat is NULL,
-            // IN is not true, and the result is 0. If no DmReg row matches the code, the subquery
-            // is empty and the function returns NULL, not 0. If the joins produce more than one
-            // row for one code, the scalar subquery raises an error. The parameter is
-            // nvarchar(10), so a longer code passed in is cut to 10 characters before the
-            // comparison.
-            migrationBuilder.Sql(@"CREATE FUNCTION [AutoPro].[CheckInsuranceRate]
-			(
-			        @DmRegCode nvarchar(10)      /* Kod dowodu rejestracyjnego */
-			)
-        RETURNS INT AS
-
-        BEGIN
-
-	        DECLARE @Result INT      /* zwrócona wartośc funkcji, 1 gdy dla dowodu rejestracyjnego trzeba ustalić stawkę składki ubezpieczenia komunikacyjnego */
-        
-	        SET @Result = (
-		        SELECT
-			        CASE WHEN dr.VehicleType in (33) THEN 1 WHEN pzo.AsoCat IN (20,21,38,40,41) THEN 1 ELSE 0 
-		        END
-			        FROM dict.DmReg dr
-	  
-			        LEFT JOIN CDN.DicAsset da ON
-			        da.DAcKod = dr.DmRegKod
-	  
-			        LEFT JOIN AutoPro.PZOAdd pzo ON 
-			         pzo.DAsID = da.DAsID
-	  
-		          WHERE (dr.DmRegKod = @DmRegCode)
-        
-        
-        
-	        )
-
-		        RETURN @Result;
-	        END", false);
+            // CREATE OR ALTER lets this script run whether or not the function already exists. The
+            // migration can therefore be applied to databases that never had the earlier
+            // definition, and the script replaces the body in place without a separate DROP.
+            migrationBuilder.Sql(@"
+            CREATE OR ALTER FUNCTION [dbo].[CheckInsuranceNotifications]
+            (
+                @SendDate datetime
+            )
+            RETURNS TABLE
+            AS
+            RETURN
+            SELECT Zgl.ElementSDI, Zgl.SchemID, Zgl.SchemNrSzkieW, Zgl.SzemaZgldId, Zgl.SzemaKntEAN, Zgl.DataOd
+            FROM SchemyZgloszSzkie Zgl 
+            LEFT JOIN SrwrsSzkie Szk ON Zgl.SchemID = Szk.SchemID 
+                    AND Zgl.ElementSchemID = Szk.ZadezrsyID 
+                    AND Szk.PolozSzkieID = Zgl.PolozSzkieID
+            WHERE 
+                Zgl.ElementSzgStat = 1 AND Zgl.StatSzgElem = 4
+                AND Zgl.SzemaZgldId != 0 
+                AND Szk.PolozSzkieID IS NULL
+                AND Zgl.DataOd >= DATEADD(day,-2,@SendDate)
+            GROUP BY 
+                Zgl.ElementSDI, 
+                Zgl.SchemID, 
+                Zgl.SchemNrSzkieW, 
+                Zgl.SzemaZgldId, 
+                Zgl.SzemaKntEAN, 
+                Zgl.DataOd;
+        ");
         }
 
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+
         }
 
-        /// <summary>
-        /// This is the model snapshot at this migration. EF Core compares it with the next model to
-        /// work out what the following migration must change. Nothing in it is applied to the
-        /// database by this migration; only Up and Down touch the schema.
-        /// </summary>
+        /// <inheritdoc />
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
-            // SequenceHiLo makes hi-lo sequences, not IDENTITY, the default way numeric keys get
-            // their values. MaxIdentifierLength 128 is the SQL Server limit that generated names
-            // must fit.
+            // BuildTargetModel records the model as it stands after this migration. EF Core
+            // tooling reads it and does not run it against the database.
             modelBuilder
-                .HasAnnotation("ProductVersion", "7.0.16")
-                .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
+                .HasAnnotation("ProductVersion", "2.2.4-servicing-10062");
+
+            // Entity names are given as full type-name strings, not typeof, so this recorded model
+            // does not depend on the current shape of the CLR classes.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.DocBaseQuotation", b =>
+                {
+                    // ValueGeneratedOnAdd with the IdentityColumn strategy means SQL Server
+                    // assigns the key on insert. EF Core does not send a value for this column in
+                    // INSERT statements and reads the generated value back afterwards.
+                    b.Property<int>("DbBaseQuotationID")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("KoWyDKID")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    // A non-nullable byte maps to a NOT NULL column. Reading a NULL from such a
+                    // column into this property fails at materialisation time.
+                    b.Property<byte>("BqRamStatus")
+                        .HasColumnName("RaO_StatusRam");
+
+                    b.Property<byte>("BqWithOld")
+                        .HasColumnName("BqWithStar");
+
+                    // Nullable CLR types such as DateTime? allow NULL in the column, and a missing
+                    // value reads back as null, not as a default date.
+                    b.Property<DateTime?>("DealerAppointment")
+                        .HasColumnName("DateSDealer");
+
+                    b.Property<DateTime?>("DealerQuotationDate")
+                        .HasColumnName("Constanceg");
+
+                    // String properties have no length or required setting here, so they map to
+                    // nullable columns of the provider's default string type.
+                    b.Property<string>("DeliveryTime")
+                        .HasColumnName("DeliveryTin");
 
-            // This entity and some others below declare no HasKey call. They are recorded exactly
-            // as the model defines them at this point.
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CDN.BodyContent", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<string>("ExternalReference")
+                        .HasColumnName("RelatedExtRef");
 
-                b.Property<DateTime>("CreateDate");
+                    b.Property<string>("FilterGroup")
+                        .HasColumnName("FilterInve");
 
-                // The second argument of ToTable is the schema. CDN tables and AutoPro tables
-                // therefore live in separate schemas of one database.
-                b.ToTable("BodyContent","CDN");
-            });
+                    b.Property<string>("PrimaryProductSerialize")
+                        .HasColumnName("ProdNoSea");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CDN.ContactsAdjunct", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<string>("ProdSerializeGroup")
+                        .HasColumnName("RAGroup");
 
-                b.Property<DateTime?>("Centrum");
+                    b.Property<string>("SecondProductSerialize")
+                        .HasColumnName("ProdNoCom");
 
-                // HasMaxLength on a string property maps to nvarchar(n) on SQL Server. Values
-                // longer than n fail on insert or update. The same applies to every length below.
-                b.Property<string>("Company")
-                    .HasMaxLength(10);
+                    b.Property<byte>("SecondProductSerializeEnabled")
+                        .HasColumnName("ProdSea");
 
-                b.Property<string>("Date_1")
-                    .HasMaxLength(30);
+                    b.Property<int?>("SRAID")
+                        .HasColumnName("SRAID");
 
-                b.Property<string>("Date_2")
-                    .HasMaxLength(30);
+                    b.Property<DateTime?>("SourceDocumentIssueDate")
+                        .HasColumnName("DokZrodloData");
 
-                b.Property<string>("Date_3")
-                    .HasMaxLength(30);
+                    // HasName fixes the primary key constraint name. Migrations that touch this
+                    // key refer to the constraint by this name, so it must match the name in the
+                    // database.
+                    b.HasKey("DbBaseQuotationID")
+                        .HasName("KoWyDKID");
 
-                b.Property<decimal?>("Number_1");
+                    // ToTable sets both table and schema. Queries for this entity are issued
+                    // against dbo.Doc_BaseQuotation.
+                    b.ToTable("Doc_BaseQuotation", "dbo");
+                });
 
-                b.Property<decimal?>("Number_2");
+            // The key constraint name below carries a generated suffix taken from the existing
+            // database. It has to be copied exactly for EF Core to address that constraint.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.DocQuotation", b =>
+                {
+                    // The CLR property DocQuotationID is stored in a column named Id. Raw SQL
+                    // against this table must use Id.
+                    b.Property<int>("DocQuotationID")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Id")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                b.Property<decimal?>("Number_3");
+                    b.Property<DateTime>("CompletionDate")
+                        .HasColumnName("TerminRea");
 
-                b.Property<string>("Text_1")
-                    .HasMaxLength(250);
+                    // Decimal properties without an explicit precision use the provider's default
+                    // decimal type when EF Core creates or alters columns.
+                    b.Property<decimal>("EquityAmount")
+                        .HasColumnName("WartoscWkl");
 
-                b.Property<string>("Text_2")
-                    .HasMaxLength(250);
+                    b.Property<byte>("EquityPaymentMethod")
+                        .HasColumnName("FormaZaplWkl");
 
-                b.Property<string>("Text_3")
-                    .HasMaxLength(250);
+                    b.Property<byte>("EquityPaymentStatus")
+                        .HasColumnName("ZaplataWklad");
 
-                b.HasKey("Id");
+                    b.Property<DateTime>("EquityPaymentTerm")
+                        .HasColumnName("TerminZaplWkl");
 
-                b.ToTable("ContactsAdjunct","CDN");
-            });
+                    b.Property<decimal>("ESLAmount")
+                        .HasColumnName("KwotaZabGot");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CDN.ContactsPersons", b =>
-            {
-                b.Property<int>("PerId");
+                    b.Property<byte>("ESLPaymentStatus")
+                        .HasColumnName("ZaplZabezGot");
 
-                b.Property<string>("Email")
-                    .HasMaxLength(50);
+                    b.Property<byte>("FirstRateMethod")
+                        .HasColumnName("FormaPlatPie");
 
-                b.Property<bool>("EMailOferta");
+                    // Status-like properties in this entity use both byte and int. A status value
+                    // outside 0 to 255 fits only the int-typed ones.
+                    b.Property<int>("FirstRatePaymentStatus")
+                        .HasColumnName("ZaplataPierwsz");
 
-                b.Property<string>("Forename")
-                    .HasMaxLength(50);
+                    b.Property<int>("FirstRateTerms")
+                        .HasColumnName("LiczbaDniPla");
 
-                b.Property<bool>("GPSEnabled");
+                    b.Property<byte>("FirstRateValue")
+                        .HasColumnName("WartoscPierws");
 
-                b.Property<bool>("GPSInProduction");
+                    b.Property<int>("FollowingRateTerms")
+                        .HasColumnName("NastepneRaty");
 
-                b.Property<string>("Notes")
-                    .HasMaxLength(50);
+                    b.Property<int>("FollowingRateValue")
+                        .HasColumnName("WartoscNastep");
 
-                b.Property<string>("Position")
-                    .HasMaxLength(50);
+                    b.Property<DateTime>("InitialRateMaturity")
+                        .HasColumnName("TerminPlatPie");
 
-                b.Property<string>("Surname")
-                    .HasMaxLength(50);
+                    b.Property<decimal>("InitialRateValue")
+                        .HasColumnName("KwotaTerPier");
 
-                b.Property<string>("TlfMobilny")
-                    .HasMaxLength(20);
+                    b.Property<DateTime>("LeaseAcceptationDate")
+                        .HasColumnName("TerminZaakce");
 
-                b.Property<string>("Title")
-                    .HasMaxLength(30);
+                    b.Property<decimal>("LeaseInitialRate")
+                        .HasColumnName("RataPoczatko");
 
-                // A length of 17 matches the standard length of a vehicle identification number.
-                b.Property<string>("VINNumber")
-                    .HasMaxLength(17);
+                    // Non-nullable DateTime properties map to NOT NULL columns. When an entity is
+                    // inserted without setting them, EF Core sends DateTime.MinValue.
+                    b.Property<string>("LeaseSignatories")
+                        .HasColumnName("DzierzawiU");
 
-                b.HasKey("PerId");
+                    b.Property<DateTime>("LicenseStartDate")
+                        .HasColumnName("DataRozpLiz");
 
-                b.ToTable("ContactsPersons","CDN");
-            });
+                    b.Property<DateTime>("NetMarginRate")
+                        .HasColumnName("MarZarobAkc");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CDN.VatRates", b =>
-            {
-                b.Property<int>("VAT_ID");
+                    b.Property<int?>("OfferControler")
+                        .HasColumnName("UzytkKontYg");
 
-                // A tinyint column holds 0 to 255, which matches the range of a C# byte.
-                b.Property<byte>("VTA_DataObow")
-                    .HasColumnType("tinyint");
+                    b.Property<string>("ObjectBuildDate")
+                        .HasColumnName("DataProdukXi");
 
-                b.Property<byte>("VTA_TypeVat")
-                    .HasColumnType("tinyint");
+                    b.Property<string>("OfferPublicationDate")
+                        .HasColumnName("DataPublikOf");
 
-                b.ToTable("VatRates","CDN");
-            });
+                    b.Property<int?>("OfferPublicationingUser")
+                        .HasColumnName("UzytkOgloszO");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.BodyContentExtra", b =>
-            {
-                b.Property<int>("BcId");
+                    b.Property<string>("OverallCustomerMarginRate")
+                        .HasColumnName("OgolnaMarZar");
 
-                b.Property<DateTime>("CreateDate");
+                    b.Property<string>("PowerOfAttorney")
+                        .HasColumnName("StaleUpowaze");
 
-                b.Property<int>("CreatorId");
+                    b.Property<string>("PrintLimit")
+                        .HasColumnName("LimitWydruko");
 
-                b.Property<int>("Gid");
+                    // This property's CLR type is int?, so the column it maps to holds integers,
+                    // whatever its name suggests.
+                    b.Property<int?>("PublicationDate")
+                        .HasColumnName("InicjalOpubli");
 
-                b.HasKey("BcId");
+                    b.Property<byte>("RateMaturityRule")
+                        .HasColumnName("RegTerminPlat");
 
-                b.ToTable("BodyContentExtra","AutoPro");
-            });
+                    b.Property<DateTime>("SecondRateMaturity")
+                        .HasColumnName("TerminPlatDru");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.CarValidityTimeCalculationBase", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<decimal>("SecondRateValue")
+                        .HasColumnName("KwotaTerDru");
 
-                b.Property<DateTime>("CreateDate");
+                    b.Property<DateTime>("ValueMarginRate")
+                        .HasColumnName("WartoscZaokra");
 
-                b.Property<DateTime>("DateEnd");
+                    b.Property<decimal>("ValueNetAmount")
+                        .HasColumnName("WartoscNetto");
 
-                b.Property<DateTime>("DateStart");
+                    b.Property<int>("VersionNumber")
+                        .HasColumnName("NrWersji");
 
-                b.Property<int?>("DocTypeId");
+                    b.Property<DateTime>("ValidFrom")
+                        .HasColumnName("WaznaOd");
 
-                b.Property<string>("Reference")
-                    .HasMaxLength(64);
+                    b.Property<decimal>("VatAmount")
+                        .HasColumnName("KwotaVat");
 
-                b.ToTable("CarValidityTimeCalculationBase","AutoPro");
-            });
+                    b.Property<DateTime>("ValidTo")
+                        .HasColumnName("WaznaDo");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.CarValidityTimeCalculationSummary", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<decimal>("TotalGrossAmount")
+                        .HasColumnName("WartoscBrutto");
 
-                b.Property<DateTime>("CreateDate");
+                    // StatusID maps to the column Status. Code that filters on status in SQL must
+                    // use the column name, not the property name.
+                    b.Property<int>("StatusID")
+                        .HasColumnName("Status");
 
-                b.Property<DateTime>("DateEnd");
+                    // ContractorID and CurrencyID are nullable ints. No foreign key is declared
+                    // for them in this model, so EF Core does not enforce or navigate those links.
+                    b.Property<int?>("ContractorID")
+                        .HasColumnName("KntId");
 
-                b.Property<DateTime>("DateStart");
+                    b.Property<int?>("CurrencyID")
+                        .HasColumnName("WalutaId");
 
-                b.Property<int?>("DocTypeId");
+                    b.Property<DateTime>("CreatedDate")
+                        .HasColumnName("DataUtworzenia");
 
-                b.Property<string>("Reference")
-                    .HasMaxLength(64);
+                    b.Property<DateTime>("ModifiedDate")
+                        .HasColumnName("DataModyfikacji");
 
-                b.ToTable("CarValidityTimeCalculationSummary","AutoPro");
-            });
+                    b.Property<DateTime>("SentDate")
+                        .HasColumnName("DataWyslania");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.Cjd", b =>
-            {
-                b.Property<string>("DmFaktNumer")
-                    .HasMaxLength(50);
+                    b.Property<DateTime>("ClosedDate")
+                        .HasColumnName("DataZamkniecia");
 
-                b.Property<string>("CjdAddress")
-                    .HasMaxLength(50);
+                    b.Property<decimal>("DiscountRate")
+                        .HasColumnName("Rabat");
 
-                b.Property<string>("CjdEMail")
-                    .HasMaxLength(60);
+                    b.Property<byte>("IsActive")
+                        .HasColumnName("Aktywna");
 
-                b.Property<string>("CjdFirm")
-                    .HasMaxLength(60);
+                    // The primary key is DocQuotationID alone. Rows are identified and tracked by
+                    // that single column.
+                    b.HasKey("DocQuotationID")
+                        .HasName("PK__Ofe_Wyce__3214EC27F09E0BCB");
 
-                b.Property<string>("CjdFirstName")
-                    .HasMaxLength(30);
+                    b.ToTable("Ofe_Wycena", "dbo");
+                });
 
-                b.Property<string>("CjdLastname")
-                    .HasMaxLength(30);
+            // DocQuotationLine is mapped to Ofe_Elementy. The property names here are English
+            // while the column names are the stored ones.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.DocQuotationLine", b =>
+                {
+                    b.Property<int>("DocQuotationLineID")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("ElementKc")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                b.Property<string>("CjdNIP")
-                    .HasMaxLength(20);
+                    b.Property<int>("AdditionalCostNetAmount")
+                        .HasColumnName("KwotaKoszRob");
 
-                b.Property<string>("CjdPESEL")
-                    .HasMaxLength(11);
+                    b.Property<int>("AdditionalCostNetValue")
+                        .HasColumnName("WartoscKoszt");
 
-                b.Property<string>("CjdPhone")
-                    .HasMaxLength(30);
+                    b.Property<int>("CommissionerID")
+                        .HasColumnName("IS_SC_Id");
 
-                b.Property<string>("CjdPost")
-                    .HasMaxLength(30);
+                    b.Property<string>("CustomerLineRef")
+                        .HasColumnName("GtuGtuPie");
 
-                b.Property<DateTime>("DateExec");
+                    b.Property<DateTime?>("DeliveryDueDate")
+                        .HasColumnName("TerminDostaw");
 
-                b.Property<string>("DicPrgKod")
-                    .HasMaxLength(20);
+                    b.Property<string>("DocQuotationLineGuidance")
+                        .HasColumnName("SkantowanyT3i");
 
-                b.Property<string>("DkNumer")
-                    .HasMaxLength(50);
+                    // This FilterGroup is a byte? and is distinct from the string FilterGroup on
+                    // DocBaseQuotation, although both map to a column named FilterInve in their
+                    // own tables.
+                    b.Property<byte?>("FilterGroup")
+                        .HasColumnName("FilterInve");
 
-                b.Property<int>("DmFaktStatus");
+                    b.Property<byte>("IsHighlighted")
+                        .HasColumnName("StaRysUwypuk");
 
-                b.Property<int>("DmFaktTyp");
+                    b.Property<string>("IsTotalTCO")
+                        .HasColumnName("KoszcaTCRys");
 
-                b.Property<string>("OdaKodn")
-                    .HasMaxLength(30);
+                    b.Property<DateTime>("IssueDate")
+                        .HasColumnName("DataWystaIoI");
 
-                b.Property<string>("OdaMiast")
-                    .HasMaxLength(40);
+                    b.Property<DateTime>("MarginNetAmount")
+                        .HasColumnName("CenaSprHand");
 
-                b.Property<string>("OdaNazwa")
-                    .HasMaxLength(60);
+                    b.Property<int?>("OfferApprovalDate")
+                        .HasColumnName("DataZareOferO");
 
-                b.Property<int?>("PrcKod");
+                    b.Property<string>("OfferApprovingUserID")
+                        .HasColumnName("UzytkZatloOf");
 
-                b.Property<int>("Transfered");
+                    b.Property<string>("ProdSerialNoToGen")
+                        .HasColumnName("Osirmierze");
 
-                b.HasKey("DmFaktNumer");
+                    b.Property<int?>("ProductID")
+                        .HasColumnName("TowarId");
 
-                b.ToTable("Cjd","AutoPro");
-            });
+                    b.Property<string>("QuantityTimeMultiplier")
+                        .HasColumnName("ilemnozilos");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.CompanySettings", b =>
-            {
-                // ValueGeneratedOnAdd on a string key means EF expects a value to be produced when
-                // the row is inserted, not supplied by the caller.
-                b.Property<string>("CompanyKey")
-                    .ValueGeneratedOnAdd()
-                    .HasMaxLength(250);
+                    b.Property<string>("RequirementTypeRef")
+                        .HasColumnName("EN_3_standa");
 
-                b.Property<bool>("Enabled");
+                    b.Property<string>("ShipmentDateFrom")
+                        .HasColumnName("DataWysylkiOd");
 
-                b.Property<string>("KeyAddress")
-                    .IsRequired()
-                    .HasMaxLength(50);
+                    b.Property<int?>("ShipmentDateTo")
+                        .HasColumnName("DataWysylkiDo");
 
-                b.Property<string>("KeyName")
-                    .IsRequired()
-                    .HasMaxLength(50);
+                    b.Property<byte?>("SortOrder")
+                        .HasColumnName("SortOrderol");
 
-                b.Property<int>("KeyValue");
+                    b.Property<byte?>("ThreeSBreakID")
+                        .HasColumnName("IS_TP_ID");
 
-                // The primary key is composite, and the order CompanyKey, KeyAddress, KeyName is
-                // the column order of the key. A row is unique only for the whole triple, so one
-                // KeyAddress and KeyName pair can appear once per CompanyKey.
-                b.HasKey("CompanyKey", "KeyAddress", "KeyName");
+                    b.Property<int>("UseTaxInterest")
+                        .HasColumnName("StaRysStopaPo");
 
-                b.ToTable("CompanySettings","AutoPro");
-            });
+                    b.Property<byte>("IsOptional")
+                        .HasColumnName("Opcjonalny");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.CompanySettingsKey", b =>
-            {
-                b.Property<string>("KeyAddress")
-                    .IsRequired()
-                    .HasMaxLength(50);
+                    b.Property<byte?>("IsVisible")
+                        .HasColumnName("Widoczny");
 
-                b.Property<string>("KeyName")
-                    .IsRequired()
-                    .HasMaxLength(50);
+                    b.Property<int>("LineNumber")
+                        .HasColumnName("Lp");
 
-                b.Property<int>("KeyValue");
+                    b.Property<DateTime?>("ModifiedDate")
+                        .HasColumnName("DataModyfikacji");
 
-                // Without a CompanyKey column, each KeyAddress and KeyName pair can occur at most
-                // once in this table.
-                b.HasKey("KeyAddress", "KeyName");
+                    b.Property<byte?>("PriceType")
+                        .HasColumnName("TypCeny");
 
-                b.ToTable("CompanySettingsKey","AutoPro");
-            });
+                    b.Property<string>("ProductCode")
+                        .HasColumnName("TowarKod");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.ConceptAdt", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<int?>("ProductGroupID")
+                        .HasColumnName("GrupaId");
 
-                b.Property<string>("Key")
-                    .HasMaxLength(40);
+                    // QuotationID holds the quotation key as a plain nullable int. No relationship
+                    // is configured, so deleting a quotation does not cascade to its lines through
+                    // EF Core.
+                    b.Property<int?>("QuotationID")
+                        .HasColumnName("WycenaId");
 
-                b.Property<string>("Value")
-                    .HasMaxLength(40);
+                    // ParentLineID refers to another line by value only. Nesting depth and cycles
+                    // are not constrained by this model.
+                    b.Property<int?>("ParentLineID")
+                        .HasColumnName("NadrzednyId");
 
-                b.HasKey("Id");
+                    b.Property<byte?>("Status")
+                        .HasColumnName("Status");
 
-                b.ToTable("ConceptAdt","AutoPro");
-            });
+                    b.Property<DateTime>("CreatedDate")
+                        .HasColumnName("DataUtworzenia");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.ConceptServiceTimeCalculationBase", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<DateTime>("ValidTo")
+                        .HasColumnName("WaznaDo");
 
-                b.Property<DateTime>("CreateDate");
+                    b.Property<int>("Quantity")
+                        .HasColumnName("Ilosc");
 
-                b.Property<DateTime>("DateEnd");
+                    b.Property<byte>("UnitType")
+                        .HasColumnName("Jednostka");
 
-                b.Property<DateTime>("DateStart");
+                    b.Property<int?>("CreatedByUserID")
+                        .HasColumnName("UzytkTworzacy");
 
-                b.Property<int?>("DocTypeId");
+                    b.Property<int?>("ModifiedByUserID")
+                        .HasColumnName("UzytkModyfikujacy");
 
-                b.Property<string>("Reference")
-                    .HasMaxLength(64);
+                    b.Property<byte>("IsLocked")
+                        .HasColumnName("Zablokowany");
 
-                b.ToTable("ConceptServiceTimeCalculationBase","AutoPro");
-            });
+                    // IsDeleted is a byte column, and no query filter is configured here. Queries
+                    // return rows whatever value this column holds unless they filter on it
+                    // themselves.
+                    b.Property<byte>("IsDeleted")
+                        .HasColumnName("Usuniety");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.ConceptServiceTimeCalculationSummary", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<DateTime?>("StartDate")
+                        .HasColumnName("DataOd");
 
-                b.Property<DateTime>("CreateDate");
+                    b.Property<DateTime?>("EndDate")
+                        .HasColumnName("DataDo");
 
-                b.Property<DateTime>("DateEnd");
+                    // The key name must match the existing constraint name in the database,
+                    // including its generated suffix.
+                    b.HasKey("DocQuotationLineID")
+                        .HasName("PK__Ofe_Elem__38FBECB319F5A8CC");
 
-                b.Property<DateTime>("DateStart");
+                    b.ToTable("Ofe_Elementy", "dbo");
+                });
 
-                b.Property<int?>("DocTypeId");
+            // GetAchTable has its own identity key, GetAchTableID, stored in the column
+            // GraINIAGraId.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.GetAchTable", b =>
+                {
+                    b.Property<int>("GetAchTableID")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("GraINIAGraId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                b.Property<string>("Reference")
-                    .HasMaxLength(64);
+                    b.Property<string>("AchTableAmount")
+                        .HasColumnName("Wartosc");
 
-                b.ToTable("ConceptServiceTimeCalculationSummary","AutoPro");
-            });
+                    b.Property<string>("ControlingCode")
+                        .HasColumnName("KodKontrolUk");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DealerAsoOff", b =>
-            {
-                // DmRegID is both the key and the registration link, so this table holds at most
-                // one row per registration. DealerOff below follows the same rule.
-                b.Property<int>("DmRegID");
+                    b.Property<byte>("CreateDate")
+                        .HasColumnName("DataUtwA4ow");
 
-                b.Property<DateTime?>("ChangeTimestamp");
+                    b.Property<int?>("GTUCode")
+                        .HasColumnName("GtuSymbol");
 
-                b.Property<int?>("DAC1ID");
+                    b.Property<DateTime?>("GtuName")
+                        .HasColumnName("GtuSsnaAiq");
 
-                b.Property<int?>("DAC2ID");
+                    b.Property<DateTime?>("IdAchLicNum")
+                        .HasColumnName("IdParLicna");
 
-                b.Property<int?>("DAC3ID");
+                    b.Property<int?>("IdNazwa")
+                        .HasColumnName("IdNazwaLicz");
 
-                b.Property<int?>("DAC4ID");
+                    b.Property<string>("KoId")
+                        .HasColumnName("KoId");
 
-                b.Property<int?>("DDC1ID");
+                    b.Property<string>("KoIsKod")
+                        .HasColumnName("KoIkKod");
 
-                b.Property<int?>("DDC2ID");
+                    b.Property<byte>("SIigna")
+                        .HasColumnName("Sigma");
 
-                b.Property<int?>("DDC3ID");
+                    b.Property<string>("Status")
+                        .HasColumnName("StatusZaNu");
 
-                b.Property<int?>("DDC4ID");
+                    b.Property<string>("User")
+                        .HasColumnName("Uytkownik");
 
-                b.Property<int?>("DDC5ID");
+                    b.Property<int?>("OperatorID")
+                        .HasColumnName("OpeId");
 
-                b.Property<DateTime?>("DSDate");
+                    b.Property<string>("Description")
+                        .HasColumnName("Opis");
 
-                b.Property<int?>("FQC1ID");
+                    // Year and Month are separate non-nullable ints. A period is identified by the
+                    // pair, not by a single date column.
+                    b.Property<int>("Year")
+                        .HasColumnName("Rok");
 
-                b.Property<int?>("FQC2ID");
+                    b.Property<int>("Month")
+                        .HasColumnName("Miesiac");
 
-                b.Property<int?>("FQC3ID");
+                    // PK_GetAchTable is the constraint name EF Core uses when it refers to this
+                    // key in later migrations.
+                    b.HasKey("GetAchTableID")
+                        .HasName("PK_GetAchTable");
 
-                b.Property<int?>("FQC4ID");
+                    b.ToTable("GetAchTable", "dbo");
+                });
 
-                b.Property<int?>("FQC5ID");
+            // GetAchTableLine holds the same amount groups in pairs, numbered 1 to 4. Each group
+            // has an _1 and a _2 column, so every group adds two columns.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.GetAchTableLine", b =>
+                {
+                    // ElementID is the identity key. SQL Server generates it and EF Core does not
+                    // supply it on insert.
+                    b.Property<int>("GetAchTableLineID")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("ElementID")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                b.Property<DateTime?>("PRDate");
+                    // In each group (amortization, gross, margin, quotation and residual), the
+                    // suffix numbers line up across groups. For example, AmortizationAmount3_2,
+                    // GrossAmount3_2 and MarginAmount3_2 sit at the same position. Adding a
+                    // position means adding a column to every group.
+                    b.Property<decimal>("AmortizationAmount1_1")
+                        .HasColumnName("Amortyzacja1z1");
 
-                b.Property<int?>("UserChanged");
+                    b.Property<decimal>("AmortizationAmount1_2")
+                        .HasColumnName("Amortyzacja1z2");
 
-                b.HasKey("DmRegID");
+                    b.Property<decimal>("AmortizationAmount2_1")
+                        .HasColumnName("Amortyzacja2z1");
 
-                b.ToTable("DealerAsoOff","AutoPro");
-            });
+                    b.Property<decimal>("AmortizationAmount2_2")
+                        .HasColumnName("Amortyzacja2z2");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DealerDecision", b =>
-            {
-                b.Property<int>("DecId");
+                    b.Property<decimal>("AmortizationAmount3_1")
+                        .HasColumnName("Amortyzacja3z1");
 
-                b.Property<string>("Acronym")
-                    .HasMaxLength(50);
+                    b.Property<decimal>("AmortizationAmount3_2")
+                        .HasColumnName("Amortyzacja3z2");
 
-                b.Property<string>("DecisionName")
-                    .HasMaxLength(50);
+                    b.Property<decimal>("AmortizationAmount4_1")
+                        .HasColumnName("Amortyzacja4z1");
 
-                b.HasKey("DecId");
+                    b.Property<decimal>("AmortizationAmount4_2")
+                        .HasColumnName("Amortyzacja4z2");
 
-                b.ToTable("DealerDecision","AutoPro");
-            });
+                    b.Property<string>("ElementName")
+                        .HasColumnName("NazwaElement");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DealerOff", b =>
-            {
-                b.Property<int>("DmRegID");
+                    b.Property<DateTime>("EstimationDate")
+                        .HasColumnName("DataWyceny");
 
-                b.Property<DateTime?>("ChangeTimestamp");
+                    b.Property<decimal>("GrossAmount1_1")
+                        .HasColumnName("Brutto1z1");
 
-                b.Property<int?>("FQC1ID");
+                    b.Property<decimal>("GrossAmount1_2")
+                        .HasColumnName("Brutto1z2");
 
-                b.Property<int?>("FQC2ID");
+                    b.Property<decimal>("GrossAmount2_1")
+                        .HasColumnName("Brutto2z1");
 
-                b.Property<int?>("FQC3ID");
+                    b.Property<decimal>("GrossAmount2_2")
+                        .HasColumnName("Brutto2z2");
 
-                b.Property<int?>("FQC4ID");
+                    b.Property<decimal>("GrossAmount3_1")
+                        .HasColumnName("Brutto3z1");
 
-                b.Property<int?>("FQC5ID");
+                    b.Property<decimal>("GrossAmount3_2")
+                        .HasColumnName("Brutto3z2");
 
-                b.Property<DateTime?>("PRDate");
+                    b.Property<decimal>("GrossAmount4_1")
+                        .HasColumnName("Brutto4z1");
 
-                b.Property<int?>("UserChanged");
+                    b.Property<decimal>("GrossAmount4_2")
+                        .HasColumnName("Brutto4z2");
 
-                b.HasKey("DmRegID");
+                    b.Property<string>("GTUCode")
+                        .HasColumnName("GtuSymbol");
 
-                b.ToTable("DealerOff","AutoPro");
-            });
+                    b.Property<string>("GTUName")
+                        .HasColumnName("GtuNazwa");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DiscountLimitForCanceled", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<int>("GTUTradePos")
+                        .HasColumnName("GtuPozycjaHanel");
 
-                // decimal(3,2) keeps three digits, two of them after the point, so values range
-                // from -9.99 to 9.99. For example, 0.15 is stored exactly, while 12.5 overflows
-                // and is rejected.
-                b.Property<decimal>("DiscountLimit")
-                    .HasColumnType("decimal(3,2)");
+                    // IdAchLicNum and KoId are nullable ints here, so a line may exist without
+                    // either value set.
+                    b.Property<int?>("IdAchLicNum")
+                        .HasColumnName("IdParLicna");
 
-                b.Property<decimal>("RemainingTimeLimit")
-                    .HasColumnType("decimal(3,2)");
+                    b.Property<int?>("KoId")
+                        .HasColumnName("KoId");
 
-                b.HasKey("Id");
+                    b.Property<int>("LevelOffset")
+                        .HasColumnName("PRzesuniecPo");
 
-                b.ToTable("DiscountLimitForCanceled","AutoPro");
-            });
+                    b.Property<decimal>("MarginAmount1_1")
+                        .HasColumnName("Marza1z1");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DiscountLimitForCanceledHistory", b =>
-            {
-                b.Property<int>("Id");
+                    b.Property<decimal>("MarginAmount1_2")
+                        .HasColumnName("Marza1z2");
 
-                b.Property<DateTime>("CreateDate");
+                    b.Property<decimal>("MarginAmount2_1")
+                        .HasColumnName("Marza2z1");
 
-                // The history table uses the same decimal(3,2) range as DiscountLimitForCanceled,
-                // so every current value fits when it is copied here.
-                b.Property<decimal>("DiscountLimit")
-                    .HasColumnType("decimal(3,2)");
+                    b.Property<decimal>("MarginAmount2_2")
+                        .HasColumnName("Marza2z2");
 
-                b.Property<decimal>("RemainingTimeLimit")
-                    .HasColumnType("decimal(3,2)");
+                    b.Property<decimal>("MarginAmount3_1")
+                        .HasColumnName("Marza3z1");
 
-                b.HasKey("Id");
+                    b.Property<decimal>("MarginAmount3_2")
+                        .HasColumnName("Marza3z2");
 
-                b.ToTable("DiscountLimitForCanceledHistory","AutoPro");
-            });
+                    b.Property<decimal>("MarginAmount4_1")
+                        .HasColumnName("Marza4z1");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DmClaim", b =>
-            {
-                b.Property<int>("DmClaimId");
+                    b.Property<decimal>("MarginAmount4_2")
+                        .HasColumnName("Marza4z2");
 
-                b.Property<DateTime?>("ChangeTimestamp");
+                    b.Property<int>("Multiplier")
+                        .HasColumnName("Mnoznik");
 
-                b.Property<DateTime?>("DistrDateEnd");
+                    b.Property<string>("Preset")
+                        .HasColumnName("NazwaNlozki");
 
-                b.Property<DateTime?>("DistrDateStart");
+                    b.Property<decimal>("ProMixedCost")
+                        .HasColumnName("KosztZmieszZ");
 
-                b.Property<string>("DmClaimNum")
-                    .HasMaxLength(50);
+                    b.Property<int>("ProOrderNum")
+                        .HasColumnName("ZleceProdNul");
 
-                b.Property<int?>("DmClaimType");
+                    b.Property<decimal>("ProPackageCost")
+                        .HasColumnName("KosztOpakowan");
 
-                b.Property<int>("DmFaktStatus");
+                    b.Property<decimal>("ProRenovationCost")
+                        .HasColumnName("KosztObciciaP");
 
-                b.Property<int>("DmFaktTyp");
+                    b.Property<decimal>("ProShipmentCost")
+                        .HasColumnName("KosztWysylki");
 
-                b.Property<int?>("DmFaktWersjaOption");
+                    b.Property<decimal>("QuotationAmount_1_1")
+                        .HasColumnName("Zabudowa1z1");
 
-                b.Property<int?>("DmFaktWersjaStatus");
+                    b.Property<decimal>("QuotationAmount_1_2")
+                        .HasColumnName("Zabudowa1z2");
 
-                b.Property<int?>("DmPZOKlasaId");
+                    b.Property<decimal>("QuotationAmount_2_1")
+                        .HasColumnName("Zabudowa2z1");
 
-                b.Property<DateTime>("DmPZOWystDateTime");
+                    b.Property<decimal>("QuotationAmount_2_2")
+                        .HasColumnName("Zabudowa2z2");
 
-                // DmRegID is a non-nullable int here, so every claim row carries a registration
-                // id.
-                b.Property<int>("DmRegID");
+                    b.Property<decimal>("QuotationAmount_3_1")
+                        .HasColumnName("Zabudowa3z1");
 
-                b.Property<decimal?>("ExistedCmVat");
+                    b.Property<decimal>("QuotationAmount_3_2")
+                        .HasColumnName("Zabudowa3z2");
 
-                b.Property<decimal?>("Limit");
+                    b.Property<decimal>("QuotationAmount_4_1")
+                        .HasColumnName("Zabudowa4z1");
 
-                b.Property<decimal?>("NewCmVat");
+                    b.Property<decimal>("QuotationAmount_4_2")
+                        .HasColumnName("Zabudowa4z2");
 
-                b.Property<int?>("PrcSprzID");
+                    b.Property<int>("Quotiety")
+                        .HasColumnName("Kwotowania");
 
-                b.Property<int?>("UserChanged");
+                    b.Property<int>("ReceptionAdminNumber")
+                        .HasColumnName("AdminZgloszen");
 
-                b.HasKey("DmClaimId");
+                    b.Property<decimal>("ResidualValueAmount_1_1")
+                        .HasColumnName("WartoscWykup1z1");
 
-                b.ToTable("DmClaim","AutoPro");
-            });
+                    b.Property<decimal>("ResidualValueAmount_1_2")
+                        .HasColumnName("WartoscWykup1z2");
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DmClaimAnalize", b =>
-            {
-                b.Property<int>("DmAnId");
+                    b.Property<decimal>("ResidualValueAmount_2_1")
+                        .HasColumnName("WartoscWykup2z1");
 
-                b.Property<DateTime?>("ChangeTimestamp");
+                    b.Property<decimal>("ResidualValueAmount_2_2")
+                        .HasColumnName("WartoscWykup2z2");
 
-                b.Property<int?>("DmAnCorrNumber");
+                    b.Property<decimal>("ResidualValueAmount_3_1")
+                        .HasColumnName("WartoscWykup3z1");
 
-                b.Property<decimal?>("DmAnDays");
+                    b.Property<decimal>("ResidualValueAmount_3_2")
+                        .HasColumnName("WartoscWykup3z2");
 
-                b.Property<string>("DmAnDescription")
-                    .HasMaxLength(255);
+                    b.Property<decimal>("ResidualValueAmount_4_1")
+                        .HasColumnName("WartoscWykup4z1");
 
-                b.Property<string>("DmAnDocNumber")
-                    .HasMaxLength(60);
-
-                b.Property<int>("DmAnDocType");
-
-                b.Property<int?>("DmAnKMUsed");
-
-                b.Property<DateTime?>("DmAnRegDate");
-
-                b.Property<DateTime?>("DmAnReprlmp");
-
-                b.Property<string>("DmAnRodzPoj")
-                    .HasMaxLength(10);
-
-                b.Property<DateTime>("DmAnWystDate");
-
-                b.Property<DateTime>("DmAnWystTime");
-
-                b.Property<int?>("DmClaimId");
-
-                b.Property<int?>("DmFaktFlagPz");
-
-                b.Property<int?>("Link");
-
-                b.Property<int>("Links");
-
-                b.Property<int?>("ProductID");
-
-                b.Property<int?>("ToSettlementFlag");
-
-                b.HasKey("DmAnId");
-
-                b.ToTable("DmClaimAnalize","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.DmClaimDto", b =>
-            {
-                // This mirrors DmClaim property for property but maps to its own table,
-                // DmClaimDto. A change to one is not reflected in the other.
-                b.Property<int>("DmClaimId");
-
-                b.Property<DateTime?>("ChangeTimestamp");
-
-                b.Property<DateTime?>("DistrDateEnd");
-
-                b.Property<DateTime?>("DistrDateStart");
-
-                b.Property<string>("DmClaimNum")
-                    .HasMaxLength(50);
-
-                b.Property<int?>("DmClaimType");
-
-                b.Property<int>("DmFaktStatus");
-
-                b.Property<int>("DmFaktTyp");
-
-                b.Property<int?>("DmFaktWersjaOption");
-
-                b.Property<int?>("DmFaktWersjaStatus");
-
-                b.Property<int?>("DmPZOKlasaId");
-
-                b.Property<DateTime>("DmPZOWystDateTime");
-
-                b.Property<int>("DmRegID");
-
-                b.Property<decimal?>("ExistedCmVat");
-
-                b.Property<decimal?>("Limit");
-
-                b.Property<decimal?>("NewCmVat");
-
-                b.Property<int?>("PrcSprzID");
-
-                b.Property<int?>("UserChanged");
-
-                b.HasKey("DmClaimId");
-
-                b.ToTable("DmClaimDto","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.ExportImportExt", b =>
-            {
-                // numeric(18, 0) stores whole numbers of up to 18 digits. A fractional value
-                // assigned to this decimal key is rounded by SQL Server on write.
-                b.Property<decimal>("Kod")
-                    .HasColumnType("numeric(18, 0)");
-
-                // No column type is given for these decimal properties, so they take the provider
-                // default for decimal and not the numeric(18, 0) used for Kod.
-                b.Property<decimal>("FieldCount");
-
-                b.Property<string>("FieldKind")
-                    .HasMaxLength(50);
-
-                b.Property<int>("FieldLength");
-
-                b.Property<decimal>("FieldWidth");
-
-                b.Property<string>("FirstName")
-                    .HasMaxLength(250);
-
-                b.Property<int>("FixedLen");
-
-                b.Property<int>("Frmlen");
-
-                b.Property<int>("Frmorder");
-
-                b.Property<string>("Header")
-                    .HasMaxLength(100);
-
-                b.Property<int?>("IsExtended");
-
-                b.Property<int>("IsQuestion");
-
-                b.Property<int?>("IsRecordState");
-
-                b.Property<int>("IsSpaceNululy");
-
-                b.Property<int?>("IsSystem");
-
-                b.Property<string>("Name")
-                    .HasMaxLength(50);
-
-                b.Property<string>("NazwaFrm")
-                    .HasMaxLength(50);
-
-                b.Property<int?>("NullyPerPage");
-
-                b.Property<int?>("PostalCode");
-
-                b.Property<int>("RecState");
-
-                b.Property<int>("RepzFmtFlag");
-
-                b.Property<string>("Surname")
-                    .HasMaxLength(250);
-
-                b.Property<int?>("ValueId");
-
-                b.Property<string>("VoucherCode")
-                    .HasMaxLength(50);
-
-                b.HasKey("Kod");
-
-                b.ToTable("ExportImportExt","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.GrossProfitCalculationTable", b =>
-            {
-                b.Property<string>("AnalyticsPart")
-                    .HasMaxLength(5);
-
-                b.Property<string>("GroupName")
-                    .HasMaxLength(10);
-
-                b.Property<string>("InDepositorIdentification")
-                    .HasMaxLength(10);
-
-                b.Property<string>("OutAgentIdentification")
-                    .HasMaxLength(10);
-
-                b.Property<string>("SubGroupName")
-                    .HasMaxLength(10);
-
-                b.ToTable("GrossProfitCalculationTable","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.InformationCompanyOptions", b =>
-            {
-                b.Property<int>("Id");
-
-                b.Property<string>("CompanyName")
-                    .IsRequired()
-                    .HasMaxLength(255);
-
-                b.Property<string>("CompanyNo")
-                    .HasMaxLength(255);
-
-                b.Property<string>("CompanyOptionsFor")
-                    .HasMaxLength(255);
-
-                b.Property<DateTime>("CreatedAt");
-
-                b.Property<string>("CreatedBy")
-                    .IsRequired()
-                    .HasMaxLength(255);
-
-                b.Property<string>("HiCompanyNo")
-                    .HasMaxLength(255);
-
-                b.Property<string>("HiDeviceNo")
-                    .HasMaxLength(255);
-
-                b.Property<string>("Url")
-                    .HasMaxLength(255);
-
-                b.Property<int>("UserId");
-
-                b.Property<string>("VPNIp")
-                    .HasMaxLength(50);
-
-                b.Property<string>("VPNIp2")
-                    .HasMaxLength(50);
-
-                b.HasKey("Id");
-
-                b.ToTable("InformationCompanyOptions","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.Log", b =>
-            {
-                b.Property<int>("Id");
-
-                b.Property<DateTime>("CreateDate");
-
-                b.Property<string>("Database")
-                    .HasMaxLength(50);
-
-                b.Property<string>("ExceptionMessage");
-
-                b.Property<int>("State");
-
-                b.Property<string>("Title")
-                    .HasMaxLength(50);
-
-                b.ToTable("Log","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.PZCConcept", b =>
-            {
-                b.Property<string>("Concept")
-                    .ValueGeneratedOnAdd()
-                    .HasMaxLength(50);
-
-                b.Property<string>("Value")
-                    .HasMaxLength(250);
-
-                b.HasKey("Concept");
-
-                b.ToTable("PZCConcept","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.Pzo", b =>
-            {
-                b.Property<int>("PZOId");
-
-                b.Property<decimal>("ActualClaimValue");
-
-                b.Property<int?>("ClaimPayoutType");
-
-                b.Property<DateTime?>("ClaimPaymentDate");
-
-                b.Property<DateTime?>("DamageDate");
-
-                b.Property<int?>("DmClaimId");
-
-                b.Property<int>("DmPZOKlasaId");
-
-                // DmRegID links a policy row to a registration document, and it cannot be null.
-                b.Property<int>("DmRegID");
-
-                b.Property<string>("DmUbezNumer")
-                    .HasMaxLength(50);
-
-                b.Property<int>("DocId");
-
-                b.Property<int>("Flags");
-
-                b.Property<DateTime>("FromDateTime");
-
-                b.Property<DateTime>("FromDealerOffer");
-
-                b.Property<DateTime?>("OfferDate");
-
-                b.Property<DateTime?>("PotentialClaimPaymentDate");
-
-                b.Property<int?>("PotentialClaimPayoutType");
-
-                b.Property<decimal>("PreemptiveClaimValue");
-
-                // These are double, so they are stored as float and are not exact decimal values.
-                b.Property<double?>("RealLiabilityPart");
-
-                b.Property<double?>("RealSharePart");
-
-                b.Property<DateTime?>("Reprl");
-
-                b.Property<int?>("SettledAmountLimited");
-
-                b.Property<int?>("SettlementGroupType");
-
-                b.Property<DateTime?>("SettlementPeriodEnd");
-
-                b.Property<DateTime?>("SettlementPeriodStart");
-
-                b.Property<int?>("SettlementPoints");
-
-                b.Property<int?>("SettlementType");
-
-                b.Property<int>("Stan");
-
-                b.Property<decimal>("SupplementContributionValue");
-
-                b.Property<DateTime?>("ToDateTime");
-
-                b.Property<decimal>("TotalInsuranceCost");
-
-                b.Property<decimal>("TotalInsuranceContribution");
-
-                b.Property<DateTime?>("WayDateTime");
-
-                b.HasKey("PZOId");
-
-                b.ToTable("Pzo","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.PzoAdd", b =>
-            {
-                b.Property<int>("PZOAId");
-
-                b.Property<bool>("AutoProlongation");
-
-                b.Property<DateTime?>("ChangeTimestamp");
-
-                // DAsID is the column CheckInsuranceRate joins on from CDN.DicAsset, and AsoCat
-                // comes from the matched row. It is nullable, so a row without it never matches
-                // that join.
-                b.Property<int?>("DAsID");
-
-                b.Property<DateTime?>("DataConfirmOC");
-
-                b.Property<DateTime?>("DataDystrybucjiKontr");
-
-                b.Property<DateTime?>("DataDystrybucjiNonKontr");
-
-                b.Property<int?>("DiscountBDM1");
-
-                b.Property<int?>("DiscountBDM2");
-
-                b.Property<int?>("DiscountBDM3");
-
-                b.Property<int?>("DiscountBDM4");
-
-                b.Property<int?>("DiscountBDM5");
-
-                b.Property<int?>("DiscountBDM6");
-
-                b.Property<int?>("DiscountDealer1");
-
-                b.Property<int?>("DiscountDealer2");
-
-                b.Property<int?>("DiscountDealer3");
-
-                b.Property<int?>("DiscountDealer4");
-
-                b.Property<int?>("DiscountDealer5");
-
-                b.Property<int?>("DiscountDealer6");
-
-                b.Property<int?>("DiscountDealer7");
-
-                b.Property<int?>("DiscountDealer8");
-
-                b.Property<int?>("DmFaktID");
-
-                b.Property<int?>("DmPZORowID");
-
-                b.Property<int?>("KCId");
-
-                b.Property<int?>("PZOId");
-
-                b.Property<int?>("PZORodzaj");
-
-                b.Property<bool>("PZOSent");
-
-                b.Property<int?>("PrcKodWlascicielaPojazdu");
-
-                b.Property<int?>("PrcSprzId");
-
-                b.Property<int?>("PrcUbzId");
-
-                b.Property<int?>("UserChanged");
-
-                b.HasKey("PZOAId");
-
-                b.ToTable("PzoAdd","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.Service", b =>
-            {
-                b.Property<int>("PatId");
-
-                b.Property<string>("ConceptLeft")
-                    .HasMaxLength(50);
-
-                b.Property<string>("ConceptRight")
-                    .HasMaxLength(50);
-
-                b.Property<string>("Operator")
-                    .HasMaxLength(10);
-
-                b.Property<decimal>("SecondParameter");
-
-                b.HasKey("PatId");
-
-                b.ToTable("Service","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.ServiceTimeCalculationSummary", b =>
-            {
-                b.Property<int>("Id");
-
-                b.Property<DateTime>("CreateDate");
-
-                b.Property<DateTime>("DateEnd");
-
-                b.Property<DateTime>("DateStart");
-
-                b.Property<int?>("DocTypeId");
-
-                b.Property<string>("Reference")
-                    .HasMaxLength(64);
-
-                b.ToTable("ServiceTimeCalculationSummary","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.TestCaseTable", b =>
-            {
-                b.Property<string>("DecisionName")
-                    .HasMaxLength(250);
-
-                b.Property<string>("Destination")
-                    .HasMaxLength(50);
-
-                b.Property<string>("InvMagKodAtListy")
-                    .HasMaxLength(50);
-
-                b.Property<string>("TeChecker")
-                    .HasMaxLength(2);
-
-                b.Property<string>("TestCase")
-                    .HasMaxLength(10);
-
-                b.ToTable("TestCaseTable","AutoPro");
-            });
-
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.AutoPro.VwSalesWithOffertsBasedOnCopyItselfAndIsUnderwrittenWithoutDuplicates", b =>
-            {
-                // The money type stores four decimal places, from about -922 trillion to 922
-                // trillion. For example, 1234.5678 is kept exactly and 1234.56789 is rounded.
-                b.Property<decimal>("BasketValueBaseWithoutVat")
-                    .HasColumnType("money");
-
-                b.Property<decimal>("BasketValueWithVat")
-                    .HasColumnType("money");
-
-                b.Property<decimal>("BasketValueWithoutVat")
-                    .HasColumnType("money");
-
-                b.Property<int>("Category")
-                    .HasColumnType("int");
-
-                // These date-named properties are int columns, not datetime, so they hold a
-                // numeric date form and cannot be compared directly with the datetime columns
-                // below.
-                b.Property<int>("DateCreateSet")
-                    .HasColumnType("int");
-
-                b.Property<int>("DateOfLastModification")
-                    .HasColumnType("int");
-
-                b.Property<int>("DateOfLastOperation")
-                    .HasColumnType("int");
-
-                b.Property<int>("DateOfReceipt")
-                    .HasColumnType("int");
-
-                // ValueGeneratedOnAdd on DmFaktID means the database supplies this value when a
-                // row is inserted.
-                b.Property<int>("DmFaktID")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnType("int");
-
-                b.Property<string>("DmFaktNumer")
-                    .HasMaxLength(250);
-
-                b.Property<string>("DmFaktNumerSprzedazy")
-                    .HasMaxLength(50);
-
-                b.Property<decimal>("DmFaktSumaKwot")
-                    .HasColumnType("money");
-
-                b.Property<int>("DmFaktTyp")
-                    .HasColumnType("int");
-
-                b.Property<decimal>("DmFaktVAT")
-                    .HasColumnType("money");
-
-                // These use datetime, not datetime2. That type rounds to steps of about 3
-                // milliseconds and starts in the year 1753, so earlier DateTime values fail to
-                // store.
-                b.Property<DateTime>("DmFaktWyst")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("DmFaktWystTime")
-                    .HasColumnType("datetime");
-
-                b.Property<int?>("DmPatID")
-                    .HasColumnType("int");
-
-                // The Porozumienie columns pair with the columns of the same name without that
-                // suffix, one nullable datetime each.
-                b.Property<DateTime?>("DmUbezDataOd")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataOdPorozumienie")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataOdTime")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataOdTimePorozumienie")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataValidityB")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataValidityBPorozumienie")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataValidityE")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("DmUbezDataValidityEPorozumienie")
-                    .HasColumnType("datetime");
-
-                b.Property<string>("DmUbezNumer")
-                    .HasMaxLength(50);
-
-                b.Property<string>("DmUbezNumerSpecial")
-                    .HasMaxLength(50);
-
-                b.Property<decimal?>("DocumentValue")
-                    .HasColumnType("money");
-
-                b.Property<string>("PELDARELKod")
-                    .HasMaxLength(15);
-
-                b.Property<int>("PrcKod")
-                    .HasColumnType("int");
-
-                b.Property<int>("PrcKodSprzedajacy")
-                    .HasColumnType("int");
-
-                b.Property<decimal>("SouUkladCeny")
-                    .HasColumnType("int");
-
-                b.Property<decimal?>("VatValue")
-                    .HasColumnType("money");
-
-                b.Property<int>("VatValueState")
-                    .HasColumnType("int");
-
-                b.Property<string>("WorkerClerkerLastModify")
-                    .HasMaxLength(5);
-
-                b.Property<string>("WorkerSalesman")
-                    .HasMaxLength(5);
-
-                b.ToTable("VwSalesWithOffertsBasedOnCopyItselfAndIsUnderwrittenWithoutDuplicates","AutoPro");
-            });
-#pragma warning restore 612, 618
+                    b.Property<decimal>("ResidualValueAmount_4_2")
+                        .HasColumnName("WartoscWykup4z2");
+                });
         }
     }
 }

@@ -1,270 +1,200 @@
+#pragma warning disable CS1591
+#pragma warning disable RCS1032
+
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
+using System;
+
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    using System;
-    using Microsoft.EntityFrameworkCore;
-    using Microsoft.EntityFrameworkCore.Metadata;
-    using Microsoft.EntityFrameworkCore.Metadata.Builders;
-    using Microsoft.EntityFrameworkCore.Migrations;
-
-    /// <summary>
-    /// Represents the ZaKrotkiStaz3.
-    /// </summary>
-    /// <seealso cref="Microsoft.EntityFrameworkCore.Migrations.Migration" />
+    [DbContext(typeof(CompanyDbContext))]
+    [Migration("20200312101849_ZaKrotkiStaz3")]
     public partial class ZaKrotkiStaz3 : Migration
     {
         /// <summary>
-        /// Configures the absence entity of the target model.
+        /// Both tables depend on PlacID_Zaklad_V_Soneta through their foreign keys. Each table must
+        /// be created before the indexes that are defined on it.
         /// </summary>
-        /// <param name="entity">The entity type builder.</param>
-        private static void BuildAbsenceEntity(EntityTypeBuilder entity)
+        protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Table and schema must match the existing payroll database, because the model binds
-            // to it rather than creating it.
-            entity.ToTable("wystabs", "<Marker32>");
+            // Money columns use SQL Server money, which keeps four decimal places. The "date"
+            // columns drop the time of day, while the few "datetime" columns keep it. The
+            // defaultValueSql expressions apply only to inserts that leave the column out; an
+            // explicit value, including an empty string, is stored as given.
+            migrationBuilder.CreateTable(
+                name: "ZaKrotkiStazPlatne",
+                columns: table => new
+                {
+                    ZPL_ZpID = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    ZPL_Typ = table.Column<byte>(nullable: false),
+                    ZPL_DokData = table.Column<DateTime>(type: "date", nullable: false),
+                    ZPL_DokDataOd = table.Column<DateTime>(type: "date", nullable: true),
+                    ZPL_DokDataDo = table.Column<DateTime>(type: "date", nullable: true),
+                    ZPL_DokNumerWlasny = table.Column<int>(nullable: true),
+                    ZPL_PlacWlasny = table.Column<int>(nullable: false),
+                    ZPL_DokWartoscNaliczona = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_DokSysData = table.Column<DateTime>(type: "date", nullable: false),
+                    ZPL_DokSysUserId = table.Column<int>(nullable: true),
+                    ZPL_DokSysUserName = table.Column<string>(maxLength: 128, nullable: false),
+                    ZPL_DokSysDataMod = table.Column<DateTime>(type: "date", nullable: false, defaultValueSql: "('00010101')"),
+                    ZPL_DokSysIdMod = table.Column<int>(nullable: false),
+                    ZPL_DokSysUsernameMod = table.Column<int>(nullable: true),
+                    ZPL_DokSysNumerEsp = table.Column<string>(maxLength: 20, nullable: false, defaultValueSql: "('')"),
+                    ZPL_DokOperator = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')"),
+                    ZPL_DokSysUserIdModUstawOperat = table.Column<int>(nullable: true),
+                    ZPL_DokSysUserNameModUstawOperat = table.Column<string>(maxLength: 20, nullable: false, defaultValueSql: "('')"),
+                    ZPL_DokSysUserModUstawOperat = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "('')"),
+                    ZPL_DokSysUserIdNiezemUstawOperat = table.Column<int>(nullable: true),
+                    ZPL_DokWartoscDoWyplaty = table.Column<decimal>(type: "money", nullable: true),
+                    ZPL_DokMiesiac = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_DokWartoscDotychczasowa = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_DokWartoscRoczna = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_DokWartoscDoPotracen = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_ZuscPracyOperClass = table.Column<int>(nullable: false),
+                    ZPL_ZuscPrac = table.Column<byte>(nullable: false),
+                    ZPL_DokWartoscDoPotracenRozliczono = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_DokWartoscDoPotracenNierozliczono = table.Column<decimal>(type: "money", nullable: false),
+                    ZPL_DokSysUserIdNiezemUstawDatRozliczenia = table.Column<int>(nullable: true),
+                    ZPL_DokDataRoz1 = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ZPL_DokDataRoz2 = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ZPL_DokSysDataModDataRozl = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ZPL_DokSysIdModDataRozl = table.Column<int>(nullable: false),
+                    ZPL_WartKwotyStaz = table.Column<decimal>(type: "money", nullable: false)
+                },
+                constraints: table =>
+                {
+                    // ZPL_ZpID is an identity column. The database assigns it on insert, so
+                    // inserts must not supply a value for it.
+                    table.PrimaryKey("PK_dbo.ZaKrotkiStazPlatne", x => x.ZPL_ZpID);
+                    // ON DELETE CASCADE means removing a PlacID_Zaklad_V_Soneta row also deletes
+                    // every short-service payment whose ZPL_PlacWlasny matches its PlacWlasny.
+                    // That table must already exist with PlacWlasny as a key before this migration
+                    // runs, or creating the constraint fails.
+                    table.ForeignKey(
+                        name: "FK_dbo.ZaKrotkiStazPlatne_dbo.PlacID_Zaklad_V_Soneta",
+                        column: x => x.ZPL_PlacWlasny,
+                        principalTable: "PlacID_Zaklad_V_Soneta",
+                        principalColumn: "PlacWlasny",
+                        onDelete: ReferentialAction.Cascade);
+                });
 
-            // Property<T>("name") declares each property by string name, so they need no CLR
-            // members on an entity class. The key is an identity column: EF omits it on INSERT and
-            // reads back the value the server generates.
-            entity.Property<int>("Id")
-                .HasColumnName("wa_AlID")
-                .ValueGeneratedOnAdd()
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+            // The non-unicode columns (unicode: false) are stored as varchar, and their maxLength
+            // counts bytes, not characters.
+            migrationBuilder.CreateTable(
+                name: "ZentralneZaliczkiPlatnosci",
+                columns: table => new
+                {
+                    ZzpZzpId = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    ZzpTyp = table.Column<byte>(nullable: false),
+                    ZzpDecTwrIddecRef = table.Column<int>(nullable: true),
+                    ZzpDecTwrIddecParPlat = table.Column<int>(nullable: true),
+                    ZzpImport = table.Column<byte>(nullable: false),
+                    ZzpDataWystawienia = table.Column<DateTime>(type: "date", nullable: false),
+                    ZzpTerminPlatnosci = table.Column<DateTime>(type: "date", nullable: false),
+                    ZzpDecPlacIdplacNaRachID = table.Column<int>(nullable: false),
+                    ZzpOpis = table.Column<string>(maxLength: 100, nullable: false),
+                    ZzpDokNumerWlasny = table.Column<string>(maxLength: 50, nullable: false),
+                    ZzpDecSpeIdspe = table.Column<int>(nullable: false),
+                    ZzpDecKntId = table.Column<int>(nullable: false),
+                    ZzpBanNrRachunku = table.Column<string>(maxLength: 50, nullable: false),
+                    ZzpBanKodSwift = table.Column<string>(maxLength: 25, nullable: false),
+                    ZzpDecDokIddok = table.Column<int>(nullable: true),
+                    ZzpOperatorWprow = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "('')"),
+                    ZzpOperatorModyfikacji = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "('')"),
+                    ZzpWartoscPrzekazana = table.Column<decimal>(type: "money", nullable: false, defaultValueSql: "((0))"),
+                    ZzpDataPrzekazaniaDo = table.Column<DateTime>(type: "date", nullable: false, defaultValueSql: "('1000-01-01')"),
+                    ZzpKategoriaKasowa = table.Column<string>(maxLength: 20, nullable: true),
+                    ZzpBankPlatnosci = table.Column<string>(maxLength: 20, nullable: true),
+                    ZzpKontoPrzekazaniaOpis = table.Column<string>(unicode: false, maxLength: 31, nullable: false),
+                    ZzpKontoZrodloOpis = table.Column<string>(maxLength: 20, nullable: false),
+                    ZzpKierunekPrzekazania = table.Column<byte>(nullable: false),
+                    ZzpWartoscZrodla = table.Column<decimal>(type: "money", nullable: false),
+                    ZzpZrodloWaluta = table.Column<string>(maxLength: 3, nullable: false),
+                    ZzpZrodloRodzajPlatnosci = table.Column<byte>(nullable: false),
+                    ZzpZrodloDataWalutyBnk = table.Column<DateTime>(type: "date", nullable: true),
+                    ZzpBnkTyp = table.Column<byte>(nullable: false),
+                    ZzpDecDokDekDatDokID = table.Column<int>(nullable: true),
+                    ZzpDecDokDekDatIdPlat = table.Column<int>(nullable: true),
+                    ZzpZusDeklaracja = table.Column<byte>(nullable: false),
+                    ZzpDataOd = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ZzpDataDo = table.Column<DateTime>(type: "datetime", nullable: true),
+                    ZzpRKPRodzaj = table.Column<byte>(nullable: false),
+                    ZzpRKPDokImport = table.Column<byte>(nullable: false),
+                    ZzpRKPNrDowodu = table.Column<string>(maxLength: 128, nullable: false),
+                    ZzpZusZpiZwinPilID = table.Column<int>(nullable: true)
+                },
+                constraints: table =>
+                {
+                    // The primary key name carries the "dbo." prefix inside the constraint name
+                    // itself. A later migration has to use this exact name to drop or rename the
+                    // key.
+                    table.PrimaryKey("PK_dbo.ZentralneZaliczkiPlatnosci", x => x.ZzpZzpId);
+                    // Both new tables cascade from the same principal table, but along separate
+                    // paths into different tables. SQL Server therefore accepts both cascades, and
+                    // deleting one PlacID_Zaklad_V_Soneta row deletes its rows in both tables.
+                    table.ForeignKey(
+                        name: "FK_dbo.ZentralneZaliczkiPlatnosci_dbo.PlacID_Zaklad_V_Soneta1",
+                        column: x => x.ZzpDecPlacIdplacNaRachID,
+                        principalTable: "PlacID_Zaklad_V_Soneta",
+                        principalColumn: "PlacWlasny",
+                        onDelete: ReferentialAction.Cascade);
+                });
 
-            // numeric(17, 8) keeps 9 digits before the point and 8 after, e.g. 123456789.12345678.
-            // Larger values overflow on save.
-            entity.Property<decimal>("Adjustment")
-                .HasColumnName("wa_Korekta")
-                .HasColumnType("numeric(17, 8)");
+            // Unlike the short-service table, this foreign key column gets its own index. That
+            // lets cascade deletes and joins from PlacID_Zaklad_V_Soneta find matching rows
+            // without a table scan.
+            migrationBuilder.CreateIndex(
+                name: "IX_ZzpDecPlacIdplacNaRachID",
+                table: "ZentralneZaliczkiPlatnosci",
+                column: "ZzpDecPlacIdplacNaRachID");
 
-            entity.Property<byte>("AssumeHoliday")
-                .HasColumnName("wa_Swieto");
+            // ZzpKategoriaKasowa is nullable, and this plain, non-unique index still covers rows
+            // where it is null.
+            migrationBuilder.CreateIndex(
+                name: "IX_ZzpKategoriaKasowa",
+                table: "ZentralneZaliczkiPlatnosci",
+                column: "ZzpKategoriaKasowa");
 
-            // IsUnicode(false) with HasMaxLength(35) gives a NOT NULL varchar(35). Values longer
-            // than 35 characters are rejected by SQL Server on save.
-            entity.Property<string>("CreatedBy")
-                .IsRequired()
-                .HasColumnName("wa_UtworzonyPrzez")
-                .HasMaxLength(35)
-                .IsUnicode(false);
+            migrationBuilder.CreateIndex(
+                name: "IX_ZzpDecDokIddok",
+                table: "ZentralneZaliczkiPlatnosci",
+                column: "ZzpDecDokIddok");
 
-            entity.Property<string>("CreationDate")
-                .IsRequired()
-                .HasColumnName("wa_DataUtworzenia")
-                .HasMaxLength(35)
-                .IsUnicode(false);
+            migrationBuilder.CreateIndex(
+                name: "IX_ZzpDecTwrIddecParPlat",
+                table: "ZentralneZaliczkiPlatnosci",
+                column: "ZzpDecTwrIddecParPlat");
 
-            entity.Property<string>("ModifiedBy")
-                .IsRequired()
-                .HasColumnName("wa_ModyfikowanyPrzez")
-                .HasMaxLength(35)
-                .IsUnicode(false);
+            // The index is unique on the identity key. Its name and filter stay exactly as
+            // written, so that the SQL this migration generates matches the model snapshot and
+            // later migrations see no difference.
+            migrationBuilder.CreateIndex(
+                name: "IX_ZhIDUnikalny",
+                table: "ZentralneZaliczkiPlatnosci",
+                column: "ZzpZzpId",
+                unique: true,
+                filter: "[ZzpZzpId] IS NOT NULL");
+        }
 
-            entity.Property<string>("ModificationDate")
-                .IsRequired()
-                .HasColumnName("wa_DataModyfikacji")
-                .HasMaxLength(35)
-                .IsUnicode(false);
+        /// <summary>
+        /// Down reverses only what Up created. It leaves PlacID_Zaklad_V_Soneta and its rows
+        /// untouched.
+        /// </summary>
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // Neither new table references the other, so the two drops can run in either order.
+            // Dropping a table also removes its key, foreign key and indexes, so Down has no
+            // separate DropIndex or DropForeignKey calls. Any data in the tables is lost.
+            migrationBuilder.DropTable(
+                name: "ZaKrotkiStazPlatne");
 
-            entity.Property<byte>("Active")
-                .HasColumnName("wa_Aktywny");
-
-            entity.Property<short>("Status")
-                .HasColumnName("wa_Status");
-
-            // Optional column: it is nullable, so no value needs to be supplied.
-            entity.Property<string>("StatusDescription")
-                .HasColumnName("wa_CkdStatus")
-                .HasMaxLength(5)
-                .IsUnicode(false);
-
-            entity.Property<string>("FolderCode")
-                .HasColumnName("wa_Dokument")
-                .HasMaxLength(36)
-                .IsUnicode(false);
-
-            entity.Property<string>("Comment")
-                .IsRequired()
-                .HasColumnName("wa_Uwagi")
-                .HasMaxLength(20)
-                .IsUnicode(false);
-
-            entity.Property<string>("CommentInsured")
-                .IsRequired()
-                .HasColumnName("wa_UwagiPlatnika")
-                .HasMaxLength(20)
-                .IsUnicode(false);
-
-            entity.Property<byte>("SettlementPeriodHour")
-                .HasColumnName("wa_NgHr");
-
-            entity.Property<byte>("Import")
-                .HasColumnName("wa_Import");
-
-            entity.Property<string>("SourceSystemType")
-                .IsRequired()
-                .HasColumnName("wa_OB_SystemZrodlowyTyp")
-                .HasMaxLength(50)
-                .IsUnicode(false);
-
-            entity.Property<string>("SourceFolderId")
-                .IsRequired()
-                .HasColumnName("wa_OB_SystemZrodlowyId")
-                .HasMaxLength(50)
-                .IsUnicode(false);
-
-            entity.Property<byte>("SaveType")
-                .HasColumnName("wa_ZapisTyp");
-
-            // ValueGeneratedOnAdd with a SQL default means EF leaves this column out of the INSERT
-            // when the value is the CLR default (0), so the server fills in ((1)). decimal(2, 0)
-            // holds whole numbers from -99 to 99.
-            entity.Property<decimal>("LastProcessingDate")
-                .ValueGeneratedOnAdd()
-                .HasColumnName("wa_DataOstatniegoPrzetwarzania")
-                .HasColumnType("decimal(2, 0)")
-                .HasDefaultValueSql("((1))");
-
-            entity.Property<decimal>("ExportStatus")
-                .HasColumnName("wa_OB_ExportStatus")
-                .HasColumnType("numeric(17, 8)");
-
-            entity.Property<byte>("MajorRevision")
-                .HasColumnName("wa_OB_MajorRevision");
-
-            entity.Property<short>("TypeOfWork")
-                .HasColumnName("wa_PKWiUTyp");
-
-            entity.Property<int?>("<Marker27>").HasColumnName("<Marker28>");
-
-            // As with the other defaulted columns, an empty value is left out of the INSERT and
-            // the server default ((0)) is stored instead. The column is NOT NULL, so explicitly
-            // inserting null fails.
-            entity.Property<string>("DocumentIdent")
-                .HasColumnName("als_NumerDokumentu")
-                .IsRequired()
-                .ValueGeneratedOnAdd()
-                .HasDefaultValueSql("((0))")
-                .HasMaxLength(20)
-                .IsUnicode(false);
-
-            // No IsUnicode(false) here, so this maps to nvarchar(50) rather than varchar.
-            entity.Property<string>("EmployeeName")
-                .IsRequired()
-                .ValueGeneratedOnAdd()
-                .HasColumnName("<Marker29>")
-                .HasDefaultValueSql("((0))")
-                .HasMaxLength(50);
-
-            entity.Property<int?>("Cooperator").HasColumnName("als_KodDlugi");
-
-            entity.Property<string>("EmployeeIdent")
-                .HasColumnName("als_KodKrotki")
-                .IsRequired()
-                .ValueGeneratedOnAdd()
-                .HasDefaultValueSql("((0))")
-                .HasMaxLength(20)
-                .IsUnicode(false);
-
-            entity.Property<string>("EmployeeSurname")
-                .IsRequired()
-                .ValueGeneratedOnAdd()
-                .HasColumnName("<Marker30>")
-                .HasDefaultValueSql("((0))")
-                .HasMaxLength(50);
-
-            entity.Property<string>("Skrot5")
-                .HasColumnName("als_KodPomocniczy")
-                .IsRequired()
-                .HasMaxLength(50)
-                .IsUnicode(false);
-
-            entity.Property<int?>("AbsenceTypeId").HasColumnName("wa_TypId");
-
-            entity.Property<byte>("CooperatorId").HasColumnName("wa_IlId");
-
-            // Like the other defaulted columns, a zero value is left to the server default on
-            // insert.
-            entity.Property<decimal>("ControlSum")
-                .ValueGeneratedOnAdd()
-                .HasColumnName("wa_SumaKontrolna")
-                .HasColumnType("decimal(2, 0)")
-                .HasDefaultValueSql("<Marker31>");
-
-            entity.Property<short>("CooperatorCurrentPayrollEngagementId").HasColumnName("wa_PkzIlId");
-
-            entity.Property<short>("DateFrom")
-                .HasColumnName("wa_DataOd");
-
-            entity.Property<int?>("DateFromDay")
-                .HasColumnName("wa_CzasOdDzien");
-
-            entity.Property<int?>("TimeFrom")
-                .HasColumnName("wa_CzasOd");
-
-            entity.Property<decimal>("DateTo")
-                .HasColumnName("wa_DataDo")
-                .HasColumnType("decimal(2, 0)");
-
-            // The nullable CLR type makes this datetime column NULL-able, unlike the non-nullable
-            // DateTime properties, which map to NOT NULL.
-            entity.Property<DateTime?>("DateToDay")
-                .HasColumnName("wa_CzasDoDzien")
-                .HasColumnType("datetime");
-
-            entity.Property<DateTime>("TimeTo")
-                .HasColumnName("wa_CzasDo")
-                .HasColumnType("datetime");
-
-            entity.Property<DateTime?>("Amount")
-                .HasColumnName("wa_Sztuk")
-                .HasColumnType("datetime");
-
-            entity.Property<DateTime>("SequenceNumber")
-                .HasColumnName("wa_Lp")
-                .HasColumnType("datetime");
-
-            entity.Property<short>("DatabaseId")
-                .HasColumnName("wa_OB_BazaOptima");
-
-            entity.Property<decimal>("SourceId")
-                .HasColumnName("wa_OB_SystemZrodlowyId_A")
-                .HasColumnType("decimal(2, 0)");
-
-            entity.Property<short?>("NameToArticleId").HasColumnName("wa_TrID");
-
-            entity.Property<decimal>("LocalizationId")
-                .HasColumnName("wa_Jd1Id")
-                .HasColumnType("decimal(2, 0)");
-
-            // The constraint name must match the one in the database. Otherwise a generated
-            // migration would drop and recreate the key.
-            entity.HasKey("Id")
-                .HasName("PK_wystabs");
-
-            // This is a filtered unique index. Uniqueness is enforced only for rows that match the
-            // filter, so rows outside it may repeat the value.
-            entity.HasIndex("FolderCode")
-                .HasName("<Marker26>")
-                .IsUnique()
-                .HasFilter("([wa_Dokument] IS NOT NULL)");
-
-            // Each CommentInsured value may appear in only one row. Since the column is required,
-            // a duplicate or a null insert is rejected.
-            entity.HasIndex("CommentInsured")
-                .HasName("<Marker25>")
-                .IsUnique();
-
-            // The same four columns appear in the next index in another order. Both indexes
-            // enforce the same uniqueness, but column order decides which lookups can seek. This
-            // one serves DatabaseId + Comment, the next one DatabaseId +
-            // CooperatorCurrentPayrollEngagementId.
-            entity.HasIndex("DatabaseId", "Comment", "CooperatorCurrentPayrollEngagementId", "CommentInsured")
-                .HasName("<Marker24>")
-                .IsUnique();
-
-            entity.HasIndex("DatabaseId", "CooperatorCurrentPayrollEngagementId", "Comment", "CommentInsured")
-                .HasName("<Marker23>")
-                .IsUnique();
+            migrationBuilder.DropTable(
+                name: "ZentralneZaliczkiPlatnosci");
         }
     }
 }

@@ -1,89 +1,844 @@
-using System;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
 using PELDAREL.OptimaDataProvider.Model;
-using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20190626113432_newApi")]
     public partial class newApi : Migration
     {
-        protected override void Up(MigrationBuilder migrationBuilder)
-        {
-            // Only the key, PTH_TrNNumer, PTH_TrNNazwa and PTH_Termin are NOT NULL; every other
-            // column accepts rows with missing values.
-            migrationBuilder.CreateTable(
-                name: "Zaliczki",
-                columns: table => new
-                {
-                    PTH_PthId = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    PTH_SkrotWaluty = table.Column<string>(nullable: true),
-                    PTH_Symbol = table.Column<string>(nullable: true),
-                    PTH_KntNumer = table.Column<string>(nullable: true),
-                    PTH_NIP = table.Column<string>(nullable: true),
-                    PTH_KntAkronim = table.Column<string>(nullable: true),
-                    PTH_KntNumerDK = table.Column<string>(nullable: true),
-                    PTH_TrNNumer = table.Column<int>(nullable: false),
-                    PTH_TrNSkrot = table.Column<string>(nullable: true),
-                    PTH_TrNNazwa = table.Column<string>(nullable: false),
-                    PTH_Data = table.Column<DateTime>(nullable: true),
-                    PTH_TrNSkrotDK = table.Column<string>(nullable: true),
-                    PTH_TrEFaNumerPelnyDK = table.Column<string>(nullable: true),
-                    PTH_TrEFaNumerPelny = table.Column<string>(nullable: true),
-                    PTH_Termin = table.Column<DateTime>(nullable: false),
-                    PTH_Kierunek = table.Column<string>(nullable: true)
-                },
-                constraints: table =>
-                {
-                    // The identity column generates PTH_PthId, so inserts must not supply it; rows
-                    // copied from the accounting system get new keys here rather than keeping
-                    // their source ids.
-                    table.PrimaryKey("PK_Zaliczki", x => x.PTH_PthId);
-                });
-
-            // Amounts are stored both as PLN_Kwota and PLN_KwotaSys, and settled amounts likewise,
-            // so a currency amount and its system-currency counterpart stay side by side; all four
-            // are nullable.
-            migrationBuilder.CreateTable(
-                name: "Platnosci",
-                columns: table => new
-                {
-                    PLN_PlanId = table.Column<long>(nullable: false)
-                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
-                    PLN_Numer = table.Column<string>(nullable: true),
-                    PLN_DataDok = table.Column<DateTime>(nullable: true),
-                    PLN_DataZaplaty = table.Column<DateTime>(nullable: true),
-                    PLN_Kwota = table.Column<decimal>(nullable: true),
-                    PLN_KwotaSys = table.Column<decimal>(nullable: true),
-                    PLN_KwotaRozliczona = table.Column<decimal>(nullable: true),
-                    PLN_KwotaRozliczonaSys = table.Column<decimal>(nullable: true),
-                    PLN_Waluta = table.Column<string>(nullable: true),
-                    PLN_Termin = table.Column<DateTime>(nullable: false),
-                    PLN_Kierunek = table.Column<string>(nullable: true)
-                },
-                constraints: table =>
-                {
-                    // No foreign key links Platnosci to Zaliczki, so the two tables can be filled,
-                    // emptied or dropped independently.
-                    table.PrimaryKey("PK_Platnosci", x => x.PLN_PlanId);
-                });
-        }
-
         /// <summary>
-        /// Rolling back deletes both tables and every row in them; the data has to be loaded again
-        /// after reapplying Up.
+        /// Reverts this migration by dropping the two shipper address tables, the recipient address
+        /// table and the payer table; Firm, Rules, SenderAddressBook and the service tables are
+        /// left in place, together with their data.
         /// </summary>
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Drops run in reverse of creation; with no constraint between the tables the order is
-            // not required.
-            migrationBuilder.DropTable(name: "Platnosci");
+            // None of the four dropped tables is referenced by another table in this model, and
+            // each only points to Firm, so the order of these drops does not matter. Any data
+            // stored in them is lost on rollback.
+            migrationBuilder.DropTable(
+                name: "FirstShipperAddress");
 
-            migrationBuilder.DropTable(name: "Zaliczki");
+            migrationBuilder.DropTable(
+                name: "SecondShipperAddress");
+
+            migrationBuilder.DropTable(
+                name: "RecipientAddress");
+
+            migrationBuilder.DropTable(
+                name: "Payer");
+        }
+
+        /// <summary>
+        /// Snapshot of the entity model as it stands after this migration. EF Core compares the
+        /// next migration against it, so it must match the model classes; hand edits here change
+        /// what future migrations generate.
+        /// </summary>
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+            // Identity columns are the default key strategy for SQL Server, and 128 is the SQL
+            // Server limit on identifier length that EF uses when it builds constraint and index
+            // names.
+            modelBuilder
+                .HasAnnotation("ProductVersion", "2.2.4-servicing-10062")
+                .HasAnnotation("Relational:MaxIdentifierLength", 128)
+                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+            // Firm is the parent table. Every other table below has a required link to it through
+            // its own key column.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.Firm", b =>
+            {
+                // The key is generated by the database on insert, so new Firm rows must not set
+                // frm_Id themselves.
+                b.Property<int>("FrmId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("frm_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                // Every string column in this model is varchar(50) because IsUnicode(false) is
+                // set. Text outside the database code page is not stored as entered, and values
+                // longer than 50 characters fail on insert.
+                b.Property<string>("FrmCountry")
+                    .HasColumnName("frm_Country")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FrmFirmCode")
+                    .HasColumnName("frm_FirmCode")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FrmLocalNumber")
+                    .HasColumnName("frm_LocalNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                // This is stored as smallint, so values must fit the range -32768 to 32767.
+                b.Property<short>("FrmPayerType")
+                    .HasColumnName("frm_PayerType");
+
+                b.HasKey("FrmId");
+
+                b.ToTable("Firm");
+            });
+
+            // The sender address used for the first shipper. Its columns match
+            // SecondShipperAddress one for one, so a change to one table should usually be made to
+            // the other as well.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.FirstShipperAddress", b =>
+            {
+                // The same column is both the identity key and the foreign key to Firm, as
+                // configured further down. A row can therefore only be saved when a Firm with the
+                // same id value exists.
+                b.Property<int>("FshId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("fsh_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("FshCity")
+                    .HasColumnName("fsh_City")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshCompany")
+                    .HasColumnName("fsh_Company")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshCountry")
+                    .HasColumnName("fsh_Country")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshEmail")
+                    .HasColumnName("fsh_Email")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshFirstName")
+                    .HasColumnName("fsh_FirstName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshHouseNumber")
+                    .HasColumnName("fsh_HouseNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshLastName")
+                    .HasColumnName("fsh_LastName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshLocalNumber")
+                    .HasColumnName("fsh_LocalNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshPhone")
+                    .HasColumnName("fsh_Phone")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshStreet")
+                    .HasColumnName("fsh_Street")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("FshZipCode")
+                    .HasColumnName("fsh_ZipCode")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.HasKey("FshId");
+
+                b.ToTable("FirstShipperAddress");
+            });
+
+            // The payer address has no person name, e-mail or phone fields, unlike the shipper and
+            // recipient tables.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.Payer", b =>
+            {
+                b.Property<int>("PayId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("pay_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("PayCountry")
+                    .HasColumnName("pay_Country")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("PayFirmName")
+                    .HasColumnName("pay_FirmName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("PayHouseNumber")
+                    .HasColumnName("pay_HouseNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("PayLocalNumber")
+                    .HasColumnName("pay_LocalNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("PayStreet")
+                    .HasColumnName("pay_Street")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("PayZipCode")
+                    .HasColumnName("pay_ZipCode")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.HasKey("PayId");
+
+                b.ToTable("Payer");
+            });
+
+            // Its columns mirror the two shipper address tables.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.RecipientAddress", b =>
+            {
+                b.Property<int>("RecId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("rec_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("RecCity")
+                    .HasColumnName("rec_City")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecCompany")
+                    .HasColumnName("rec_Company")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecCountry")
+                    .HasColumnName("rec_Country")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecEmail")
+                    .HasColumnName("rec_Email")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecFirstName")
+                    .HasColumnName("rec_FirstName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecHouseNumber")
+                    .HasColumnName("rec_HouseNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecLastName")
+                    .HasColumnName("rec_LastName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecLocalNumber")
+                    .HasColumnName("rec_LocalNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecPhone")
+                    .HasColumnName("rec_Phone")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecStreet")
+                    .HasColumnName("rec_Street")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("RecZipCode")
+                    .HasColumnName("rec_ZipCode")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.HasKey("RecId");
+
+                b.ToTable("RecipientAddress");
+            });
+
+            // Each rule value is a plain integer column, except rul_AllowPackageConsolidation,
+            // which is a smallint. None of them is nullable, so every rule needs a value when a
+            // row is written.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.Rules", b =>
+            {
+                b.Property<int>("RulId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("rul_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<short>("RulAllowPackageConsolidation")
+                    .HasColumnName("rul_AllowPackageConsolidation");
+
+                b.Property<int>("RulAutomaticBilling")
+                    .HasColumnName("rul_AutomaticBilling");
+
+                b.Property<int>("RulAutoRejectMechanism")
+                    .HasColumnName("rul_AutoRejectMechanism");
+
+                b.Property<int>("RulDeliveryMethodEvent")
+                    .HasColumnName("rul_DeliveryMethodEvent");
+
+                // The property is spelled RulEuShipment, but the column is spelled rul_EUShipment.
+                // Both names have to stay as they are for the mapping to hold.
+                b.Property<int>("RulEuShipment")
+                    .HasColumnName("rul_EUShipment");
+
+                // The property is mapped as "Reciept", with that spelling, in both the property
+                // and the column name. Correcting the spelling would rename the column in the next
+                // migration.
+                b.Property<int>("RulInformInRecieptPoint")
+                    .HasColumnName("rul_InformInRecieptPoint");
+
+                b.Property<int>("RulInformInRecipientEvent")
+                    .HasColumnName("rul_InformInRecipientEvent");
+
+                b.Property<int>("RulInformInSourceEvent")
+                    .HasColumnName("rul_InformInSourceEvent");
+
+                b.Property<int>("RulInformInTransitEvent")
+                    .HasColumnName("rul_InformInTransitEvent");
+
+                b.Property<int>("RulReadPointInformation")
+                    .HasColumnName("rul_ReadPointInformation");
+
+                b.Property<int>("RulServiceInCaseOfAbsence")
+                    .HasColumnName("rul_ServiceInCaseOfAbsence");
+
+                b.Property<int>("RulSupervisorInformation")
+                    .HasColumnName("rul_SupervisorInformation");
+
+                b.Property<int>("RulTerminalAgencyCode")
+                    .HasColumnName("rul_TerminalAgencyCode");
+
+                b.Property<int>("RulUpdateClosedRecords")
+                    .HasColumnName("rul_UpdateClosedRecords");
+
+                // rul_Id is both the identity key and the foreign key to Firm, so Rules holds at
+                // most one row per Firm id.
+                b.HasKey("RulId");
+
+                b.ToTable("Rules");
+            });
+
+            // Mirrors FirstShipperAddress column for column.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.SecondShipperAddress", b =>
+            {
+                b.Property<int>("SshId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("ssh_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("SshCity")
+                    .HasColumnName("ssh_City")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshCompany")
+                    .HasColumnName("ssh_Company")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshCountry")
+                    .HasColumnName("ssh_Country")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshEmail")
+                    .HasColumnName("ssh_Email")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshFirstName")
+                    .HasColumnName("ssh_FirstName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshHouseNumber")
+                    .HasColumnName("ssh_HouseNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshLastName")
+                    .HasColumnName("ssh_LastName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshLocalNumber")
+                    .HasColumnName("ssh_LocalNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshPhone")
+                    .HasColumnName("ssh_Phone")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshStreet")
+                    .HasColumnName("ssh_Street")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SshZipCode")
+                    .HasColumnName("ssh_ZipCode")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.HasKey("SshId");
+
+                b.ToTable("SecondShipperAddress");
+            });
+
+            // Unlike the other address tables, this one adds sab_Default, a non-nullable int.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.SenderAddressBook", b =>
+            {
+                b.Property<int>("SabId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("sab_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("SabCity")
+                    .HasColumnName("sab_City")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabCompany")
+                    .HasColumnName("sab_Company")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabCountry")
+                    .HasColumnName("sab_Country")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<int>("SabDefault")
+                    .HasColumnName("sab_Default");
+
+                b.Property<string>("SabEmail")
+                    .HasColumnName("sab_Email")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabFirstName")
+                    .HasColumnName("sab_FirstName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabHouseNumber")
+                    .HasColumnName("sab_HouseNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabLastName")
+                    .HasColumnName("sab_LastName")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabLocalNumber")
+                    .HasColumnName("sab_LocalNumber")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabPhone")
+                    .HasColumnName("sab_Phone")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabStreet")
+                    .HasColumnName("sab_Street")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("SabZipCode")
+                    .HasColumnName("sab_ZipCode")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.HasKey("SabId");
+
+                b.ToTable("SenderAddressBook");
+            });
+
+            // The entity name ServiceOchkTaryfa and its table name ServiceOchkTaryffa are spelled
+            // differently. Queries run through EF use the table name given here.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ServiceOchkTaryfa", b =>
+            {
+                b.Property<int>("OchId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("och_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("OchDysUslugiSymbol")
+                    .HasColumnName("och_DysUslugiSymbol")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("OchOpis")
+                    .HasColumnName("och_Opis")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<string>("OchOpisDuzy")
+                    .HasColumnName("och_OpisDuzy")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<short>("OchPayerType")
+                    .HasColumnName("och_PayerType");
+
+                // The money type holds four decimal places, so any decimal with more precision is
+                // rounded on save; for example, 12.34567 is stored as 12.3457.
+                b.Property<decimal>("OchSuma")
+                    .HasColumnName("och_Suma")
+                    .HasColumnType("money");
+
+                b.Property<short>("OchUkryty")
+                    .HasColumnName("och_Ukryty");
+
+                b.HasKey("OchId");
+
+                // This table name has to stay identical to the one used in the relationship name
+                // FK_ServiceOchkTaryffa_Firm and to the WithMany navigation below, or the next
+                // migration will treat it as a rename.
+                b.ToTable("ServiceOchkTaryffa");
+            });
+
+            // All of the Eur and Schengen amount columns are non-nullable money columns, so each
+            // of them needs a value on insert. An amount left unset on a new entity is saved as 0.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ZKH__ZestawienieUslug", b =>
+            {
+                b.Property<int>("UslId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("usl_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("UslDysUslugiSymbol")
+                    .HasColumnName("usl_DysUslugiSymbol")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                // This is a smallint, not a date type, despite its name.
+                b.Property<short>("UslDataEdit")
+                    .HasColumnName("usl_DataEdit");
+
+                b.Property<decimal>("UslEurImportAKADEXAgencyAmount")
+                    .HasColumnName("usl_EurImportAKADEXAgencyAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportAKEurPLAmount")
+                    .HasColumnName("usl_EurImportAKEurPLAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageAmount")
+                    .HasColumnName("usl_EurImportDemurrageAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageBDAgencyAmount")
+                    .HasColumnName("usl_EurImportDemurrageBDAgencyAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageDAgencyAmount")
+                    .HasColumnName("usl_EurImportDemurrageDAgencyAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageDAmount")
+                    .HasColumnName("usl_EurImportDemurrageDAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageLAmount")
+                    .HasColumnName("usl_EurImportDemurrageLAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageLBDAmount")
+                    .HasColumnName("usl_EurImportDemurrageLBDAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageLDAmount")
+                    .HasColumnName("usl_EurImportDemurrageLDAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageLDAPAmount")
+                    .HasColumnName("usl_EurImportDemurrageLDAPAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurrageLDPAmount")
+                    .HasColumnName("usl_EurImportDemurrageLDPAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslEurImportDemurragePAmount")
+                    .HasColumnName("usl_EurImportDemurragePAmount")
+                    .HasColumnType("money");
+
+                b.Property<short>("UslFlagEUR")
+                    .HasColumnName("usl_FlagEUR");
+
+                b.Property<short>("UslFlagKrajowy")
+                    .HasColumnName("usl_FlagKrajowy");
+
+                b.Property<short>("UslFlagMIE")
+                    .HasColumnName("usl_FlagMIE");
+
+                b.Property<short>("UslFlagStrefa4")
+                    .HasColumnName("usl_FlagStrefa4");
+
+                b.Property<string>("UslInstalacja")
+                    .HasColumnName("usl_Instalacja")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<short>("UslKodUE")
+                    .HasColumnName("usl_KodUE");
+
+                b.Property<int>("UslKosztorys")
+                    .HasColumnName("usl_Kosztorys");
+
+                b.Property<short>("UslLiczba")
+                    .HasColumnName("usl_Liczba");
+
+                b.Property<string>("UslNazwaUslugi")
+                    .HasColumnName("usl_NazwaUslugi")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<short>("UslNumerTaryfy")
+                    .HasColumnName("usl_NumerTaryfy");
+
+                b.Property<int>("UslOpcja")
+                    .HasColumnName("usl_Opcja");
+
+                b.Property<decimal>("UslSchengenImportAKADEXAgencyAmount")
+                    .HasColumnName("usl_SchengenImportAKADEXAgencyAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageBDAgencyAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageBDAgencyAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageDAgencyAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageDAgencyAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageDAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageDAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageLAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageLAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageLBDAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageLBDAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageLDAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageLDAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageLDAPAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageLDAPAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurrageLDPAmount")
+                    .HasColumnName("usl_SchengenImportDemurrageLDPAmount")
+                    .HasColumnType("money");
+
+                b.Property<decimal>("UslSchengenImportDemurragePAmount")
+                    .HasColumnName("usl_SchengenImportDemurragePAmount")
+                    .HasColumnType("money");
+
+                b.Property<string>("UslTrescSzczegolowa")
+                    .HasColumnName("usl_TrescSzczegolowa")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<decimal>("UslZwrotKosztowSamochodu")
+                    .HasColumnName("usl_ZwrotKosztowSamochodu")
+                    .HasColumnType("money");
+
+                b.HasKey("UslId");
+
+                b.ToTable("ZKH__ZestawienieUslug");
+            });
+
+            // The composite key covers every column except uak_Id. Two rows therefore count as the
+            // same row only when all of those values are equal, and changing any key column means
+            // deleting the row and inserting a new one, because EF does not update key values.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ZKH__ZestawienieUslugAkcesoria", b =>
+            {
+                b.Property<int>("UakId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("uak_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int>("UakIndeksAkcesoria")
+                    .HasColumnName("uak_IndeksAkcesoria");
+
+                b.Property<int>("UakIndeksUslugi")
+                    .HasColumnName("uak_IndeksUslugi");
+
+                b.Property<int>("UakOpcjaAkcesoriow")
+                    .HasColumnName("uak_OpcjaAkcesoriow");
+
+                b.Property<string>("UakPrzemieszczenie")
+                    .HasColumnName("uak_Przemieszczenie")
+                    .HasMaxLength(50)
+                    .IsUnicode(false);
+
+                b.Property<short>("UakUkryty")
+                    .HasColumnName("uak_Ukryty");
+
+                // uak_Przemieszczenie is part of the key, which makes it required even though it
+                // is a string. A null value cannot be saved.
+                b.HasKey("UakId", "UakIndeksUslugi", "UakIndeksAkcesoria", "UakOpcjaAkcesoriow", "UakPrzemieszczenie", "UakUkryty");
+
+                b.ToTable("ZKH__ZestawienieUslugAkcesoria");
+            });
+
+            // All five int columns make up the key. Editing ucz_Liczba or ucz_PrzeliczKrotnosc on
+            // a tracked entity therefore changes its identity, and EF rejects that.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ZKH__ZestawienieUslugCzynnosci", b =>
+            {
+                b.Property<int>("UczId")
+                    .ValueGeneratedOnAdd()
+                    .HasColumnName("ucz_Id")
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<int>("UczIndeksCzynnosci")
+                    .HasColumnName("ucz_IndeksCzynnosci");
+
+                b.Property<int>("UczIndeksUslugi")
+                    .HasColumnName("ucz_IndeksUslugi");
+
+                b.Property<int>("UczLiczba")
+                    .HasColumnName("ucz_Liczba");
+
+                b.Property<int>("UczPrzeliczKrotnosc")
+                    .HasColumnName("ucz_PrzeliczKrotnosc");
+
+                // The key order shown here sets the column order of the primary key constraint in
+                // the database.
+                b.HasKey("UczId", "UczIndeksUslugi", "UczIndeksCzynnosci", "UczLiczba", "UczPrzeliczKrotnosc");
+
+                b.ToTable("ZKH__ZestawienieUslugCzynnosci");
+            });
+
+            // Relationships are declared after all the entities so that every table exists before
+            // a constraint refers to it.
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.FirstShipperAddress", b =>
+            {
+                // The foreign key reuses the primary key column, so this is a shared-key link
+                // rather than a separate FirmId column. ClientSetNull means deleting a Firm does
+                // not cascade in the database, so its dependent rows must be removed first or the
+                // delete fails.
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("FirstShipperAddress")
+                    .HasForeignKey("FshId")
+                    .HasConstraintName("FK_FirstShipperAddress_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.Payer", b =>
+            {
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("Payer")
+                    .HasForeignKey("PayId")
+                    .HasConstraintName("FK_Payer_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.RecipientAddress", b =>
+            {
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("RecipientAddress")
+                    .HasForeignKey("RecId")
+                    .HasConstraintName("FK_RecipientAddress_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.Rules", b =>
+            {
+                // As with the other tables, deleting a Firm that still has a Rules row with the
+                // same id is blocked by FK_Rules_Firm.
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("Rules")
+                    .HasForeignKey("RulId")
+                    .HasConstraintName("FK_Rules_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.SecondShipperAddress", b =>
+            {
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("SecondShipperAddress")
+                    .HasForeignKey("SshId")
+                    .HasConstraintName("FK_SecondShipperAddress_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.SenderAddressBook", b =>
+            {
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("SenderAddressBook")
+                    .HasForeignKey("SabId")
+                    .HasConstraintName("FK_SenderAddressBook_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ServiceOchkTaryfa", b =>
+            {
+                // The navigation name on Firm uses the table spelling ServiceOchkTaryffa, not the
+                // entity spelling, and must match the Firm class property exactly.
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("ServiceOchkTaryffa")
+                    .HasForeignKey("OchId")
+                    .HasConstraintName("FK_ServiceOchkTaryffa_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ZKH__ZestawienieUslug", b =>
+            {
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("ZkhZestawienieUslug")
+                    .HasForeignKey("UslId")
+                    .HasConstraintName("FK_ZKH__ZestawienieUslug_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ZKH__ZestawienieUslugAkcesoria", b =>
+            {
+                // Only uak_Id is used for the link to Firm, even though the key has several
+                // columns. A dependent row needs a Firm whose id equals its uak_Id.
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("ZkhZestawienieUslugAkcesoria")
+                    .HasForeignKey("UakId")
+                    .HasConstraintName("FK_ZKH__ZestawienieUslugAkcesoria_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.ZKH__ZestawienieUslugCzynnosci", b =>
+            {
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.Firm", null)
+                    .WithMany("ZkhZestawienieUslugCzynnosci")
+                    .HasForeignKey("UczId")
+                    .HasConstraintName("FK_ZKH__ZestawienieUslugCzynnosci_Firm")
+                    .OnDelete(DeleteBehavior.ClientSetNull);
+            });
         }
     }
 }

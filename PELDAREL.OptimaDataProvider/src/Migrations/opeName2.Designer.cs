@@ -1,421 +1,296 @@
+using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using PELDAREL.OptimaDataProvider.Model;
-using System;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 
-namespace PELDAREL.OptimaDataProvider.Migrations {
+namespace PELDAREL.OptimaDataProvider.Migrations
+{
     [DbContext(typeof(CompanyDbContext))]
     [Migration("20190927074348_opeName2")]
-    public partial class opeName2 : Migration {
-        #pragma warning disable 612, 618
-        protected override void BuildTargetModel(ModelBuilder modelBuilder) {
+    partial class opeName2
+    {
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+#pragma warning disable 612, 618
             modelBuilder
-                .HasAnnotation("ProductVersion", "2.2.6-servicing-10079")
+                .HasAnnotation("ProductVersion", "2.2.0-rtm-35687")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", (Enum.GetValues(typeof(SqlServerValueGenerationStrategy)) as SqlServerValueGenerationStrategy[])[0]);
-
-            modelBuilder.Entity("ERPOptimaIxnenor.DA.ERPData.ACGrupyAtrybutow", b => {
-                b.Property<int>("GRA_GraId")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_GraId")
-                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                b.Property<DateTime?>("GRA_DataMod")
-                    .HasColumnName("GRA_DataMod")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("GRA_DataOst")
-                    .HasColumnName("GRA_DataOst")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("GRA_DataWpr")
-                    .HasColumnName("GRA_DataWpr")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("GRA_DostepOd")
-                    .HasColumnName("GRA_DostepOd")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("GRA_DostepDo")
-                    .HasColumnName("GRA_DostepDo")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("GRA_LastUpdate")
-                    .HasColumnName("GRA_LastUpdate")
-                    .HasColumnType("datetime");
-
-                b.Property<int>("GRA_GrADoc")
-                    .HasColumnName("GRA_GrADoc");
-
-                b.Property<int?>("GRA_GrNId")
-                    .HasColumnName("GRA_GrNId");
-
-                b.Property<int>("GRA_Typ")
-                    .HasColumnName("GRA_Typ");
-
-                b.Property<string>("GRA_Symbol")
-                    .HasColumnName("GRA_Symbol")
-                    .HasMaxLength(5)
-                    .IsUnicode(false);
-
-                b.Property<string>("GRA_Numer")
-                    .HasColumnName("GRA_Numer")
-                    .HasMaxLength(36)
-                    .IsUnicode(false);
-
-                b.Property<int>("GRA_CreatedBy")
-                    .HasColumnName("GRA_CreatedBy");
-
-                b.Property<int?>("GRA_ModifiedBy")
-                    .HasColumnName("GRA_ModifiedBy");
-
-                b.Property<decimal>("GRA_LastUpdateId")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_LastUpdateId")
-                    .HasColumnType("numeric(18, 0)")
-                    .HasDefaultValueSql("(100 * ((0)))");
-
-                b.Property<decimal>("GRA_版本号")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_版本号")
-                    .HasColumnType("numeric(18, 0)")
-                    .HasDefaultValueSql("(100 * ((0)))");
-
-                b.Property<decimal>("GRA_参照次数")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_参照次数")
-                    .HasColumnType("numeric(18, 0)")
-                    .HasDefaultValueSql("(100 * ((0)))");
-
-                b.Property<decimal>("GRA_游标")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_游标")
-                    .HasColumnType("numeric(18, 0)")
-                    .HasDefaultValueSql("(100 * ((0)))");
-
-                b.Property<int>("GRA_XLId")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_XLId")
-                    .HasDefaultValueSql("((0))");
-
-                b.Property<int>("GRA_XKId")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_XKId")
-                    .HasDefaultValueSql("((0))");
-
-                b.Property<short>("GRA_XLp")
-                    .HasColumnName("GRA_XLp");
-
-                b.Property<int>("GRA_XLSrc")
-                    .HasColumnName("GRA_XLSrc");
-
-                b.Property<string>("GRA_XLN")
-                    .IsRequired()
-                    .HasColumnName("GRA_XLN")
-                    .HasMaxLength(128);
-
-                b.Property<int>("GRA_XLTyp")
-                    .HasColumnName("GRA_XLTyp");
-
-                b.Property<string>("GRA_Kod")
-                    .ValueGeneratedOnAddOrUpdate()
-                    .HasColumnName("GRA_Kod")
-                    .HasComputedColumnSql("(N'')")
-                    .HasMaxLength(30);
-
-                b.Property<string>("GRA_Nazwa")
-                    .IsRequired()
-                    .HasColumnName("GRA_Nazwa")
-                    .HasMaxLength(31)
-                    .IsUnicode(false);
-
-                b.Property<byte>("GRA_BlokadaAtrybutu")
-                    .HasColumnName("GRA_BlokadaAtrybutu");
-
-                b.Property<string>("GRA_OpeModKod")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_OpeModKod")
-                    .HasMaxLength(40)
-                    .HasDefaultValueSql("(' ')");
-
-                b.Property<int?>("GRA_SrcCzyStd")
-                    .HasColumnName("GRA_SrcCzyStd");
-
-                b.Property<string>("GRA_OpeZalTyp")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_OpeZalTyp")
-                    .HasMaxLength(20)
-                    .IsUnicode(false)
-                    .HasDefaultValueSql("(' ')");
-
-                b.Property<string>("GRA_OpeZalNumer")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_OpeZalNumer")
-                    .HasMaxLength(50)
-                    .HasDefaultValueSql("(' ')");
-
-                b.Property<int?>("GRA_OpeNumerHash")
-                    .HasColumnName("GRA_OpeNumerHash");
-
-                b.Property<string>("GRA_OpeModTyp")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_OpeModTyp")
-                    .HasMaxLength(20)
-                    .IsUnicode(false)
-                    .HasDefaultValueSql("(' ')");
-
-                b.Property<string>("GRA_OpeModNumer")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_OpeModNumer")
-                    .HasMaxLength(50)
-                    .HasDefaultValueSql("(' ')");
-
-                b.Property<int?>("GRA_OpeModNumerHash")
-                    .HasColumnName("GRA_OpeModNumerHash");
-
-                b.Property<int?>("GRA_ModTyp")
-                    .HasColumnName("GRA_ModTyp");
-
-                b.Property<int>("GRA_ModUzyId")
-                    .HasColumnName("GRA_ModUzyId");
-
-                b.Property<int?>("GRA_ModUzyTyp")
-                    .HasColumnName("GRA_ModUzyTyp");
-
-                b.Property<int?>("GRA_ModDevId")
-                    .HasColumnName("GRA_ModDevId");
-
-                b.Property<int?>("GRA_TypAtrFiltr")
-                    .HasColumnName("GRA_TypAtrFiltr");
-
-                b.Property<string>("GRA_XLDisplay")
-                    .IsRequired()
-                    .HasColumnName("GRA_XLDisplay")
-                    .HasMaxLength(5)
-                    .IsUnicode(false);
-
-                b.Property<int>("GRA_GrRaTyp")
-                    .HasColumnName("GRA_GrRaTyp");
-
-                b.Property<DateTime?>("GRA_LastUpdateDat")
-                    .HasColumnName("GRA_LastUpdateDat")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime?>("GRA_Pole1")
-                    .HasColumnName("GRA_Pole1")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("GRA_Pole2")
-                    .HasColumnName("GRA_Pole2")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("GRA_Pole3")
-                    .HasColumnName("GRA_Pole3")
-                    .HasColumnType("datetime");
-
-                b.Property<byte>("GRA_XLAllDoc")
-                    .HasColumnName("GRA_XLAllDoc");
+                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Model.HMatrace", b =>
+                {
+                    b.Property<int>("AtkId")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Dok_AtkId")
+                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+
+                    b.Property<byte>("AtkLp")
+                        .HasColumnName("Dok_AtkLp");
+
+                    b.Property<decimal?>("DatPrzeKwota")
+                        .HasColumnName("Atr_DatPrzeKwota")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<int?>("DatPrzePodId")
+                        .HasColumnName("Atr_DatPrzePodId");
+
+                    b.Property<string>("Nazwa")
+                        .IsRequired()
+                        .HasColumnName("Atr_Nazwa")
+                        .HasMaxLength(50)
+                        .IsUnicode(false);
+
+                    b.Property<byte?>("Tryb")
+                        .HasColumnName("Dok_AtkLp");
+
+                    b.Property<decimal>("Wartosc")
+                        .HasColumnName("Atr_Wartosc")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<decimal?>("WartoscB")
+                        .HasColumnName("Atr_WartoscB")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<decimal>("WartoscWaluty")
+                        .HasColumnName("Atr_WartoscWaluty")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<decimal>("WartoscZ")
+                        .HasColumnName("Atr_WartoscZ")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<string>("HMaCeNrSeryjny")
+                        .IsRequired()
+                        .HasColumnName("Htr_HMaCenaNrSeryjny")
+                        .HasMaxLength(128);
+
+                    b.Property<decimal>("HMaCeNrWersja")
+                        .HasColumnName("Htr_HMaCenaNumerWersji")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<decimal>("HMaCeWaluta")
+                        .HasColumnName("Htr_HMaCenaWaluta")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<int?>("HMaCeWarId")
+                        .HasColumnName("Htr_HMaCenaWarId");
+
+                    b.Property<int?>("HMaIl")
+                        .HasColumnName("Htr_HMaIlosc");
+
+                    b.Property<string>("HMaSy")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Htr_HMaSymbolMagazynuZrodlowego")
+                        .HasMaxLength(20)
+                        .IsUnicode(false)
+                        .HasDefaultValueSql("('')");
+
+                    b.Property<string>("HMaTw")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Htr_HMaTowarKod")
+                        .HasMaxLength(50)
+                        .HasDefaultValueSql("('')");
+
+                    b.Property<int?>("HMaTwId")
+                        .HasColumnName("Htr_HMaTowarId");
+
+                    b.Property<string>("HMaWaSymbol")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Htr_HMaWalutaSymbol")
+                        .HasMaxLength(20)
+                        .IsUnicode(false)
+                        .HasDefaultValueSql("('')");
+
+                    b.Property<string>("HMaWrInne")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Htr_HMaWersjaInne")
+                        .HasMaxLength(50)
+                        .HasDefaultValueSql("('')");
+
+                    b.Property<decimal>("HNaCeNetto")
+                        .HasColumnName("Htr_HNaCenaNetto")
+                        .HasColumnType("decimal(19, 2)");
+
+                    b.Property<decimal>("HNaCeNrWersja")
+                        .HasColumnName("Htr_HNaCenaNumerWersji")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GRA_Pole4")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_Pole4")
-                    .HasMaxLength(3)
-                    .IsUnicode(false)
-                    .HasDefaultValueSql("(' ')");
+                    b.Property<decimal>("HNaCeWaluta")
+                        .HasColumnName("Htr_HNaCenaWaluta")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GRA_Pole5")
-                    .IsRequired()
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GRA_Pole5")
-                    .HasMaxLength(3)
-                    .IsUnicode(false)
-                    .HasDefaultValueSql("(' ')");
+                    b.Property<decimal?>("HtCeCBrutto1")
+                        .HasColumnName("Htr_HtCeCBrutto1")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<byte>("GRA_TYP")
-                    .HasColumnName("GRA_TYP");
+                    b.Property<decimal>("HtCeCBrutto2")
+                        .HasColumnName("Htr_HtCeCBrutto2")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<DateTime?>("GRA_LAST_UPDATE_DAT")
-                    .HasColumnName("GRA_LAST_UPDATE_DAT")
-                    .HasColumnType("datetime");
+                    b.Property<decimal>("HtCeCBrutto3")
+                        .HasColumnName("Htr_HtCeCBrutto3")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasKey("GRA_GraId")
-                    .HasName("PK__ACGrupyA__474DB4B0E92D9159");
+                    b.Property<decimal>("HtCeCBrutto4")
+                        .HasColumnName("Htr_HtCeCBrutto4")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_GrADoc")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_GrADoc");
+                    b.Property<decimal?>("HtCeCBrutto5")
+                        .HasColumnName("Htr_HtCeCBrutto5")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_GrNId")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_GrNId");
+                    b.Property<decimal?>("HtCeCBrutto6")
+                        .HasColumnName("Htr_HtCeCBrutto6")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_Typ")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_Typ");
+                    b.Property<int?>("HMaStMagId")
+                        .HasColumnName("Htr_HMaStanMagazynuId");
 
-                b.HasIndex("GRA_ModifiedBy")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_ModifiedBy");
+                    b.Property<decimal>("HtCeCNetto1")
+                        .HasColumnName("Htr_HtCeCNetto1")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_Kod")
-                    .IsUnique()
-                    .HasName("UQ_ACGrupyAtrybutow_GRA_Kod")
-                    .HasFilter("([GRA_Kod] IS NOT NULL)");
+                    b.Property<decimal?>("HtCeCNetto2")
+                        .HasColumnName("Htr_HtCeCNetto2")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_OpeModNumerHash")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_OpeModNumerHash");
+                    b.Property<decimal>("HtCeCNetto3")
+                        .HasColumnName("Htr_HtCeCNetto3")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_ModTyp")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_ModTyp");
+                    b.Property<decimal>("HtCeCNetto4")
+                        .HasColumnName("Htr_HtCeCNetto4")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_TypAtrFiltr")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_TypAtrFiltr");
+                    b.Property<decimal>("HtCeCNetto5")
+                        .HasColumnName("Htr_HtCeCNetto5")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.HasIndex("GRA_ModUzyId", "GRA_XLp")
-                    .HasName("IX_ACGrupyAtrybutow_GRA_ModUzyId_GRA_XLp");
+                    b.Property<decimal>("HtCeCNetto6")
+                        .HasColumnName("Htr_HtCeCNetto6")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.ToTable("ACGrupyAtrybutow", "CDN");
-            });
+                    b.Property<decimal>("HtCeCNetto7")
+                        .HasColumnName("Htr_HtCeCNetto7")
+                        .HasColumnType("decimal(19, 2)");
 
-            modelBuilder.Entity("ERPOptimaIxnenor.DA.ERPData.ACGrupyDefAtrybutow", b => {
-                b.Property<int>("GDA_GdaId")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("GDA_GdaId")
-                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                    b.Property<decimal>("HtCeCNetto8")
+                        .HasColumnName("Htr_HtCeCNetto8")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<int>("GDA_GrADoc")
-                    .HasColumnName("GDA_GrADoc");
+                    b.Property<decimal>("HtCeDNetto8")
+                        .HasColumnName("Htr_HtCeDNetto8")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<int?>("GDA_QMId")
-                    .HasColumnName("GDA_QMId");
+                    b.Property<decimal>("HtCeMNetto8")
+                        .HasColumnName("Htr_HtCeMNetto8")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GDA_Definicja")
-                    .HasColumnName("GDA_Definicja");
+                    b.Property<decimal>("HtCePNetto8")
+                        .HasColumnName("Htr_HtCePNetto8")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<int?>("GDA_CreatedBy")
-                    .HasColumnName("GDA_CreatedBy");
+                    b.Property<decimal>("HtCeS19Brutto")
+                        .HasColumnName("Htr_HtCeS19Brutto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<DateTime?>("GDA_DataWprow")
-                    .HasColumnName("GDA_DataWprow");
+                    b.Property<decimal>("HtCeS19Netto")
+                        .HasColumnName("Htr_HtCeS19Netto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<int?>("GDA_ModifiedBy")
-                    .HasColumnName("GDA_ModifiedBy");
+                    b.Property<decimal?>("HtCeSNetto")
+                        .HasColumnName("Htr_HtCeSNetto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<DateTime?>("GDA_DataModyfikacji")
-                    .HasColumnName("GDA_DataModyfikacji");
+                    b.Property<decimal>("HtCeSrsNetto")
+                        .HasColumnName("Htr_HtCeSrsNetto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GDA_OpeModKod")
-                    .HasColumnName("GDA_OpeModKod");
+                    b.Property<decimal>("HtCeWNetto8")
+                        .HasColumnName("Htr_HtCeWNetto8")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GDA_Pole1")
-                    .HasColumnName("GDA_Pole1");
+                    b.Property<decimal>("HtCeWSrsNetto")
+                        .HasColumnName("Htr_HtCeWSrsNetto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GDA_Pole2")
-                    .HasColumnName("GDA_Pole2");
+                    b.Property<decimal>("HtCeWVaNetto")
+                        .HasColumnName("Htr_HtCeWVaNetto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("GDA_Pole3")
-                    .HasColumnName("GDA_Pole3");
+                    b.Property<int?>("HtDoPrId")
+                        .HasColumnName("Htr_HtDoProId");
 
-                b.Property<string>("GDA_Pole4")
-                    .HasColumnName("GDA_Pole4");
+                    b.Property<int?>("HtDoSpId")
+                        .HasColumnName("Htr_HtDoSpId");
 
-                b.Property<int?>("GDA_Pole5")
-                    .HasColumnName("GDA_Pole5");
+                    b.Property<int>("HtDoSpLp")
+                        .HasColumnName("Htr_HtDoSpLp");
 
-                b.Property<byte>("GDA_Pole6")
-                    .HasColumnName("GDA_Pole6");
+                    b.Property<DateTime>("HtDokDat")
+                        .HasColumnName("Htr_HtDokData")
+                        .HasColumnType("datetime2(0)");
 
-                b.HasKey("GDA_GdaId")
-                    .HasName("PK__ACGrupyD__A0F625F7AD31D2CE");
+                    b.Property<DateTime>("HtDokWys")
+                        .HasColumnName("Htr_HtDokWysylki")
+                        .HasColumnType("datetime2(0)");
 
-                b.ToTable("ACGrupyDefAtrybutow", "CDN");
-            });
+                    b.Property<int?>("KartID")
+                        .HasColumnName("Kar_KartID");
 
-            modelBuilder.Entity("ERPOptimaIxnenor.DA.ERPData.ACSzablonyGrupAtrybutow", b => {
-                b.Property<int>("SGA_TabId")
-                    .ValueGeneratedOnAdd()
-                    .HasColumnName("SGA_TabId")
-                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                    b.Property<int>("HtEuBaz")
+                        .HasColumnName("Htr_HtEuBazowa");
 
-                b.Property<string>("SGA_TabKod")
-                    .HasColumnName("SGA_TabKod");
+                    b.Property<decimal>("HtEuBrutto")
+                        .HasColumnName("Htr_HtEuBrutto")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<DateTime>("SGA_TabDataWpr")
-                    .HasColumnName("SGA_TabDataWpr");
+                    b.Property<string>("HtEuRoDok")
+                        .IsRequired()
+                        .HasColumnName("Htr_HtEuRodzDok")
+                        .HasMaxLength(3)
+                        .IsUnicode(false);
 
-                b.Property<DateTime>("SGA_TabDataMod")
-                    .HasColumnName("SGA_TabDataMod");
+                    b.Property<decimal>("HtEuVatWal")
+                        .HasColumnName("Htr_HtEuVatWaluta")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<int>("SGA_TabModUzyId")
-                    .HasColumnName("SGA_TabModUzyId");
+                    b.Property<decimal>("HtEuWartoscMag")
+                        .HasColumnName("Htr_HtEuWartoscMagazynowa")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<int?>("SGA_SpoId")
-                    .HasColumnName("SGA_SpoId");
+                    b.Property<int>("HtOddDzial")
+                        .HasColumnName("Htr_HtOddDzial");
 
-                b.Property<string>("SGA_Pole1")
-                    .HasColumnName("SGA_Pole1");
+                    b.Property<decimal>("HtLiczbaMnoznika")
+                        .HasColumnName("Htr_HtLiczbaMnoznika")
+                        .HasColumnType("decimal(19, 2)");
 
-                b.Property<string>("SGA_Pole2")
-                    .HasColumnName("SGA_Pole2");
+                    b.HasKey("AtkId")
+                        .HasName("PK_HMatrace_1");
 
-                b.Property<int?>("SGA_Pole3")
-                    .HasColumnName("SGA_Pole3");
+                    b.HasIndex("DatPrzePodId")
+                        .HasName("HMaTr_DatPrzePodId");
 
-                b.Property<string>("SGA_Pole4")
-                    .HasColumnName("SGA_Pole4");
+                    b.HasIndex("HMaStMagId")
+                        .HasName("HMaTr_HMaStMagId");
 
-                b.Property<string>("SGA_Pole5")
-                    .HasColumnName("SGA_Pole5");
+                    b.HasIndex("KartID")
+                        .HasName("HMaTr_KartID");
 
-                b.Property<int?>("SGA_Pole6")
-                    .HasColumnName("SGA_Pole6");
+                    b.HasIndex("HtOddDzial")
+                        .HasName("HMaTr_HtOddDzial");
 
-                b.Property<int?>("SGA_Pole7")
-                    .HasColumnName("SGA_Pole7");
-
-                b.Property<DateTime?>("SGA_Pole8")
-                    .HasColumnName("SGA_Pole8");
-
-                b.Property<DateTime?>("SGA_Pole9")
-                    .HasColumnName("SGA_Pole9");
-
-                b.HasKey("SGA_TabId")
-                    .HasName("PK__ACSzablo__3B3BF9F5825AC6B9");
-
-                b.ToTable("ACSzablonyGrupAtrybutow", "CDN");
-            });
-
-            modelBuilder.Entity("ERPOptimaIxnenor.DA.ERPData.ACSzablonyGrupAtrybutowElementy", b => {
-                b.Property<int>("SAE_TabId")
-                    .HasColumnName("SAE_TabId")
-                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                b.Property<string>("SAE_GraKod")
-                    .IsRequired()
-                    .HasColumnName("SAE_GraKod")
-                    .HasMaxLength(30);
-
-                b.Property<DateTime>("SAE_TabDataWpr")
-                    .HasColumnName("SAE_TabDataWpr")
-                    .HasColumnType("datetime");
-
-                b.Property<DateTime>("SAE_TabDataMod")
-                    .HasColumnName("SAE_TabDataMod")
-                    .HasColumnType("datetime");
-
-                b.Property<int>("SAE_TabModUzyId")
-                    .HasColumnName("SAE_TabModUzyId");
-
-                b.HasKey("SAE_TabId");
-
-                b.ToTable("ACSzablonyGrupAtrybutowElementy", "CDN");
-            });
+                    b.ToTable("HMaTraces", "dbo");
+                });
+#pragma warning restore 612, 618
         }
-        #pragma warning restore 612, 618
     }
 }

@@ -1,400 +1,202 @@
 using System;
-using PELDAREL.Data.Metadata;
-using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore;
-using PELDAREL.OptimaDataProvider.Model;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
-    [DbContext(typeof(CompanyDbContext))]
-    [Migration("20190731124822_peldarelId")]
     public partial class peldarelId : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The column is nullable so existing rows in WAPROmiarowy need no default value and
-            // the ALTER succeeds on a populated table.
-            migrationBuilder.AddColumn<string>(
-                name: "peldarel_id",
-                table: "WAPROmiarowy",
-                schema: "schema",
-                nullable: true);
-        }
+            // EnsureSchema has to run before any CreateTable that names the PELDAREL schema,
+            // because SQL Server will not create a table in a schema that does not exist yet. If
+            // the schema is already there, this step does nothing.
+            migrationBuilder.EnsureSchema(
+                name: "PELDAREL");
 
-        protected override void Down(MigrationBuilder migrationBuilder)
-        {
-            // Rollback drops the column together with any identifiers stored in it; re-running Up
-            // afterwards brings the column back empty.
-            migrationBuilder.DropColumn(
-                name: "peldarel_id",
-                table: "WAPROmiarowy",
-                schema: "schema");
+            // Each mapping row gets its MAPPING_ID from the server as an identity value, so
+            // inserts must not supply it. TABLE_NAME is the only text column that must be filled;
+            // all other columns may be left null.
+            migrationBuilder.CreateTable(
+                name: "XLNK_MAPPING",
+                schema: "PELDAREL",
+                columns: table => new
+                {
+                    MAPPING_ID = table.Column<long>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    TABLE_NAME = table.Column<string>(nullable: false),
+                    KEY1 = table.Column<string>(nullable: true),
+                    KEY2 = table.Column<string>(nullable: true),
+                    INSTANCE = table.Column<int>(nullable: true),
+                    OPTIMA_VALUE = table.Column<int>(nullable: false),
+                    CREATION_DT = table.Column<DateTime>(nullable: true),
+                    CREATION_USER = table.Column<string>(nullable: true),
+                    MODIFICATION_DT = table.Column<string>(nullable: true),
+                    MODIFICATION_USER = table.Column<string>(nullable: true),
+                    SYNCHRO_DT = table.Column<DateTime>(nullable: true)
+                },
+                constraints: table =>
+                {
+                    // The explicit constraint name PK_XLNK_MAPPING is what later migrations would
+                    // refer to when they drop or change this key.
+                    table.PrimaryKey("PK_XLNK_MAPPING", x => x.MAPPING_ID);
+                });
+
+            migrationBuilder.CreateTable(
+                name: "XLNK_MAPPING",
+                schema: "PELDAREL",
+                columns: table => new
+                {
+                    MAPPING_ID = table.Column<long>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    Instance = table.Column<int>(nullable: false),
+                    Key1 = table.Column<string>(nullable: true),
+                    Key2 = table.Column<string>(nullable: true),
+                    PaymentId = table.Column<int>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_XLNK_MAPPING", x => x.MAPPING_ID);
+                });
+
+            // FORWARD and BACKWARD are both NOT NULL, so every sync row must carry a value in each
+            // direction, even if that value is an empty string.
+            migrationBuilder.CreateTable(
+                name: "XLNK_SYN",
+                schema: "PELDAREL",
+                columns: table => new
+                {
+                    ID = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    FORWARD = table.Column<string>(nullable: false),
+                    BACKWARD = table.Column<string>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_XLNK_SYN", x => x.ID);
+                });
+
+            // TYPE_ID and ENUM_ID are required ints that link one type to one enumeration value.
+            // Only ID is generated by the server.
+            migrationBuilder.CreateTable(
+                name: "XLNK_TYP",
+                schema: "PELDAREL",
+                columns: table => new
+                {
+                    ID = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    TYPE_ID = table.Column<int>(nullable: false),
+                    ENUM_ID = table.Column<int>(nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_XLNK_TYP", x => x.ID);
+                });
+
+            // FIRM_ID, NAME, SHORT_NAME and SYMBOL_CODE are NOT NULL but have database defaults,
+            // so an insert may leave them out. DESC, VAT_FILTER and CREATE_SPID have no default
+            // and must always be given. Every decimal(38,20) column keeps 20 digits after the
+            // point and 18 before it. For example, 12.5 is stored as 12.50000000000000000000, and
+            // the largest whole part is 999999999999999999.
+            migrationBuilder.CreateTable(
+                name: "FIRMS",
+                columns: table => new
+                {
+                    ID_FIRM = table.Column<int>(nullable: false)
+                        .Annotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn),
+                    FIRM_ID = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "''"),
+                    NAME = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "'Nová firma'"),
+                    DESC = table.Column<string>(maxLength: 128, nullable: false),
+                    VAT_FILTER = table.Column<string>(maxLength: 20, nullable: false),
+                    VAT_REPORT_TYPE = table.Column<int>(nullable: false),
+                    VAT_LIMIT_1 = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_LIMIT_2 = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_LIMIT_3 = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_RETRO = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_DUE = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_LIMIT_INFO = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_LIMIT_ALARM = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_BASE_MULTIPLIER = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    DELAY_PAYMENTS_LIMIT = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    WOOD_TAX_CARRYING = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    WOOD_TAX_LIMIT = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    CREDIT_PROC = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    DEBIT_PROC = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    VAT_PAYER_TYPE = table.Column<int>(nullable: true),
+                    VAT_PERIOD = table.Column<int>(nullable: true),
+                    VAT_RULE_OSS = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    VAT_RULE_OSS_SUPPLY = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    WOOD_TAX_CARRYING_COMP = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    COST_FEE = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    DP_COST = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    EDITED_BY = table.Column<int>(nullable: true),
+                    EDITED_ID_USER = table.Column<int>(nullable: true),
+                    CREATE_TYPE = table.Column<byte>(nullable: true),
+                    CREATE_SPID = table.Column<string>(unicode: false, maxLength: 50, nullable: false),
+                    CREATE_ID_USER = table.Column<int>(nullable: true),
+                    DISCOUNT_PRICE_PROC = table.Column<decimal>(type: "decimal(38,20)", nullable: false),
+                    PRICE_TABLE = table.Column<int>(nullable: true),
+                    CUSTOMER_DISCOUNT = table.Column<decimal>(type: "decimal(38,20)", nullable: true),
+                    COMPACT_DATA_POLICY = table.Column<byte>(nullable: false),
+                    SHORT_NAME = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "''"),
+                    SYMBOL_CODE = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "''")
+                },
+                constraints: table =>
+                {
+                    // PK_FIRMS is the key constraint name that the model also uses, so the two
+                    // must stay equal.
+                    table.PrimaryKey("PK_FIRMS", x => x.ID_FIRM);
+                });
+
+            // These indexes are not unique, so two firms may share a DESC, FIRM_ID, NAME or
+            // SYMBOL_CODE. They can only be created after the FIRMS table exists.
+            migrationBuilder.CreateIndex(
+                name: "FIRM_DESC",
+                table: "FIRMS",
+                column: "DESC");
+
+            migrationBuilder.CreateIndex(
+                name: "FIRMS_FIRM",
+                table: "FIRMS",
+                column: "FIRM_ID");
+
+            migrationBuilder.CreateIndex(
+                name: "FIRM_NAME",
+                table: "FIRMS",
+                column: "NAME");
+
+            migrationBuilder.CreateIndex(
+                name: "FIRMS_SYMBOL_CODE",
+                table: "FIRMS",
+                column: "SYMBOL_CODE");
         }
 
         /// <summary>
-        /// BuildTargetModel records the model as it stands after Up; later migrations are diffed
-        /// against it, so it must match the entity configuration rather than the live database.
+        /// Down removes only the tables. The PELDAREL schema stays in place, and the FIRMS indexes
+        /// go away together with their table.
         /// </summary>
-        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // The 128 limit matches SQL Server identifier length; EF Core truncates longer
-            // generated names such as key or index names to fit it.
-            modelBuilder
-                .HasAnnotation("ProductVersion", "")
-                .HasAnnotation(RelationalAnnotationNames.MaxIdentifierLength, 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-            // Document header keyed by an identity column, so inserts leave det_ID unset and read
-            // the generated value back.
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WADokNagl", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("det_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<string>("dokument")
-                        .HasColumnName("dok_NrPelny");
-
-                    b.Property<string>("akronim")
-                        .HasColumnName("dok_NrPelnyAkronim");
-
-                    b.Property<string>("numer")
-                        .HasColumnName("dok_NrPelnyNumer");
-
-                    b.Property<int>("typ")
-                        .HasColumnName("dok_Typ");
-
-                    b.Property<string>("status")
-                        .HasColumnName("dok_Status");
-
-                    b.Property<string>("guid")
-                        .HasColumnName("dok_GIDGuid");
-
-                    b.Property<DateTime>("data")
-                        .HasColumnName("dok_DataWyst");
-
-                    b.HasKey("id");
-
-                    // This table is placed in the "schema" schema, the same one as the column
-                    // added in Up.
-                    b.ToTable("WAPRODokNag", "schema");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WADokPoz", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("poz_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<decimal>("ilość")
-                        .HasColumnName("poz_ilosc");
-
-                    b.Property<string>("towar")
-                        .HasColumnName("poz_idTW");
-
-                    b.Property<long>("dokument")
-                        .HasColumnName("poz_idNag");
-
-                    b.Property<long>("idCTPjm")
-                        .HasColumnName("poz_idCTPjm");
-
-                    b.Property<int>("przyczyna")
-                        .HasColumnName("poz_przyczyna");
-
-                    b.Property<string>("komorka")
-                        .HasColumnName("poz_idKmKo");
-
-                    b.Property<int>("typ")
-                        .HasColumnName("poz_typ");
-
-                    b.Property<string>("status")
-                        .HasColumnName("poz_Status");
-
-                    b.Property<DateTime>("data")
-                        .HasColumnName("poz_DataWys");
-
-                    // The alternate key makes each combination of document, item and reason unique
-                    // per position row; inserting a second position with the same three values
-                    // fails, and these columns cannot be null.
-                    b.HasAlternateKey("dokument", "towar", "przyczyna");
-
-                    b.HasKey("id");
-
-                    // No schema is given here, unlike WAPRODokNag, so the table resolves to the
-                    // connection's default schema.
-                    b.ToTable("WAPRODokPoz");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WAPROPartia", b =>
-                {
-                    // No ValueGeneratedOnAdd here, so part_ID has to be set by the caller before
-                    // insert rather than generated by the database.
-                    b.Property<long>("ID")
-                        .HasColumnName("part_ID");
-
-                    b.Property<string>("nazwa")
-                        .HasColumnName("part_part");
-
-                    b.Property<string>("idTW")
-                        .HasColumnName("part_idTW");
-
-                    b.Property<string>("idMSC")
-                        .HasColumnName("part_idMSC");
-
-                    b.Property<int>("idKmKoTyp")
-                        .HasColumnName("part_idKmKoTyp");
-
-                    b.Property<string>("idKmKo")
-                        .HasColumnName("part_idKmKo");
-
-                    b.Property<DateTime>("dataWaznosci")
-                        .HasColumnName("part_dataWaznosci");
-
-                    b.Property<long>("idCTPjm")
-                        .HasColumnName("part_idCTPjm");
-
-                    b.Property<long>("idCTPjmZap")
-                        .HasColumnName("part_idCTPjmZap");
-
-                    b.Property<string>("dokument")
-                        .HasColumnName("part_NrSeryjny");
-
-                    // These stock quantities are ignored on the batch itself; the AWihp stock
-                    // entities below map the same names to columns.
-                    b.Ignore("startowa");
-
-                    b.Ignore("przyjeta");
-
-                    b.Ignore("wydana");
-
-                    b.Ignore("zarezerwowana");
-
-                    // Also mapped without a schema, so it resolves to the default schema.
-                    b.ToTable("WAPROPartia");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WAPROTowar", b =>
-                {
-                    // The annotation is read by PELDAREL.Data.Metadata, not by EF Core; it links
-                    // the feature text to the WA_Cechy lookup table by its ID and text columns.
-                    b.Property<string>("cecha1")
-                        .HasMaxLength(60)
-                        .IsUnicode(true)
-                        .HasColumnName("Twr_Cecha1T")
-                        .HasAnnotation("PELDARELMetadata:RefLink", new RefLink { RefTableName = "WA_Cechy", RefColumnName = "Ce_Cecha", RefIDColumnName = "Ce_ID", RefTextColumnName = "Ce_Tekst" });
-
-                    b.ToTable("WA_Towar");
-                });
-            // The stock and balance entities have no key or table configured in this snapshot;
-            // they share AWihp_ column names, so one column name can back the same property on
-            // several types.
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpPartiaStan", b =>
-                {
-                    b.Property<decimal>("startowa")
-                        .HasColumnName("AWihp_WartoscPoczatkowa");
-
-                    b.Property<decimal>("przyjeta")
-                        .HasColumnName("AWihp_WartoscPrzyjeta");
-
-                    b.Property<decimal>("wydana")
-                        .HasColumnName("AWihp_WartoscWydana");
-
-                    // Reserved quantity is ignored on the plain stock types and mapped only on the
-                    // CT variants.
-                    b.Ignore("zarezerwowana");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpPartiaStanCT", b =>
-                {
-                    b.Property<decimal>("zarezerwowana")
-                        .HasColumnName("AWihp_WartoscZarezerwowana");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpSaldo", b =>
-                {
-                    b.Property<decimal>("startowa")
-                        .HasColumnName("AWihp_WartoscPoczatkowa");
-
-                    b.Property<decimal>("wydana")
-                        .HasColumnName("AWihp_WartoscWydana");
-
-                    b.Property<decimal>("przyjeta")
-                        .HasColumnName("AWihp_WartoscPrzyjeta");
-
-                    b.Ignore("zarezerwowana");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpStan", b =>
-                {
-                    b.Property<int>("przyczyna")
-                        .HasColumnName("AWihp_Przyczyna");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpStanCT", b =>
-                {
-                    b.Property<decimal>("ilośćCM")
-                        .HasColumnName("AWihp_IloscCM");
-
-                    b.Property<decimal>("zarezerwowana")
-                        .HasColumnName("AWihp_WartoscZarezerwowana");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpTechStanCT", b =>
-                {
-                    b.Property<decimal>("zarezerwowana")
-                        .HasColumnName("AWihp_WartoscZarezerwowana");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpTowarStan", b =>
-                {
-                    b.Property<decimal>("ilośćCM")
-                        .HasColumnName("AWihp_IloscCM");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROAWihpTowarStanCT", b =>
-                {
-                    b.Property<decimal>("zarezerwowana")
-                        .HasColumnName("AWihp_WartoscZarezerwowana");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROKarty", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Mat_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<decimal>("iloscStosCM")
-                        .HasColumnName("Mat_IloscStosCM");
-
-                    // nazwaTowaru is a decimal mapped to a value column; the column type comes
-                    // from the property type, not the name.
-                    b.Property<decimal>("nazwaTowaru")
-                        .HasColumnName("Mat_Wartosc1");
-
-                    b.Property<decimal>("wartoscSzacMag")
-                        .HasColumnName("Mat_Wartosc1CM_MAG");
-
-                    b.Property<decimal>("wartoscSzacRK")
-                        .HasColumnName("Mat_Wartosc1CM_RK");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROMatrycaWiersz", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("MaW_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<decimal>("wymiar")
-                        .HasColumnName("MaW_Wymiar");
-
-                    b.Property<int>("kIloscOdpowiada")
-                        .HasColumnName("MaW_KIloscOdpowiada");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROMilestone", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("MLS_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.ToTable("WAPROMilestone");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROMilestoneZasób", b =>
-                {
-                    b.Property<long>("MilestoneId")
-                        .HasColumnName("MTSZ_MLS_ID");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROPracownik", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Prc_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<string>("nrPesel")
-                        .HasColumnName("Prc_NrPESEL");
-
-                    b.Property<string>("akronim")
-                        .HasColumnName("Prc_Akronim");
-
-                    b.Property<string>("imie")
-                        .HasColumnName("Prc_Imie");
-
-                    // Only ID, PESEL, acronym and first name are persisted; the ignored members
-                    // stay in memory only.
-                    b.Ignore("nazwisko");
-
-                    b.Ignore("nipUE");
-
-                    b.ToTable("WAPROPracownik");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROProductionOrderSettings", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("PSP_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<string>("nazwa")
-                        .HasColumnName("PSP_Nazwa");
-
-                    b.Property<bool>("generujPriorytetOperacji")
-                        .HasColumnName("PSP_GenerujPriorytetOperacji");
-
-                    // The flag named generujNumerPartii is stored in
-                    // PSP_NazwaPartiiGenerujOperator; map by the column name, not the property
-                    // name.
-                    b.Property<bool>("generujNumerPartii")
-                        .HasColumnName("PSP_NazwaPartiiGenerujOperator");
-
-                    b.Property<bool>("wymagajPartii")
-                        .HasColumnName("PSP_PartieWymagaj");
-
-                    b.Property<bool>("konsumpcjaZasobów")
-                        .HasColumnName("PSP_UzytkujPodzielonoConsumptionResult");
-
-                    b.ToTable("WAPROProductionOrderSettings");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROProdukcjaLS", b =>
-                {
-                    // The key is read from the source, not generated, matching PrdLi_ID being
-                    // assigned elsewhere.
-                    b.Property<long>("id")
-                        .HasColumnName("PrdLi_ID");
-
-                    b.ToTable("WAPROProdukcjaLS");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROWydajnoscZasobu", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("WyZs_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<decimal>("wspWydajnosci")
-                        .HasColumnName("WyZs_WspWydajnosci");
-
-                    b.Property<string>("idPracownik")
-                        .HasColumnName("WyZs_idPracownik");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROZasób", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Zas_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    // Ignored members have no column, so values set on them are lost when an
-                    // entity is saved and reloaded.
-                    b.Ignore("unikalny");
-
-                    b.ToTable("WAPROZasob");
-                });
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.WPROParametr", b =>
-                {
-                    b.Property<long>("id")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Par_ID")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Ignore("symbol");
-
-                    b.ToTable("WAPROParametr");
-                });
+            migrationBuilder.DropTable(
+                name: "XLNK_MAPPING",
+                schema: "PELDAREL");
+
+            migrationBuilder.DropTable(
+                name: "XLNK_MAPPING",
+                schema: "PELDAREL");
+
+            migrationBuilder.DropTable(
+                name: "XLNK_SYN",
+                schema: "PELDAREL");
+
+            migrationBuilder.DropTable(
+                name: "XLNK_TYP",
+                schema: "PELDAREL");
+
+            // FIRMS is dropped without a schema name, the same way Up created it, so both resolve
+            // to the connection's default schema.
+            migrationBuilder.DropTable(
+                name: "FIRMS");
         }
     }
 }

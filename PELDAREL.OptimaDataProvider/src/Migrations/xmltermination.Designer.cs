@@ -1,9 +1,10 @@
 using System;
+using PELDAREL.OptimaDataProvider.Model;
+using CompanyDbContext = Microsoft.EntityFrameworkCore.DbContext;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
-using PELDAREL.OptimaDataProvider.Model;
 
 namespace PELDAREL.OptimaDataProvider.Migrations
 {
@@ -13,291 +14,453 @@ namespace PELDAREL.OptimaDataProvider.Migrations
     {
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
+#pragma warning disable 612, 618
             modelBuilder
-                .HasAnnotation("ProductVersion", "2.1.8-servicing-32085")
+                .HasAnnotation("ProductVersion", "2.2.6-servicing-10079")
                 .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.BO.Sale", b =>
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CustomerPackageHistory", b =>
                 {
-                    b.Property<int>("Id")
+                    b.Property<int>("BkRank")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("id")
+                        .HasColumnName("BK_Rank")
                         .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<decimal>("PayTotalVat")
-                        .HasColumnName("DoPlaty");
+                    b.Property<byte>("BkStatus")
+                        .HasColumnName("BK_Status");
+
+                    b.Property<DateTime>("CreatedAt")
+                        .HasColumnName("Created_at")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<DateTime?>("CsLoadingStatusDate")
+                        .HasColumnName("CS_LoadingStatusDate")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<DateTime?>("DataMagazynu")
+                        .HasColumnName("DataMagazynu")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<int?>("DostawaId")
+                        .HasColumnName("DostawaID");
+
+                    b.Property<int>("EN")
+                        .HasColumnName("EN");
+
+                    b.Property<decimal>("IloscPL")
+                        .HasColumnName("Ilosc_PL")
+                        .HasColumnType("decimal(15, 2)");
+
+                    b.Property<DateTime>("Modified")
+                        .HasColumnName("Modified")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<int?>("ModifiedBy")
+                        .HasColumnName("ModifiedBy");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasColumnName("Name")
+                        .HasMaxLength(128);
+
+                    b.Property<DateTime>("OstatniaModyfikacja")
+                        .HasColumnName("OstatniaModyfikacja")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<Guid>("Rowguid")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("rowguid")
+                        .HasColumnType("uniqueidentifier")
+                        .HasDefaultValueSql("(newsequentialid())");
+
+                    b.Property<int>("SzpedycjaId")
+                        .HasColumnName("SzpedycjaID");
+
+                    b.Property<int?>("TowarId")
+                        .HasColumnName("TowarID");
+
+                    b.Property<string>("XlPlombaOuter")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Plomba_Outer")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
 
-                    b.Property<DateTime?>("RegisterDate")
-                        .HasColumnName("DataRejestracji");
+                    b.Property<string>("XlPlombaTruck")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Plomba_Truck")
+                        .HasMaxLength(50);
 
-                    b.Property<int>("RegisterUser")
-                        .HasColumnName("IdUzytkownika");
+                    b.Property<int?>("XlTrasaDowozId")
+                        .HasColumnName("xl_TrasaDowozID");
 
-                    b.Property<DateTime?>("TradeDate")
-                        .HasColumnName("DataWystawienia");
+                    b.Property<string>("XlTrasaPoints")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Trasa_Points")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
 
-                    b.Property<byte>("Type")
-                        .HasColumnName("Typ");
+                    b.Property<string>("XlTrasaReceivers")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Trasa_Receivers")
+                        .HasMaxLength(50);
 
-                    b.Property<DateTime>("WI_Creation_Date")
-                        .HasColumnName("WI_UTC_Data_Utworzenia");
+                    b.Property<int?>("XlTrasaWozekId")
+                        .HasColumnName("xl_TrasaWozekID");
 
-                    b.Property<DateTime>("WI_IU_Date")
-                        .HasColumnName("WI_UTC_Data_IU");
+                    b.Property<decimal?>("XlTrasaWystawEn1")
+                        .HasColumnName("xl_Trasa_Wystaw_EN1")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<DateTime>("WI_Ver_Date")
-                        .HasColumnName("WI_UTC_Data_Wersji");
+                    b.Property<decimal>("XlTrasaWystawEn2")
+                        .HasColumnName("xl_Trasa_Wystaw_EN2")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<int>("WI_Ver_ID")
-                        .HasColumnName("WI_ID_Wersji");
+                    b.Property<int>("XlTrasaWystawId")
+                        .HasColumnName("xl_Trasa_WystawID");
 
-                    b.Property<int?>("WarehouseId")
-                        .HasColumnName("IdMagazynu");
+                    b.Property<byte>("XlTrasaWystawStatus")
+                        .HasColumnName("xl_Trasa_Wystaw_Status");
 
-                    b.Property<DateTime?>("WarehouseTradeDate")
-                        .HasColumnName("DataWystawieniaMag");
+                    b.Property<decimal>("XlTrasaWystawTara")
+                        .HasColumnName("xl_Trasa_Wystaw_Tara")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<int>("WarehouseUserId")
-                        .HasColumnName("WMag_IdUzytkownika");
+                    b.Property<decimal>("XlTrasaWystawTaraPL")
+                        .HasColumnName("xl_Trasa_Wystaw_Tara_PL")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<DateTime?>("WarehouseWindowDate")
-                        .HasColumnName("DataOknaMag");
+                    b.Property<int?>("XlTrasaWystawTerminalId")
+                        .HasColumnName("xl_Trasa_Wystaw_TerminalID");
 
-                    b.Property<decimal>("betto")
-                        .HasColumnName("SWB");
+                    b.Property<decimal>("XlTrasaWystawTerminalWaga")
+                        .HasColumnName("xl_Trasa_Wystaw_Terminal_Waga")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<byte>("dec")
-                        .HasColumnName("IdOddzialu");
+                    b.Property<byte>("XlTrasaWystawTerminalStatus")
+                        .HasColumnName("xl_Trasa_Wystaw_Terminal_Status");
 
-                    b.Property<byte>("definitely")
-                        .HasColumnName("Wersja");
+                    b.Property<int?>("XlTrasaWystawTerminalUserId")
+                        .HasColumnName("xl_Trasa_Wystaw_Terminal_UserID");
 
-                    b.Property<byte>("discountClass")
-                        .HasColumnName("OGR");
+                    b.Property<int?>("XlTrasaWystawTerminalVehicleId")
+                        .HasColumnName("xl_Trasa_Wystaw_Terminal_VehicleID");
 
-                    b.Property<byte>("dlp1")
-                        .HasColumnName("UPUST1razy");
+                    b.Property<DateTime>("XlTrasaWystawTimeEnd")
+                        .HasColumnName("xl_Trasa_Wystaw_TimeEnd")
+                        .HasColumnType("datetimeoffset(7)");
 
-                    b.Property<byte>("dlp2")
-                        .HasColumnName("UPUST2razy");
+                    b.Property<DateTime>("XlTrasaWystawTimeStart")
+                        .HasColumnName("xl_Trasa_Wystaw_TimeStart")
+                        .HasColumnType("datetimeoffset(7)");
 
-                    b.Property<byte>("dlp3")
-                        .HasColumnName("UPUST3razy");
+                    b.Property<int>("XlTrasaWystawTowarId")
+                        .HasColumnName("xl_Trasa_Wystaw_TowarID");
 
-                    b.Property<byte>("dlp4")
-                        .HasColumnName("UPUST4razy");
+                    b.Property<decimal>("XlTrasaWystawWaga")
+                        .HasColumnName("xl_Trasa_Wystaw_Waga")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<byte>("Property23")
-                        .HasColumnName("Column23");
+                    b.Property<decimal>("XlTrasaWystawWagaBrutto")
+                        .HasColumnName("xl_Trasa_Wystaw_Waga_Brutto")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<byte>("Property24")
-                        .HasColumnName("Column24");
+                    b.Property<decimal>("XlTrasaWystawWagaNetto")
+                        .HasColumnName("xl_Trasa_Wystaw_Waga_Netto")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<int>("idHeaderGid")
-                        .HasColumnName("idnaglowkagid");
+                    b.Property<decimal>("XlTrasaWystawWagaPL")
+                        .HasColumnName("xl_Trasa_Wystaw_Waga_PL")
+                        .HasColumnType("decimal(15, 2)");
 
-                    b.Property<decimal>("lackOrderM")
-                        .HasColumnName("brakWZM");
+                    b.Property<int>("XlTrasaWystawZamowienieId")
+                        .HasColumnName("xl_Trasa_Wystaw_ZamowienieID");
 
-                    b.Property<decimal>("netto")
-                        .HasColumnName("SWN");
+                    b.Property<int>("XlTrasaWystawZaladunekId")
+                        .HasColumnName("xl_Trasa_Wystaw_ZaladunekID");
 
-                    b.Property<decimal?>("Property28")
-                        .HasColumnName("Column28");
+                    b.Property<int?>("ZamowienieId")
+                        .HasColumnName("ZamowienieID");
 
-                    b.Property<int?>("orgPositionId")
-                        .HasColumnName("IDWzorca");
+                    b.Property<int?>("ZaladunekWozekId")
+                        .HasColumnName("Zaladunek_WozekID");
 
-                    b.Property<byte>("Property30")
-                        .HasColumnName("Column30");
+                    b.Property<int>("ZaladunekId")
+                        .HasColumnName("ZaladunekID");
 
-                    b.Property<int>("orgPositionNumber")
-                        .HasColumnName("NrWzorca");
+                    b.HasKey("BkRank")
+                        .HasName("BK_Rank_pk");
 
-                    b.Property<string>("Property32")
-                        .HasColumnName("Column32");
+                    b.HasIndex("DostawaId")
+                        .HasName("DostawaID_Customer_Package_History_idx");
 
-                    b.Property<string>("Property33")
-                        .HasColumnName("Column33");
+                    b.HasIndex("XlTrasaWozekId")
+                        .HasName("Trasa_Wozek_History_idx");
 
-                    b.Property<byte>("Property34")
-                        .HasColumnName("Column34");
+                    b.HasIndex("XlTrasaWystawId")
+                        .HasName("Trasa_Wystaw_History_idx");
 
-                    b.Property<int?>("Property35")
-                        .HasColumnName("Column35");
+                    b.HasIndex("XlTrasaWystawTowarId")
+                        .HasName("Towar_History_idx");
 
-                    b.Property<string>("Property36")
-                        .HasColumnName("Column36");
+                    b.HasIndex("XlTrasaWystawZamowienieId")
+                        .HasName("Zamowienie_History_idx");
 
-                    b.Property<string>("Property37")
-                        .HasColumnName("Column37");
+                    b.HasIndex("XlTrasaWystawZaladunekId")
+                        .HasName("Zaladunek_History_idx");
 
-                    b.Property<int?>("Property38")
-                        .HasColumnName("Column38");
+                    b.HasIndex("ZaladunekWozekId", "XlTrasaWystawTerminalId")
+                        .HasName("Trasa_WozekId_IDensity");
 
-                    b.Property<string>("Property39")
-                        .HasColumnName("Column39");
-
-                    b.Property<string>("Property40")
-                        .HasColumnName("Column40");
-
-                    b.Property<string>("Property41")
-                        .HasColumnName("Column41");
-
-                    b.Property<byte>("Property42")
-                        .HasColumnName("Column42");
-
-                    b.Property<int>("Property43")
-                        .HasColumnName("Column43");
-
-                    b.Property<string>("Property44")
-                        .HasColumnName("Column44");
-
-                    b.Property<decimal?>("prp")
-                        .HasColumnName("PRP");
-
-                    b.Property<byte?>("Property46")
-                        .HasColumnName("Column46");
-
-                    b.Property<int?>("shortName")
-                        .HasColumnName("Kod");
-
-                    b.Property<byte?>("slp")
-                        .HasColumnName("UPUST");
-
-                    b.Property<DateTime?>("Property49")
-                        .HasColumnName("Column49");
-
-                    b.Property<int>("status")
-                        .HasColumnName("Status");
-
-                    b.Property<DateTime?>("Property51")
-                        .HasColumnName("Column51");
-
-                    b.Property<string>("symbol")
-                        .HasColumnName("Symbol");
-
-                    b.Property<byte>("Property53")
-                        .HasColumnName("Column53");
-
-                    b.Property<decimal>("Property54")
-                        .HasColumnName("Column54");
-
-                    b.Property<int?>("Property55")
-                        .HasColumnName("Column55");
-
-                    b.Property<int?>("Property56")
-                        .HasColumnName("Column56");
-
-                    b.Property<decimal>("Property57")
-                        .HasColumnName("Column57");
-
-                    b.Property<decimal>("Property58")
-                        .HasColumnName("Column58");
-
-                    b.Property<string>("title")
-                        .HasColumnName("Nazwa");
-
-                    b.Property<DateTime>("Property60")
-                        .HasColumnName("Column60");
-
-                    b.Property<DateTime>("Property61")
-                        .HasColumnName("Column61");
-
-                    b.Property<int>("Property62")
-                        .HasColumnName("Column62");
-
-                    b.Property<int>("Property63")
-                        .HasColumnName("Column63");
-
-                    b.Property<int>("Property64")
-                        .HasColumnName("Column64");
-
-                    b.Property<string>("Property65")
-                        .HasColumnName("Column65");
-
-                    b.Property<int>("Property66")
-                        .HasColumnName("Column66");
-
-                    b.Property<byte>("type")
-                        .HasColumnName("Rodzaj");
-
-                    b.Property<string>("warehouseSymbol")
-                        .HasColumnName("Magazyn");
-
-                    b.Property<decimal>("Property69")
-                        .HasColumnName("Column69");
-
-                    b.Property<byte>("Property70")
-                        .HasColumnName("Column70");
-
-                    b.Property<byte>("Property71")
-                        .HasColumnName("Column71");
-
-                    b.Property<DateTime?>("Property72")
-                        .HasColumnName("Column72");
-
-                    b.Property<int>("Property73")
-                        .HasColumnName("Column73");
-
-                    b.Property<DateTime?>("Property74")
-                        .HasColumnName("Column74");
-
-                    b.Property<DateTime?>("Property75")
-                        .HasColumnName("Column75");
-
-                    b.Property<int>("Property76")
-                        .HasColumnName("Column76");
-
-                    b.Property<decimal>("Property77")
-                        .HasColumnName("Column77");
-
-                    b.Property<DateTime?>("Property78")
-                        .HasColumnName("Column78");
-
-                    b.Property<decimal>("Property79")
-                        .HasColumnName("Column79");
-
-                    b.Property<DateTime?>("Property80")
-                        .HasColumnName("Column80");
-
-                    b.Property<DateTime?>("Property81")
-                        .HasColumnName("Column81");
-
-                    b.HasKey("Id")
-                        .HasName("PK__dok__D732909526098FE1");
-
-                    b.ToTable("dok","_1254d27f08644710a4596f39429d15e4");
+                    b.ToTable("CustomerPackageHistory", "dbo");
                 });
 
-            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.BO.SalePosition", b =>
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CustomerPackageHistorySnc", b =>
                 {
-                    b.Property<int>("Id")
+                    b.Property<int>("BkRank")
                         .ValueGeneratedOnAdd()
-                        .HasColumnName("id")
+                        .HasColumnName("BK_Rank")
                         .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.Property<int>("IdHeaderGid")
-                        .HasColumnName("idnaglowkagid");
+                    b.Property<byte>("ActionType")
+                        .HasColumnName("ActionType");
 
-                    b.Property<string>("shortName2")
+                    b.Property<decimal>("Amount")
+                        .HasColumnName("Amount")
+                        .HasColumnType("decimal(15, 2)");
+
+                    b.Property<DateTime>("CreatedAt")
+                        .HasColumnName("Created_at")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<DateTime>("CsLoadingStatusDate")
+                        .HasColumnName("CS_LoadingStatusDate")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<DateTime>("DataMagazynu")
+                        .HasColumnName("DataMagazynu")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<int>("DocTransId")
+                        .HasColumnName("DocTransID");
+
+                    b.Property<int>("DostawaId")
+                        .HasColumnName("DostawaID");
+
+                    b.Property<int?>("KontrahentId")
+                        .HasColumnName("KontrahentID");
+
+                    b.Property<string>("Operator")
                         .IsRequired()
-                        .HasColumnName("Kod2")
-                        .HasMaxLength(254);
+                        .HasColumnName("Operator")
+                        .HasMaxLength(50)
+                        .IsUnicode(false);
 
-                    b.Property<string>("symbol2")
+                    b.Property<byte>("SaveDirection")
+                        .HasColumnName("SaveDirection");
+
+                    b.Property<byte>("SyncStatus")
+                        .HasColumnName("SyncStatus");
+
+                    b.Property<int>("SzpedycjaId")
+                        .HasColumnName("SzpedycjaID");
+
+                    b.Property<int>("TowarId")
+                        .HasColumnName("TowarID");
+
+                    b.Property<decimal>("IloscPL")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Ilosc_PL")
+                        .HasColumnType("decimal(18, 4)")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<decimal>("IloscSzt")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Ilosc_Szt")
+                        .HasColumnType("decimal(18, 4)")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<decimal>("WagaBrutto")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Waga_Brutto")
+                        .HasColumnType("decimal(18, 2)")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<decimal>("WagaNetto")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnName("Waga_Netto")
+                        .HasColumnType("decimal(18, 2)")
+                        .HasDefaultValueSql("((0))");
+
+                    b.Property<int>("MagazynId")
+                        .HasColumnName("MagazynID");
+
+                    b.Property<byte>("BkStatus")
+                        .HasColumnName("BK_Status");
+
+                    b.Property<string>("Name")
                         .IsRequired()
-                        .HasColumnName("Symbol2")
-                        .HasMaxLength(512);
+                        .HasColumnName("Name")
+                        .HasMaxLength(40);
 
-                    b.HasKey("Id")
-                        .HasName("PK__elem21__D732909574E23B09");
+                    b.Property<int>("EN")
+                        .HasColumnName("EN");
 
-                    b.HasIndex("IdHeaderGid")
+                    b.Property<string>("DocNumber")
+                        .ValueGeneratedOnAddOrUpdate()
+                        .HasColumnName("Doc_Number")
+                        .HasComputedColumnSql("(CONVERT([nvarchar](30),[DocTransID]))")
+                        .HasMaxLength(30);
+
+                    b.Property<string>("SyncKey")
+                        .IsRequired()
+                        .HasColumnName("Sync_Key")
+                        .HasMaxLength(31)
+                        .IsUnicode(false);
+
+                    b.Property<byte>("Typ")
+                        .HasColumnName("Typ");
+
+                    b.Property<decimal>("Wartosc")
+                        .HasColumnName("Wartosc")
+                        .HasColumnType("decimal(15, 2)");
+
+                    b.Property<int?>("XlKontrahentId")
+                        .HasColumnName("xl_KontrahentID");
+
+                    b.Property<string>("XlPlombaOuter")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Plomba_Outer")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
+
+                    b.Property<string>("XlPlombaTruck")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Plomba_Truck")
+                        .HasMaxLength(50);
+
+                    b.Property<int?>("XlTrasaDowozId")
+                        .HasColumnName("xl_TrasaDowozID");
+
+                    b.Property<string>("XlTrasaPoints")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Trasa_Points")
+                        .HasMaxLength(20)
+                        .IsUnicode(false);
+
+                    b.Property<string>("XlTrasaReceivers")
+                        .IsRequired()
+                        .ValueGeneratedOnAdd()
+                        .HasDefaultValueSql("(N'')")
+                        .HasColumnName("xl_Trasa_Receivers")
+                        .HasMaxLength(50);
+
+                    b.Property<int?>("XlTrasaWozekId")
+                        .HasColumnName("xl_TrasaWozekID");
+
+                    b.Property<int>("XlTrasaWystawId")
+                        .HasColumnName("xl_Trasa_WystawID");
+
+                    b.Property<int>("XlTrasaWystawNr")
+                        .HasColumnName("xl_Trasa_Wystaw_Nr");
+
+                    b.Property<int?>("XlTrasaWystawUserId")
+                        .HasColumnName("xl_Trasa_Wystaw_UserID");
+
+                    b.Property<int?>("XlTrasaWystawVehicleId")
+                        .HasColumnName("xl_Trasa_Wystaw_VehicleID");
+
+                    b.Property<int>("XlTrasaWystawZamowienieId")
+                        .HasColumnName("xl_Trasa_Wystaw_ZamowienieID");
+
+                    b.Property<DateTime?>("XlTrasaWystawTimeEnd")
+                        .HasColumnName("xl_Trasa_Wystaw_TimeEnd")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<DateTime?>("XlTrasaWystawTimeStart")
+                        .HasColumnName("xl_Trasa_Wystaw_TimeStart")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<DateTime?>("XlTrasaWystawTimeLoad")
+                        .HasColumnName("xl_Trasa_Wystaw_TimeLoad")
+                        .HasColumnType("datetimeoffset(7)");
+
+                    b.Property<short>("XlTrasaWystawLp")
+                        .HasColumnName("xl_Trasa_Wystaw_Lp");
+
+                    b.Property<decimal>("XlTrasaWystawTara")
+                        .HasColumnName("xl_Trasa_Wystaw_Tara")
+                        .HasColumnType("decimal(15, 2)");
+
+                    b.Property<byte>("XlTrasaWystawStatus")
+                        .HasColumnName("xl_Trasa_Wystaw_Status");
+
+                    b.HasKey("BkRank")
+                        .HasName("BK_DocTransID_pk");
+
+                    b.HasIndex("DocTransId")
+                        .HasName("DocTransID_Customer_Package_History_Snc_idx");
+
+                    b.HasIndex("DostawaId")
+                        .HasName("DostawaID_Customer_Package_History_Snc_idx");
+
+                    b.HasIndex("KontrahentId")
+                        .HasName("Kontrahent_History_Snc_idx");
+
+                    b.HasIndex("MagazynId")
+                        .HasName("Magazyn_History_Snc_idx");
+
+                    b.HasIndex("XlTrasaWozekId")
+                        .HasName("Trasa_Wozek_History_Snc_idx");
+
+                    b.HasIndex("XlTrasaWystawId")
+                        .HasName("Trasa_Wystaw_History_Snc_idx");
+
+                    b.HasIndex("DocNumber", "XlTrasaWystawZamowienieId")
                         .IsUnique()
-                        .HasName("IdHeaderGid");
+                        .HasName("DocNumber")
+                        .HasFilter("[Doc_Number] IS NOT NULL");
 
-                    b.ToTable("elem21","_1254d27f08644710a4596f39429d15e4");
+                    b.ToTable("CustomerPackageHistory_Snc", "dbo");
+                });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CustomerPackageHistory", b =>
+                {
+                    b.HasOne("PELDAREL.OptimaDataProvider.Model.CustomerDelivery", "Dostawa")
+                        .WithMany("CustomerPackageHistories")
+                        .HasForeignKey("DostawaId")
+                        .HasConstraintName("FK__CustomerP__Dosta__06ED0088");
+                });
+
+            modelBuilder.Entity("PELDAREL.OptimaDataProvider.Model.CustomerPackageHistorySnc", b =>
+                {
+                    b.HasOne("PELDAREL.OptimaDataProvider.Model.CustomerDeliverySnc", "Dostawa")
+                        .WithMany("CustomerPackageHistorySncs")
+                        .HasForeignKey("DostawaId")
+                        .HasConstraintName("FK_CustomerPackageHistory_Snc_CustomerDelivery_Snc");
+
+                    b.HasOne("PELDAREL.OptimaDataProvider.Model.CustomerDeliverySnc", "DostawaZrodlo")
+                        .WithMany("CustomerPackageHistorySncsZrodlo")
+                        .HasForeignKey("DostawaZrodloId")
+                        .HasConstraintName("FK_CustomerPackageHistory_Snc_CustomerDelivery_Snc_Zrodlo");
+
+                    b.HasOne("PELDAREL.OptimaDataProvider.Model.CustomerDeliverySnc", "DostawaCel")
+                        .WithMany("CustomerPackageHistorySncsCel")
+                        .HasForeignKey("DostawaCelId")
+                        .HasConstraintName("FK_CustomerPackageHistory_Snc_CustomerDelivery_Snc_Cel");
                 });
 #pragma warning restore 612, 618
         }

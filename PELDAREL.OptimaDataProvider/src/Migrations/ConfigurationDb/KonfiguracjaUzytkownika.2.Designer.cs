@@ -1,507 +1,729 @@
+using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;
 using Microsoft.EntityFrameworkCore.Migrations;
+using PELDAREL.OptimaDataProvider.Migrations;
 using PELDAREL.OptimaDataProvider.Models.Config;
-using ConfigurationDbContext = Microsoft.EntityFrameworkCore.DbContext;
-using System;
 
 namespace PELDAREL.OptimaDataProvider.Migrations.ConfigurationDb
 {
-    [DbContext(typeof(ConfigurationDbContext))]
-    [Migration("20190823102447_KonfiguracjaUzytkownika")]
-    partial class KonfiguracjaUzytkownika
+    public partial class KonfiguracjaUzytkownika : Migration
     {
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
+#pragma warning disable 612, 618
             modelBuilder
-                .HasAnnotation("ProductVersion", "2.2.6-servicing-10079")
+                .HasAnnotation("ProductVersion", "2.2.4-servicing-10062")
                 .HasAnnotation("Relational:MaxIdentifierLength", 128)
-                .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                .HasAnnotation("SqlServer:ValueGenerationStrategy",
+                    SqlServerValueGenerationStrategy.SequenceHiLo);
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.AdresRejestrowy", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Config", b =>
-                {
-                    b.Property<int>("ID_Konf")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("ID_Konf")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.Property<string>("Adres")
+                    .HasMaxLength(60);
 
-                    b.Property<DateTime>("DataModyfikacji")
-                        .HasColumnName("DataModyfikacji_DATE")
-                        .HasColumnType("datetime2");
+                b.Property<string>("AdresEmail")
+                    .HasMaxLength(50);
 
-                    b.Property<byte>("Definicja_DataSourceType")
-                        .HasColumnName("Definicja_DataSourceType");
+                b.Property<string>("Agent")
+                    .HasMaxLength(36);
 
-                    b.Property<int?>("Definicja_DBProfileId")
-                        .HasColumnName("Definicja_DBProfileId");
+                b.Property<bool>("Automatyczny");
 
-                    b.Property<int?>("Definicja_DataSourceTypeId")
-                        .HasColumnName("Definicja_DataSourceTypeId");
+                b.Property<DateTime>("DataModyfikacji");
 
-                    b.Property<string>("Definicja_DbPassword")
-                        .HasColumnName("Definicja_DbPassword")
-                        .HasMaxLength(1024);
+                b.Property<DateTime>("DataUtworzenia");
 
-                    b.Property<byte>("Definicja_DbPasswordSecureType")
-                        .HasColumnName("Definicja_DbPasswordSecureType");
+                b.Property<string>("GodzinaWyjazdu")
+                    .HasMaxLength(30);
 
-                    b.Property<int>("Definicja_DbPort")
-                        .HasColumnName("Definicja_DbPort");
+                b.Property<string>("Kierowca")
+                    .HasMaxLength(36);
 
-                    b.Property<byte>("Definicja_IntergratedSecurity")
-                        .HasColumnName("Definicja_IntergratedSecurity");
+                b.Property<string>("KodPocztowy")
+                    .HasMaxLength(10);
 
-                    b.Property<byte>("Definicja_PilotDebug")
-                        .HasColumnName("Definicja_PilotDebug");
+                b.Property<string>("Kraj")
+                    .HasMaxLength(3);
 
-                    b.Property<DateTime>("WartoscDo")
-                        .HasColumnName("WartoscDo_DATE")
-                        .HasColumnType("datetime2");
+                b.Property<string>("MiejscowoscNazwa")
+                    .HasMaxLength(30);
 
-                    b.Property<DateTime>("WartoscOd")
-                        .HasColumnName("WartoscOd_DATE")
-                        .HasColumnType("datetime2");
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
 
-                    b.Property<DateTime>("WprowadzonoKiedy")
-                        .HasColumnName("WprowadzonoKiedy_DATE")
-                        .HasColumnType("datetime2");
+                b.Property<long?>("NumerOdbiorcy");
 
-                    b.Property<int?>("_Version")
-                        .HasColumnName("_Version");
+                b.Property<string>("Opis")
+                    .HasMaxLength(255);
 
-                    b.Property<short>("_Wersja")
-                        .HasColumnName("_Wersja");
+                b.Property<string>("Payer")
+                    .HasMaxLength(36);
 
-                    b.HasKey("ID_Konf")
-                        .HasName("PK_Konfiguracja");
+                b.Property<decimal?>("PayerX");
 
-                    b.HasIndex("Definicja_DBProfileId", "ID_Konf")
-                        .IsUnique()
-                        .HasName("IX_UK_Konfiguracja_Definicja_DBProfileId")
-                        .HasFilter("[Definicja_DBProfileId] IS NOT NULL");
+                b.Property<string>("PayerY")
+                    .HasMaxLength(20);
 
-                    b.ToTable("Konfiguracja", "dbo");
-                });
+                b.Property<string>("Platnosc")
+                    .HasMaxLength(36);
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DBProfile", b =>
-                {
-                    b.Property<int>("Id_DbProfile")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DbProfile")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.Property<decimal>("RabatPozycyjny");
 
-                    b.Property<DateTime>("DataModyfikacji")
-                        .HasColumnName("DataModyfikacji_DATE")
-                        .HasColumnType("datetime2");
+                b.Property<decimal>("RabatUDostawcy");
 
-                    b.Property<int>("DataSourceType")
-                        .HasColumnName("DataSourceType");
+                b.Property<bool>("SkupKrajowy");
 
-                    b.Property<string>("DbName")
-                        .HasColumnName("DbName")
-                        .HasMaxLength(1024);
+                b.Property<string>("TelefonKomorkowy")
+                    .HasMaxLength(30);
 
-                    b.Property<int>("DbPort")
-                        .HasColumnName("DbPort");
+                b.Property<string>("WalutaDomyslna")
+                    .HasMaxLength(3);
 
-                    b.Property<string>("Kontrahent")
-                        .HasColumnName("Kontrahent")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
+                b.HasKey("ID");
 
-                    b.Property<string>("Magazyn")
-                        .IsRequired()
-                        .HasColumnName("Magazyn")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
+                b.ToTable("AdresRejestrowy");
+            });
 
-                    b.Property<string>("Operator")
-                        .IsRequired()
-                        .HasColumnName("Operator")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
-
-                    b.Property<int>("ZrodloIdentyfikatora")
-                        .HasColumnName("ZrodloIdentyfikatora");
-
-                    b.HasKey("Id_DbProfile")
-                        .HasName("PK_DBProfile");
-
-                    b.HasIndex("DataSourceType", "DataModyfikacji")
-                        .HasName("IX_DBProfile_DataSourceType_DataModyfikacji");
-
-                    b.HasIndex("DataSourceType", "ZrodloIdentyfikatora", "Id_DbProfile")
-                        .IsUnique()
-                        .HasName("IX_UK_DBProfile_DataSourceType_ZrodloIdentyfikatora");
-
-                    b.ToTable("DBProfile", "dbo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DataSourceType", b =>
-                {
-                    b.Property<int>("Id_DataSourceType")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DataSourceType")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
-
-                    b.Property<int?>("DrukarkaRaportow_DbProfileId")
-                        .HasColumnName("DrukarkaRaportow_DbProfileId");
-
-                    b.Property<int?>("MagazynKontrolny_DbProfileId")
-                        .HasColumnName("MagazynKontrolny_DbProfileId");
-
-                    b.HasKey("Id_DataSourceType")
-                        .HasName("PK_DataSourceType");
-
-                    b.HasIndex("DrukarkaRaportow_DbProfileId", "Id_DataSourceType")
-                        .IsUnique()
-                        .HasName("IX_UK_DataSourceType_DrukarkaRaportow_DbProfileId")
-                        .HasFilter("[DrukarkaRaportow_DbProfileId] IS NOT NULL");
-
-                    b.HasIndex("MagazynKontrolny_DbProfileId", "Id_DataSourceType")
-                        .IsUnique()
-                        .HasName("IX_UK_DataSourceType_MagazynKontrolny_DbProfileId")
-                        .HasFilter("[MagazynKontrolny_DbProfileId] IS NOT NULL");
-
-                    b.ToTable("DataSourceType", "dbo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Tabela1", b =>
-                {
-                    b.Property<int>("Id_Tabela1")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_Tabela1")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.AdresRejestrowyMagazyn", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<int?>("Pole1")
-                        .HasColumnName("Pole1");
-
-                    b.Property<DateTime>("Pole2")
-                        .HasColumnName("Pole2")
-                        .HasColumnType("datetime2");
-
-                    b.Property<int>("Pole3")
-                        .HasColumnName("Pole3");
-
-                    b.Property<int?>("Pole4")
-                        .HasColumnName("Pole4");
-
-                    b.Property<short>("Pole5")
-                        .HasColumnName("Pole5");
+                b.Property<long>("AdresRejestrowyID");
 
-                    b.Property<string>("Pole6")
-                        .HasColumnName("Pole6")
-                        .HasMaxLength(255);
+                b.Property<long>("MagazynID");
 
-                    b.Property<int?>("Pole7")
-                        .HasColumnName("Pole7");
+                b.HasKey("ID");
 
-                    b.Property<int?>("Pole8")
-                        .HasColumnName("Pole8");
+                b.HasIndex("AdresRejestrowyID");
 
-                    b.Property<string>("Pole9")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Pole9")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
+                b.HasIndex("MagazynID");
 
-                    b.Property<string>("Pole10")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Pole10")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(50);
-
-                    b.Property<int?>("Pole11")
-                        .HasColumnName("Pole11");
+                b.ToTable("AdresRejestrowyMagazyn");
+            });
 
-                    b.Property<string>("Pole12")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Pole12")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(20)
-                        .IsUnicode(false);
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.AdresRejestrowyOperator", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<string>("Pole13")
-                        .IsRequired()
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Pole13")
-                        .HasDefaultValueSql("('')")
-                        .HasMaxLength(50);
+                b.Property<long>("AdresRejestrowyID");
 
-                    b.Property<string>("Pole14")
-                        .HasColumnName("Pole14")
-                        .HasMaxLength(255);
+                b.Property<long>("OperatorID");
 
-                    b.Property<int?>("Pole15")
-                        .HasColumnName("Pole15");
+                b.HasKey("ID");
 
-                    b.Property<int?>("Pole16")
-                        .HasColumnName("Pole16");
-
-                    b.Property<int?>("Pole17")
-                        .HasColumnName("Pole17");
+                b.HasIndex("AdresRejestrowyID");
 
-                    b.Property<DateTime>("Pole18")
-                        .HasColumnName("Pole18")
-                        .HasColumnType("datetime2");
+                b.HasIndex("OperatorID");
 
-                    b.Property<DateTime>("Pole19")
-                        .HasColumnName("Pole19")
-                        .HasColumnType("datetime2");
+                b.ToTable("AdresRejestrowyOperator");
+            });
 
-                    b.Property<int?>("Pole20")
-                        .HasColumnName("Pole20");
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Konto", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<short?>("Pole21")
-                        .HasColumnName("Pole21");
-
-                    b.Property<short>("Pole22")
-                        .HasColumnName("Pole22");
-
-                    b.HasKey("Id_Tabela1")
-                        .HasName("PK_Tabela1");
+                b.Property<int>("DaysBetweenPasswordChange");
 
-                    b.HasIndex("Pole4");
+                b.Property<DateTime?>("LastFailedLoginDate");
 
-                    b.ToTable("Tabela1", "dbo");
-                });
-
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DeclarationCompany", b =>
-                {
-                    b.Property<int>("Id_DeclarationCompany")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DeclarationCompany")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.Property<DateTime?>("LastLoginTime");
 
-                    b.Property<int?>("Pole1")
-                        .HasColumnName("Pole1");
+                b.Property<DateTime?>("LastPasswordChangedDate");
 
-                    b.Property<int>("DeclarationId")
-                        .HasColumnName("DeclarationId");
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
 
-                    b.Property<int>("DataModyfikacji")
-                        .HasColumnName("DataModyfikacji_DATE");
+                b.Property<bool>("Packman");
 
-                    b.Property<short>("Status")
-                        .HasColumnName("Status");
+                b.Property<string>("PackmanConfig");
 
-                    b.Property<int?>("Pole2")
-                        .HasColumnName("Pole2");
+                b.Property<int>("PasswordFailuresSinceLastSuccess");
 
-                    b.HasKey("Id_DeclarationCompany")
-                        .HasName("PK_DeclarationCompany");
+                b.Property<bool>("ResetujMiesiac");
 
-                    b.HasIndex("Pole1", "Id_DeclarationCompany")
-                        .IsUnique()
-                        .HasName("IX_UK_DeclarationCompany_Pole1")
-                        .HasFilter("[Pole1] IS NOT NULL");
+                b.Property<long?>("Ukos");
 
-                    b.HasIndex("Pole1", "DeclarationId", "Status", "Id_DeclarationCompany")
-                        .IsUnique()
-                        .HasName("DeclarationId")
-                        .HasFilter("[Pole1] IS NOT NULL");
+                b.Property<bool>("UsunPojedynczaRezerwacje");
 
-                    b.ToTable("DeclarationCompany", "dbo");
-                });
+                b.Property<bool>("WylaczFunkcjeWMenu");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DeclarationDataModel", b =>
-                {
-                    b.Property<int>("Id_DeclarationDataModel")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DeclarationDataModel")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.HasKey("ID");
 
-                    b.Property<int>("DeclarationId")
-                        .HasColumnName("DeclarationId");
+                b.ToTable("Konto");
+            });
 
-                    b.Property<string>("NazwaPola")
-                        .IsRequired()
-                        .HasColumnName("NazwaPola")
-                        .HasMaxLength(256);
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.KontoDbProvider", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<int>("WartoscStalaId")
-                        .HasColumnName("WartoscStalaId");
+                b.Property<long>("KontoID");
 
-                    b.HasKey("Id_DeclarationDataModel")
-                        .HasName("PK_DeclarationDataModel");
+                b.Property<string>("ProviderClassName")
+                    .IsRequired();
 
-                    b.HasIndex("DeclarationId", "NazwaPola")
-                        .IsUnique()
-                        .HasName("IX_UK_DeclarationDataModel_DeclarationId_NazwaPola");
+                b.Property<long>("UkosID");
 
-                    b.ToTable("DeclarationDataModel");
-                });
+                b.HasKey("ID");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DeclarationInstance", b =>
-                {
-                    b.Property<int>("Id_DeclarationInstance")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DeclarationInstance")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.HasIndex("KontoID");
 
-                    b.Property<string>("NazwaPliku")
-                        .IsRequired()
-                        .HasColumnName("NazwaPliku")
-                        .HasMaxLength(256);
+                b.ToTable("KontoDbProvider");
+            });
 
-                    b.Property<int>("Rodzaj")
-                        .HasColumnName("Rodzaj");
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.KontoFirma", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<int>("TypDeklaracjiOriginId")
-                        .HasColumnName("TypDeklaracjiOriginId");
+                b.Property<long>("FirmaID");
 
-                    b.Property<string>("Pole1")
-                        .IsRequired()
-                        .HasColumnName("Pole1")
-                        .HasMaxLength(256);
+                b.Property<long>("KontoID");
 
-                    b.HasKey("Id_DeclarationInstance")
-                        .HasName("PK_DeclarationInstance");
+                b.HasKey("ID");
 
-                    b.ToTable("DeclarationInstance", "dbo");
-                });
+                b.HasIndex("KontoID");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DeclarationSchemaFormBlock", b =>
-                {
-                    b.Property<int>("Id_DeclarationSchemaFormBlock")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DeclarationSchemaFormBlock")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.ToTable("KontoFirma");
+            });
 
-                    b.Property<int>("BlockId")
-                        .HasColumnName("BlockId");
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.KontoKonfiguracjaModul", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<short>("DeklaracjaFormatPolaId")
-                        .HasColumnName("DeklaracjaFormatPolaId");
+                b.Property<string>("Description")
+                    .HasMaxLength(50);
 
-                    b.Property<short>("Pole1")
-                        .HasColumnName("Pole1");
+                b.Property<string>("KonfiguracjaModul");
 
-                    b.Property<int>("DeclarationSchemaGroupFormId")
-                        .HasColumnName("DeclarationSchemaGroupFormId");
+                b.Property<long>("KontoID");
 
-                    b.Property<short>("Pole2")
-                        .HasColumnName("Pole2");
+                b.HasKey("ID");
 
-                    b.HasKey("Id_DeclarationSchemaFormBlock")
-                        .HasName("PK_DeclarationSchemaFormBlock");
+                b.HasIndex("KontoID");
 
-                    b.HasIndex("DeklaracjaFormatPolaId", "BlockId")
-                        .HasName("IX_DeclarationSchemaFormBlock_DeklaracjaFormatPolaId_BlockId");
+                b.ToTable("KontoKonfiguracjaModul");
+            });
 
-                    b.HasIndex("Pole2", "DeclarationSchemaGroupFormId", "Id_DeclarationSchemaFormBlock")
-                        .HasName("IX_DeclarationSchemaFormBlock_Pole2_DeclarationSchemaGroupFormId");
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.LogPid", b =>
+            {
+                b.Property<long>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy",
+                        SqlServerValueGenerationStrategy.IdentityColumn);
 
-                    b.HasIndex("Pole1", "Pole2", "DeclarationSchemaGroupFormId", "DeklaracjaFormatPolaId", "BlockId")
-                        .IsUnique()
-                        .HasName("IDX_Declaration_DeclarationSchemaFormBlock");
+                b.Property<string>("KonfiguracjaModul");
 
-                    b.ToTable("DeclarationSchemaFormBlock", "dbo");
-                });
+                b.Property<long>("KontoID");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.DeclarationSchemaFormGroup", b =>
-                {
-                    b.Property<int>("Id_DeclarationSchemaFormGroup")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_DeclarationSchemaFormGroup")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.Property<DateTime>("LastSeen");
 
-                    b.Property<int>("Pole1")
-                        .HasColumnName("Pole1");
+                b.Property<DateTime>("Logged");
 
-                    b.Property<string>("RootGroupName")
-                        .IsRequired()
-                        .HasColumnName("RootGroupName")
-                        .HasMaxLength(256);
+                b.HasKey("Id");
 
-                    b.HasKey("Id_DeclarationSchemaFormGroup")
-                        .HasName("PK_DeclarationSchemaFormGroup");
+                b.HasIndex("KontoID");
 
-                    b.ToTable("DeclarationSchemaFormGroup", "dbo");
-                });
+                b.ToTable("LogPid");
+            });
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Tabela2", b =>
-                {
-                    b.Property<int>("Pole1")
-                        .HasColumnName("Pole1");
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Magazyn", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<int>("Pole2")
-                        .HasColumnName("Pole2");
+                b.Property<string>("Dirs");
 
-                    b.Property<short>("Pole3")
-                        .HasColumnName("Pole3");
+                b.Property<string>("Email");
 
-                    b.Property<short>("Pole4")
-                        .HasColumnName("Pole4");
+                b.Property<DateTime>("EvLastConsidered");
 
-                    b.Property<int>("Pole5")
-                        .HasColumnName("Pole5");
+                b.Property<bool>("EvUnresolvedMsg");
 
-                    b.Property<int>("Pole6")
-                        .HasColumnName("Pole6");
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
 
-                    b.Property<byte>("Pole7")
-                        .HasColumnName("Pole7");
+                b.Property<DateTime?>("ShippingHistoryMigrated");
 
-                    b.Property<string>("Pole8")
-                        .HasColumnName("Pole8");
+                b.Property<bool>("SkupWymagaObecnosciMagazyniera");
 
-                    b.Property<string>("Pole9")
-                        .HasColumnName("Pole9");
+                b.HasKey("ID");
 
-                    b.Property<string>("Pole10")
-                        .HasColumnName("Pole10");
+                b.ToTable("Magazyn");
+            });
 
-                    b.Property<string>("Pole11")
-                        .HasColumnName("Pole11")
-                        .HasMaxLength(254);
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Operator", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
 
-                    b.Property<short?>("Pole12")
-                        .HasColumnName("Pole12");
+                b.Property<bool>("BlokadaCenDostawy");
 
-                    b.HasKey("Pole1", "Pole2", "Pole3", "Pole4", "Pole5", "Pole6")
-                        .HasName("PK_Tabela2");
+                b.Property<bool>("BlokadaCenSprzedazy");
 
-                    b.ToTable("Tabela2", "dbo");
-                });
+                b.Property<bool>("DAOrkaAutomatyczna");
 
-            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.TypDokumentuOpt", b =>
-                {
-                    b.Property<int>("Id_TypDokumentu")
-                        .ValueGeneratedOnAdd()
-                        .HasColumnName("Id_TypDokumentu")
-                        .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
+                b.Property<bool>("Email");
 
-                    b.Property<short?>("Pole1")
-                        .HasColumnName("Pole1");
+                b.Property<bool>("EmailWysyl");
 
-                    b.Property<string>("Pole2")
-                        .IsRequired()
-                        .HasColumnName("Pole2")
-                        .HasMaxLength(20);
+                b.Property<bool>("Internet");
 
-                    b.Property<string>("Symbol")
-                        .IsRequired()
-                        .HasColumnName("Symbol")
-                        .HasMaxLength(50);
+                b.Property<bool>("MagazyniemZdalnym");
 
-                    b.Property<short>("Status")
-                        .HasColumnName("Status");
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
 
-                    b.HasKey("Id_TypDokumentu")
-                        .HasName("PK_TypDokumentuOpt");
+                b.Property<bool>("NoMsgSnd");
 
-                    b.HasIndex("Status", "Pole2")
-                        .IsUnique()
-                        .HasName("Pole2");
+                b.Property<bool>("Packman");
 
-                    b.ToTable("TypDokumentu", "dbo");
-                });
+                b.Property<bool>("PackmanMenuLSPrinting");
+
+                b.Property<bool>("PackmanMenuWMSwithOptimaShorcuts");
+
+                b.Property<bool>("PackmanPrintLS");
+
+                b.Property<bool>("PackmanWithOptimaTabs");
+
+                b.HasKey("ID");
+
+                b.ToTable("Operator");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Pasek", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<int>("Index");
+
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
+
+                b.Property<string>("NazwaLarge")
+                    .HasMaxLength(30);
+
+                b.Property<string>("NazwaObrazka")
+                    .HasMaxLength(255);
+
+                b.HasKey("ID");
+
+                b.ToTable("Pasek");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.PaymentsHandler", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<string>("DefaultPaymentForm")
+                    .IsRequired()
+                    .HasMaxLength(128);
+
+                b.Property<string>("LLNumberID")
+                    .IsRequired()
+                    .HasMaxLength(128);
+
+                b.HasKey("ID");
+
+                b.ToTable("PaymentsHandler");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Podpozycja", b =>
+            {
+                b.Property<long>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy",
+                        SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("KonfiguracjaModul");
+
+                b.Property<long>("UkosId");
+
+                b.HasKey("Id");
+
+                b.HasIndex("UkosId");
+
+                b.ToTable("Podpozycja");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.PozycjaPaska", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<bool>("Chowaj");
+
+                b.Property<long?>("FunkcjaID");
+
+                b.Property<bool>("Pasek");
+
+                b.Property<long>("PasekID");
+
+                b.Property<int>("Pozycja");
+
+                b.Property<long?>("RodzajObslugi");
+
+                b.HasKey("ID");
+
+                b.HasIndex("FunkcjaID");
+
+                b.HasIndex("PasekID");
+
+                b.ToTable("PozycjaPaska");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.PozycjaSpecjalna", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<long>("KontaID");
+
+                b.Property<long>("KontroleID");
+
+                b.Property<long>("SuborderingProgramNameID");
+
+                b.Property<long>("System");
+
+                b.HasKey("ID");
+
+                b.ToTable("PozycjaSpecjalna");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.PrawaMagazyn", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<long>("KontoID");
+
+                b.Property<long?>("OperatorID");
+
+                b.Property<long>("PozycjaPaskaID");
+
+                b.HasKey("ID");
+
+                b.HasIndex("KontoID");
+
+                b.HasIndex("OperatorID");
+
+                b.HasIndex("PozycjaPaskaID");
+
+                b.ToTable("PrawaMagazyn");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Produkt", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<bool>("AuthorizationRequired");
+
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(64);
+
+                b.Property<string>("Version")
+                    .IsRequired()
+                    .HasMaxLength(5);
+
+                b.HasKey("ID");
+
+                b.ToTable("Produkt");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.PunktLogowania", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<bool>("AutoLogin");
+
+                b.Property<string>("HandlowaNazwaFirmy")
+                    .HasMaxLength(50);
+
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(32);
+
+                b.Property<string>("Opis");
+
+                b.Property<bool>("Rabaty_Globalne_Rabat");
+
+                b.Property<bool>("Rabaty_Ilosc_Rabat");
+
+                b.Property<bool>("Rabaty_Klienta_Rabat");
+
+                b.Property<bool>("Rabaty_Ostatnie_Rabat");
+
+                b.Property<bool>("Rabaty_Pozycja_Rabat");
+
+                b.Property<bool>("Rabaty_Promocja_Rabat");
+
+                b.Property<bool>("Rabaty_Rabat_Pozostaly");
+
+                b.Property<long>("WapImageID");
+
+                b.Property<long>("WapPozDokID");
+
+                b.HasKey("ID");
+
+                b.ToTable("PunktLogowania");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.RejestrWydan", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<long>("AdresRejestrowyID");
+
+                b.Property<DateTime>("DataOtwarcia");
+
+                b.Property<DateTime?>("DataZamkniecia");
+
+                b.Property<long>("FormaPlatnosciID");
+
+                b.Property<bool>("KupiecBiuroID");
+
+                b.Property<long>("MagazynID");
+
+                b.Property<bool>("OgraniczonyDostep");
+
+                b.Property<int>("OpcjePrzedplat");
+
+                b.Property<int>("PlatnoscPrzedplatami");
+
+                b.Property<long>("SpecyfikacjaMagazynIDSupplierID");
+
+                b.Property<bool>("SpecyfikacjaUseZwyklaID");
+
+                b.Property<int>("StatusWykresu");
+
+                b.Property<int>("SupplierSpecOrigin");
+
+                b.HasKey("ID");
+
+                b.HasIndex("AdresRejestrowyID");
+
+                b.HasIndex("MagazynID");
+
+                b.ToTable("RejestrWydan");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.SklepInternetowy", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<string>("APIKey")
+                    .HasMaxLength(128);
+
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(64);
+
+                b.Property<long>("RejestrWydanID");
+
+                b.Property<long>("UkosID");
+
+                b.HasKey("ID");
+
+                b.HasIndex("UkosID");
+
+                b.ToTable("SklepInternetowy");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.StanowiskoSpecjalne", b =>
+            {
+                b.Property<long>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy",
+                        SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("NazwaStanowiska");
+
+                b.Property<long>("SklepInternetowyId");
+
+                b.Property<long>("UkosID");
+
+                b.Property<long>("UnikalnyIdentyfikatorStanowiska");
+
+                b.HasKey("Id");
+
+                b.HasIndex("SklepInternetowyId");
+
+                b.HasIndex("UkosID");
+
+                b.ToTable("StanowiskoSpecjalne");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Tabela", b =>
+            {
+                b.Property<long>("Id")
+                    .ValueGeneratedOnAdd()
+                    .HasAnnotation("SqlServer:ValueGenerationStrategy",
+                        SqlServerValueGenerationStrategy.IdentityColumn);
+
+                b.Property<string>("KonfiguracjaModul")
+                    .IsRequired();
+
+                b.Property<int>("MyID");
+
+                b.Property<string>("TableID")
+                    .IsRequired();
+
+                b.Property<long?>("UkosId");
+
+                b.Property<string>("Version")
+                    .IsRequired();
+
+                b.HasKey("Id");
+
+                b.HasIndex("UkosId");
+
+                b.ToTable("Tabela");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Tryb", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<long>("DataBaseNumberForDefaultPosition");
+
+                b.Property<long>("Dbid");
+
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
+
+                b.Property<long>("SelectedPB02");
+
+                b.Property<string>("TrybWPB");
+
+                b.Property<bool>("UchylOstatniTrybPracyOperatora");
+
+                b.Property<bool>("WyloguszDlaBialejKartki");
+
+                b.HasKey("ID");
+
+                b.ToTable("Tryb");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.TypDokumentu", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<long>("AdresRejestrowyID");
+
+                b.Property<bool>("AnulowanieNieKoryguje");
+
+                b.Property<bool>("AnulowanieZaksiegowanego");
+
+                b.Property<bool>("AnulowanieZamkniecia");
+
+                b.Property<string>("AnyID")
+                    .IsRequired()
+                    .HasMaxLength(128);
+
+                b.Property<long>("BuyerID");
+
+                b.Property<bool>("Dostawa");
+
+                b.Property<bool>("FiltroweDatyBrakProjektu");
+
+                b.Property<bool>("FiltroweDatyBrakRealizacji");
+
+                b.Property<bool>("FiltroweDatyBrakZatwierdzenia");
+
+                b.Property<bool>("FiltroweDatyBrakZlecenia");
+
+                b.Property<bool>("FiltroweDatyBrakZlozenia");
+
+                b.Property<bool>("KorektaNieRozlicza");
+
+                b.Property<string>("KorektaStanu");
+
+                b.Property<string>("KorektaWydania");
+
+                b.Property<string>("Nazwa")
+                    .IsRequired()
+                    .HasMaxLength(30);
+
+                b.Property<string>("NrWewnetrzny");
+
+                b.Property<bool>("Paragon");
+
+                b.Property<bool>("PrzyjecieAuto");
+
+                b.Property<bool>("PrzyjecieNaMagazyn");
+
+                b.Property<bool>("RabatNaPoKorekcie");
+
+                b.Property<bool>("Rozchod");
+
+                b.Property<bool>("SaAutomatycznePrzesuniecia");
+
+                b.Property<bool>("SkupCenaHurtowa");
+
+                b.Property<bool>("SkupCenaObjecia");
+
+                b.Property<bool>("SkupCenaOstatnia");
+
+                b.Property<bool>("SkupCenaSredniaWazona");
+
+                b.Property<long>("SprzedarzSpecyfikacja");
+
+                b.Property<int>("TekstWKoncowcePozycji");
+
+                b.Property<bool>("UdostepnionePodVaccine");
+
+                b.Property<bool>("VCBuyerID");
+
+                b.Property<long>("VaccineDocumentFilter");
+
+                b.Property<bool>("Wewnetrzne");
+
+                b.Property<long>("WydrukiPomocnicze1");
+
+                b.HasKey("ID");
+
+                b.HasIndex("AdresRejestrowyID");
+
+                b.ToTable("TypDokumentu");
+            });
+
+            modelBuilder.Entity("PPK.OptimaDataProvider.Models.Config.Ukos", b =>
+            {
+                b.Property<long>("ID")
+                    .ValueGeneratedOnAdd();
+
+                b.Property<long>("PozycjaPaskaID");
+
+                b.HasKey("ID");
+
+                b.HasIndex("PozycjaPaskaID");
+
+                b.ToTable("Ukos");
+            });
 #pragma warning restore 612, 618
         }
     }
