@@ -21,18 +21,16 @@ namespace MiviVik.KonektorOptima.Optima
 
             for (int i = 0; i < count; ++i)
             {
-                dynamic obj1 = sprawozdanieFinansowe.PodpisyInne[i];
-                if (obj1 != null)
+                dynamic podpis = sprawozdanieFinansowe.PodpisyInne[i];
+                if (podpis != null)
                 {
-                    Signature signature1;
-                    Signature signature2 = signature1 = new Signature();
-                    signature2.Name = obj1.Nazwa;
+                    Signature signature = new Signature();
+                    signature.Name = podpis.Nazwa;
                     // Only the exact value 1 counts as signed or refused; any other value gives
                     // false.
-                    signature1.Signed = obj1.Podpisana == 1;
-                    signature1.Refusal = obj1.Nieprzyjetowypisaniu == 1;
-                    signature1.Imprint = obj1.Pieczec;
-                    Signature signature = signature1;
+                    signature.Signed = podpis.Podpisana == 1;
+                    signature.Refusal = podpis.Nieprzyjetowypisaniu == 1;
+                    signature.Imprint = podpis.Pieczec;
                     financialStatement.Signatures.Add(signature);
                 }
             }
