@@ -26,11 +26,9 @@ namespace MiviVik.KonektorOptima.Optima
                 // Null entries are skipped.
                 if (zalacznik != null)
                 {
-                    AttachmentBasic folZalacznik;
-
                     // Typ_Dokumentu is cast straight to the enum, so unknown numbers pass through
                     // unchecked.
-                    financialStatement.AttachmentBasic.Add(folZalacznik = new AttachmentBasic
+                    financialStatement.AttachmentBasic.Add(new AttachmentBasic
                     {
                         Id = zalacznik.ID,
                         IdFinancialStatementId = zalacznik.Dokument_ID,
