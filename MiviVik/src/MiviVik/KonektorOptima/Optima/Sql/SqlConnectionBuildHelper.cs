@@ -30,14 +30,14 @@ namespace MiviVik.KonektorOptima.Optima.Sql
         #region IDictionary Members
         public bool Contains(object key) { return ((IDictionary)_dbConnectionStringBuilder).Contains(key); }
         public void Add(object key, object value) { ((IDictionary)_dbConnectionStringBuilder).Add(key, value); }
-        public void Clear() { ((IDictionary)_dbConnectionStringBuilder).Clear(); }
+        public void Clear() { _dbConnectionStringBuilder.Clear(); }
         public IDictionaryEnumerator GetEnumerator() { return ((IDictionary)_dbConnectionStringBuilder).GetEnumerator(); }
         public void Remove(object key) { ((IDictionary)_dbConnectionStringBuilder).Remove(key); }
         public object this[object key] { get { return ((IDictionary)_dbConnectionStringBuilder)[key]; } set { ((IDictionary)_dbConnectionStringBuilder)[key] = value; } }
-        public ICollection Keys { get { return ((IDictionary)_dbConnectionStringBuilder).Keys; } }
-        public ICollection Values { get { return ((IDictionary)_dbConnectionStringBuilder).Values; } }
-        public bool IsReadOnly { get { return ((IDictionary)_dbConnectionStringBuilder).IsReadOnly; } }
-        public bool IsFixedSize { get { return ((IDictionary)_dbConnectionStringBuilder).IsFixedSize; } }
+        public ICollection Keys { get { return _dbConnectionStringBuilder.Keys; } }
+        public ICollection Values { get { return _dbConnectionStringBuilder.Values; } }
+        public bool IsReadOnly { get { return _dbConnectionStringBuilder.IsReadOnly; } }
+        public bool IsFixedSize { get { return _dbConnectionStringBuilder.IsFixedSize; } }
 
         #endregion
 
