@@ -119,8 +119,6 @@ namespace MiviVik.KonektorOptima.Optima
 
         public string GetSqlServerName()
         {
-            string sqlServerName = string.Empty;
-
             if (IsNotOK)
             {
                 return string.Empty;
