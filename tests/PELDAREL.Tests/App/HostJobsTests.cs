@@ -14,7 +14,7 @@ using Xunit;
 namespace PELDAREL.Tests.App
 {
     /// <summary>
-    /// Jobs 23 and 24 on the program's own host: the update pages, the error pages, the terminal
+    /// The program's own host: the update pages, the error pages, the terminal
     /// and shutdown controllers and the notification hub.
     /// </summary>
     [Collection("StandaloneDataFolder")]

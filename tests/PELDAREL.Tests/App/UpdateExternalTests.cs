@@ -10,7 +10,7 @@ using Xunit;
 namespace PELDAREL.Tests.App
 {
     /// <summary>
-    /// Job 23 with an external provider plug-in (job 5) and updates not disabled: Startup builds no
+    /// The update page with an external provider plug-in and updates not disabled: Startup builds no
     /// standalone provider, and the update page works on the plug-in.
     /// </summary>
     [Collection("StandaloneDataFolder")]

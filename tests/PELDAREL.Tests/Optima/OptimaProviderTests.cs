@@ -11,7 +11,7 @@ namespace PELDAREL.Tests.Optima
 {
     public class OptimaProviderTests
     {
-        // Jobs 4 and 25: the provider is built as Startup builds it; with no Optima host on this
+        // The provider is built as Startup builds it; with no Optima host on this
         // machine its database list ends at the host's refusal, not at a missing member.
         [Fact]
         public void IntegratedProviderReachesTheOptimaHost()

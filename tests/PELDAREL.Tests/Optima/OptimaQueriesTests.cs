@@ -15,7 +15,7 @@ using Provider = PELDAREL.OptimaDataProvider.OptimaDataProvider;
 namespace PELDAREL.Tests.Optima
 {
     /// <summary>
-    /// The Optima provider's queries (job 25) on its own CompanyDbContext model, kept in an
+    /// The Optima provider's queries on its own CompanyDbContext model, kept in an
     /// in-memory SQLite database in place of the Optima SQL Server.
     /// </summary>
     public class OptimaQueriesTests : IDisposable

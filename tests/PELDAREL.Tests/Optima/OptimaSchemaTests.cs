@@ -11,7 +11,7 @@ using Xunit;
 namespace PELDAREL.Tests.Optima
 {
     /// <summary>
-    /// The Optima provider's two contexts on SQL Server's provider (job 25), printed as SQL without
+    /// The Optima provider's two contexts on SQL Server's provider, printed as SQL without
     /// a server.
     /// </summary>
     public class OptimaSchemaTests

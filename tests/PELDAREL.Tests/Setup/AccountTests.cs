@@ -11,7 +11,7 @@ using Xunit;
 namespace PELDAREL.Tests.Setup
 {
     /// <summary>
-    /// Job 7: the password reset through the identity service, and the Account controller.
+    /// The password reset through the identity service, and the Account controller.
     /// </summary>
     [Collection("StandaloneDataFolder")]
     public class AccountTests : SetupTestBase

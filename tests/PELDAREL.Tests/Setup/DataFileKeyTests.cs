@@ -11,7 +11,7 @@ using Xunit;
 namespace PELDAREL.Tests.Setup
 {
     /// <summary>
-    /// Job 3: the data file is encrypted with the key of the user's e-mail and password, so the
+    /// The data file is encrypted with the key of the user's e-mail and password, so the
     /// standalone login opens it only with those.
     /// </summary>
     [Collection("StandaloneDataFolder")]

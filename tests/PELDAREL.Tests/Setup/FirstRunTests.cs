@@ -17,7 +17,7 @@ using Xunit;
 namespace PELDAREL.Tests.Setup
 {
     /// <summary>
-    /// Jobs 1 and 2: where the Welcome page sends a standalone installation, and the first-run
+    /// Where the Welcome page sends a standalone installation, and the first-run
     /// pages (RegisterKey, CreateUser, CompanyData).
     /// </summary>
     [Collection("StandaloneDataFolder")]

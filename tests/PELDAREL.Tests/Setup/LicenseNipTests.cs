@@ -13,7 +13,7 @@ using Provider = PELDAREL.StandaloneDataProvider.Provider.StandaloneDataProvider
 namespace PELDAREL.Tests.Setup
 {
     /// <summary>
-    /// Job 6: the company's tax number against the licence key (LicenseMultiCompany,
+    /// The company's tax number against the licence key (LicenseMultiCompany,
     /// LicenseWrongNip) and the Validation controller's remote checks.
     /// </summary>
     [Collection("StandaloneDataFolder")]

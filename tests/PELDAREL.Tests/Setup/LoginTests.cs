@@ -20,7 +20,7 @@ using Xunit;
 namespace PELDAREL.Tests.Setup
 {
     /// <summary>
-    /// Jobs 3, 4 and 5: the standalone login (remember me, the key's password prompt), the
+    /// The standalone login (remember me, the key's password prompt), the
     /// integrated login on the Optima provider, and the login through an external plug-in provider.
     /// </summary>
     [Collection("StandaloneDataFolder")]

@@ -10,7 +10,7 @@ using Xunit;
 namespace PELDAREL.Tests.TransferJobs
 {
     /// <summary>
-    /// Import (job 17): files sent to the DataImport controller from the list pages' upload forms,
+    /// Import: files sent to the DataImport controller from the list pages' upload forms,
     /// the import list and its details, in the program's own host.
     /// </summary>
     [Collection("StandaloneDataFolder")]

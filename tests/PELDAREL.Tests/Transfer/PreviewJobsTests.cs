@@ -12,7 +12,7 @@ using Xunit;
 namespace PELDAREL.Tests.TransferJobs
 {
     /// <summary>
-    /// The Preview controller's printouts (job 21) and its other actions (job 22), in the program's
+    /// The Preview controller's printouts and its other actions, in the program's
     /// own host.
     /// </summary>
     [Collection("StandaloneDataFolder")]

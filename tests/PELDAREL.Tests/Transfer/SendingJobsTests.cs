@@ -13,7 +13,7 @@ using Xunit;
 namespace PELDAREL.Tests.TransferJobs
 {
     /// <summary>
-    /// Sending (jobs 18-20): the Preview controller's XML files and web-service sending, the
+    /// Sending: the Preview controller's XML files and web-service sending, the
     /// transfers the sent contributions make, and the transactions downloaded from the institution.
     /// </summary>
     [Collection("StandaloneDataFolder")]
