@@ -205,11 +205,11 @@ namespace PELDAREL.OptimaDataProvider
                 // The payment form is chosen by name, trying the code-based name first and then
                 // the plain name. If neither matches, the first row is taken, and an empty table
                 // throws, so the fallback value of 1 is never returned.
-                var fropMap = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(K.FormaPlatnosczWByCode));
+                var fropMap = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(AgreementLookupNames.TransferPaymentFormCode));
 
                 if (fropMap == null)
                 {
-                    fropMap = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(K.FormaPlatnosczWBy));
+                    fropMap = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(AgreementLookupNames.TransferPaymentFormName));
                 }
                 if (fropMap == null)
                 {
@@ -227,10 +227,10 @@ namespace PELDAREL.OptimaDataProvider
 
         private int GetSubject()
         {
-            var cz_ident = GetConfigKey(K.SubjectName);
+            var cz_ident = GetConfigKey(AgreementLookupNames.SubjectName);
             if (cz_ident == null)
             {
-                cz_ident = CfgKlucze.CreateFrom(GetConfigKey(K.SubjectClassName).CfkCfkId, K.SubjectName, MinDate, MaxDate, _raports.User);
+                cz_ident = CfgKlucze.CreateFrom(GetConfigKey(AgreementLookupNames.SubjectClassName).CfkCfkId, AgreementLookupNames.SubjectName, MinDate, MaxDate, _raports.User);
                 SaveConfigKey(cz_ident);
             }
             return cz_ident.CfkCfkId;

@@ -225,7 +225,7 @@ namespace PELDAREL.OptimaDataProvider
         /// </summary>
         public IFinancialInstitutionAgreement GetFinancialInstitutionAgreement(ICompany company)
         {
-            var subject = GetConfigKey(K.SubjectName);
+            var subject = GetConfigKey(AgreementLookupNames.SubjectName);
             if (subject == null)
             {
                 return null;

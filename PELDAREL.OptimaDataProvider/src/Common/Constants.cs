@@ -5,10 +5,10 @@ namespace PELDAREL.OptimaDataProvider
     /// institution agreement: the payment form of its payment scheme and the configuration key of
     /// the plan subject (and the key class under which that subject key is created).
     /// </summary>
-    public static class K
+    public static class AgreementLookupNames
     {
-        public const string FormaPlatnosczWByCode = "PRZELEW";
-        public const string FormaPlatnosczWBy = "przelew";
+        public const string TransferPaymentFormCode = "PRZELEW";
+        public const string TransferPaymentFormName = "przelew";
         public const string SubjectName = "PPK";
         public const string SubjectClassName = "PPK_PODMIOTY";
     }
