@@ -134,7 +134,7 @@ namespace PELDAREL.OptimaDataProvider
                     var downloadedSchemas = db.SchematPlatnosciNew
                         .FirstOrDefault(spl => spl.SplRachunekNr0 == rachunek &&
                                                spl.SplPodmiotId == KntKntId &&
-                                               spl.SplPodmiotTyp == Convert.ToInt32(1));
+                                               spl.SplPodmiotTyp == 1);
 
                     if (downloadedSchemas == null)
                     {
@@ -149,7 +149,7 @@ namespace PELDAREL.OptimaDataProvider
                     var downloadedSchemas = db.SchematPlatnosci
                         .FirstOrDefault(spl => spl.SplRachunekNr0 == rachunek &&
                                               spl.SplPodmiotId == KntKntId &&
-                                              spl.SplPodmiotTyp == Convert.ToInt32(1));
+                                              spl.SplPodmiotTyp == 1);
 
                     if (downloadedSchemas == null)
                     {
@@ -205,20 +205,20 @@ namespace PELDAREL.OptimaDataProvider
                 // The payment form is chosen by name, trying the code-based name first and then
                 // the plain name. If neither matches, the first row is taken, and an empty table
                 // throws, so the fallback value of 1 is never returned.
-                var fropMap = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(AgreementLookupNames.TransferPaymentFormCode));
+                var paymentForm = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(AgreementLookupNames.TransferPaymentFormCode));
 
-                if (fropMap == null)
+                if (paymentForm == null)
                 {
-                    fropMap = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(AgreementLookupNames.TransferPaymentFormName));
+                    paymentForm = db.FormyPlatnosci.FirstOrDefault(fop => fop.FplNazwa.Equals(AgreementLookupNames.TransferPaymentFormName));
                 }
-                if (fropMap == null)
+                if (paymentForm == null)
                 {
-                    fropMap = db.FormyPlatnosci.First();
+                    paymentForm = db.FormyPlatnosci.First();
                 }
 
-                if (fropMap != null)
+                if (paymentForm != null)
                 {
-                    return fropMap.FplFplId;
+                    return paymentForm.FplFplId;
                 }
             }
 
@@ -227,13 +227,13 @@ namespace PELDAREL.OptimaDataProvider
 
         private int GetSubject()
         {
-            var cz_ident = GetConfigKey(AgreementLookupNames.SubjectName);
-            if (cz_ident == null)
+            var subject = GetConfigKey(AgreementLookupNames.SubjectName);
+            if (subject == null)
             {
-                cz_ident = CfgKlucze.CreateFrom(GetConfigKey(AgreementLookupNames.SubjectClassName).CfkCfkId, AgreementLookupNames.SubjectName, MinDate, MaxDate, _raports.User);
-                SaveConfigKey(cz_ident);
+                subject = CfgKlucze.CreateFrom(GetConfigKey(AgreementLookupNames.SubjectClassName).CfkCfkId, AgreementLookupNames.SubjectName, MinDate, MaxDate, _raports.User);
+                SaveConfigKey(subject);
             }
-            return cz_ident.CfkCfkId;
+            return subject.CfkCfkId;
         }
 
         private int GetKey(string key, int podmiotId)
