@@ -115,10 +115,8 @@ namespace PELDAREL.OptimaDataProvider
             using var optimaContext = CompanyDb;
             // Unlike the lookup in InsertWskaznikOgolny, this compares the full timestamp rather
             // than only the date.
-            var cfg = optimaContext.CfgKlucze.FirstOrDefault(wh => wh.CfkNazwa.Equals(key) && DefaultDate >= wh.CfkOkresOd
+            return optimaContext.CfgKlucze.FirstOrDefault(wh => wh.CfkNazwa.Equals(key) && DefaultDate >= wh.CfkOkresOd
             && DefaultDate <= wh.CfkOkresDo);
-
-            return cfg;
         }
 
 

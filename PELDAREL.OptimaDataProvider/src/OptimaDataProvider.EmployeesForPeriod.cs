@@ -20,22 +20,20 @@ namespace PELDAREL.OptimaDataProvider
         {
             using (var companyDb = CompanyDb)
             {
-                int month = paymentMonth;
-                int year = paymentYear;
                 List<EmployeeBasicInfo> nextPointEmployees = null;
                 // Deferred query of employees whose payslip elements carry any plan base or
                 // contribution. It runs inside each later filter, so it must stay within the
                 // context's using block.
-                var paymentsIds = companyDb.Wyplaty.Where(x => x.WplMiesiac == month && x.WplRok == year && x.WplArchiwalna <= 0 && (x.WplTryb == 0 || x.WplTryb == 3)).Join(companyDb.WypElementy, x => x.WplWplId, x => x.WpeWplId, (wpl, wpe) => new { wpl, wpe }).Where(t => t.wpe.WpePodstPpk > 0 || t.wpe.WpeSklPpkprac1 > 0 || t.wpe.WpeSklPpkprac2 > 0 || t.wpe.WpeSklPpkfirma1 > 0 || t.wpe.WpeSklPpkfirma2 > 0).Select(t => t.wpl.WplPraId);
+                var paymentsIds = companyDb.Wyplaty.Where(x => x.WplMiesiac == paymentMonth && x.WplRok == paymentYear && x.WplArchiwalna <= 0 && (x.WplTryb == 0 || x.WplTryb == 3)).Join(companyDb.WypElementy, x => x.WplWplId, x => x.WpeWplId, (wpl, wpe) => new { wpl, wpe }).Where(t => t.wpe.WpePodstPpk > 0 || t.wpe.WpeSklPpkprac1 > 0 || t.wpe.WpeSklPpkprac2 > 0 || t.wpe.WpeSklPpkfirma1 > 0 || t.wpe.WpeSklPpkfirma2 > 0).Select(t => t.wpl.WplPraId);
                 if (!withPpkPayments)
                 {
-                    var employeesWithPointBase = QueryEmployeesWithPpkBase(companyDb, month, year);
+                    var employeesWithPointBase = QueryEmployeesWithPpkBase(companyDb, paymentMonth, paymentYear);
                     nextPointEmployees = new List<EmployeeBasicInfo>();
                     // Employees with a plan base are kept only if none of their payslip elements
                     // carry plan amounts.
                     nextPointEmployees.AddRange(employeesWithPointBase.Where(z => !paymentsIds.Any(x => x == z.DbId)));
-                    employeesWithPointBase = QueryOtherEmployees(companyDb, month, year);
-                    var allPaymentsIds = companyDb.Wyplaty.Where(x => x.WplMiesiac == month && x.WplRok == year && x.WplArchiwalna == 0 && (x.WplTryb == 0 || x.WplTryb == 3)).Join(companyDb.WypElementy, x => x.WplWplId, x => x.WpeWplId, (wpl, wpe) => wpl.WplPraId);
+                    employeesWithPointBase = QueryOtherEmployees(companyDb, paymentMonth, paymentYear);
+                    var allPaymentsIds = companyDb.Wyplaty.Where(x => x.WplMiesiac == paymentMonth && x.WplRok == paymentYear && x.WplArchiwalna == 0 && (x.WplTryb == 0 || x.WplTryb == 3)).Join(companyDb.WypElementy, x => x.WplWplId, x => x.WpeWplId, (wpl, wpe) => wpl.WplPraId);
                     // Other employees count only if they were paid this month at all.
                     nextPointEmployees.AddRange(employeesWithPointBase.Where(z => allPaymentsIds.Any(x => x == z.DbId)).Where(z => !paymentsIds.Any(x => x == z.DbId)));
                     // Both lists may hold the same employee; keeping the first per DbId leaves
@@ -43,7 +41,7 @@ namespace PELDAREL.OptimaDataProvider
                     return nextPointEmployees.GroupBy(e => e.DbId).Select(e=>e.First()).ToList();
                 }
 
-                return QueryPpkEmployees(companyDb, month, year).Where(z => paymentsIds.Any(x => x == z.DbId)).AsNoTracking().ToList();
+                return QueryPpkEmployees(companyDb, paymentMonth, paymentYear).Where(z => paymentsIds.Any(x => x == z.DbId)).AsNoTracking().ToList();
             }
         }
     }

@@ -87,9 +87,7 @@ namespace PELDAREL.OptimaDataProvider
             {
                 // History is only appended, never replaced, so saving the same data twice stores
                 // it twice. The record id is the database's, so none is given here.
-                var historyEntities = financialInstitutionData.Select(x => EmployeeTfiContributionHistory.CreateFrom(x, int.Parse(x.EmployeeId), 0));
-
-                db.PpkSkladkiTfiHistoria.AddRange(historyEntities);
+                db.PpkSkladkiTfiHistoria.AddRange(financialInstitutionData.Select(x => EmployeeTfiContributionHistory.CreateFrom(x, int.Parse(x.EmployeeId), 0)));
                 db.SaveChanges();
             }
         }

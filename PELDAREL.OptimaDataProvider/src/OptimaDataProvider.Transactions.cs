@@ -16,10 +16,9 @@ namespace PELDAREL.OptimaDataProvider
     {
       using (var dbContext = CompanyDb)
       {
-        var ppkTransactions = dbContext.PpkTransakcje;
         // A transaction counts as existing when employee, type, transaction date and contribution
         // date all match; amounts are not compared.
-        return ppkTransactions.Any(trans => trans.EmployeeId.Equals(transaction.EmployeeId) &&
+        return dbContext.PpkTransakcje.Any(trans => trans.EmployeeId.Equals(transaction.EmployeeId) &&
                                        trans.TransactionType.Equals(transaction.TransactionType) &&
                                        trans.TransactionDate.Equals(transaction.TransactionDate) &&
                                        trans.ContributionDate.Equals(transaction.ContributionDate));

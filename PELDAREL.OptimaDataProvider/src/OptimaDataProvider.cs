@@ -155,8 +155,7 @@ namespace PELDAREL.OptimaDataProvider
         {
 
             using var db = ConfigurationDb;
-            var bazy = db.Bazy.AsNoTracking().Where(p => p.BazNieaktywna == 0).Select(p => new Database { Id = p.BazGuid.ToString(), Name = p.BazNazwa, ServerSQLName = p.BazNazwaSerwera }).ToList();
-            return bazy;
+            return db.Bazy.AsNoTracking().Where(p => p.BazNieaktywna == 0).Select(p => new Database { Id = p.BazGuid.ToString(), Name = p.BazNazwa, ServerSQLName = p.BazNazwaSerwera }).ToList();
         }
 
         private IEnumerable<Database> GetUserDatabases(IUser user)
