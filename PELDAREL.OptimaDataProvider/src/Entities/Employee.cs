@@ -80,11 +80,11 @@ namespace PELDAREL.OptimaDataProvider.Entities
                 // The 1900-01-01 sentinel counts as "no date", so each comparison needs a real
                 // date after it. A termination that is null or still in the future keeps the
                 // employment active.
-                if (DateOfEmployment0 > _endDate && ((DateOfEmploymentTermination > DateTime.Now) || DateOfEmploymentTermination == null))
+                if (DateOfEmployment0 > _noDate && ((DateOfEmploymentTermination > DateTime.Now) || DateOfEmploymentTermination == null))
                 {
                     return EmploymentType.HasEmployment;
                 }
-                else if (DateOfCivilLawContract > _endDate && DateOfCivilLawContractEnd > DateTime.Now)
+                else if (DateOfCivilLawContract > _noDate && DateOfCivilLawContractEnd > DateTime.Now)
                 {
                     return EmploymentType.HasContract;
                 }
@@ -106,15 +106,15 @@ namespace PELDAREL.OptimaDataProvider.Entities
                 // A current civil-law contract takes precedence after the employment has ended. A
                 // lifted DateTime? comparison with a null termination is false, so this branch
                 // needs a recorded past termination.
-                if (DateOfCivilLawContract > _endDate && (DateOfCivilLawContractEnd >= DateTime.Now && DateOfEmploymentTermination < DateTime.Now))
+                if (DateOfCivilLawContract > _noDate && (DateOfCivilLawContractEnd >= DateTime.Now && DateOfEmploymentTermination < DateTime.Now))
                 {
                     return DateOfCivilLawContract;
                 }
-                else if (DateOfEmployment0 > _endDate)
+                else if (DateOfEmployment0 > _noDate)
                 {
                     return DateOfEmployment0;
                 }
-                else if (DateOfCivilLawContract > _endDate)
+                else if (DateOfCivilLawContract > _noDate)
                 {
                     return DateOfCivilLawContract;
                 }
@@ -148,7 +148,7 @@ namespace PELDAREL.OptimaDataProvider.Entities
         /// Lower sentinel meaning "no date". It must match the fallback used in the contract date
         /// getters.
         /// </summary>
-        private DateTime _endDate = new DateTime(1900, 1, 1);
+        private DateTime _noDate = new DateTime(1900, 1, 1);
 
         private DateTime? _dateOfCivilLawContract;
 
@@ -157,7 +157,7 @@ namespace PELDAREL.OptimaDataProvider.Entities
             get
             {
                 // Unset is replaced by the 1900-01-01 sentinel instead of null, so callers must
-                // compare against _endDate rather than test for null.
+                // compare against _noDate rather than test for null.
                 return _dateOfCivilLawContract ?? new DateTime(1900, 1, 1);
             }
 
@@ -449,12 +449,12 @@ namespace PELDAREL.OptimaDataProvider.Entities
                 // The 2999-12-31 sentinel on employment termination means "open-ended", giving
                 // null. Otherwise the later of the employment end and the contract end is taken,
                 // e.g. 2020-03-31 vs 2020-05-31 gives 2020-05-31.
-                terminationDate = DateOfEmploymentTermination == _endDate1 ? null : (DateOfEmploymentTermination > DateOfCivilLawContractEnd ? DateOfEmploymentTermination : DateOfCivilLawContractEnd);
+                terminationDate = DateOfEmploymentTermination == _noEndDate ? null : (DateOfEmploymentTermination > DateOfCivilLawContractEnd ? DateOfEmploymentTermination : DateOfCivilLawContractEnd);
                                 
                 // Both sentinels and future dates are dropped, so only a termination already in
                 // the past is reported.
-                return ((terminationDate != _endDate1 
-                    && terminationDate != _endDate && terminationDate <= DateTime.Now) ? terminationDate : null);
+                return ((terminationDate != _noEndDate 
+                    && terminationDate != _noDate && terminationDate <= DateTime.Now) ? terminationDate : null);
             }
 
             set
@@ -528,7 +528,7 @@ namespace PELDAREL.OptimaDataProvider.Entities
         /// <summary>
         /// Upper sentinel meaning "no end". It is compared only in DateOfTermination.
         /// </summary>
-        private DateTime _endDate1 = new DateTime(2999, 12, 31);
+        private DateTime _noEndDate = new DateTime(2999, 12, 31);
 
         private string _ppkId;
 
