@@ -43,7 +43,7 @@ namespace PELDAREL.OptimaDataProvider
                     {
                         // A company whose query fails or has no current row (Aktualna == 1) is
                         // left out of the result rather than failing the whole listing.
-                        var loginData = context.PieczatkiRaw.FromSqlRaw(sqlString).Where(c => c.Aktualna == 1).Select(c => new CompanyExtendedInfo
+                        var companyInfo = context.PieczatkiRaw.FromSqlRaw(sqlString).Where(c => c.Aktualna == 1).Select(c => new CompanyExtendedInfo
                         {
                             Name = item.Name,
                             FullName = string.Format(a.h.뙠뚓(), c.Nazwa1, c.Nazwa2),
@@ -51,9 +51,9 @@ namespace PELDAREL.OptimaDataProvider
                             Nip = c.Nip,
                             Regon = c.Regon
                         }).FirstOrDefault();
-                        if (loginData != null)
+                        if (companyInfo != null)
                         {
-                            result.Add(loginData);
+                            result.Add(companyInfo);
                         }
                     }
                     catch
@@ -69,11 +69,11 @@ namespace PELDAREL.OptimaDataProvider
         /// Throws if no database has the given GUID; login failures are logged and rethrown, so the
         /// returned bool is only false when the login call itself reports it.
         /// </summary>
-        private bool LoginToCompany(String s)
+        private bool LoginToCompany(String companyId)
         {
             using (var db = ConfigurationDb)
             {
-                var baza = db.Bazy.First(c => c.BazGuid.ToString() == s);
+                var baza = db.Bazy.First(c => c.BazGuid.ToString() == companyId);
                 try
                 {
                     return _optima.Login(_raports.User.Login, _raports.Password, baza.BazNazwa);

@@ -27,7 +27,7 @@ namespace PELDAREL.OptimaDataProvider
         private static bool s_enableConfigMigration = false;
 
         private DateTime MinDate = new DateTime(1899, 12, 30);
-        private DateTime MinDate2000 = new DateTime(1900, 1, 1);
+        private DateTime MinDate1900 = new DateTime(1900, 1, 1);
         private DateTime MaxDate = new DateTime(2999, 1, 1);
         private DateTime DefaultDate = DateTime.Today;
 
