@@ -92,7 +92,7 @@ namespace PELDAREL.OptimaDataProvider.Models.Custom
         {
             // OptInDate and OptOutDate read from data already pass through its own getters, so a
             // normalising source is normalised again on read here.
-            var result = new EmployeeTfiDeclaration
+            return new EmployeeTfiDeclaration
             {
                 EmployeePercentageBase = data.EmployeePercentageBase,
                 EmployeePercentageExtra = data.EmployeePercentageExtra,
@@ -107,8 +107,6 @@ namespace PELDAREL.OptimaDataProvider.Models.Custom
                 OperatorName2 = data.OperatorName2,
                 CommunicationType = data.CommunicationType
             };
-
-            return result;
         }
     }
 }

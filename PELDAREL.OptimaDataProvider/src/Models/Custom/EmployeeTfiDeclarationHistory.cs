@@ -76,7 +76,7 @@ namespace PELDAREL.OptimaDataProvider.Models.Custom
         /// </summary>
         public static EmployeeTfiDeclarationHistory CreateFrom(IEmployeeFinancialInstitutionDeclaration data)
         {
-            var result = new EmployeeTfiDeclarationHistory
+            return new EmployeeTfiDeclarationHistory
             {
                 EmployeePercentageBase = data.EmployeePercentageBase,
                 EmployeePercentageExtra = data.EmployeePercentageExtra,
@@ -91,8 +91,6 @@ namespace PELDAREL.OptimaDataProvider.Models.Custom
                 OperatorName2 = data.OperatorName2,
                 CommunicationType = data.CommunicationType
             };
-
-            return result;
         }
     }
 }

@@ -111,7 +111,7 @@ namespace PELDAREL.OptimaDataProvider.Models.Custom
         /// </summary>
         public static EmployeeTfiPersonalData CreateFrom(IEmployeeFinancialInstitutionPersonalData data)
         {
-            var result = new EmployeeTfiPersonalData
+            return new EmployeeTfiPersonalData
             {
                 FirstName = data.FirstName,
                 MiddleName = data.MiddleName,
@@ -133,8 +133,6 @@ namespace PELDAREL.OptimaDataProvider.Models.Custom
                 DateOfTerminationTs = data.DateOfTerminationTs,
                 CommunicationType = data.CommunicationType
             };
-
-            return result;
         }
     }
 }
