@@ -73,11 +73,10 @@ namespace PELDAREL.OptimaDataProvider.Utils
 
                 for (int i = 1; i < filter.OrderBySelectors.Count; i++)
                 {
-                    int x = i; // Wys?ania prawid?ow? warto?? do query
                     if (filter.OrderBySelectors[i].Ascending)
-                        orderedData = ThenBy(orderedData, filter.OrderBySelectors[x].PropertyName);
+                        orderedData = ThenBy(orderedData, filter.OrderBySelectors[i].PropertyName);
                     else
-                        orderedData = ThenByDescending(orderedData, filter.OrderBySelectors[x].PropertyName);
+                        orderedData = ThenByDescending(orderedData, filter.OrderBySelectors[i].PropertyName);
                 }
             }
 
