@@ -13,7 +13,7 @@ namespace PELDAREL.Communication
         public const string Nazwisko = "Nazwisko";
         public const string OsobaFizyczna = "OsobaFizyczna";
         public const string MiejsceUrodzenia = "MiejsceUrodzenia";
-        public const string DertogIdentyfikujacy = "DaneIdentyfikujace";
+        public const string DaneIdentyfikujace = "DaneIdentyfikujace";
         public const string Kraj = "Kraj";
         public const string DatUro = "DataUrodzenia";
         public const string NrDok = "NumerDokumentu";

@@ -187,7 +187,7 @@ namespace PELDAREL.Communication.Model
 
             foreach (XmlNode child in parent.ChildNodes)
             {
-                if (child.LocalName == ErrorMessageConstants.DertogIdentyfikujacy)
+                if (child.LocalName == ErrorMessageConstants.DaneIdentyfikujace)
                 {
                     var kraj = string.Empty;
                     var datau = string.Empty;
