@@ -30,6 +30,6 @@ namespace PELDAREL.Communication
         public const string Choice = "The Enumeration constraint failed.";
         public const string ExpectedElement = "List of possible elements expected";
         public const string NotAccept = "cannot contain text";
-        public const string Backspace = ": ";
+        public const string FieldNameSeparator = ": ";
     }
 }

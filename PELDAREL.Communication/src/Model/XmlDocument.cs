@@ -167,7 +167,7 @@ namespace PELDAREL.Communication.Model
                 // Takes everything from the last matching character to the end of the schema
                 // message as the field name. When that character is absent, the code falls through
                 // to the unknown-error text.
-                var start = e.Message.LastIndexOf(ErrorMessageConstants.Backspace);
+                var start = e.Message.LastIndexOf(ErrorMessageConstants.FieldNameSeparator);
                 if (start != -1)
                 {
                     return prefix + string.Format(Validation.XmlEmptyValue, e.Message.Substring(start));
