@@ -183,8 +183,6 @@ namespace PELDAREL.Communication.Model
         /// </summary>
         private static string GetBirthNumberOrPeselPerjuryErrorMessage(XmlNode parent)
         {
-            string result;
-
             foreach (XmlNode child in parent.ChildNodes)
             {
                 if (child.LocalName == ErrorMessageConstants.DaneIdentyfikujace)
@@ -225,24 +223,18 @@ namespace PELDAREL.Communication.Model
                     {
                         if (string.IsNullOrEmpty(datau))
                         {
-                            result = Validation.XmlNoBirthDate;
-
-                            return result;
+                            return Validation.XmlNoBirthDate;
                         }
 
                         if (string.IsNullOrEmpty(nrdok))
                         {
-                            result = Validation.XmlNoDocumentNo;
-
-                            return result;
+                            return Validation.XmlNoDocumentNo;
                         }
                     }
 
                     if (!string.IsNullOrEmpty(kraj) && kraj == ErrorMessageConstants.PL && string.IsNullOrEmpty(pesel))
                     {
-                        result = Validation.XmlNoPesel;
-
-                        return result;
+                        return Validation.XmlNoPesel;
                     }
                 }
             }
