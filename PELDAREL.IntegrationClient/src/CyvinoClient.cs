@@ -41,7 +41,7 @@ namespace PELDAREL.IntegrationClient
 
         private readonly string _logBasePath;
 
-        private readonly bool _showDegugLogs;
+        private readonly bool _showDebugLogs;
 
         public SupportedOperations SupportedOperations => _supportedOperations;
 
@@ -137,7 +137,7 @@ namespace PELDAREL.IntegrationClient
         {
             try
             {
-                if (!_showDegugLogs) return;
+                if (!_showDebugLogs) return;
 
                 File.AppendAllLines(
                     Path.Combine(_logBasePath, $"{DateTime.Now:yyyy_MM_dd}_DEBUG.txt"),
@@ -294,9 +294,9 @@ namespace PELDAREL.IntegrationClient
             ICompanyDetails companyDetails,
             IEnumerable<IFinancialInstitutionEmployeeData> data)
         {
-            var successs = await this._client.SubmitContributions(employeeDetails, companyDetails, contributions);
+            var successful = await this._client.SubmitContributions(employeeDetails, companyDetails, contributions);
 
-            return (string.Empty, successs);
+            return (string.Empty, successful);
         }
 
         public async Task<Boolean> ContributionCorrections(

@@ -35,7 +35,7 @@ namespace PELDAREL.LorriVo
         private readonly ICommunicationContext _communicationContext;
         private readonly ILogger _logger;
         private readonly bool _testMode;
-        private readonly bool _showDegugLogs;
+        private readonly bool _showDebugLogs;
 
         /// <summary>
         /// The log directory is created here, so a path that cannot be created fails at
@@ -109,7 +109,7 @@ namespace PELDAREL.LorriVo
         {
             try
             {
-                if (!_showDegugLogs)
+                if (!_showDebugLogs)
                 {
                     return;
                 }
