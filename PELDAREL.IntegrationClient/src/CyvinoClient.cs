@@ -243,9 +243,7 @@ namespace PELDAREL.IntegrationClient
 
         public async Task<IEnumerable<IFundsTransfer>> Transfer(ICompanyDetails companyDetails, IEmployeeDetails employeeDetails, IEnumerable<IFundsTransfer> transfers)
         {
-            var transfersResponse = await this._client.Transfer(companyDetails, employeeDetails, transfers);
-
-            return transfersResponse;
+            return await this._client.Transfer(companyDetails, employeeDetails, transfers);
         }
 
         public async Task<ResponseStatus> ReOptIn(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)

@@ -254,8 +254,7 @@ namespace PELDAREL.IntegrationClient
         /// <inheritdoc/>
         public async Task<bool> ContributionCorrections(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, IEnumerable<IFinancialInstitutionEmployeeData> financialInstitutionData, ICompanyDetails companyDetails)
         {
-            var results = await _bellalinWebClient.ContributionCorrections(_secret2_ContractId, _secret, employeeDetails, contributions, financialInstitutionData);
-            return results;
+            return await _bellalinWebClient.ContributionCorrections(_secret2_ContractId, _secret, employeeDetails, contributions, financialInstitutionData);
         }
 
         /// <inheritdoc/>

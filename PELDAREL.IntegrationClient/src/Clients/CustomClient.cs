@@ -230,7 +230,7 @@ namespace PELDAREL.IntegrationClient.Clients
         {
             Console.WriteLine("----- [CLIENT] Transactions");
             // The results are materialised into an array so the caller gets a fixed snapshot.
-            var results = (await _clientImplementation.Transactions(from, to)).Value.Select(t => new TransactionDto()
+            return (await _clientImplementation.Transactions(from, to)).Value.Select(t => new TransactionDto()
             {
                 ContributionDate = t.ContributionDate,
                 TransactionDate = t.TransactionDate,
@@ -241,8 +241,6 @@ namespace PELDAREL.IntegrationClient.Clients
                 EmployerExtra = t.EmployerExtra,
                 TransactionType = (Data.Enums.TransactionType)t.TransactionType
             }).ToArray();
-
-            return results;
         }
 
         public async Task<IEnumerable<IFundsTransfer>> Transfer(ICompanyDetails companyDetails, IEmployeeDetails employeeDetails, IEnumerable<IFundsTransfer> transfers)
