@@ -182,15 +182,14 @@ namespace PELDAREL.IntegrationClient
         {
             var results = await _bellalinWebClient.ParticipantRegistration(_secret2_ContractId, _secret, employees, company);
             var registeredIds = new List<string>();
-            // The first tuple element holds the employee id, despite its name.
-            foreach (var (failureMessage, bellalinId) in results)
+            foreach (var (employeeId, bellalinId) in results)
             {
                 // Only entries with a positive institution id count as registered, and each one's
                 // id is stored immediately.
                 if (bellalinId > 0)
                 {
-                    registeredIds.Add(failureMessage);
-                    _dataProvider.SetFinancialInstitutionId(_company, failureMessage, _agreement.InstitutionId, bellalinId.ToString());
+                    registeredIds.Add(employeeId);
+                    _dataProvider.SetFinancialInstitutionId(_company, employeeId, _agreement.InstitutionId, bellalinId.ToString());
                 }
             }
 
