@@ -126,8 +126,7 @@ namespace PELDAREL.FenroVan
 
         private async Task<(string result, string messageContent)> DoSubmitContract(Contract contract)
         {
-            var (result, content) = await PostForm<string, Contract>(jsonClient, "contrcr", contract);
-            return (result, content);
+            return await PostForm<string, Contract>(jsonClient, "contrcr", contract);
         }
 
         public async Task<string> SubmitContractV2(Contract contract)
@@ -151,8 +150,7 @@ namespace PELDAREL.FenroVan
             // connectionId selects the institution on the server. It is empty until
             // ConfigureSubdomain succeeds, so this request carries no institution before that.
             var requestUri = $"contrcr?connId={connectionId}";
-            var (result, content) = await PostForm<string, LeadManagementContractDto>(jsonClient, requestUri, contractDto);
-            return (result, content);
+            return await PostForm<string, LeadManagementContractDto>(jsonClient, requestUri, contractDto);
         }
 
         public async Task<ContractCreationResponse> ContractCreationStatus(ContractCreationDto requestData)
