@@ -300,9 +300,9 @@ namespace PELDAREL.FenroVan
                 Number = contractNumber,
                 Secret = secret
             };
-            // 0 marks the default rate and 1 a declared different rate. The default case always
+            // Default marks the default rate and Different a declared one. The default case always
             // sends the default rate value, whatever else is stored.
-            var declaredRateType = employeeDetails.ContributionDeclaration.EmployeePercentageBase == (uint)ContributionRates.Default ? 0 : 1;
+            var declaredRateType = employeeDetails.ContributionDeclaration.EmployeePercentageBase == (uint)ContributionRates.Default ? ContributionRateType.Default : ContributionRateType.Different;
             var declareRate = employeeDetails.ContributionDeclaration.EmployeePercentageBase == (uint)ContributionRates.Default
                 ? (byte)ContributionRates.Default : (byte)employeeDetails.ContributionDeclaration.EmployeePercentageBase;
 
@@ -312,7 +312,7 @@ namespace PELDAREL.FenroVan
                 ChangeDate = type == BellalinDeclarationType.RESIGNATION ? employeeDetails.Employee.PpkOptOutDate : employeeDetails.Employee.PpkOptInDate,
                 PpkId = PpkIds.Parse(fiData?.EmployeeFinancialInstitutionId),
                 DeclarationType = type.ToString(),
-                RateType = declaredRateType == 0
+                RateType = declaredRateType == ContributionRateType.Default
                     ? ContributionRateType.Default.ToString()
                     : ContributionRateType.Different.ToString(),
                 DeclaredRate = declareRate,
