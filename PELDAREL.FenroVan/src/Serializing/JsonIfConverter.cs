@@ -39,11 +39,10 @@ namespace PELDAREL.FenroVan.Serializing {
                     // property out of the JSON.
                     if (Attribute.GetCustomAttribute(property, typeof(JsonIgnoreAttribute)) != null)
                         continue;
-                    object _v = Attribute.GetCustomAttribute(property, typeof(JsonIfAttribute));
-                    JsonIfAttribute jif = _v == null ? null : (JsonIfAttribute)_v;
+                    var jif = Attribute.GetCustomAttribute(property, typeof(JsonIfAttribute)) as JsonIfAttribute;
                     if (jif == null || jif.IsValid(value)) {
-                        var _p = Attribute.GetCustomAttribute(property, typeof(JsonPropertyAttribute)) as JsonPropertyAttribute;
-                        var name = _p?.PropertyName ?? property.Name;
+                        var jsonProperty = Attribute.GetCustomAttribute(property, typeof(JsonPropertyAttribute)) as JsonPropertyAttribute;
+                        var name = jsonProperty?.PropertyName ?? property.Name;
                         // An explicit JsonProperty name is lowercased too, e.g. "CompanyName"
                         // becomes "companyName". An empty name would throw here.
                         name = name.First().ToString().ToLower() + name.Substring(1);
