@@ -121,7 +121,7 @@ namespace PELDAREL.LorriVo.PPK.Model
             // Only identity-card numbers get a format check; other document types pass.
             if (ok && DocumentType != null)
             {
-                if (((int?)DocumentType) == ((int)global::PELDAREL.Data.Enums.DocumentType.ID) && !string.IsNullOrEmpty(DocumentNumber) && !CommonValidators.IsIdNoValid(DocumentNumber))
+                if (DocumentType == (int)global::PELDAREL.Data.Enums.DocumentType.ID && !string.IsNullOrEmpty(DocumentNumber) && !CommonValidators.IsIdNoValid(DocumentNumber))
                 {
                     errors.Add(Strings.WrongIdNo);
                 }
