@@ -46,7 +46,7 @@ namespace PELDAREL.IntegrationClient.Extensions
             var pesel = e.Pesel;
             // The source enum value is cast to the integration enum by its underlying number, so
             // both enums must keep matching numeric values; a null document type stays null.
-            System.Nullable<CustomIntegration.Enums.DocumentType> documentType = e.DocumentType == null ? null : (CustomIntegration.Enums.DocumentType?)e.DocumentType.GetValueOrDefault();
+            var documentType = (CustomIntegration.Enums.DocumentType?)e.DocumentType;
             var documentNumber = e.DocumentNumber;
             var sex = e.Sex;
             var dateOfBirth = e.DateOfBirth;
@@ -101,7 +101,7 @@ namespace PELDAREL.IntegrationClient.Extensions
             var lastName = e.LastName;
             var nationality = e.Nationality;
             var pesel = e.Pesel;
-            System.Nullable<CustomIntegration.Enums.DocumentType> documentType = e.DocumentType == null ? null : (CustomIntegration.Enums.DocumentType?)e.DocumentType.GetValueOrDefault();
+            var documentType = (CustomIntegration.Enums.DocumentType?)e.DocumentType;
             var documentNumber = e.DocumentNumber;
             var sex = e.Sex;
             var dateOfBirth = e.DateOfBirth;
