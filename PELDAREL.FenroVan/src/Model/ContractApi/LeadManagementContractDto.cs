@@ -75,7 +75,7 @@ namespace PELDAREL.FenroVan.Model.ContractApi
             // is sent whenever share capital data is present.
             System.Enum.TryParse(contract.ShareCapitalStatus, out ShareCapitalStatus status);
 
-            var leadPpkPersonDataDto = new LeadManagementContractDto
+            return new LeadManagementContractDto
             {
                 CompanyType = GetFormOfBusiness(contract.FormOfBusiness),
                 CompanyName = contract.CompanyName,
@@ -92,7 +92,6 @@ namespace PELDAREL.FenroVan.Model.ContractApi
                 CompanyLeadAddressDetails = GetAddressDetails(contract.CompanyAddress),
                 LeadPpkPeopleData = GetLeadPpkPeopleData(contract)
             };
-            return leadPpkPersonDataDto;
         }
 
 
