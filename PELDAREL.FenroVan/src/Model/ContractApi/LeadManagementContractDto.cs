@@ -181,7 +181,7 @@ namespace PELDAREL.FenroVan.Model.ContractApi
                     Surname = contract.Employer.LastName,
                     Pesel = contract.Employer.Pesel,
                     BirthDate = contract.Employer.Birthdate.ToString(DateFormat.EXPORT_CONTRACT),
-                    PersonDocumentType = contract.Employer.IdentityDocumentType == 0 ? DocumentType.ID : DocumentType.PASSPORT,
+                    PersonDocumentType = contract.Employer.IdentityDocumentType == Model.DocumentType.DO ? DocumentType.ID : DocumentType.PASSPORT,
                     DocumentNumber = contract.Employer.IdentityDocumentNumber,
                 };
             }
