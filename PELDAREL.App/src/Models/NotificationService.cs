@@ -514,11 +514,11 @@ namespace PELDAREL.App.Models
                     link = urlHelper.Page("/Details", new { area = "Employee", id = ShortSenorityList.First().EmployeeId });
                 }
 
-                var text2 = ShortSenorityList.Count == 1
+                text = ShortSenorityList.Count == 1
                     ? EndOfShortSenoritySingle.Replace("{employee}",
                         FullNameHtml(ShortSenorityList.First()))
                     : EndOfShortSenorityMulti;
-                text = text2 + (ShortSenorityList.Count == 1
+                text += (ShortSenorityList.Count == 1
                                     ? "<a href=\"" + link + "\" class=\"btn btn-link no-padding pt-2\">" + SeeMore +
                                       "</a>"
                                     : "<a data-target=\"#shortSenorityModal\" data-toggle=\"modal\" class=\"btn btn-link no-padding pt-2\">" + SeeMore + "</a>");
