@@ -41,11 +41,11 @@ namespace PELDAREL.App
 
             // This is the template shipped next to the executable. It is copied only when no
             // settings file exists yet.
-            var tmpFilePath = Path.Combine(Directory.GetCurrentDirectory(), "appsettings.json");
-            var destPath1 = Path.Combine(EnvHelper.AppDataFolder(), "appsettings.json");
+            var templatePath = Path.Combine(Directory.GetCurrentDirectory(), "appsettings.json");
+            var userSettingsPath = Path.Combine(EnvHelper.AppDataFolder(), "appsettings.json");
             // The target folder is the per-user app data folder in ASP mode and the machine-wide
             // program data folder otherwise.
-            var destPath2 = Path.Combine(_asp ? EnvHelper.AppDataFolder() : EnvHelper.ProgramDataFolder(),
+            var settingsPath = Path.Combine(_asp ? EnvHelper.AppDataFolder() : EnvHelper.ProgramDataFolder(),
                 "appsettings.json");
             try
             {
@@ -57,23 +57,23 @@ namespace PELDAREL.App
                 // Outside ASP mode, a settings file left in the per-user folder is moved to the
                 // machine-wide one. It is only moved when no machine-wide file exists yet, so
                 // existing settings are never overwritten.
-                if (!_asp && File.Exists(destPath1) && !File.Exists(destPath2))
+                if (!_asp && File.Exists(userSettingsPath) && !File.Exists(settingsPath))
                 {
-                    File.Copy(destPath1, destPath2);
-                    var attributes = File.GetAttributes(destPath2);
+                    File.Copy(userSettingsPath, settingsPath);
+                    var attributes = File.GetAttributes(settingsPath);
                     // The copied file may carry read-only or hidden flags. They are cleared so the
                     // app can rewrite and reload the file.
                     var newAttributes = attributes & ~FileAttributes.ReadOnly & ~FileAttributes.Hidden;
-                    File.SetAttributes(destPath2, newAttributes);
-                    File.Delete(destPath1);
+                    File.SetAttributes(settingsPath, newAttributes);
+                    File.Delete(userSettingsPath);
                 }
 
-                if (!File.Exists(destPath2))
+                if (!File.Exists(settingsPath))
                 {
-                    File.Copy(tmpFilePath, destPath2);
-                    var attributes = File.GetAttributes(destPath2);
+                    File.Copy(templatePath, settingsPath);
+                    var attributes = File.GetAttributes(settingsPath);
                     var newAttributes = attributes & ~FileAttributes.ReadOnly & ~FileAttributes.Hidden;
-                    File.SetAttributes(destPath2, newAttributes);
+                    File.SetAttributes(settingsPath, newAttributes);
                 }
 
                 // The file is required, so a missing or unreadable file throws here and leads to

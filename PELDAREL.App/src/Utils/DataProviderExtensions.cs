@@ -98,15 +98,14 @@ namespace PELDAREL.App.Utils
             var beginningDate = new DateTime(OptOutOutdated.Year, 1, 1);
             var expiringDate = OptOutOutdated;
 
-            var minOpenDeclarationToSendDate = AutoOptInDate;
             // Age exclusion is measured on 1 April of the auto opt-in year: an employee whose 55th
             // birthday is before that date is excluded.
-            var minOpenDeclarationToSendDate2 = new DateTime(minOpenDeclarationToSendDate.Year, 4, 1);
+            var ageExclusionDate = new DateTime(AutoOptInDate.Year, 4, 1);
 
             var excludedFromAutoOptIn = !(persistencyManager.IsStandaloneDataProvider ||
                                           employee.HasInsurence) ||
                                         (sendOptOut != null &&
-                                         minOpenDeclarationToSendDate2 > sendOptOut.Value.AddYears(55));
+                                         ageExclusionDate > sendOptOut.Value.AddYears(55));
 
             // With no fund declaration and no payroll dates, only termination, insurance and
             // seniority decide the status.

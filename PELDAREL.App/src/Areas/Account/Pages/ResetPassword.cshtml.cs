@@ -84,14 +84,14 @@ namespace PELDAREL.App.Areas.Account.Pages
                     // invalid code.
                     var token = DalnonixSecurity.DecryptRijndael(this.Input.ResetCode);
                     var tokenArray = token.Split("_");
-                    var date = long.Parse(tokenArray[1]);
+                    var ticks = long.Parse(tokenArray[1]);
                     // The second part is DateTime ticks, e.g. 637000000000000000 is a moment in
                     // 2019; it is compared with local time, so issuer and checker must share a
                     // clock basis.
-                    var date2 = new DateTime(date);
+                    var issuedAt = new DateTime(ticks);
                     // The code is valid for 60 minutes; at exactly 60 minutes it is already
                     // expired.
-                    if (date2.AddMinutes(60) <= DateTime.Now)
+                    if (issuedAt.AddMinutes(60) <= DateTime.Now)
                     {
                         var toast = Models.ToastModel.Error("Kod resetujący stracił ważność.", "Zresetuj hasło ponownie.");
                         toast.Id = "InvalidToken";
