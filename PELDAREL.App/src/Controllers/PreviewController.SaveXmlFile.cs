@@ -411,11 +411,11 @@ namespace PELDAREL.App.Controllers
 
             foreach (EmployeeData employee in _current.Notifications.ShortSenorityList)
             {
-                int days = _current.IsStandaloneDataProvider ? employee.Status == ParticipationStatus.Suspended || employee.EmployedThreeMonthsLastYear == false ? 0 : 14 : employee.DaysWorked > 14 ? 14 : employee.DaysWorked;
-                int days2 = _current.IsStandaloneDataProvider ? employee.Status == ParticipationStatus.Suspended || employee.EmployedThreeMonthsLastYear == false ? 0 : 89 : employee.DaysWorked > 89 ? 89 : employee.DaysWorked;
-                DateTime date1 = ((DateTime)employee.DateOfEmployment).AddDays(14 - days);
-                DateTime date2 = ((DateTime)employee.DateOfEmployment).AddDays(89 - days2);
-                DateTime date3 = new DateTime(date2.AddMonths(1).Year, date2.AddMonths(1).Month, 10);
+                int shortSeniorityDays = _current.IsStandaloneDataProvider ? employee.Status == ParticipationStatus.Suspended || employee.EmployedThreeMonthsLastYear == false ? 0 : 14 : employee.DaysWorked > 14 ? 14 : employee.DaysWorked;
+                int threeMonthDays = _current.IsStandaloneDataProvider ? employee.Status == ParticipationStatus.Suspended || employee.EmployedThreeMonthsLastYear == false ? 0 : 89 : employee.DaysWorked > 89 ? 89 : employee.DaysWorked;
+                DateTime endOfShortSeniority = ((DateTime)employee.DateOfEmployment).AddDays(14 - shortSeniorityDays);
+                DateTime endOfThreeMonths = ((DateTime)employee.DateOfEmployment).AddDays(89 - threeMonthDays);
+                DateTime optInDate = new DateTime(endOfThreeMonths.AddMonths(1).Year, endOfThreeMonths.AddMonths(1).Month, 10);
 
                 list.Add(new ShortSenorityRecord
                 {
@@ -423,12 +423,11 @@ namespace PELDAREL.App.Controllers
                     EmployeeLastName = employee.LastName,
                     EmployeeName = employee.FirstName,
                     DateOfEmployment = (DateTime)employee.DateOfEmployment,
-                    EndOfShortSenorityDate = date1,
-                    OptInDate = date3
+                    EndOfShortSenorityDate = endOfShortSeniority,
+                    OptInDate = optInDate
                 });
             }
-            var query = list.OrderBy(r => r.EndOfShortSenorityDate).ThenBy(r => r.EmployeeLastName).ThenBy(r => r.EmployeeName);
-            return query.ToList();
+            return list.OrderBy(r => r.EndOfShortSenorityDate).ThenBy(r => r.EmployeeLastName).ThenBy(r => r.EmployeeName).ToList();
         }
 
         public JsonResult GetShortSenorityList()
@@ -439,11 +438,11 @@ namespace PELDAREL.App.Controllers
         [HttpPost]
         public ContentResult ExportToExcel(string path, string search, string status)
         {
-            ExportBuilder<ShortSenorityRecord> b = new ExportBuilder<ShortSenorityRecord>();
-            b.Add(d => d.EmployeeFullName, Notifications.ShortSenorityListEmployee);
-            b.Add(d => d.DateOfEmploymentStr, Notifications.ShortSenorityListEmploymentDate);
-            b.Add(d => d.EndOfShortSenorityDateStr, Notifications.ShortSenorityListEndDate);
-            b.Add(d => d.OptInDateStr, Notifications.ShortSenorityListOptInDate);
+            ExportBuilder<ShortSenorityRecord> exportBuilder = new ExportBuilder<ShortSenorityRecord>();
+            exportBuilder.Add(d => d.EmployeeFullName, Notifications.ShortSenorityListEmployee);
+            exportBuilder.Add(d => d.DateOfEmploymentStr, Notifications.ShortSenorityListEmploymentDate);
+            exportBuilder.Add(d => d.EndOfShortSenorityDateStr, Notifications.ShortSenorityListEndDate);
+            exportBuilder.Add(d => d.OptInDateStr, Notifications.ShortSenorityListOptInDate);
 
             var list = GenerateSenorityList();
             string link = ExportHelper.Export(_current, "Pracownicy_staż", list.Where(d => string.IsNullOrEmpty(search) || d.EmployeeFullName.Contains(search, StringComparison.CurrentCultureIgnoreCase))
@@ -464,7 +463,7 @@ namespace PELDAREL.App.Controllers
                         return false;
                     }
                     return true;
-                }), b.Build(), path);
+                }), exportBuilder.Build(), path);
             
 
             return Content(link);
@@ -480,7 +479,7 @@ namespace PELDAREL.App.Controllers
                 return new JsonResult(string.Empty);
             }
 
-            DialogResultEnum result = RDPClient.ShowSaveFileDialog(ref fileName, "Arkusz kalkulacyjny Excel|*.xlsx");
+            RDPClient.ShowSaveFileDialog(ref fileName, "Arkusz kalkulacyjny Excel|*.xlsx");
         
             return new JsonResult(fileName);
         }
@@ -503,7 +502,7 @@ namespace PELDAREL.App.Controllers
             {
                 path = Path.GetDirectoryName(path);
             }
-            var result = RDPClient.ExecuteFileUsingApp(path, "explorer.exe");
+            RDPClient.ExecuteFileUsingApp(path, "explorer.exe");
 
             return new JsonResult(null);
         }

@@ -26,9 +26,8 @@ namespace PELDAREL.App.Controllers
             }
             var folder = string.Empty;
 
-            // The chosen path comes back through the ref argument, so the response carries folder,
-            // not resultFolder.
-            var resultFolder = RDPClient.FolderBrowserDialog(ref folder);
+            // The chosen path comes back through the ref argument, so the response carries folder.
+            RDPClient.FolderBrowserDialog(ref folder);
 
             return new JsonResult(folder);
         }
