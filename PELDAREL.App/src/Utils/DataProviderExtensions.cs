@@ -87,7 +87,7 @@ namespace PELDAREL.App.Utils
                 ? employee.DateOfBirth.Value
                 : (!string.IsNullOrEmpty(employee.Pesel)
                     ? employee.Pesel.GetDateOfBirthFromPesel()
-                    : (DateTime?)null);
+                    : null);
             // In standalone mode everyone counts as insured; otherwise the employee must be
             // insured and aged 18 to 55 inclusive today, or have an unknown birth date.
             var hasInsurance = persistencyManager.IsStandaloneDataProvider ||
@@ -260,7 +260,7 @@ namespace PELDAREL.App.Utils
                 // mode; otherwise they are ignored and the fixed calendar below is used.
                 if (agreementDate < new DateTime(2019, 7, 1))
                 {
-                    agreementDate = standalone ? new DateTime(2019, 7, 1) : (DateTime?)null;
+                    agreementDate = standalone ? new DateTime(2019, 7, 1) : null;
                 }
                 if (agreementDate != null)
                     return (DateTime)agreementDate;

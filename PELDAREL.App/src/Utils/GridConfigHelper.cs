@@ -17,7 +17,7 @@ namespace PELDAREL.App.Utils
             
             var stringBuilder = "GridPageSize";
             
-            var configString = ((IConfigurationProvider)dataProvider).GetConfig(user, stringBuilder);
+            var configString = dataProvider.GetConfig(user, stringBuilder);
             if (configString == null)
             {
                 // Missing, short, unparsable or out-of-range (not 1..500) entries all fall back to
@@ -43,7 +43,7 @@ namespace PELDAREL.App.Utils
         {
             var stringBuilder = "GridPageSize";
             
-            var configString = ((IConfigurationProvider)dataProvider).GetConfig(user, stringBuilder);
+            var configString = dataProvider.GetConfig(user, stringBuilder);
             // Takes the last enum value as the highest index, which assumes the Grid values run
             // 0..N without gaps.
             var sizeOfEnum = Enum.GetValues(typeof(Grid)).Cast<int>().Last();
@@ -69,7 +69,7 @@ namespace PELDAREL.App.Utils
                 }
             }
             args[((int)grid)] = size <= 500 && size > 0? $"{size}" : "10";
-            ((IConfigurationProvider)dataProvider).SaveConfig(user, stringBuilder, string.Join(':', args));
+            dataProvider.SaveConfig(user, stringBuilder, string.Join(':', args));
 
         }
     }

@@ -50,15 +50,15 @@ namespace PELDAREL.App.Utils
             _watchers = new List<FileSystemWatcher>();
             var company = _current.CurrentCompany;
 
-            var autoImportEnabled = ((IConfigurationProvider) _provider).GetConfig(company, "AutoImportEnabled");
+            var autoImportEnabled = _provider.GetConfig(company, "AutoImportEnabled");
             // Convert.ToBoolean treats a null setting as false, so a missing setting turns auto
             // import off.
             if (!Convert.ToBoolean(autoImportEnabled))
             {
                 return;
             }
-            var pathInput = ((IConfigurationProvider) _provider).GetConfig(company, "AutoImportInputDir");
-            var pathOutput = ((IConfigurationProvider) _provider).GetConfig(company, "AutoImportOutputDir");
+            var pathInput = _provider.GetConfig(company, "AutoImportInputDir");
+            var pathOutput = _provider.GetConfig(company, "AutoImportOutputDir");
 
             if (string.IsNullOrEmpty(pathInput) || string.IsNullOrEmpty(pathOutput))
             {

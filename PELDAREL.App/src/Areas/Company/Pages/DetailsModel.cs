@@ -158,7 +158,7 @@ namespace PELDAREL.App.Areas.Company.Pages
 
         private string GetXmlPath()
         {
-            var xmlPath = ((IConfigurationProvider) _dataProvider).GetConfig(_persistencyManager.CurrentCompany, "XmlPath");
+            var xmlPath = _dataProvider.GetConfig(_persistencyManager.CurrentCompany, "XmlPath");
             if (string.IsNullOrEmpty(xmlPath))
             {
                 // With no stored path it falls back to a "Pliki XML" folder under app data in ASP
@@ -198,13 +198,13 @@ namespace PELDAREL.App.Areas.Company.Pages
                     ? Resources.Company.CancelAgreementToast
                     : Resources.Company.CancelAgreementToastMillennium, null, null));
 
-            ((ICompanyDataProvider) _dataProvider).CancelAgreement(_persistencyManager.CurrentCompany);
+            _dataProvider.CancelAgreement(_persistencyManager.CurrentCompany);
             return RedirectToPage();
         }
 
         public IActionResult OnPostConfigXml(string xmlPath)
         {
-            ((IConfigurationProvider) _dataProvider).SaveConfig(_persistencyManager.CurrentCompany, "XmlPath", xmlPath);
+            _dataProvider.SaveConfig(_persistencyManager.CurrentCompany, "XmlPath", xmlPath);
             return RedirectToPage();
         }
 
@@ -228,7 +228,7 @@ namespace PELDAREL.App.Areas.Company.Pages
             switch (communicationType)
             {
                 case CommunicationType.XmlFile:
-                    ((IConfigurationProvider) _dataProvider).SaveConfig(_persistencyManager.CurrentCompany, "XmlPath", xmlPath);
+                    _dataProvider.SaveConfig(_persistencyManager.CurrentCompany, "XmlPath", xmlPath);
                     break;
                 case CommunicationType.WebService:
                     if (_customIntegration.CurrentHasCustomIntegration())
@@ -237,7 +237,7 @@ namespace PELDAREL.App.Areas.Company.Pages
                         // name and stored encrypted, with the institution hash as a key prefix.
                         foreach (var (key, label) in _customIntegration.CurrentGetConfigKeysLabels())
                         {
-                            ((IConfigurationProvider) _dataProvider).SaveConfig(_persistencyManager.CurrentCompany,
+                            _dataProvider.SaveConfig(_persistencyManager.CurrentCompany,
                                 _customIntegration.CurrentTfiHash() + key, _encryptor.Encrypt((string) Request.Form[key]));
                         }
                     }
@@ -345,7 +345,7 @@ namespace PELDAREL.App.Areas.Company.Pages
         {
             // This throws if the body has no "send" field.
             var send = data["send"].ToObject<string>();
-            ((IConfigurationProvider) _dataProvider).SaveConfig(_persistencyManager.CurrentCompany, "SendEmployeeDocumentData", send);
+            _dataProvider.SaveConfig(_persistencyManager.CurrentCompany, "SendEmployeeDocumentData", send);
             _persistencyManager.SendDocumentData = !string.IsNullOrEmpty(send) && Convert.ToBoolean(send);
             return new JsonResult(null);
         }

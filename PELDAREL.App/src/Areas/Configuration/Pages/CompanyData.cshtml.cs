@@ -50,9 +50,9 @@ namespace PELDAREL.App.Areas.Configuration.Pages
 
             // Assumes the newly added company is the last entry returned; the id must be read
             // after AddCompany.
-            string companyId = ((ICompanyDataProvider)_dataProvider).GetCompaniesExtended().Last().CompanyId;
-            var company = (_dataProvider as IDataProvider).GetCompanyData(companyId);
-            (_dataProvider as IConfigurationProvider).SaveConfig(company, "OnlineTfiModalShown", "1");
+            string companyId = _dataProvider.GetCompaniesExtended().Last().CompanyId;
+            var company = _dataProvider.GetCompanyData(companyId);
+            _dataProvider.SaveConfig(company, "OnlineTfiModalShown", "1");
             _persistencyManager.CurrentCompany = company;
 
             // Without a redirect URL, a single-company user goes straight to the dashboard and a

@@ -245,7 +245,7 @@ namespace PELDAREL.App.Areas.Contributions.Pages
             if (_persistencyManager.TfiAgreement != null && !string.IsNullOrEmpty(_persistencyManager.TfiAgreement.AgreementNumber))
             {
 			    //update contribution data with currenct employee numbers
-                var feEmployeeIds = ((IEmployeeDataProvider)_dataProvider).GetFinancialInstitutionEmployeeIds(_persistencyManager.CurrentCompany, _persistencyManager.TfiAgreement.InstitutionId).ToList();
+                var feEmployeeIds = _dataProvider.GetFinancialInstitutionEmployeeIds(_persistencyManager.CurrentCompany, _persistencyManager.TfiAgreement.InstitutionId).ToList();
                 // Institution identifiers are matched by contribution.Id against EmployeeId. This
                 // is a linear search, so the cost is contributions times employees.
                 foreach (var contribution in data)

@@ -162,7 +162,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
 
                 // Birth date comes from the form or else from the PESEL; if both are missing,
                 // Value on the next line throws.
-                var getDateOfBirth = employeeViewModel.DateOfBirth ?? (string.IsNullOrWhiteSpace(employeeViewModel.Pesel) ? null : (DateTime?)IntegrationHelper.GetDateOfBirthFromPesel(employeeViewModel.Pesel));
+                var getDateOfBirth = employeeViewModel.DateOfBirth ?? (string.IsNullOrWhiteSpace(employeeViewModel.Pesel) ? null : IntegrationHelper.GetDateOfBirthFromPesel(employeeViewModel.Pesel));
                 var age = IntegrationHelper.GetAge(getDateOfBirth.Value, DateTime.Today);
 
                 // Outside 18 to 69 no file is sent: a warning toast is queued and the record is

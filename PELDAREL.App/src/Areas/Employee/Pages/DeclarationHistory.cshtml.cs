@@ -43,7 +43,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
         {
             // Leaves the view model null when the id does not resolve to an employee of the
             // current company.
-            if (!(((IEmployeeDataProvider)_dataProvider).GetEmployee(_current.CurrentCompany, id) is IEmployeeDetails singleEmployee)) return;
+            if (!(_dataProvider.GetEmployee(_current.CurrentCompany, id) is IEmployeeDetails singleEmployee)) return;
 
             var declarations = _dataProvider.GetContributionDeclarationHistory(_current, id).ToList();
             ViewModel = new DeclarationHistoryViewModel

@@ -161,7 +161,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                   new OrderBySelector {PropertyName = "FirstName", Ascending = true}
                   } : new List<OrderBySelector> {new OrderBySelector {PropertyName = callbackData.SortByColumn ?? "", Ascending = callbackData.Ascending}};
 
-            var data = ((IEmployeeDataProvider)_dataProvider).GetEmployees(_persistencyManager.CurrentCompany);
+            var data = _dataProvider.GetEmployees(_persistencyManager.CurrentCompany);
             var employees = data.Select(e => EmployeeData.CreateFrom(e.Employee, _dataProvider.DetermineEmployeeStatus(_persistencyManager, e), e.FinancialInstitutionPersonalData != null, e.FinancialInstitutionDeclarationData)).ToList();
 
             // Filling tfiId
@@ -169,7 +169,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 // The fund-side ids are loaded only when an agreement with a number exists.
                 // Employees without a matching entry keep empty FinancialInstitutionId and PfrNo.
-                var employeeIds = ((IEmployeeDataProvider)_dataProvider).GetFinancialInstitutionEmployeeIds(_persistencyManager.CurrentCompany, _persistencyManager.TfiAgreement.InstitutionId).ToList();
+                var employeeIds = _dataProvider.GetFinancialInstitutionEmployeeIds(_persistencyManager.CurrentCompany, _persistencyManager.TfiAgreement.InstitutionId).ToList();
                 foreach (var employeeData in employees)
                 {
                     // This lookup is linear for each employee, so the cost grows with employees
