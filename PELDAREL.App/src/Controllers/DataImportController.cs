@@ -64,7 +64,6 @@ namespace PELDAREL.App.Controllers
 
             var employeesToSave = new List<Tuple<IEmployee, IContributionDeclaration>>(imported.Count);
 
-            var anyError = false;
             var errorCounter = 0;
 
             var singleResult = new ImportResult
@@ -87,8 +86,6 @@ namespace PELDAREL.App.Controllers
 
             foreach (string err in errors)
             {
-                anyError = true;
-                
                 detailsList.Add(new ImportDetails
                 {
                     IsError = true,
@@ -120,7 +117,6 @@ namespace PELDAREL.App.Controllers
 
                 if (!validationResult.IsValid)
                 {
-                    anyError = true;
                     wasError = true;
 
                     importErrors.AddRange(validationResult.Messages);
@@ -171,8 +167,6 @@ namespace PELDAREL.App.Controllers
 
             if (!saveOperationResult.Succeeded)
             {
-                anyError = true;
-
                 foreach (var opMessage in saveOperationResult.Messages)
                 {
                     // Each save message counts as one failed record; a failed save with 3 messages
@@ -236,15 +230,15 @@ namespace PELDAREL.App.Controllers
 
             // Form fields are read as Month.Month/Month.Year when present, else plain Month/Year;
             // a missing or non-numeric value throws.
-            var month = Request.Form.TryGetValue(
+            Request.Form.TryGetValue(
                 Request.Form.ContainsKey("Month.Month") ? "Month.Month" : "Month",
                 out var monthStr);
-            int mon = Convert.ToInt32(monthStr[0]);
+            int month = Convert.ToInt32(monthStr[0]);
 
-            var year = Request.Form.TryGetValue(
+            Request.Form.TryGetValue(
                 Request.Form.ContainsKey("Month.Year") ? "Month.Year" : "Year",
                 out var yearStr);
-            int y = Convert.ToInt32(yearStr[0]);
+            int year = Convert.ToInt32(yearStr[0]);
 
             var importer = new ExcelDataImport();
 
@@ -260,7 +254,7 @@ namespace PELDAREL.App.Controllers
             }
 
             var validated = new List<ContributionImportResult>();
-            int c = 0;
+            int savedCount = 0;
             // File-time suffix keeps each contribution log name distinct per import.
             string fName = Path.Combine(EnvHelper.ImportLogsFolder(_current.AspMode), $"ImportSkladek_{DateTime.Now.ToFileTime()}.txt");
 
@@ -292,12 +286,12 @@ namespace PELDAREL.App.Controllers
                     }
                 }
 
-                var contrOperation = ((IStandaloneDataProvider)_dataProvider).AddContributions(_current.CurrentUser.Id, new DateTime(y, mon, 1),
+                var contrOperation = ((IStandaloneDataProvider)_dataProvider).AddContributions(_current.CurrentUser.Id, new DateTime(year, month, 1),
                     _current.CurrentCompany, validated.ToList<IContributionImportResult>());
 
                 // ResultObj is cast to int as the count of saved contributions, even when the
                 // operation reports failure.
-                c = (int)contrOperation.ResultObj;
+                savedCount = (int)contrOperation.ResultObj;
 
                 if (!contrOperation.Succeeded)
                 {
@@ -315,7 +309,7 @@ namespace PELDAREL.App.Controllers
 
             // Backslashes are doubled so the log path survives as an escaped string on the list
             // page.
-            return RedirectToPage("/List", new { area = "Contributions", month = mon, year = y, importedEmployeeCount = c, importErrorCount = (total - c), filePath = fName.Replace("\\", "\\\\") });
+            return RedirectToPage("/List", new { area = "Contributions", month, year, importedEmployeeCount = savedCount, importErrorCount = (total - savedCount), filePath = fName.Replace("\\", "\\\\") });
         }
 
 
@@ -347,7 +341,7 @@ namespace PELDAREL.App.Controllers
             }
 
             string remotePath;
-            var status = RDPClient.ShowOpenFileDialog(out remotePath, "Dokument PPK lub XML|*.ppk;*.xml|Wszystkie pliki|*.*");
+            RDPClient.ShowOpenFileDialog(out remotePath, "Dokument PPK lub XML|*.ppk;*.xml|Wszystkie pliki|*.*");
 
             var tempDir = Path.Combine(EnvHelper.AppDataFolder(), "temp");
 
