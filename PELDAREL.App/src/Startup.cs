@@ -205,16 +205,16 @@ namespace PELDAREL.App
 
         private static bool UseProxy(HttpContext httpContext)
         {
-            var someUrl = $"{httpContext.Request.Host.Value}{httpContext.Request.Path}";
+            var requestUrl = $"{httpContext.Request.Host.Value}{httpContext.Request.Path}";
             var useProxy = AppConstants.IsAspMode && (
-                               someUrl.Contains("api.psfinteco.pl", StringComparison.CurrentCultureIgnoreCase) ||
-                               someUrl.Contains("cyvino.com.pl", StringComparison.CurrentCultureIgnoreCase) ||
-                               someUrl.Contains("ppk.axa.pl", StringComparison.CurrentCultureIgnoreCase) ||
-                               someUrl.Contains("cyvino.com.pl") ||
-                               someUrl.Contains("millenniumtfi", StringComparison.CurrentCultureIgnoreCase) ||
-                               someUrl.Contains("elmelia", StringComparison.CurrentCultureIgnoreCase) ||
-                               someUrl.Contains("axa", StringComparison.CurrentCultureIgnoreCase) ||
-                               someUrl.Contains("bellalin.pl", StringComparison.CurrentCultureIgnoreCase));
+                               requestUrl.Contains("api.psfinteco.pl", StringComparison.CurrentCultureIgnoreCase) ||
+                               requestUrl.Contains("cyvino.com.pl", StringComparison.CurrentCultureIgnoreCase) ||
+                               requestUrl.Contains("ppk.axa.pl", StringComparison.CurrentCultureIgnoreCase) ||
+                               requestUrl.Contains("cyvino.com.pl") ||
+                               requestUrl.Contains("millenniumtfi", StringComparison.CurrentCultureIgnoreCase) ||
+                               requestUrl.Contains("elmelia", StringComparison.CurrentCultureIgnoreCase) ||
+                               requestUrl.Contains("axa", StringComparison.CurrentCultureIgnoreCase) ||
+                               requestUrl.Contains("bellalin.pl", StringComparison.CurrentCultureIgnoreCase));
             return useProxy;
         }
 

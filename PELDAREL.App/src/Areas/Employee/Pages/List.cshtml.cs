@@ -134,7 +134,6 @@ namespace PELDAREL.App.Areas.Employee.Pages
                 ExportFileNameSuggestion = "Pracownicy"
             };
             SelectedStatus = status;
-            var currentCompany = _persistencyManager.CurrentCompany;
             // An agreement without a number counts as no agreement, the same rule used when
             // filling the fund ids.
             HasAgreement = _persistencyManager.TfiAgreement != null &&
