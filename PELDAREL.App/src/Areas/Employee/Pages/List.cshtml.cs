@@ -256,10 +256,10 @@ namespace PELDAREL.App.Areas.Employee.Pages
                         ) == true
                         && 
                         (
-               (int)filters.Status == -1
-            || ((int)filters.Status == -2 && (e.Status.Equals( ParticipationStatus.OptInSent ) || e.Status.Equals( ParticipationStatus.OptInToSend ) || e.Status.Equals( ParticipationStatus.RequireDataUpdate ) ) )
-            || ((int)filters.Status == -3 && (e.Status.Equals( ParticipationStatus.OptOutToSend ) || e.Status.Equals( ParticipationStatus.OptOutSent ) ) )
-            || ((int)filters.Status == -4 && (e.Status.Equals( ParticipationStatus.ShouldParticipate ) || e.Status.Equals( ParticipationStatus.ShortenedSeniority ) || e.Status.Equals( ParticipationStatus.OptInPlanned ) || e.Status.Equals( ParticipationStatus.Auto2ndOptInSent ) ) )
+               filters.Status == ParticipationStatus.All
+            || (filters.Status == ParticipationStatus.AllOptedIn && (e.Status.Equals( ParticipationStatus.OptInSent ) || e.Status.Equals( ParticipationStatus.OptInToSend ) || e.Status.Equals( ParticipationStatus.RequireDataUpdate ) ) )
+            || (filters.Status == ParticipationStatus.AllOptedOut && (e.Status.Equals( ParticipationStatus.OptOutToSend ) || e.Status.Equals( ParticipationStatus.OptOutSent ) ) )
+            || (filters.Status == ParticipationStatus.AllPending && (e.Status.Equals( ParticipationStatus.ShouldParticipate ) || e.Status.Equals( ParticipationStatus.ShortenedSeniority ) || e.Status.Equals( ParticipationStatus.OptInPlanned ) || e.Status.Equals( ParticipationStatus.Auto2ndOptInSent ) ) )
             || ( filters.Status.Equals( ParticipationStatus.MissingEmployeeIds ) && e.CheckEmployeeIds && String.IsNullOrEmpty( e.FinancialInstitutionId ) )
                 || e.Status.Equals(filters.Status)
                         )
