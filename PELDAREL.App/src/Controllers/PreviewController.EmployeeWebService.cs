@@ -10,6 +10,7 @@ using PELDAREL.IntegrationClient;
 using PELDAREL.FenroVan;
 using PELDAREL.StandaloneDataProvider;
 using PELDAREL.StandaloneDataProvider.Models;
+using PELDAREL.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;
@@ -120,7 +121,7 @@ namespace PELDAREL.App.Controllers
                             // same declaration is never queued twice.
                             if (!types.Contains(FileType.ContributionDeclarationLowerBaseChange)
                                 && files.EmployeeData.ContributionDeclaration.EmployeePercentageBase
-                                != 2.0M)
+                                != AppConstants.DefaultPpkContribution)
                             {
                                 declarationDocument.Add(
                                     new ParticipantDeclarationContainer

@@ -158,7 +158,7 @@ namespace PELDAREL.App.Controllers
                             // and the employee's rates differ from 2.0 base and 0 extra. For
                             // example, a base rate of 2.5 adds a base-change entry to the
                             // declaration file, while 2.0 adds nothing.
-                            if (!hasBaseContributionDeclarationInFileTypes && files.EmployeeData.ContributionDeclaration.EmployeePercentageBase != 2.0M)
+                            if (!hasBaseContributionDeclarationInFileTypes && files.EmployeeData.ContributionDeclaration.EmployeePercentageBase != AppConstants.DefaultPpkContribution)
                             {
                                 declarationDocument.Add(new ParticipantDeclarationContainer
                                 {
@@ -208,7 +208,7 @@ namespace PELDAREL.App.Controllers
                             // This follows the same rule as enrolment. Renewals also get automatic
                             // declaration entries when the rates are not 2.0 base and 0 extra and
                             // no explicit declaration type accompanies them.
-                            if (!hasBaseContributionDeclarationInFileTypes2 && files.EmployeeData.ContributionDeclaration.EmployeePercentageBase != 2.0M)
+                            if (!hasBaseContributionDeclarationInFileTypes2 && files.EmployeeData.ContributionDeclaration.EmployeePercentageBase != AppConstants.DefaultPpkContribution)
                             {
                                 declarationDocument.Add(new ParticipantDeclarationContainer
                                 {

@@ -3,6 +3,7 @@ using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
 using PELDAREL.Resources;
 using PELDAREL.StandaloneDataProvider.Models;
+using PELDAREL.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -151,7 +152,7 @@ namespace PELDAREL.App.Models
                 result.ContributionDeclaration.EmployeePercentageBase = (contribution.BasePay > 1.2m * currentBasePay) ||
                     (employee.PpkOptInDate != null && employee.PpkOptInDate.Value.Month.Equals(contribution.ContributionDate.Month)
                     && employee.PpkOptInDate.Value.Year.Equals(contribution.ContributionDate.Year))
-                    ? 2.0m : result.ContributionDeclaration.EmployeePercentageBase;
+                    ? AppConstants.DefaultPpkContribution : result.ContributionDeclaration.EmployeePercentageBase;
             }
 
             // Assumes history is non-empty whenever a fund contribution exists; First throws

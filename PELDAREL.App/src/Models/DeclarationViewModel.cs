@@ -1,5 +1,6 @@
 using PELDAREL.Data.Common;
 using PELDAREL.Resources;
+using PELDAREL.Utils;
 using System;
 using System.ComponentModel.DataAnnotations;
 using EnumDesc = PELDAREL.Data.Enums.ParticipationStatus;
@@ -84,7 +85,7 @@ namespace PELDAREL.App.Models
             // Any employee base rate other than exactly 2.0 counts as decreased, so 1.5 gives true
             // and 2.0 gives false; a value above 2.0 would also read as decreased, though the
             // Range attribute stops the form from submitting one.
-            this.IsBasePercentageDecreased = this.EmployeePercentageBase != 2.0M;
+            this.IsBasePercentageDecreased = this.EmployeePercentageBase != AppConstants.DefaultPpkContribution;
         }
 
         /// <summary>

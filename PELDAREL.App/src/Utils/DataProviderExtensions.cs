@@ -391,7 +391,7 @@ namespace PELDAREL.App.Utils
                 }
 
                 //Poprawny % pracownik
-                if ((status.Equals(ParticipationStatus.OptInToSend) && employeeData.ContributionDeclaration.EmployeePercentageBase != 2.0m) || (status.Equals(ParticipationStatus.OptInSent) && employeeData.ContributionDeclaration.EmployeePercentageBase != employeeData.FinancialInstitutionData?.ContributionDeclaration.EmployeePercentageBase))
+                if ((status.Equals(ParticipationStatus.OptInToSend) && employeeData.ContributionDeclaration.EmployeePercentageBase != AppConstants.DefaultPpkContribution) || (status.Equals(ParticipationStatus.OptInSent) && employeeData.ContributionDeclaration.EmployeePercentageBase != employeeData.FinancialInstitutionData?.ContributionDeclaration.EmployeePercentageBase))
                     typs.Add(FileType.ZM_PROC_SOD_P);
 
                 //Poprawny % dopłaty pracownik

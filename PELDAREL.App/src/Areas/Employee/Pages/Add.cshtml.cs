@@ -58,7 +58,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 CanAutoSendFile = !string.IsNullOrEmpty(_current.TfiAgreement?.AgreementNumber),
                 IsBasePercentageDecreased = false,
-                EmployeePercentageBase = 2.0M,
+                EmployeePercentageBase = AppConstants.DefaultPpkContribution,
                 EmployeePercentageExtra = 0.0M,
                 EmployerPercentageBase = 1.5M,
                 EmployerPercentageExtra = minimumTfiPercentage
@@ -101,7 +101,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             DeclarationInput.ParticipationStatus = Input.ParticipationStatus;
             // The employee base rate keeps the posted value only when marked decreased; otherwise
             // it is reset to 2.0, and the employer base is always forced to 1.5.
-            DeclarationInput.EmployeePercentageBase = DeclarationInput.IsBasePercentageDecreased ? DeclarationInput.EmployeePercentageBase : 2.0M;
+            DeclarationInput.EmployeePercentageBase = DeclarationInput.IsBasePercentageDecreased ? DeclarationInput.EmployeePercentageBase : AppConstants.DefaultPpkContribution;
             DeclarationInput.EmployerPercentageBase = 1.5M;
 
             // Each status keeps only the date that applies to it; any status outside these four is

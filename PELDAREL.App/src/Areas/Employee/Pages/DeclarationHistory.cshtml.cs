@@ -4,6 +4,7 @@ using PELDAREL.App.Utils;
 using PELDAREL.Data;
 using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
+using PELDAREL.Utils;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -67,7 +68,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                         ParticipationStatus = currentRow.Status,
                         StartDate = currentRow.SendDate,
                         DeclarationInfo = currentRow,
-                        IsBasePercentageDecreased = currentRow.EmployeePercentageBase != 2
+                        IsBasePercentageDecreased = currentRow.EmployeePercentageBase != AppConstants.DefaultPpkContribution
                     });
                     break;
                 }
@@ -81,7 +82,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                     StartDate = currentRow.SendDate,
                     EndDate = endDate <= currentRow.SendDate ? currentRow.SendDate : endDate,
                     DeclarationInfo = currentRow,
-                    IsBasePercentageDecreased = currentRow.EmployeePercentageBase != 2
+                    IsBasePercentageDecreased = currentRow.EmployeePercentageBase != AppConstants.DefaultPpkContribution
                 });
             }
             // Newest first; for equal start dates the later end date comes first, and the

@@ -13,6 +13,7 @@ using PELDAREL.Data.Common;
 using PELDAREL.Data.Enums;
 using PELDAREL.IntegrationClient;
 using PELDAREL.Resources;
+using PELDAREL.Utils;
 using EmployeeResources = PELDAREL.Resources.Employee;
 
 namespace PELDAREL.App.Areas.Employee.Pages
@@ -78,7 +79,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             Declaration.StartDate = ModifyDate;
             if (!Declaration.IsBasePercentageDecreased)
             {
-                Declaration.EmployeePercentageBase = 2.0M;
+                Declaration.EmployeePercentageBase = AppConstants.DefaultPpkContribution;
             }
 
             (_dataProvider as IStandaloneDataProvider)

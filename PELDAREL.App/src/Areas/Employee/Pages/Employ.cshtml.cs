@@ -15,6 +15,7 @@ using PELDAREL.DataValidation.Validators;
 using PELDAREL.IntegrationClient;
 using PELDAREL.FenroVan;
 using PELDAREL.Resources;
+using PELDAREL.Utils;
 using EmployeeResources = PELDAREL.Resources.Employee;
 
 namespace PELDAREL.App.Areas.Employee.Pages
@@ -65,7 +66,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 CanAutoSendFile = !string.IsNullOrEmpty(_current.TfiAgreement?.AgreementNumber),
                 IsBasePercentageDecreased = false,
-                EmployeePercentageBase = 2.0M,
+                EmployeePercentageBase = AppConstants.DefaultPpkContribution,
                 EmployeePercentageExtra = 0.0M,
                 EmployerPercentageBase = 1.5M,
                 EmployerPercentageExtra = companyPercentage
@@ -121,7 +122,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
                 DeclarationInput.EmployerPercentageBase = 1.5M;
                 if (!DeclarationInput.IsBasePercentageDecreased)
                 {
-                    DeclarationInput.EmployeePercentageBase = 2.0M;
+                    DeclarationInput.EmployeePercentageBase = AppConstants.DefaultPpkContribution;
                 }
 
                 // Validate

@@ -57,7 +57,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 CanAutoSendFile = !string.IsNullOrEmpty(_current.TfiAgreement?.AgreementNumber),
                 IsBasePercentageDecreased = false,
-                EmployeePercentageBase = 2.0M,
+                EmployeePercentageBase = AppConstants.DefaultPpkContribution,
                 EmployeePercentageExtra = 0.0M,
                 EmployerPercentageBase = 1.5M,
                 EmployerPercentageExtra = employerRate
@@ -81,7 +81,7 @@ namespace PELDAREL.App.Areas.Employee.Pages
             {
                 // The employee base rate can differ from 2.0 only when the declaration marks it as
                 // decreased; otherwise any posted value is overwritten.
-                Declaration.EmployeePercentageBase = 2.0M;
+                Declaration.EmployeePercentageBase = AppConstants.DefaultPpkContribution;
             }
             var employee = _dataProvider.GetEmployee(_current.CurrentCompany, id);
 
