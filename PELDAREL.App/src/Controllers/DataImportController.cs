@@ -320,7 +320,7 @@ namespace PELDAREL.App.Controllers
                 file.CopyTo(ms);
                 ms.Position = 0;
 
-                string res = _ImportTransactions(ms);
+                string res = ImportTransactionsFromMemoryStream(ms);
                 return Redirect(res);
             }
         }
@@ -372,7 +372,7 @@ namespace PELDAREL.App.Controllers
 
                 ms.Position = 0;
 
-                string res = _ImportTransactions(ms);
+                string res = ImportTransactionsFromMemoryStream(ms);
 
                 // The temporary copy is removed after import, but only on the success path.
                 System.IO.File.Delete(tempLocalPath);
@@ -385,7 +385,7 @@ namespace PELDAREL.App.Controllers
         /// Imports transactions from XML and returns the list page URL with counts and the log
         /// path.
         /// </summary>
-        private string _ImportTransactions(MemoryStream ms)
+        private string ImportTransactionsFromMemoryStream(MemoryStream ms)
         {
             string fName = Path.Combine(EnvHelper.ImportLogsFolder(_current.AspMode), $"ImportTransakcji_{DateTime.Now.ToFileTime()}.txt");
             List<string> errLog;
