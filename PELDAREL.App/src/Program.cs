@@ -27,14 +27,14 @@ namespace PELDAREL.App
             // "--d,name,--u,user,--p,pass" yields pairs. An item found last would make the +1
             // index fall outside the array.
             var argString = string.Join(" ", args);
-            var argss = argString.Split(",");
+            var argParts = argString.Split(",");
 
             // All three switches must be present, or none of the connector credentials are stored.
-            if (argss.Contains("--d") && argss.Contains("--u") && argss.Contains("--p"))
+            if (argParts.Contains("--d") && argParts.Contains("--u") && argParts.Contains("--p"))
             {
-                DistributedCache.StoreExternalConnectorDbName(argss[Array.IndexOf(argss, "--d") + 1]);
-                DistributedCache.StoreExternalConnectorUser(argss[Array.IndexOf(argss, "--u") + 1]);
-                DistributedCache.StoreExternalConnectorPassword(argss[Array.IndexOf(argss, "--p") + 1]);
+                DistributedCache.StoreExternalConnectorDbName(argParts[Array.IndexOf(argParts, "--d") + 1]);
+                DistributedCache.StoreExternalConnectorUser(argParts[Array.IndexOf(argParts, "--u") + 1]);
+                DistributedCache.StoreExternalConnectorPassword(argParts[Array.IndexOf(argParts, "--p") + 1]);
             }
 
             _asp = AppConstants.IsAspMode;

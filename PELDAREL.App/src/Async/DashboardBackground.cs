@@ -77,19 +77,19 @@ namespace PELDAREL.App.Async
         public EmployeeSummaryViewModel GetEmployeeSummaryViewModel()
         {
             _empData = _employeesDb.Select(e => EmployeeData.CreateFrom(e.Employee, _dataProvider.DetermineEmployeeStatus(_persistencyManager, e), e.FinancialInstitutionPersonalData != null)).ToList();
-            var rets = _empData.GroupBy(d => d.Status, (key, g) => new { Status = key, Count = g.Count() });
+            var statusCounts = _empData.GroupBy(d => d.Status, (key, g) => new { Status = key, Count = g.Count() });
             // Each count reads one of the statuses DetermineEmployeeStatus works out; the two
             // terminated ones are in none, as in the page's own employee count. The ineligible
             // are the employees not taking part (uninsured or outside the age limits).
-            var eligibleCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptOutToSend)?.Count ?? 0;
-            var excludedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.NotParticipating)?.Count ?? 0;
-            var optedInCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptInSent)?.Count ?? 0;
-            var optedOutUnconfirmedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptInToSend)?.Count ?? 0;
-            var ineligibleCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.ShortenedSeniority)?.Count ?? 0;
-            var pendingCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.ShouldParticipate)?.Count ?? 0;
-            var ineligibleModifiedCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptInPlanned)?.Count ?? 0;
-            var cancelledCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.Auto2ndOptInSent)?.Count ?? 0;
-            var optedOutCount = rets.FirstOrDefault(g => g.Status == ParticipationStatus.OptOutSent)?.Count ?? 0;
+            var eligibleCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.OptOutToSend)?.Count ?? 0;
+            var excludedCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.NotParticipating)?.Count ?? 0;
+            var optedInCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.OptInSent)?.Count ?? 0;
+            var optedOutUnconfirmedCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.OptInToSend)?.Count ?? 0;
+            var ineligibleCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.ShortenedSeniority)?.Count ?? 0;
+            var pendingCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.ShouldParticipate)?.Count ?? 0;
+            var ineligibleModifiedCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.OptInPlanned)?.Count ?? 0;
+            var cancelledCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.Auto2ndOptInSent)?.Count ?? 0;
+            var optedOutCount = statusCounts.FirstOrDefault(g => g.Status == ParticipationStatus.OptOutSent)?.Count ?? 0;
 
             return new EmployeeSummaryViewModel
             {

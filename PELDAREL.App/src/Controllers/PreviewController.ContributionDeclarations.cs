@@ -30,8 +30,8 @@ namespace PELDAREL.App.Controllers
             para.Format.SpaceAfter = 34;
             para.Format.Alignment = ParagraphAlignment.Center;
 
-            var paraO = section.AddParagraph("Deklarację należy wypełnić wielkimi literami. Deklarację składa się podmiotowi zatrudniającemu.");
-            paraO.Format.SpaceAfter = "5mm";
+            var submitInfo = section.AddParagraph("Deklarację należy wypełnić wielkimi literami. Deklarację składa się podmiotowi zatrudniającemu.");
+            submitInfo.Format.SpaceAfter = "5mm";
 
 
 
@@ -255,8 +255,8 @@ namespace PELDAREL.App.Controllers
             para.Format.SpaceAfter = 34;
             para.Format.Alignment = ParagraphAlignment.Center;
 
-            var paraO = section.AddParagraph("Deklarację należy wypełnić wielkimi literami. Deklarację składa się podmiotowi zatrudniającemu.");
-            paraO.Format.SpaceAfter = "5mm";
+            var submitInfo = section.AddParagraph("Deklarację należy wypełnić wielkimi literami. Deklarację składa się podmiotowi zatrudniającemu.");
+            submitInfo.Format.SpaceAfter = "5mm";
 
 
 

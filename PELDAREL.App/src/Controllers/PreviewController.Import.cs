@@ -105,11 +105,11 @@ namespace PELDAREL.App.Controllers
 							// a separate correction rather than reusing the earlier one.
 							var correctionId = Guid.NewGuid().ToString();
 							{
-								var sendToVremeInclude = true;
+								var saveToDatabase = true;
 								if (useWebService)
 									results.Add(await SendContributionCorrectionToWebservice(correctionId, erpCorrections[0].ContributionDate, erpCorrections, tfiCorrections, _dataProvider, _current, _genericWebService));
 								else
-									results.Add(await GenerateContributionCorrectionXml(correctionId, erpCorrections[0].ContributionDate, erpCorrections, tfiCorrections, sendToVremeInclude, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext));
+									results.Add(await GenerateContributionCorrectionXml(correctionId, erpCorrections[0].ContributionDate, erpCorrections, tfiCorrections, saveToDatabase, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext));
 							}
 						}
 
@@ -181,13 +181,13 @@ namespace PELDAREL.App.Controllers
 								if (erpDecreasedCorrections.Any())
 								{
 									var correctionId = Guid.NewGuid().ToString();
-									var erpCorrectionsIdd = erpDecreasedCorrections.Select(c => c.erp).ToArray();
-									var tfiCorrectionsIdd = erpDecreasedCorrections.Select(c => c.tfi).ToArray();
+									var erpDecreased = erpDecreasedCorrections.Select(c => c.erp).ToArray();
+									var tfiDecreased = erpDecreasedCorrections.Select(c => c.tfi).ToArray();
 									XmlGenerationResult resultDecreased;
 									if (useWebService)
-										resultDecreased = await SendContributionCorrectionToWebservice(correctionId, erpCorrectionsIdd[0].ContributionDate, erpCorrectionsIdd, tfiCorrectionsIdd, _dataProvider, _current, _genericWebService);
+										resultDecreased = await SendContributionCorrectionToWebservice(correctionId, erpDecreased[0].ContributionDate, erpDecreased, tfiDecreased, _dataProvider, _current, _genericWebService);
 									else
-										resultDecreased = await GenerateContributionCorrectionXml(correctionId, erpCorrectionsIdd[0].ContributionDate, erpCorrectionsIdd, tfiCorrectionsIdd, useEmptyContributions, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext);
+										resultDecreased = await GenerateContributionCorrectionXml(correctionId, erpDecreased[0].ContributionDate, erpDecreased, tfiDecreased, useEmptyContributions, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext);
 									results.Add(resultDecreased);
 								}
 
@@ -264,16 +264,16 @@ namespace PELDAREL.App.Controllers
 								                             a.a.contribution.EmployerExtra != a.cs.EmployerExtra)).Select(a => new { erp = a.a.contribution, tfi = Contribution.CreateFrom(a.cs, ContributionStatus.ERP) }).ToList();
 
 							var correctionId = Guid.NewGuid().ToString();
-							var sendToVremeInclude = true;
-							var erpCorrectionsIdd = monthCorrections.Select(c => c.erp).ToArray();
-							var tfiCorrectionsIdd = monthCorrections.Select(c => c.tfi).ToArray();
-							if (erpCorrectionsIdd.Any())
+							var saveToDatabase = true;
+							var erpMonthCorrections = monthCorrections.Select(c => c.erp).ToArray();
+							var tfiMonthCorrections = monthCorrections.Select(c => c.tfi).ToArray();
+							if (erpMonthCorrections.Any())
 							{
 								XmlGenerationResult resultCorr;
 								if (useWebService)
-									resultCorr = await SendContributionCorrectionToWebservice(correctionId, erpCorrectionsIdd[0].ContributionDate, erpCorrectionsIdd, tfiCorrectionsIdd, _dataProvider, _current, _genericWebService);
+									resultCorr = await SendContributionCorrectionToWebservice(correctionId, erpMonthCorrections[0].ContributionDate, erpMonthCorrections, tfiMonthCorrections, _dataProvider, _current, _genericWebService);
 								else
-									resultCorr = await GenerateContributionCorrectionXml(correctionId, erpCorrectionsIdd[0].ContributionDate, erpCorrectionsIdd, tfiCorrectionsIdd, sendToVremeInclude, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext);
+									resultCorr = await GenerateContributionCorrectionXml(correctionId, erpMonthCorrections[0].ContributionDate, erpMonthCorrections, tfiMonthCorrections, saveToDatabase, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext);
 								results.Add(resultCorr);
 							}
 						}
@@ -295,12 +295,12 @@ namespace PELDAREL.App.Controllers
 						}
 
 						var correctionId = Guid.NewGuid().ToString();
-						var sendToVremeInclude = true;
+						var saveToDatabase = true;
 						XmlGenerationResult resultCorr;
 						if (useWebService)
 							resultCorr = await SendContributionCorrectionToWebservice(correctionId, erpCorrections[0].ContributionDate, erpCorrections, tfiCorrections, _dataProvider, _current, _genericWebService);
 						else
-							resultCorr = await GenerateContributionCorrectionXml(correctionId, erpCorrections[0].ContributionDate, erpCorrections, tfiCorrections, sendToVremeInclude, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext);
+							resultCorr = await GenerateContributionCorrectionXml(correctionId, erpCorrections[0].ContributionDate, erpCorrections, tfiCorrections, saveToDatabase, _dataProvider, _current, _xmlGenerator, _genericWebService.CommunicationContext);
 						results.Add(resultCorr);
 
 						result = results.Any(r => !r.Success) ? results.First(r => !r.Success) : results.First(r => r.Success);
@@ -364,9 +364,9 @@ namespace PELDAREL.App.Controllers
 								// The termination notice is dropped when the institution already
 								// holds a termination date equal to the employee's own, so an
 								// unchanged date is not sent again.
-								var sameTermdt = filesForEmployee.EmployeeData.FinancialInstitutionData?.PersonalData.DateOfTerminationTs.HasValue == true && filesForEmployee.EmployeeData.FinancialInstitutionData?.PersonalData.DateOfTermination == filesForEmployee.EmployeeData.Employee.DateOfTermination;
+								var sameTerminationDate = filesForEmployee.EmployeeData.FinancialInstitutionData?.PersonalData.DateOfTerminationTs.HasValue == true && filesForEmployee.EmployeeData.FinancialInstitutionData?.PersonalData.DateOfTermination == filesForEmployee.EmployeeData.Employee.DateOfTermination;
 								//1. provera da je datum identican na zaposlenom i u Optimi(DTk)
-								if (sameTermdt)
+								if (sameTerminationDate)
 								{
 									filesForEmployee.Types.Remove(FileType.TFIERPtsk);
 								}

@@ -350,10 +350,10 @@ namespace PELDAREL.App.Models
             var countOutFlow = outFlow?.Count ?? 0;
             if (countOutFlow > 0)
             {
-                var link_part = urlHelper.Page("/List", new { area = "Employee", status = ParticipationStatus.OCZEKUJACY });
+                var listLink = urlHelper.Page("/List", new { area = "Employee", status = ParticipationStatus.OCZEKUJACY });
                 // "employee_id" is a placeholder that is swapped for the real id with string
                 // Replace.
-                var link_single = urlHelper.Page("/Details", new { area = "Employee", id = "employee_id" });
+                var detailsLink = urlHelper.Page("/Details", new { area = "Employee", id = "employee_id" });
                 // The opt-out deadline is 7 days after PpkOptOutDate. The employee is split into
                 // one of expired, today or upcoming, and .Value throws if the date is missing.
                 var outFlowExiresToday = outFlow.Data.Where(e => e.PpkOptOutDate.Value.AddDays(7) == today).ToList();
@@ -373,12 +373,12 @@ namespace PELDAREL.App.Models
                     {
                         employeeData = outFlowExpired.First();
                         text = OptOutExpired.Replace("{employee}", FullNameHtml(employeeData));
-                        link = link_single.Replace("employee_id", employeeData.EmployeeId);
+                        link = detailsLink.Replace("employee_id", employeeData.EmployeeId);
                     }
                     else
                     {
                         text = OptOutExpired.Replace("{employee}", $"{count} {ForEmployees}");
-                        link = link_part;
+                        link = listLink;
                     }
 
                     notifications.Add(new NotificationRecord(NotificationType.OptOut, rank, text + "<a href=\"" + link + "\" class=\"btn btn-link no-padding pt-2\">" + SeeMore + "</a>"));
@@ -393,12 +393,12 @@ namespace PELDAREL.App.Models
                     {
                         employeeData = outFlowExiresToday.First();
                         text = OptOutExpiresToday.Replace("{employee}", FullNameHtml(employeeData));
-                        link = link_single.Replace("employee_id", employeeData.EmployeeId);
+                        link = detailsLink.Replace("employee_id", employeeData.EmployeeId);
                     }
                     else
                     {
                         text = OptOutExpiresToday.Replace("{employee}", $"{count} {ForEmployees}");
-                        link = link_part;
+                        link = listLink;
                     }
 
                     notifications.Add(new NotificationRecord(NotificationType.OptOut, rank, text + "<a href=\"" + link + "\" class=\"btn btn-link no-padding pt-2\">" + SeeMore + "</a>"));
@@ -421,12 +421,12 @@ namespace PELDAREL.App.Models
                         {
                             employeeData = group.Data.First();
                             text = OptOutWillExpire.Replace("{employee}", FullNameHtml(employeeData));
-                            link = link_single.Replace("employee_id", employeeData.EmployeeId);
+                            link = detailsLink.Replace("employee_id", employeeData.EmployeeId);
                         }
                         else
                         {
                             text = OptOutWillExpire.Replace("{employee}", $"{group.Count} {ForEmployees}");
-                            link =link_part;
+                            link =listLink;
                         }
 
                         notifications.Add(new NotificationRecord(NotificationType.OptOut, rank, text.Replace("{date}", group.Key.Value.AddDays(7).ToString("dd.MM.yyyy")) + "<a href=\"" + link + "\" class=\"btn btn-link no-padding pt-2\">" + SeeMore + "</a>"));

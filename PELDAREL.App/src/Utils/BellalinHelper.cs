@@ -8,7 +8,7 @@ namespace PELDAREL.App.Utils
     {
         public static List<FormOfBusiness> GetFormList(bool sorted = false)
         {
-            var fobs = new List<FormOfBusiness>
+            var formsOfBusiness = new List<FormOfBusiness>
             {
                 FormOfBusiness.OsobaFizycznaZDzialanoscia,
                 FormOfBusiness.OsobaFizycznaWykonujacaWolnyZawod,
@@ -35,10 +35,10 @@ namespace PELDAREL.App.Utils
                 FormOfBusiness.Inne
             };
             return sorted
-                ? fobs
+                ? formsOfBusiness
                     .OrderBy(c => c.Code)
                     .ToList()
-                : fobs;
+                : formsOfBusiness;
         }
 
         public static List<State> GetStateList(bool sorted = true)

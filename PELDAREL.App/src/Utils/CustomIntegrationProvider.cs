@@ -208,8 +208,8 @@ namespace PELDAREL.App.Utils
                         signatureInfo.Filename = System.IO.Path.GetFileName(cfg.DllPath);
 
                         var pluginLoader = PluginLoader.CreateFromAssemblyFile(cfg.DllPath, new Type[] { typeof(ICustomIntegrationClient) });
-                        var porterAsm = pluginLoader.LoadDefaultAssembly();
-                        integrationClientType = porterAsm.GetTypes().FirstOrDefault(t => typeof(ICustomIntegrationClient).IsAssignableFrom(t));
+                        var pluginAssembly = pluginLoader.LoadDefaultAssembly();
+                        integrationClientType = pluginAssembly.GetTypes().FirstOrDefault(t => typeof(ICustomIntegrationClient).IsAssignableFrom(t));
                     }
                     catch (System.Security.Cryptography.CryptographicException)
                     {

@@ -355,7 +355,7 @@ namespace PELDAREL.App.Utils
                 }
             }
 
-            var typs = new List<FileType>();
+            var types = new List<FileType>();
             var minOpenDeclarationToSend = AutoOptInDate;
             // Opt-ins dated within the calendar month of the auto opt-in date use the PI_OD file
             // type; all others use PI_OR. For 1 March 2023 that month is 1 to 31 March.
@@ -376,27 +376,27 @@ namespace PELDAREL.App.Utils
                             hasOptOut = dataProvider.GetContributionDeclarationHistory(persistencyManager, employeeId).Any(d => d.OptOutDate != null);
                             if (hasOptOut)
                             {
-                                typs.Add(employeeData.Employee.PpkOptInDate >= minOpenDeclarationToSend && employeeData.Employee.PpkOptInDate <= maxOpenDeclarationToSend
+                                types.Add(employeeData.Employee.PpkOptInDate >= minOpenDeclarationToSend && employeeData.Employee.PpkOptInDate <= maxOpenDeclarationToSend
                                         ? FileType.PI_OD
                                         : FileType.PI_OR);
                             }
                         }
 
                         // With no earlier opt-out a first enrolment file is sent.
-                        if (!hasOptOut) typs.Add(FileType.PI_CPRE);
+                        if (!hasOptOut) types.Add(FileType.PI_CPRE);
                     }
 
                     if (employeeData.FinancialInstitutionData?.ContributionDeclaration.OptOutDate != null)
-                        typs.Add(employeeData.Employee.PpkOptInDate >= minOpenDeclarationToSend && employeeData.Employee.PpkOptInDate <= maxOpenDeclarationToSend ? FileType.PI_OD : FileType.PI_OR);
+                        types.Add(employeeData.Employee.PpkOptInDate >= minOpenDeclarationToSend && employeeData.Employee.PpkOptInDate <= maxOpenDeclarationToSend ? FileType.PI_OD : FileType.PI_OR);
                 }
 
                 //Poprawny % pracownik
                 if ((status.Equals(ParticipationStatus.OptInToSend) && employeeData.ContributionDeclaration.EmployeePercentageBase != AppConstants.DefaultPpkContribution) || (status.Equals(ParticipationStatus.OptInSent) && employeeData.ContributionDeclaration.EmployeePercentageBase != employeeData.FinancialInstitutionData?.ContributionDeclaration.EmployeePercentageBase))
-                    typs.Add(FileType.ZM_PROC_SOD_P);
+                    types.Add(FileType.ZM_PROC_SOD_P);
 
                 //Poprawny % dopłaty pracownik
                 if ((status.Equals(ParticipationStatus.OptInToSend) && employeeData.ContributionDeclaration.EmployeePercentageExtra != 0.0m) || (status.Equals(ParticipationStatus.OptInSent) && employeeData.ContributionDeclaration.EmployeePercentageExtra != employeeData.FinancialInstitutionData?.ContributionDeclaration.EmployeePercentageExtra))
-                    typs.Add(FileType.ZM_PROC_SOD_DP);
+                    types.Add(FileType.ZM_PROC_SOD_DP);
 
                 if (status.Equals(ParticipationStatus.OptInSent) || status == ParticipationStatus.OptInTerminated)
                 {
@@ -415,20 +415,20 @@ namespace PELDAREL.App.Utils
                     // otherwise one file is used for whichever part changed.
                     if (!personalDataSame && !contactDataSame)
                     {
-                        typs.Add(FileType.R_PPOS_DAN_OS_K);
+                        types.Add(FileType.R_PPOS_DAN_OS_K);
                     }
                     else if (!personalDataSame)
                     {
-                        typs.Add(FileType.PI_UPDAT_PERS_DATA);
+                        types.Add(FileType.PI_UPDAT_PERS_DATA);
                     }
                     else if(!contactDataSame)
                     {
-                        typs.Add(FileType.PI_UPDAT_CONT_DATA);
+                        types.Add(FileType.PI_UPDAT_CONT_DATA);
                     }
 
                     if (terminated)
                     {
-                        typs.Add(FileType.PI_PRACOWNIK_ZWOLNIONY);
+                        types.Add(FileType.PI_PRACOWNIK_ZWOLNIONY);
                     }
                 }
             }
@@ -438,7 +438,7 @@ namespace PELDAREL.App.Utils
                 // An opt-out is sent only when the fund already holds data for the employee.
                 if (status.Equals(ParticipationStatus.OptOutToSend) || status.Equals(ParticipationStatus.Terminated) || status.Equals(ParticipationStatus.OptOutSent))
                 {
-                    typs.Add(FileType.PI_REZYGNACJA);
+                    types.Add(FileType.PI_REZYGNACJA);
                 }
             }
 
@@ -446,7 +446,7 @@ namespace PELDAREL.App.Utils
             {
                 // The file type follows the new declaration date; if that date is null, both
                 // comparisons are false and PI_OR is chosen.
-                typs.Add(newDeclarationDate >= minOpenDeclarationToSend && newDeclarationDate <= maxOpenDeclarationToSend
+                types.Add(newDeclarationDate >= minOpenDeclarationToSend && newDeclarationDate <= maxOpenDeclarationToSend
                     ? FileType.PI_OD
                     : FileType.PI_OR);
             }
@@ -455,11 +455,11 @@ namespace PELDAREL.App.Utils
                 // An opt-out that has already been sent is answered with PI_OD. This file is added
                 // whenever the status is OptOutSent, including when PI_REZYGNACJA was already
                 // added above.
-                typs.Add(FileType.PI_OD);
+                types.Add(FileType.PI_OD);
             }
             return new FilesToSend
             {
-                Types = typs,
+                Types = types,
                 EmployeeData = EmployeeDetails.CreateFrom(employeeData),
                 EmploParticipationStatus = status
             };

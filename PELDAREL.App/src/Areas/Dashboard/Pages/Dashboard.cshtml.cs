@@ -603,10 +603,10 @@ namespace PELDAREL.App.Areas.Dashboard.Pages
         
         private void AddNoInstitutionIdsWarning()
         {
-            var warr = Dashboard.NoFinancialInstitutionIds.Replace("{tfi}", _persistencyManager.TfiAgreement.InstitutionName) +
+            var warning = Dashboard.NoFinancialInstitutionIds.Replace("{tfi}", _persistencyManager.TfiAgreement.InstitutionName) +
                 "<a href='/Employee/List?status=10' class=\"btn btn-link no-padding pt-2\">" + Dashboard.ShowEmployeesWithNoIds + "</a>";
 
-            var toast = ToastModel.Error(Employee.Warrning, warr);
+            var toast = ToastModel.Error(Employee.Warrning, warning);
             toast.Id = "noEmployeeId";
             _persistencyManager.AddToast(toast);
         }
