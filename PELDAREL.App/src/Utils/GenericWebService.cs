@@ -29,16 +29,12 @@ namespace PELDAREL.App.Utils
 
         public async Task<ResponseStatus> GetTfiPpkIds(IDataProvider dataProvider, ICompany company)
         {
-            var response = await _integrationClientImplementation.GetTfiPpkIds(dataProvider, company);
-
-            return response;
+            return await _integrationClientImplementation.GetTfiPpkIds(dataProvider, company);
         }
 
         public async Task<bool> TestConnection()
         {
-            var response = await _integrationClientImplementation.TestConnection();
-
-            return response;
+            return await _integrationClientImplementation.TestConnection();
         }
 
         public string GetLogFilesPath()
@@ -48,16 +44,12 @@ namespace PELDAREL.App.Utils
 
         public async Task<ITransaction[]> Transactions(DateTime @from, DateTime to)
         {
-            var response = await _integrationClientImplementation.Transactions(@from, to);
-
-            return response;
+            return await _integrationClientImplementation.Transactions(@from, to);
         }
 
         public async Task<IEnumerable<IFundsTransfer>> Transfer(ICompanyDetails companyDetails, IEmployeeDetails employeeDetails, IEnumerable<IFundsTransfer> transfers)
         {
-            var response = await _integrationClientImplementation.Transfer(companyDetails, employeeDetails, transfers);
-
-            return response;
+            return await _integrationClientImplementation.Transfer(companyDetails, employeeDetails, transfers);
         }
 
         /// <summary>
@@ -66,9 +58,7 @@ namespace PELDAREL.App.Utils
         /// </summary>
         public async Task<ResponseStatus> DismissEmployee(IEmployee employee, IFinancialInstitutionEmployeeData employeeFiDatas)
         {
-            var response = await _integrationClientImplementation.DismissEmployee(employee, employeeFiDatas);
-
-            return response;
+            return await _integrationClientImplementation.DismissEmployee(employee, employeeFiDatas);
         }
 
         public GenericWebService(IConfiguration configuration, ILoggerFactory loggerFactory, IPersistencyManager persistencyManager, DataProviderFactory dataProviderFactory, IEncryptor encryptor, ITokenCache tokenCache, ICommunicationContext communicationContext, CustomIntegrationProvider customIntegrationProvider)
@@ -110,58 +100,42 @@ namespace PELDAREL.App.Utils
 
         public async Task<IEnumerable<string>> RegisterParticipants(IEnumerable<IEmployeeDetails> employees, ICompanyDetails company)
         {
-            var response = await _integrationClientImplementation.RegisterParticipants(employees, company);
-
-            return response;
+            return await _integrationClientImplementation.RegisterParticipants(employees, company);
         }
 
         public async Task<ResponseStatus> ReOptIn(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            var response = await _integrationClientImplementation.ReOptIn(employee, company, data);
-
-            return response;
+            return await _integrationClientImplementation.ReOptIn(employee, company, data);
         }
 
         public async Task<ResponseStatus> AutoReOptIn(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            var response = await _integrationClientImplementation.AutoReOptIn(employee, company, data);
-
-            return response;
+            return await _integrationClientImplementation.AutoReOptIn(employee, company, data);
         }
 
         public async Task<ResponseStatus> OptOut(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            var response = await _integrationClientImplementation.OptOut(employee, company, data);
-
-            return response;
+            return await _integrationClientImplementation.OptOut(employee, company, data);
         }
 
         public async Task<ResponseStatus> IdentificationChange(IEmployee oldData, IEmployee newData, ICompanyDetails company, IFinancialInstitutionEmployeeData data)
         {
-            var response = await _integrationClientImplementation.IdentificationChange(oldData, newData, company, data);
-
-            return response;
+            return await _integrationClientImplementation.IdentificationChange(oldData, newData, company, data);
         }
 
         public async Task<ResponseStatus> Declaration(IEmployeeDetails employee, ICompanyDetails company, IFinancialInstitutionEmployeeData data, bool isBasePercentage)
         {
-            var response = await _integrationClientImplementation.Declaration(employee, company, data, isBasePercentage);
-
-            return response;
+            return await _integrationClientImplementation.Declaration(employee, company, data, isBasePercentage);
         }
 
         public async Task<(string clientReferenceId, IEnumerable<IContribution> updatedContributions)> Contributions(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, ICompanyDetails companyDetails, IEnumerable<IFinancialInstitutionEmployeeData> data)
         {
-            var response = await _integrationClientImplementation.Contributions(employeeDetails, contributions, companyDetails, data);
-
-            return response;
+            return await _integrationClientImplementation.Contributions(employeeDetails, contributions, companyDetails, data);
         }
 
         public async Task<bool> ContributionCorrections(IEnumerable<IEmployeeDetails> employeeDetails, IEnumerable<IContribution> contributions, IEnumerable<IFinancialInstitutionEmployeeData> financialInstitutionData, ICompanyDetails companyDetails)
         {
-            var response = await _integrationClientImplementation.ContributionCorrections(employeeDetails, contributions, financialInstitutionData, companyDetails);
-
-            return response;
+            return await _integrationClientImplementation.ContributionCorrections(employeeDetails, contributions, financialInstitutionData, companyDetails);
         }
 
         public void Configure(IntegrationClientOptions options)
@@ -171,9 +145,7 @@ namespace PELDAREL.App.Utils
 
         public async Task<string> GetFinancialInstitutionId(IEmployeeDetails employee, ICompany company)
         {
-            var response = await _integrationClientImplementation.GetFinancialInstitutionId(employee, company);
-
-            return response;
+            return await _integrationClientImplementation.GetFinancialInstitutionId(employee, company);
         }
     }
 }
