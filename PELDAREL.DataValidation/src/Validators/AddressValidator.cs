@@ -34,14 +34,13 @@ namespace PELDAREL.DataValidation.Validators
             AddValidationRule(new LengthRule<IAddress>(n => n.LocalNumber, 0, 10, false, Validation.AddressLocalNumberLength, null));
             // For countries other than PL the first part passes, so the postal code only needs 1
             // to 9 characters.
-            var csPoland = new CompositeRule<IAddress>(new PredicateRule<IAddress>(n => n.Country != nameof(CountryCodes.PL), null), new LengthRule<IAddress>(n => n.PostalCode, 1, 9, true, null, null), true);
+            var foreignPostalCode = new CompositeRule<IAddress>(new PredicateRule<IAddress>(n => n.Country != nameof(CountryCodes.PL), null), new LengthRule<IAddress>(n => n.PostalCode, 1, 9, true, null, null), true);
             // For PL the pattern needs two digits, a dash and three digits; it has no anchors, so
             // it may also match inside a longer value.
-            var csPoland2 = new CompositeRule<IAddress>(new PredicateRule<IAddress>(n => n.Country == nameof(CountryCodes.PL), null), new RegexRule<IAddress>(n => n.PostalCode, @"[0-9][0-9]-[0-9][0-9][0-9]", null, trim:false), true);
+            var polishPostalCode = new CompositeRule<IAddress>(new PredicateRule<IAddress>(n => n.Country == nameof(CountryCodes.PL), null), new RegexRule<IAddress>(n => n.PostalCode, @"[0-9][0-9]-[0-9][0-9][0-9]", null, trim:false), true);
             // The two branches are joined with false as the last argument; each branch holds its
             // own country condition.
-            var composite = new CompositeRule<IAddress>(csPoland, csPoland2, false);
-            AddValidationRule(composite);
+            AddValidationRule(new CompositeRule<IAddress>(foreignPostalCode, polishPostalCode, false));
             AddValidationRule(new LengthRule<IAddress>(n => n.Post, 0, 30, false, Validation.AddressPostLength, null));
         }
     }

@@ -27,8 +27,8 @@ namespace PELDAREL.DataValidation.Validators
             // These sets hold the letters compared against DocumentType (cast to char) and Sex;
             // one set serves several rules below.
             HashSet<char> acceptableIdTypesForAutonomousRegistration = new HashSet<char> { 'P', 'K', 'I' };
-            HashSet<char> acceptableIdTypesForForeigners = new HashSet<char> { 'D', 'P', 'N' };
-            HashSet<char> acceptableIdTypesForNatives = new HashSet<char> { 'M', 'K', 'N' };
+            HashSet<char> acceptableIdTypesForPoles = new HashSet<char> { 'D', 'P', 'N' };
+            HashSet<char> acceptableSexValues = new HashSet<char> { 'M', 'K', 'N' };
 
             var countryCodes = new System.Collections.Generic.HashSet<string>();
             foreach (System.Collections.DictionaryEntry code in CountryCodes.ResourceManager.GetResourceSet(System.Globalization.CultureInfo.InvariantCulture, true, true))
@@ -54,15 +54,15 @@ namespace PELDAREL.DataValidation.Validators
             AddValidationRule(new LengthRule<IEmployee>(n => n.Email, 0, 100, false, Validation.WrongEmailLength, null));
             AddValidationRule(new LengthRule<IEmployee>(n => n.PhoneNumber, 0, 20, false, Validation.ContactDataInvalid, null));
             AddValidationRule(new RegexRule<IEmployee>(n => n.PhoneNumber, Constants.RegexPhone, Validation.ContactPhoneDataInvalid, true));
-            // Sex is checked against acceptableIdTypesForNatives, so only 'M', 'K' and 'N' are
+            // Sex is checked against acceptableSexValues, so only 'M', 'K' and 'N' are
             // accepted.
-            AddValidationRule(new PredicateRule<IEmployee>(n => acceptableIdTypesForNatives.Contains(n.Sex), Validation.InvalidGenderValue));
+            AddValidationRule(new PredicateRule<IEmployee>(n => acceptableSexValues.Contains(n.Sex), Validation.InvalidGenderValue));
             AddValidationRule(new PredicateRule<IEmployee>(n =>  n.EmploymentType != EmploymentType.X,  Validation.EmploymentType_R_ProhibtedForCreate));
             // For PL nationality a PESEL is mandatory; other nationalities pass.
             AddValidationRule(new PredicateRule<IEmployee>(n => n.Nationality == nameof(CountryCodes.PL) && !string.IsNullOrEmpty(n.Pesel) || n.Nationality != nameof(CountryCodes.PL), Validation.EmployeePeselIsRequired));
             AddValidationRule(new PredicateRule<IEmployee>(n => ((n.Nationality != nameof(CountryCodes.PL) && string.IsNullOrEmpty(n.Pesel)) && (n.DocumentType.HasValue && acceptableIdTypesForAutonomousRegistration.Contains((char)n.DocumentType.Value)) && (n.DateOfBirth != null && n.DateOfBirth != System.DateTime.MinValue)) || (n.Nationality != nameof(CountryCodes.PL) && !string.IsNullOrEmpty(n.Pesel)) || n.Nationality == nameof(CountryCodes.PL), Validation.MandatoryDataMissing));
             // For PL with a document type given, it must be D, P or N.
-            AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality != nameof(CountryCodes.PL) || !n.DocumentType.HasValue || (n.Nationality == nameof(CountryCodes.PL) && acceptableIdTypesForForeigners.Contains((char)n.DocumentType.Value))  ,  Validation.DocTypeRequired));
+            AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality != nameof(CountryCodes.PL) || !n.DocumentType.HasValue || (n.Nationality == nameof(CountryCodes.PL) && acceptableIdTypesForPoles.Contains((char)n.DocumentType.Value))  ,  Validation.DocTypeRequired));
             // Non-PL employees need a document type other than N among P, K, I, or else a PESEL
             // when no usable type is given.
             AddValidationRule(new PredicateRule<IEmployee>(n =>  n.Nationality == nameof(CountryCodes.PL) || (n.Nationality != nameof(CountryCodes.PL) && n.DocumentType.HasValue && n.DocumentType.Value != DocumentType.N && acceptableIdTypesForAutonomousRegistration.Contains((char)n.DocumentType.Value)) || (n.Nationality != nameof(CountryCodes.PL) && !(n.DocumentType.HasValue && n.DocumentType.Value != DocumentType.N) && !string.IsNullOrEmpty(n.Pesel))  , $"{Validation.WrongIdType_Value} doc-id, {Validation.WrongIdType_Action} doc-id-kind {Validation.WrongIdType_Example} `O, D, Z`"));
