@@ -49,7 +49,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // The join on contribution months keeps only months recorded for this company. With no
             // such month the result is empty.
-            var contributions = this.PPKContext.Contributions
+            return this.PPKContext.Contributions
                 .Where(_ => _.IsSameDate(year, month))
                 .Join(
                     basePercentageDecreased,
@@ -63,8 +63,6 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     cm => new { cm.Date.Month, cm.Date.Year },
                     (_, cm) => Contribution.CreateFrom(_.contribution.ContributionId, _.contribution, _.decl.IsBasePercentageDecreased))
                 .ToList();
-
-            return contributions;
         }
         #endregion
 

@@ -85,14 +85,12 @@ namespace PELDAREL.StandaloneDataProvider.Utils
 
             // TotalCount ignores the filter. With Start 20 and End 30, the page skips 20 rows and
             // takes 10, and End below Start makes Take negative.
-            var retValue = new PaginatedResult<T>
+            return new PaginatedResult<T>
             {
                 TotalCount = data.Count(),
                 FilteredCount = baseQuery.Count(),
                 Data = new Collection<T>(baseQuery.Skip(filter.Start).Take(filter.End - filter.Start).ToList())
             };
-
-            return retValue;
         }
 
     }

@@ -537,7 +537,7 @@ namespace PELDAREL.StandaloneDataProvider.Models.Entities
             // StartDate becomes OptInDate for OptedIn or OptInPending, and OptOutDate for OptedOut
             // or OptOutPending. Any other status leaves both dates null. SendDate is always
             // StartDate.
-            var historyDeclaration = new EmployeeFinancialInstitutionDeclarationHistory
+            return new EmployeeFinancialInstitutionDeclarationHistory
             {
                 EmployeePercentageBase = data.EmployeePercentageBase,
                 EmployeePercentageExtra = data.EmployeePercentageExtra,
@@ -548,8 +548,6 @@ namespace PELDAREL.StandaloneDataProvider.Models.Entities
                 SendDate = data.StartDate,
                 Status = data.ParticipationStatus
             };
-
-            return historyDeclaration;
         }
     }
 
