@@ -628,9 +628,9 @@ namespace PELDAREL.StandaloneDataProvider
 				a.InstitutionNameFull = "RBC INVESTOR SERVICES TRUST POLAND S.A.";
 			}
 
-			var agreements2 = d.PendingAgreements.Where(x => x.FinancialInstitutionName == "RBCI");
+			var pendingAgreements = d.PendingAgreements.Where(x => x.FinancialInstitutionName == "RBCI");
 
-			foreach (var a in agreements2)
+			foreach (var a in pendingAgreements)
 			{
 				a.FinancialInstitutionName = "RBCI-POLSKA";
 			}

@@ -59,7 +59,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     newRecordDeclartionFromFuture.ParticipationStatus = Data.Enums.ParticipationStatus.DeclarationToSave;
                     dbContext.Declarations.Add(newRecordDeclartionFromFuture);
                 }
-                var deletemelist = dbContext.Declarations.Where(o => o.EmployeeId == employeeId).ToList();
+                dbContext.Declarations.Where(o => o.EmployeeId == employeeId).ToList();
 
                 IsDataChanged(employeeId);
 

@@ -27,7 +27,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // active declaration throws from First.
             if (emp == null) return;
 
-            var aiUlaz = 뙈뙿.Declarations.First(a => a.EmployeeId.Equals(employeeId) && a.IsActive);
+            var activeDeclaration = 뙈뙿.Declarations.First(a => a.EmployeeId.Equals(employeeId) && a.IsActive);
 
             var newEmp = Employee.CreateFrom(emp);
             // The copy's record never starts in the past; a termination date before today starts
@@ -43,8 +43,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             this.DeleteAllDataByEmployee(employeeId);
 
-            if ((aiUlaz.ParticipationStatus == ParticipationStatus.Novi || aiUlaz.ParticipationStatus == ParticipationStatus.Postojeći ||
-                 aiUlaz.ParticipationStatus == ParticipationStatus.NemaRazlikeOsobnogOsnova))
+            if ((activeDeclaration.ParticipationStatus == ParticipationStatus.Novi || activeDeclaration.ParticipationStatus == ParticipationStatus.Postojeći ||
+                 activeDeclaration.ParticipationStatus == ParticipationStatus.NemaRazlikeOsobnogOsnova))
             {
                 var curDec = 뙈뙿.Declarations.FirstOrDefault(a =>
                     a.EmployeeId.Equals(employeeId) && a.StartDate.Equals(date));
@@ -52,11 +52,11 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // deregistration below is the only one for that day.
                 if (curDec != null)
                     뙈뙿.Declarations.Remove(curDec);
-                if (aiUlaz.ParticipationStatus == ParticipationStatus.Postojeći)
+                if (activeDeclaration.ParticipationStatus == ParticipationStatus.Postojeći)
                 {
                     // For existing participants, declarations starting after the active one are
                     // dropped too.
-                    뙈뙿.Declarations.RemoveRange(뙈뙿.Declarations.Where(a => a.EmployeeId.Equals(employeeId) && a.StartDate > aiUlaz.StartDate));
+                    뙈뙿.Declarations.RemoveRange(뙈뙿.Declarations.Where(a => a.EmployeeId.Equals(employeeId) && a.StartDate > activeDeclaration.StartDate));
                 }
 
                 // Deregistration takes effect on the termination date itself, not on the record

@@ -14,22 +14,22 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public async Task<bool> CheckIfUserEmailConfirmedAsync(
             IUser user)
         {
-            User user1 = this.standaloneDbContext.Users.Find(user.Id);
+            User storedUser = this.standaloneDbContext.Users.Find(user.Id);
             // An already confirmed user skips the remote check.
-            if (user1.EmailConfirmed)
+            if (storedUser.EmailConfirmed)
                 return true;
 
             try
             {
                 // A failed remote check is stored as unconfirmed.
-                user1.EmailConfirmed = await this.standaloneIdentityApi.CheckIfUserEmailConfirmedAsync(user1.Id);
+                storedUser.EmailConfirmed = await this.standaloneIdentityApi.CheckIfUserEmailConfirmedAsync(storedUser.Id);
             }
             catch
             {
-                user1.EmailConfirmed = false;
+                storedUser.EmailConfirmed = false;
             }
             this.standaloneDbContext.SaveChanges();
-            return user1.EmailConfirmed;
+            return storedUser.EmailConfirmed;
         }
 
         public async Task<bool> ConfirmUserRegistration(
@@ -103,37 +103,37 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             string newLogin,
             string newPassword)
         {
-            User user1 = this.standaloneDbContext.Users.Find(user.Id);
-            string key1 = Security.DeriveKey(user.Email, password);
+            User storedUser = this.standaloneDbContext.Users.Find(user.Id);
+            string currentKey = Security.DeriveKey(user.Email, password);
             // A null new login or password keeps the current value, so the derived key matches
             // what is sent to the service.
-            string key2 = Security.DeriveKey(newLogin ?? user.Email, newPassword ?? password);
+            string newKey = Security.DeriveKey(newLogin ?? user.Email, newPassword ?? password);
             // The old key is derived from the current email and old password. On a mismatch this
             // returns null and nothing is changed.
-            if (!this.standaloneDbContext.IsCurrentKey(key1))
+            if (!this.standaloneDbContext.IsCurrentKey(currentKey))
                 return null;
-            this.standaloneDbContext.ChangeKey(key2);
-            user1.Email = newLogin ?? user.Email;
+            this.standaloneDbContext.ChangeKey(newKey);
+            storedUser.Email = newLogin ?? user.Email;
             if (newLogin != null)
             {
-                user1.Email = newLogin;
-                user1.EmailConfirmed = false;
+                storedUser.Email = newLogin;
+                storedUser.EmailConfirmed = false;
                 // The global e-mail setting is overwritten only when it already holds a value.
                 if (!string.IsNullOrEmpty(this.GetGlobalConfig(PersonalDataProtection.Common.StandaloneConstants.StandaloneUserEmailGlobalConfigKey)))
                     this.SaveGlobalConfig(PersonalDataProtection.Common.StandaloneConstants.StandaloneUserEmailGlobalConfigKey, newLogin);
             }
             try
             {
-                user1.DataConfirmationSent = await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, newLogin ?? user.Email, key2);
-                user1.UserAccessDataConfirmed = true;
+                storedUser.DataConfirmationSent = await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, newLogin ?? user.Email, newKey);
+                storedUser.UserAccessDataConfirmed = true;
             }
             catch
             {
-                user1.DataConfirmationSent = false;
-                user1.UserAccessDataConfirmed = false;
+                storedUser.DataConfirmationSent = false;
+                storedUser.UserAccessDataConfirmed = false;
             }
             await this.standaloneDbContext.SaveChangesAsync();
-            return user1;
+            return storedUser;
         }
 
         public async Task<IUser> RecoverUserAccess(
