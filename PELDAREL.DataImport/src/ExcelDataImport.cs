@@ -81,11 +81,10 @@ namespace PELDAREL.DataImport
                 {
                     IEmployee employee = new EmployeeImportModel();
                     IContributionDeclaration declaration = new ContributionDeclaration();
-                    var row1 = sheet.GetRow(i);
                     bool errorFlag = false;
                     for (int j = 0; j < EmployeeDefinitions.FullList.Count; j++)
                     {
-                        var cell = row1.GetCell(j);
+                        var cell = row.GetCell(j);
                         EmployeeColumnDefinition column = EmployeeDefinitions.FullList[j];
                         try
                         {
@@ -117,8 +116,7 @@ namespace PELDAREL.DataImport
                                 case ColumnType.Number:
                                     // NumericCellValue throws on a text cell, and that lands in
                                     // the format-error branch.
-                                    var number = cell.NumericCellValue;
-                                    column.Setter(employee, declaration, number);
+                                    column.Setter(employee, declaration, cell.NumericCellValue);
                                     break;
                                 case ColumnType.Date:
                                     DateTime date;
@@ -185,12 +183,11 @@ namespace PELDAREL.DataImport
                 var row = sheet.GetRow(i);
                 if (IsRowNotEmpty(row))
                 {
-                    var row1 = sheet.GetRow(i);
                     ContributionImportResult entry = new ContributionImportResult();
                     bool errorFlag = false;
                     for (int j = 0; j < ContributionDefinitions.FullList.Count; j++)
                     {
-                        var cell = row1.GetCell(j);
+                        var cell = row.GetCell(j);
                         ContributionColumnDefinition column = ContributionDefinitions.FullList[j];
                         // RowNumber is the 0-based sheet index, unlike the i + 1 used for
                         // employees.
@@ -212,8 +209,7 @@ namespace PELDAREL.DataImport
                                     }
                                     break;
                                 case ColumnType.Number:
-                                    var number = cell.NumericCellValue;
-                                    column.Setter(entry, number);
+                                    column.Setter(entry, cell.NumericCellValue);
                                     break;
                                 default:
                                     throw new ArgumentOutOfRangeException();
