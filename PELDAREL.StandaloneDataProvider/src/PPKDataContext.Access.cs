@@ -8,7 +8,6 @@ using Microsoft.Data.Sqlite;
 using PELDAREL.Utils;
 using System;
 using System.IO;
-using SQLiteConnection = Microsoft.Data.Sqlite.SqliteConnection;
 using System.Linq;
 using System.Linq.Expressions;
 
@@ -196,7 +195,7 @@ namespace PELDAREL.StandaloneDataProvider
 		internal static void CreateDemoTemplate(string path)
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(path));
-			var connection = new SQLiteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ToString());
+			var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ToString());
 			try
 			{
 				OpenEncrypted(connection, Security.DeriveKey(AppConstants.DemoLogin, AppConstants.DemoPwd));

@@ -15,7 +15,6 @@ using PELDAREL.Utils.Models;
 using System;
 using System.Data;
 using System.Data.Common;
-using SQLiteConnection = Microsoft.Data.Sqlite.SqliteConnection;
 using ImportResult = PELDAREL.StandaloneDataProvider.Models.ImportResult;
 using System.IO;
 using System.Linq;
@@ -85,7 +84,7 @@ namespace PELDAREL.StandaloneDataProvider
 		/// One process-wide connection; InitConnection replaces it and OnConfiguring overwrites it,
 		/// so a newer context changes what static helpers operate on.
 		/// </summary>
-		public static SQLiteConnection Connection { get; set; }
+		public static SqliteConnection Connection { get; set; }
 
 		public static IHostingEnvironment HostingEnvironment { get; set; }
 
@@ -203,7 +202,7 @@ namespace PELDAREL.StandaloneDataProvider
 			// GetDbPath(false) names the demo file in demo mode (the manager was created with
 			// isDemo) and the working database file otherwise.
 			var path = manager.GetDbPath(false);
-			Connection = new SQLiteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ToString());
+			Connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path }.ToString());
 		}
 
 		private static PPKDataContext CreateContext()
@@ -217,7 +216,7 @@ namespace PELDAREL.StandaloneDataProvider
 			return context;
 		}
 
-		private static void OpenEncrypted(SQLiteConnection connection, string key)
+		private static void OpenEncrypted(SqliteConnection connection, string key)
 		{
 			// Stored before the key command runs, so _key changes even when opening fails.
 			_key = key;
@@ -227,7 +226,7 @@ namespace PELDAREL.StandaloneDataProvider
 			// statement before the key command with "file is not a database", so the key is quoted
 			// on an in-memory connection.
 			string quotedKey;
-			using (var memory = new SQLiteConnection("Data Source=:memory:"))
+			using (var memory = new SqliteConnection("Data Source=:memory:"))
 			{
 				memory.Open();
 				quotedKey = Quote(memory, key);
@@ -238,7 +237,7 @@ namespace PELDAREL.StandaloneDataProvider
 			command.ExecuteNonQuery();
 		}
 
-		private static void EnsureOpen(SQLiteConnection connection)
+		private static void EnsureOpen(SqliteConnection connection)
 		{
 			if (connection.State != ConnectionState.Open)
 			{
@@ -248,10 +247,10 @@ namespace PELDAREL.StandaloneDataProvider
 
 		public void ChangeKey(string key)
 		{
-			Rekey(Database.GetDbConnection() as SQLiteConnection, key);
+			Rekey(Database.GetDbConnection() as SqliteConnection, key);
 		}
 
-		private static void Rekey(SQLiteConnection connection, string key)
+		private static void Rekey(SqliteConnection connection, string key)
 		{
 			// _key is updated before the rekey runs and stays updated if it throws.
 			_key = key;
@@ -260,7 +259,7 @@ namespace PELDAREL.StandaloneDataProvider
 			command.ExecuteNonQuery();
 		}
 
-		private static string Quote(SQLiteConnection connection, string value)
+		private static string Quote(SqliteConnection connection, string value)
 		{
 			var command = connection.CreateCommand();
 			command.CommandText = "SELECT quote($value);";
@@ -688,7 +687,7 @@ namespace PELDAREL.StandaloneDataProvider
 				DataSource = Path.Combine(EnvHelper.AppDataFolder(), "PPK.db")
 			};
 
-			Connection = new SQLiteConnection(builder.ToString());
+			Connection = new SqliteConnection(builder.ToString());
 
 			optionsBuilder.UseSqlite(Connection);
 			optionsBuilder.EnableSensitiveDataLogging(false);

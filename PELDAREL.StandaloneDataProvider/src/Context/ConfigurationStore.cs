@@ -1,7 +1,7 @@
 using System.Linq;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.EntityFrameworkCore;
-using SQLiteConnection = Microsoft.Data.Sqlite.SqliteConnection;
+using Microsoft.Data.Sqlite;
 
 namespace PELDAREL.StandaloneDataProvider.Context
 {
@@ -20,7 +20,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
             // location.
             var connectionStringBuilder = new Microsoft.Data.Sqlite.SqliteConnectionStringBuilder { DataSource = System.IO.Path.Combine(PELDAREL.StandaloneDataProvider.Utils.EnvHelper.AppDataFolder(), "AppConfig.db3") };
 
-            var connection = new SQLiteConnection(connectionStringBuilder.ToString());
+            var connection = new SqliteConnection(connectionStringBuilder.ToString());
             optionsBuilder.UseSqlite(connection);
             optionsBuilder.EnableSensitiveDataLogging(true);
         }
@@ -31,8 +31,8 @@ namespace PELDAREL.StandaloneDataProvider.Context
         {
         }
 
-        private ConfigurationStore(DbContextOptions<ConfigurationStore> o)
-            : base(o)
+        private ConfigurationStore(DbContextOptions<ConfigurationStore> options)
+            : base(options)
         {
         }
 
@@ -40,20 +40,20 @@ namespace PELDAREL.StandaloneDataProvider.Context
         /// The first parameter is unused by the select, and the value it reads is written back to
         /// the same row.
         /// </summary>
-        private static void ApplyStoredSetting(SQLiteConnection c, string p)
+        private static void ApplyStoredSetting(SqliteConnection connection, string key)
         {
-            c.Open();
-            var s = c.CreateCommand();
-            s.CommandText = "select DatabaseFolder from GlobalConfig where [Key] = 'DatabaseFolder' LIMIT 1;";
-            s.Parameters.AddWithValue("@DatabaseFolder", p);
+            connection.Open();
+            var command = connection.CreateCommand();
+            command.CommandText = "select DatabaseFolder from GlobalConfig where [Key] = 'DatabaseFolder' LIMIT 1;";
+            command.Parameters.AddWithValue("@DatabaseFolder", key);
             // ExecuteScalar returns null when no DatabaseFolder row exists, and the update then
             // matches no rows.
-            var result = (string)s.ExecuteScalar();
+            var result = (string)command.ExecuteScalar();
 
-            s.CommandText = "update GlobalConfig set Value = @DatabaseFolder WHERE [Key] = 'DatabaseFolder';";
-            s.Parameters.Clear();
-            s.Parameters.AddWithValue("@DatabaseFolder", (object)result ?? System.DBNull.Value);
-            s.ExecuteNonQuery();
+            command.CommandText = "update GlobalConfig set Value = @DatabaseFolder WHERE [Key] = 'DatabaseFolder';";
+            command.Parameters.Clear();
+            command.Parameters.AddWithValue("@DatabaseFolder", (object)result ?? System.DBNull.Value);
+            command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -68,17 +68,17 @@ namespace PELDAREL.StandaloneDataProvider.Context
             var optBuilder = new DbContextOptionsBuilder<ConfigurationStore>();
 
             var connectionStringBuilder = new Microsoft.Data.Sqlite.SqliteConnectionStringBuilder { DataSource = configDbPath };
-            var connection = new SQLiteConnection(connectionStringBuilder.ToString());
+            var connection = new SqliteConnection(connectionStringBuilder.ToString());
             optBuilder.UseSqlite(connection);
 
-            var cs = new ConfigurationStore(optBuilder.Options);
+            var store = new ConfigurationStore(optBuilder.Options);
 
             // Migrations run on every Create, so a new or older config file gets its schema before
             // first use.
-            cs.Database.Migrate();
+            store.Database.Migrate();
             // Read after the migrations, which create the GlobalConfig table in a new file.
             ApplyStoredSetting(connection, "DatabaseFolder");
-            return cs;
+            return store;
         }
 
         /// <summary>
@@ -87,8 +87,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
         /// </summary>
         internal bool SetValue(string key, string value)
         {
-            var set = GlobalConfiguration;
-            var row = set.FirstOrDefault(x => x.Key == key);
+            var row = GlobalConfiguration.FirstOrDefault(x => x.Key == key);
             if (row != null)
             {
                 row.Value = value;
@@ -108,8 +107,7 @@ namespace PELDAREL.StandaloneDataProvider.Context
         /// </summary>
         internal string GetValue(string key)
         {
-            var set = GlobalConfiguration;
-            var row = set.FirstOrDefault(x => x.Key == key);
+            var row = GlobalConfiguration.FirstOrDefault(x => x.Key == key);
             return row?.Value;
         }
     }
