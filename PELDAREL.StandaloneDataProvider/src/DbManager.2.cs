@@ -43,7 +43,7 @@ namespace PELDAREL.StandaloneDataProvider
         {
             // Demo mode takes precedence, so asking for the config database in demo mode still
             // yields the demo file name.
-            var dn = _demoMode ? _demoDbName : getConfigDb ? _configDbName : _dbName;
+            var dbFileName = _demoMode ? _demoDbName : getConfigDb ? _configDbName : _dbName;
 
             // The JSON file is required here, so a missing appsettings.json under ProgramData throws
             // instead of falling back to the profile folder.
@@ -64,11 +64,11 @@ namespace PELDAREL.StandaloneDataProvider
                 // database.
                 if (!_demoMode)
                     CopyDbToFolder(dbFolder);
-                return Path.Combine(dbFolder, dn);
+                return Path.Combine(dbFolder, dbFileName);
             }
 
             Directory.CreateDirectory(EnvHelper.AppDataFolder());
-            return Path.Combine(EnvHelper.AppDataFolder(), dn);
+            return Path.Combine(EnvHelper.AppDataFolder(), dbFileName);
         }
 
         /// <summary>

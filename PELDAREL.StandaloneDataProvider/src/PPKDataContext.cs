@@ -496,7 +496,7 @@ namespace PELDAREL.StandaloneDataProvider
 
 			if (!migrations.Any(x => x == AddSecret2Optional.Name))
 			{
-				AddSecrete2OptionalMigration(d);
+				AddSecret2OptionalMigration(d);
 			}
 
 			if (!migrations.Any(x => x == TrimLastToken11.Name))
@@ -595,7 +595,7 @@ namespace PELDAREL.StandaloneDataProvider
 			d.SaveChanges();
 		}
 
-		private static void AddSecrete2OptionalMigration(PPKDataContext d)
+		private static void AddSecret2OptionalMigration(PPKDataContext d)
 		{
 			var pendingAgreements = d.PendingAgreements.Where(x => x.FinancialInstitutionName == "MILLENIUM");
 

@@ -29,7 +29,7 @@ namespace PELDAREL.StandaloneDataProvider
 		/// The user id the identity service knows: the same setting Login keeps as the database GUID,
 		/// which the password reset sends.
 		/// </summary>
-		public const string StandaloneUserIdentifierKey = PasswordManagemeneKeys.DatabaseGuidPasswordKey;
+		public const string StandaloneUserIdentifierKey = PasswordManagementKeys.DatabaseGuidPasswordKey;
 	}
 
 	/// <summary>
@@ -156,7 +156,7 @@ namespace PELDAREL.StandaloneDataProvider
 		}
 	}
 
-	internal static class PasswordManagemeneKeys
+	internal static class PasswordManagementKeys
 	{
 		public const string DatabaseGuidPasswordKey = "DatabaseGuid";
 	}

@@ -95,10 +95,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             {
                 // The flag is true when no database id is stored yet, so the id of the first user
                 // is saved once and later logins leave it unchanged.
-                bool isRegistrationGuidFound = string.IsNullOrEmpty(passwordManager.GetPassword(PasswordManagemeneKeys.DatabaseGuidPasswordKey));
+                bool isRegistrationGuidFound = string.IsNullOrEmpty(passwordManager.GetPassword(PasswordManagementKeys.DatabaseGuidPasswordKey));
                 if (isRegistrationGuidFound)
                 {
-                    passwordManager.SavePassword(PasswordManagemeneKeys.DatabaseGuidPasswordKey, user.Id);
+                    passwordManager.SavePassword(PasswordManagementKeys.DatabaseGuidPasswordKey, user.Id);
                 }
             }
 
@@ -231,7 +231,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             get
             {
                 using (PasswordManager passwordManager = PasswordManager.CreateInstance())
-                    return passwordManager.GetPassword(PasswordManagemeneKeys.DatabaseGuidPasswordKey);
+                    return passwordManager.GetPassword(PasswordManagementKeys.DatabaseGuidPasswordKey);
             }
         }
 
