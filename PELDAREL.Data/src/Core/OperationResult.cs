@@ -27,7 +27,7 @@ namespace PELDAREL.Data.Core
         /// </summary>
         public static OperationResult Success
         {
-            get { return successMessage; }
+            get { return successResult; }
         }
 
         /// <summary>
@@ -62,6 +62,6 @@ namespace PELDAREL.Data.Core
         /// Declared after Success but, being a static field initializer, it is set before any
         /// static member is used.
         /// </summary>
-        static readonly OperationResult successMessage = new OperationResult { Succeeded = true };
+        static readonly OperationResult successResult = new OperationResult { Succeeded = true };
     }
 }
