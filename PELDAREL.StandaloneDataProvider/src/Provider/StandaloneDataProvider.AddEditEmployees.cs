@@ -20,7 +20,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             )
         {
             // First throws if the company has no active row.
-            var comp = context.Companies.First(o => o.CompanyId == company.CompanyId && o.IsActive);
+            var comp = _context.Companies.First(o => o.CompanyId == company.CompanyId && o.IsActive);
             var results = new List<OperationMessage>();
             bool hasToAbortChanges = false;
 
@@ -41,19 +41,19 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // fails; only the result type differs.
             if (hasToAbortChanges)
             {
-                context.SaveChanges();
+                _context.SaveChanges();
                 return OperationResult.Failed(results.ToArray());
             }
 
-            context.SaveChanges();
+            _context.SaveChanges();
             return OperationResult.SucessWithMessages(results.ToArray());
 
         }
         public void EditEmployee(ICompany company, IEmployee employee)
         {
             var recordId = 0L;
-            var comp = context.Companies.First(o => o.CompanyId.Equals(company.CompanyId) && o.IsActive);
-            var existingEmployee = context.Employees.First(o => o.CompanyId.Equals(comp.CompanyId) && o.EmployeeId.Equals(employee.EmployeeId) && o.IsActive);
+            var comp = _context.Companies.First(o => o.CompanyId.Equals(company.CompanyId) && o.IsActive);
+            var existingEmployee = _context.Employees.First(o => o.CompanyId.Equals(comp.CompanyId) && o.EmployeeId.Equals(employee.EmployeeId) && o.IsActive);
             recordId = existingEmployee.RecordId;
             var modifiedEmployee = Employee.CreateFrom(employee);
 
@@ -83,7 +83,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // ids come from here.
             var addressId = AddAddressIfChanged(employee.EmployeeId, employee.Address, AddressType.Address);
             var mailingAddressId = AddAddressIfChanged(employee.EmployeeId, employee.MailingAddress, AddressType.MailingAddress);
-            var activeDataHistoryItem = context.EmployeeDataHistory.FirstOrDefault(o => o.EmployeeId.Equals(existingEmployee.EmployeeId) && o.IsActive);
+            var activeDataHistoryItem = _context.EmployeeDataHistory.FirstOrDefault(o => o.EmployeeId.Equals(existingEmployee.EmployeeId) && o.IsActive);
 
             if (activeDataHistoryItem != null)
             {
@@ -91,7 +91,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // falls before its start date (end would be yesterday).
                 if (activeDataHistoryItem.StartDate.Equals(DateTime.Now.Date))
                 {
-                    context.EmployeeDataHistory.Remove(activeDataHistoryItem);
+                    _context.EmployeeDataHistory.Remove(activeDataHistoryItem);
                 } else
                 {
                     activeDataHistoryItem.EndDate = DateTime.Now.Date.AddDays(-1d);
@@ -109,14 +109,14 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // overlap it.
                 existingEmployee.RecordEndDate = DateTime.Now.Date.AddDays(-1d);
                 modifiedEmployee.History.Add(new PersonalDataHistory(employee.EmployeeId, DateTime.Now.Date, null, recordId, addressId, mailingAddressId));
-                context.Employees.Add(modifiedEmployee);
+                _context.Employees.Add(modifiedEmployee);
             }
             else
             {
-                context.EmployeeDataHistory.Add(new PersonalDataHistory(modifiedEmployee.EmployeeId, DateTime.Now.Date, null, recordId, addressId, mailingAddressId));
+                _context.EmployeeDataHistory.Add(new PersonalDataHistory(modifiedEmployee.EmployeeId, DateTime.Now.Date, null, recordId, addressId, mailingAddressId));
             }
 
-            context.SaveChanges();
+            _context.SaveChanges();
         }
     }
 }

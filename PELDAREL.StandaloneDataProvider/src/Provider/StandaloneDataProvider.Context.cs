@@ -12,22 +12,12 @@ using System.Linq.Expressions;
 namespace PELDAREL.StandaloneDataProvider.Provider
 {
     /// <summary>
-    /// The provider's pieces name the one open PPKDataContext (_context) in several ways; each name
-    /// below is that same context. The members after them are the ones the other pieces call.
+    /// Some of the provider's pieces name the one open PPKDataContext (_context) by the name
+    /// below; it is that same context. The members after it are the ones the other pieces call.
     /// </summary>
     public partial class StandaloneDataProvider
     {
-        private PPKDataContext context { get => _context; set => _context = value; }
-        private PPKDataContext standaloneDbContext { get => _context; set => _context = value; }
-        private PPKDataContext _db => _context;
-        private PPKDataContext _dbContext => _context;
-        private PPKDataContext dbContext => _context;
-        private PPKDataContext _database => _context;
-        private PPKDataContext Db => _context;
-        private PPKDataContext PPKContext => _context;
         private PPKDataContext 뙈뙿 => _context;
-        private IPasswordResetProvider passwordResetProvider => _passwordResetProvider;
-        private IPasswordResetProvider standaloneIdentityApi => _passwordResetProvider;
 
         /// <summary>
         /// The data file the provider works on.

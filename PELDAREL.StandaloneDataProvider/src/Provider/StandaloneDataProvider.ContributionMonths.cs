@@ -16,9 +16,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 	{
 		public IEnumerable<IEmployeeExtendedFinancialInstitutionDeclaration> GetExtendedDeclarationsHistory(ICompany company, string employeeId)
 		{
-			Company comp = _dbContext.Companies.First(l => l.CompanyId.Equals(company.CompanyId) && l.IsActive);
-			Employee employee = _dbContext.Employees.First(l => l.CompanyId.Equals(comp.CompanyId) && l.EmployeeId.Equals(employeeId) && l.IsActive);
-			List<ContributionDeclaration> declList = _dbContext.Declarations.Where(d => d.EmployeeId.Equals(employee.EmployeeId)).OrderBy(p => p.StartDate).ToList();
+			Company comp = _context.Companies.First(l => l.CompanyId.Equals(company.CompanyId) && l.IsActive);
+			Employee employee = _context.Employees.First(l => l.CompanyId.Equals(comp.CompanyId) && l.EmployeeId.Equals(employeeId) && l.IsActive);
+			List<ContributionDeclaration> declList = _context.Declarations.Where(d => d.EmployeeId.Equals(employee.EmployeeId)).OrderBy(p => p.StartDate).ToList();
 			if (declList.Count > 0)
 			{
 				if (declList.Count == 1)
@@ -51,20 +51,20 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 		{
 			// If the company already has this month, the call returns without adding it and
 			// without saving.
-			if (_dbContext.ContributionMonths.Any(c => c.CompanyId.Equals(company.CompanyId) && c.Date.Equals(date)))
+			if (_context.ContributionMonths.Any(c => c.CompanyId.Equals(company.CompanyId) && c.Date.Equals(date)))
 				return;
-			_dbContext.ContributionMonths.Add(new ContributionMonth {Date = date, CompanyId = company.CompanyId});
-			_dbContext.SaveChanges();
+			_context.ContributionMonths.Add(new ContributionMonth {Date = date, CompanyId = company.CompanyId});
+			_context.SaveChanges();
 		}
 		public void AddNextContributionMonth(ICompany company, bool copyContributions)
 		{
 			// The newest month is taken from the ordered dates. If the company has no month yet,
 			// nothing is added, but SaveChanges still runs.
-			ContributionMonth lastMonth = _dbContext.ContributionMonths.Where(c => c.CompanyId.Equals(company.CompanyId)).OrderBy(c => c.Date).LastOrDefault();
+			ContributionMonth lastMonth = _context.ContributionMonths.Where(c => c.CompanyId.Equals(company.CompanyId)).OrderBy(c => c.Date).LastOrDefault();
 			if(lastMonth != null)
 			{
 				DateTime newDate = lastMonth.Date.AddMonths(1);
-				_dbContext.ContributionMonths.Add(new ContributionMonth { Date = newDate, CompanyId = company.CompanyId });
+				_context.ContributionMonths.Add(new ContributionMonth { Date = newDate, CompanyId = company.CompanyId });
 				if (copyContributions)
 				{
 					IEnumerable<IEmployeeBasicInfo> emp = GetPpkParticipantsWithNoPpkContributions(company, newDate.Month, newDate.Year);
@@ -73,7 +73,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 					// Only contributions dated in the previous month are copied, and only for
 					// employees in the union of both lists. Each copy gets the last day of the new
 					// month as its date.
-					IEnumerable<Contribution> tmp = contributionEmployee.Join(_dbContext.Contributions.Where(c => c.IsSameDate(lastMonth.Date)), employee => employee.Id, p => p.EmployeeId, (employee, contribution) => contribution).Select(contribution =>
+					IEnumerable<Contribution> tmp = contributionEmployee.Join(_context.Contributions.Where(c => c.IsSameDate(lastMonth.Date)), employee => employee.Id, p => p.EmployeeId, (employee, contribution) => contribution).Select(contribution =>
 					{
 						return new Contribution
 						{
@@ -95,31 +95,31 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 							ContributionMonthlyTreasuryBudget = contribution.ContributionMonthlyTreasuryBudget
 						};
 					});
-					_dbContext.Contributions.AddRange(tmp);
+					_context.Contributions.AddRange(tmp);
 				}
 			}
-			_dbContext.SaveChanges();
+			_context.SaveChanges();
 		}
 
 		public List<DateTime> GetContrubutionMonths(ICompany company)
 		{
-			return _dbContext.ContributionMonths.Where(c => c.CompanyId.Equals(company.CompanyId)).Select(c => c.Date).ToList();
+			return _context.ContributionMonths.Where(c => c.CompanyId.Equals(company.CompanyId)).Select(c => c.Date).ToList();
 		}
 
 		private OperationResult AddContributionInternal(string employeeId, ICompany company, Contribution contribution, bool update = false)
 		{
-			Contribution tmp = _dbContext.Contributions.FirstOrDefault(c => c.EmployeeId == contribution.EmployeeId && c.IsSameDate(contribution.ContributionDate));
+			Contribution tmp = _context.Contributions.FirstOrDefault(c => c.EmployeeId == contribution.EmployeeId && c.IsSameDate(contribution.ContributionDate));
 			// The tracked context is searched too, so a contribution that has been added but not
 			// yet saved also counts as a duplicate for the same employee and month.
-			Contribution tmpLocal = _dbContext.Contributions.Local.FirstOrDefault(c => c.EmployeeId == contribution.EmployeeId && c.IsSameDate(contribution.ContributionDate));
+			Contribution tmpLocal = _context.Contributions.Local.FirstOrDefault(c => c.EmployeeId == contribution.EmployeeId && c.IsSameDate(contribution.ContributionDate));
 			if (tmp != null || tmpLocal != null)
 			{
-				Employee emp = _dbContext.Employees.First(e => e.EmployeeId == contribution.EmployeeId);
+				Employee emp = _context.Employees.First(e => e.EmployeeId == contribution.EmployeeId);
 				return OperationResult.Failed(new OperationMessage(MessageType.Error, Resources.Resources.ContributionMonthlyMessage, string.Format(Resources.Resources.ContributionForDateExists, emp.FirstName, emp.LastName, contribution.ContributionDate.Year, contribution.ContributionDate.Month)));
 			}
 			// The contribution is only added to the context here; it is written to the store when
 			// the caller runs SaveChanges.
-			_dbContext.Contributions.Add(contribution);
+			_context.Contributions.Add(contribution);
 			return OperationResult.Success;
 		}
 	}

@@ -20,13 +20,13 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // Last() throws on an empty BasePays table, so at least one base pay row must exist
             // before any lookup. The rows are read in stored order (the store has no Last).
-            var emergency = _database.BasePays.AsEnumerable().Last().Value;
+            var emergency = _context.BasePays.AsEnumerable().Last().Value;
 
 
             // ValidFromDate is inclusive and ValidToDate exclusive, so a date equal to one row's
             // end falls to the next row; a row with no ValidToDate is open-ended. The earliest
             // matching start wins if ranges overlap.
-            return _database.BasePays.OrderBy(x => x.ValidFromDate) // sorting needed to handle edge cases
+            return _context.BasePays.OrderBy(x => x.ValidFromDate) // sorting needed to handle edge cases
                     .FirstOrDefault(x => date >= x.ValidFromDate
                                        && date < x.ValidToDate
 
@@ -42,9 +42,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             int month)
         {
             // An inner join, so active employees with no contribution in that month add no rows.
-            var rawresults = (from emp in _database.Employees
+            var rawresults = (from emp in _context.Employees
                 where emp.CompanyId.Equals(company.CompanyId) && emp.IsActive
-                join contr in _database.FinancialInstitutionContributionDataHistory on emp.EmployeeId equals
+                join contr in _context.FinancialInstitutionContributionDataHistory on emp.EmployeeId equals
                     contr.EmployeeId
                 where contr.ContributionDate.Year == year && contr.ContributionDate.Month == month
                 select new {emp, contr});
@@ -58,8 +58,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public List<IExtendedEmployeeFinancialInstitutionContributionData> GetFullContributionsHistory(
             ICompany company)
         {
-            return (_database.Employees.Where(emp => emp.CompanyId.Equals(company.CompanyId) && emp.IsActive)
-                    .Join(_database.FinancialInstitutionContributionDataHistory, emp => emp.EmployeeId,
+            return (_context.Employees.Where(emp => emp.CompanyId.Equals(company.CompanyId) && emp.IsActive)
+                    .Join(_context.FinancialInstitutionContributionDataHistory, emp => emp.EmployeeId,
                         contr => contr.EmployeeId, (emp, contr) => ExtendedEmployeeFinancialInstitutionContributionData.
                         CreateFrom(contr.Id, contr, emp)))
                 .ToList<IExtendedEmployeeFinancialInstitutionContributionData>();
@@ -75,7 +75,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             foreach (var id in recordsId)
             {
                 var realId = Convert.ToInt64(id);
-                var recordToUpdate = _database.FinancialInstitutionContributionDataHistory
+                var recordToUpdate = _context.FinancialInstitutionContributionDataHistory
                     .FirstOrDefault(contributionDataHistoryRecord => contributionDataHistoryRecord.Id == realId);
 
                 if (recordToUpdate != null)
@@ -89,7 +89,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // Changes are saved once after the loop, so a parse failure on any id leaves every
             // record in the batch unchanged.
-            _database.SaveChanges();
+            _context.SaveChanges();
         }
     }
 }

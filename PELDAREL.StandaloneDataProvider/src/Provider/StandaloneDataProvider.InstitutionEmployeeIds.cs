@@ -16,8 +16,8 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // Returns an empty list when no active employee of the company has data for this
             // institution. ToList runs the query here, before the context can go away.
-            return context.EmployeesFiData
-                .Join(context.Employees, fi => fi.EmployeeId, emp => emp.EmployeeId, (fi, emp) => new { fi, emp })
+            return _context.EmployeesFiData
+                .Join(_context.Employees, fi => fi.EmployeeId, emp => emp.EmployeeId, (fi, emp) => new { fi, emp })
                 .Where(x => x.emp.CompanyId == company.CompanyId && x.emp.IsActive)
                 .Select(x => x.fi)
                 .Where(x => x.FinancialInstitutionId.Equals(financialInstitutionId))
@@ -34,10 +34,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // Both filters are only composed here; no query runs until the join below is
             // enumerated.
-            var employeeFiData = context.EmployeesFiData
+            var employeeFiData = _context.EmployeesFiData
                 .Where(x => x.FinancialInstitutionId.Equals(financialInstitutionId) && x.FinancialInstitutionEmployeeId.Equals(employeeId));
 
-            var employees = context.Employees
+            var employees = _context.Employees
                 .Where(e => e.CompanyId.Equals(company.CompanyId) && e.IsActive);
 
             // Gives null when nothing matches. With several matches there is no ordering, so which
@@ -60,16 +60,16 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // The number is matched only for an active employee of the company; the second query
             // loads that employee.
-            EmployeeFiData employeeFiData = context.EmployeesFiData
+            EmployeeFiData employeeFiData = _context.EmployeesFiData
                 .FirstOrDefault(x => x.EmployeePpkId.Equals(pfrNumber)
-                    && context.Employees.Any(e => e.EmployeeId.Equals(x.EmployeeId) && e.CompanyId.Equals(company.CompanyId) && e.IsActive));
+                    && _context.Employees.Any(e => e.EmployeeId.Equals(x.EmployeeId) && e.CompanyId.Equals(company.CompanyId) && e.IsActive));
             // Returns null for an unknown number before querying employees.
             if (employeeFiData == null)
             {
                 return null;
             }
 
-            Employee employee = context.Employees
+            Employee employee = _context.Employees
                 .FirstOrDefault(e => e.CompanyId.Equals(company.CompanyId) && e.IsActive && e.EmployeeId.Equals(employeeFiData.EmployeeId));
             if (employee != null)
             {

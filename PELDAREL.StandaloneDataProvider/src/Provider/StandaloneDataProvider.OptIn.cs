@@ -13,27 +13,27 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // First throws when no active company or employee matches, so the null checks below
             // never see null.
-            Company dbCompany = dbContext.Companies.First(c => c.CompanyId.Equals(company.CompanyId) && c.IsActive);
-            Employee dbEmployee = dbContext.Employees.First(e => e.CompanyId.Equals(dbCompany.CompanyId) && e.EmployeeId.Equals(employeeId) && e.IsActive);
+            Company dbCompany = _context.Companies.First(c => c.CompanyId.Equals(company.CompanyId) && c.IsActive);
+            Employee dbEmployee = _context.Employees.First(e => e.CompanyId.Equals(dbCompany.CompanyId) && e.EmployeeId.Equals(employeeId) && e.IsActive);
 
             if (dbEmployee != null)
             {
                 dbEmployee.PpkOptInDate = optInDate;
                 //first remove declaration with future date for this employee
-                var employeeDeclarationInFuture = dbContext.Declarations.Where(o => o.EmployeeId.Equals(employeeId) && o.StartDate >= optInDate);
+                var employeeDeclarationInFuture = _context.Declarations.Where(o => o.EmployeeId.Equals(employeeId) && o.StartDate >= optInDate);
                 if (employeeDeclarationInFuture.Any())
                 {
-                    dbContext.Declarations.RemoveRange(employeeDeclarationInFuture);
+                    _context.Declarations.RemoveRange(employeeDeclarationInFuture);
                 }
                 // The active declaration is read after the removal is queued, since the copy made
                 // below may depend on its status.
-                var existinDeclaration = dbContext.Declarations.FirstOrDefault(d => d.EmployeeId.Equals(dbEmployee.EmployeeId) && d.IsActive);
+                var existinDeclaration = _context.Declarations.FirstOrDefault(d => d.EmployeeId.Equals(dbEmployee.EmployeeId) && d.IsActive);
                 var newDeclaration = ContributionDeclaration.CreateFrom(declaration);
                 newDeclaration.ParticipationStatus = Data.Enums.ParticipationStatus.Participant;
                 newDeclaration.DeclarationId = Guid.NewGuid().ToString();
                 newDeclaration.EmployeeId = dbEmployee.EmployeeId;
                 newDeclaration.StartDate = optInDate;
-                dbContext.Declarations.Add(newDeclaration);
+                _context.Declarations.Add(newDeclaration);
                 // Only a future opt-in date gets this extra record; one dated today or earlier
                 // stands alone as the participant declaration.
                 if (newDeclaration.StartDate > DateTime.Now.Date)
@@ -47,7 +47,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                             // began before the recorded opt-out date.
                             if (existinDeclarationStartDate < dbEmployee.PpkOptOutDate)
                             {
-                                dbContext.Declarations.Remove(existinDeclaration);
+                                _context.Declarations.Remove(existinDeclaration);
                             }
                         }
                     }
@@ -57,28 +57,28 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     newRecordDeclartionFromFuture.StartDate = DateTime.Now.Date;
                     newRecordDeclartionFromFuture.EmployeeId = newDeclaration.EmployeeId;
                     newRecordDeclartionFromFuture.ParticipationStatus = Data.Enums.ParticipationStatus.DeclarationToSave;
-                    dbContext.Declarations.Add(newRecordDeclartionFromFuture);
+                    _context.Declarations.Add(newRecordDeclartionFromFuture);
                 }
-                dbContext.Declarations.Where(o => o.EmployeeId == employeeId).ToList();
+                _context.Declarations.Where(o => o.EmployeeId == employeeId).ToList();
 
                 IsDataChanged(employeeId);
 
             }
             // Nothing is written until SaveChanges; every removal and addition above goes through
             // in one call.
-            dbContext.SaveChanges();
+            _context.SaveChanges();
 
 
         }
 
         public void EditDeclaration(ICompany company, string employeeId, DateTime date, IContributionDeclaration declaration, PELDAREL.Data.Enums.ParticipationStatus declarationStatus)
         {
-            Company dbCompany = dbContext.Companies.First(c => c.CompanyId.Equals(company.CompanyId) && c.IsActive);
-            Employee dbEmployee = dbContext.Employees.First(e => e.CompanyId.Equals(dbCompany.CompanyId) && e.EmployeeId.Equals(employeeId) && e.IsActive);
+            Company dbCompany = _context.Companies.First(c => c.CompanyId.Equals(company.CompanyId) && c.IsActive);
+            Employee dbEmployee = _context.Employees.First(e => e.CompanyId.Equals(dbCompany.CompanyId) && e.EmployeeId.Equals(employeeId) && e.IsActive);
 
             if (dbEmployee != null)
             {
-                var declarationToRemove = dbContext.Declarations.FirstOrDefault(o => o.EmployeeId.Equals(employeeId) && o.StartDate.Equals(date));
+                var declarationToRemove = _context.Declarations.FirstOrDefault(o => o.EmployeeId.Equals(employeeId) && o.StartDate.Equals(date));
                 if (declarationToRemove != null)
                 {
                     // A status differing from the stored one is kept only if that record has no
@@ -93,10 +93,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
                     // The declaration starting on this exact date is replaced, not edited, so at
                     // most one record per date remains.
-                    dbContext.Declarations.Remove(declarationToRemove);
+                    _context.Declarations.Remove(declarationToRemove);
 
                 }
-                var currentDeclaration = dbContext.Declarations.FirstOrDefault(o => o.EmployeeId.Equals(employeeId) && (((o.StartDate <= date) && (o.EndDate == null)) || ((o.StartDate <= date) && (o.EndDate >= date))));
+                var currentDeclaration = _context.Declarations.FirstOrDefault(o => o.EmployeeId.Equals(employeeId) && (((o.StartDate <= date) && (o.EndDate == null)) || ((o.StartDate <= date) && (o.EndDate >= date))));
 
                 if (currentDeclaration != null)
                 {
@@ -118,12 +118,12 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // record removed above.
                 newDeclaration.StartDate = date;
                 newDeclaration.ParticipationStatus = declarationStatus;
-                var oldDeclarationInFuture = dbContext.Declarations.Where(o => o.EmployeeId == employeeId).ToList();
+                var oldDeclarationInFuture = _context.Declarations.Where(o => o.EmployeeId == employeeId).ToList();
 
-                dbContext.Declarations.Add(newDeclaration);
+                _context.Declarations.Add(newDeclaration);
                 IsDataChanged(employeeId);
             }
-            dbContext.SaveChanges();
+            _context.SaveChanges();
 
 
         }

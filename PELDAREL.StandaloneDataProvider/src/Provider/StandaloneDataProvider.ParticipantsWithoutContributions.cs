@@ -31,7 +31,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // The join yields one row per employee, with the last declaration of the month. Only
             // active employees of the given company are kept.
-            var eeSelected = from emp in dbContext.Employees
+            var eeSelected = from emp in _context.Employees
                              where emp.CompanyId.Equals(company.CompanyId) && emp.IsActive
                              join dec in declarations on emp.EmployeeId equals dec.EmployeeId
                              select new { Employee = emp, Declaration = dec };
@@ -39,7 +39,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // An employee is left out if any contribution for this year and month exists, whatever
             // its amount; a single record is enough.
             var eeAvailable = from eSelected in eeSelected
-                              where !(from p in dbContext.Contributions.Where(c => c.IsSameDate(year, month))
+                              where !(from p in _context.Contributions.Where(c => c.IsSameDate(year, month))
                                       select p.EmployeeId).Contains(eSelected.Employee.EmployeeId)
                               select eSelected;
 

@@ -22,7 +22,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // Matches on PESEL or on document type plus number, and only among active employees of
             // this company. An empty PESEL never matches, so a lookup by document alone works. The
             // first match wins if both keys hit different rows.
-            var employee = this.PPKContext.Employees.FirstOrDefault(
+            var employee = this._context.Employees.FirstOrDefault(
                 x => x.CompanyId.Equals(company.CompanyId) &&
                      x.IsActive
                      && ((!string.IsNullOrEmpty(pesel) && x.Pesel.Equals(pesel))
@@ -49,7 +49,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // The join on contribution months keeps only months recorded for this company. With no
             // such month the result is empty.
-            return this.PPKContext.Contributions
+            return this._context.Contributions
                 .Where(_ => _.IsSameDate(year, month))
                 .Join(
                     basePercentageDecreased,
@@ -57,7 +57,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     _ => _.EmployeeId,
                     (_, decl) => new { contribution = _, decl })
                 .Join(
-                    this.PPKContext.ContributionMonths
+                    this._context.ContributionMonths
                         .Where(cm => cm.CompanyId.Equals(company.CompanyId) && cm.Date.Month.Equals(month) && cm.Date.Year.Equals(year)),
                     _ => new { _.contribution.ContributionDate.Month, _.contribution.ContributionDate.Year },
                     cm => new { cm.Date.Month, cm.Date.Year },

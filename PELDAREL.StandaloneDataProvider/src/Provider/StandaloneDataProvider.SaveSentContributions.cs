@@ -18,10 +18,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // Inner joins drop inactive employees and those without a declaration or contribution
             // in the month; an employee with several declarations appears once, with the last.
-            return Db.Employees.Where(e => e.CompanyId.Equals(company.CompanyId) && e.IsActive == true)
+            return _context.Employees.Where(e => e.CompanyId.Equals(company.CompanyId) && e.IsActive == true)
                 .Where(e => declarations.Any(d => d.EmployeeId.Equals(e.EmployeeId)))
                 .Join(declarations, e => e.EmployeeId, d => d.EmployeeId, (e, d) => new { Employee = e, Declaration = d })
-                .Join(Db.Contributions.Where(c => c.IsSameDate(year, month)), o => o.Employee.EmployeeId, c => c.EmployeeId, (o, c) => new EmployeeBasicInfo
+                .Join(_context.Contributions.Where(c => c.IsSameDate(year, month)), o => o.Employee.EmployeeId, c => c.EmployeeId, (o, c) => new EmployeeBasicInfo
                 {
                     Id = o.Employee.EmployeeId,
                     FirstName = o.Employee.FirstName,
@@ -38,26 +38,26 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             // Old rows are matched on institution, employee and the month and year of
             // ContributionDate, so a record from any day in the same month is replaced; the day
             // and time are ignored. The join with the in-memory list runs on the client.
-            var toDelete = Db.FinancialInstitutionContributionDatas.AsEnumerable()
+            var toDelete = _context.FinancialInstitutionContributionDatas.AsEnumerable()
                 .Join(financialInstitutionData, o => new { o.FinancialInstitutionId, o.EmployeeId, o.ContributionDate.Month, o.ContributionDate.Year }, n => new { n.FinancialInstitutionId, n.EmployeeId, n.ContributionDate.Month, n.ContributionDate.Year },
                 (o, i) => o);
 
             // Removal is staged before the new rows are added, and both are written by the single
             // SaveChanges below, so a repeated submission leaves one set of rows per institution,
             // employee and month.
-            Db.FinancialInstitutionContributionDatas.RemoveRange(toDelete);
-            Db.FinancialInstitutionContributionDatas.AddRange(financialInstitutionData.Select(EmployeeFinancialInstitutionContributionData.CreateFrom));
+            _context.FinancialInstitutionContributionDatas.RemoveRange(toDelete);
+            _context.FinancialInstitutionContributionDatas.AddRange(financialInstitutionData.Select(EmployeeFinancialInstitutionContributionData.CreateFrom));
 
-            Db.SaveChanges();
+            _context.SaveChanges();
         }
 
         public void SaveHistoryOfContributionsSentToFinancialInstitution(ICollection<IEmployeeFinancialInstitutionContributionData> financialInstitutionData)
         {
             // History only ever appends, so every submission is kept, including repeats for the
             // same month.
-            Db.FinancialInstitutionContributionDataHistory.AddRange(financialInstitutionData.Select(EmployeeFinancialInstitutionContributionDataHistory.CreateFrom));
+            _context.FinancialInstitutionContributionDataHistory.AddRange(financialInstitutionData.Select(EmployeeFinancialInstitutionContributionDataHistory.CreateFrom));
 
-            Db.SaveChanges();
+            _context.SaveChanges();
         }
     }
 }

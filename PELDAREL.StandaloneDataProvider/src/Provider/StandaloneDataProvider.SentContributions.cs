@@ -17,10 +17,10 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public IEnumerable<IContribution> GetContributionsSentToFinancialInstitution(ICompany company, int month, int year)
         {
             // Both month and year must match.
-            var dbContributions = _db.FinancialInstitutionContributionDatas
+            var dbContributions = _context.FinancialInstitutionContributionDatas
                 .Where(a => a.ContributionDate.Month.Equals(month) && a.ContributionDate.Year.Equals(year));
 
-            var dbEmployees = _db.Employees
+            var dbEmployees = _context.Employees
                 .Where(a => (a.IsActive) && (a.CompanyId == company.CompanyId));
 
             // Inner join on EmployeeId: a contribution whose employee is inactive, belongs to

@@ -19,7 +19,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
     {
         public void SaveContribution(IContribution contribution)
         {
-            DbSet<Contribution> contributions = this.context.Contributions;
+            DbSet<Contribution> contributions = this._context.Contributions;
             // One contribution is kept per employee per calendar month: a record with the same
             // employee, month and year is updated in place, whatever its day.
             Contribution foundContribution = contributions.FirstOrDefault(x => x.EmployeeId.Equals(contribution.EmployeeId) &&
@@ -39,11 +39,11 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             else
             { 
                 // A new record gets a fresh id.
-                this.context.Contributions.Add(Contribution.CreateFrom(Guid.NewGuid().ToString(), contribution, contribution.EmployeeBaseDecresed));
+                this._context.Contributions.Add(Contribution.CreateFrom(Guid.NewGuid().ToString(), contribution, contribution.EmployeeBaseDecresed));
             }
       
             // Both the update and the insert are written in this single save.
-            this.context.SaveChanges();
+            this._context.SaveChanges();
         }
 
 
@@ -73,7 +73,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // The demo account opens its database without credentials; any other login derives
                 // access from the email and password, and a failure to open it is reported as a
                 // null user rather than an exception.
-                this.context = isDemoAccountData ? PPKDataContext.CreateDemo() : PPKDataContext.Create(email, password, this.passwordResetProvider);                
+                this._context = isDemoAccountData ? PPKDataContext.CreateDemo() : PPKDataContext.Create(email, password, this._passwordResetProvider);                
                 
             }
 
@@ -84,12 +84,12 @@ namespace PELDAREL.StandaloneDataProvider.Provider
 
             // First throws if the opened database holds no user; this happens outside the try
             // block, so it is not turned into a null result.
-            User user = this.context.Users.First();
+            User user = this._context.Users.First();
             // A fresh security stamp is set on every successful login; the name and database key
             // are set from the login data and the opened context.
             user.SecurityStamp = Guid.NewGuid().ToString();
             user.Name = email;
-            user.DatabaseKey = this.context.EncryptionKey;
+            user.DatabaseKey = this._context.EncryptionKey;
 
             using (PasswordManager passwordManager = PasswordManager.CreateInstance())
             {
@@ -120,14 +120,14 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 // The shared connection is closed before the context is disposed so that nothing
                 // keeps the database file open.
                 PPKDataContext.Connection?.Close(); // cleanup any Database connection
-                this.context?.Dispose();
+                this._context?.Dispose();
 
                 // Collecting and waiting for finalizers releases objects that still hold the file
                 // handle, so the file can be moved or deleted after logout. The context is cleared
                 // afterwards, so any later call that uses it fails until the next login.
                 GC.Collect(); // for file lock release
                 GC.WaitForPendingFinalizers();
-                this.context = null;
+                this._context = null;
             }
             catch
             {
@@ -142,7 +142,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // The query is returned unexecuted, so it runs against the context that is current
             // when it is enumerated and fails if it is enumerated after logout.
-            return this.context.Databases.AsQueryable();
+            return this._context.Databases.AsQueryable();
         }
 
 
@@ -150,7 +150,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public IEnumerable<IDatabase> GetDatabases(IUser user)
         {
             // The user argument is not used; all databases are returned.
-            return this.context.Databases.AsQueryable();
+            return this._context.Databases.AsQueryable();
         }
 
 
@@ -158,7 +158,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public IEnumerable<IUser> GetUsers(IDatabase database)
         {
             // The database argument is not used; all users are returned.
-            return this.context.Users.AsQueryable();
+            return this._context.Users.AsQueryable();
         }
 
 
@@ -171,7 +171,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// </returns>
         public IEnumerable<IUser> GetUsers()
         {
-            return this.context.Users.AsQueryable();
+            return this._context.Users.AsQueryable();
         }
 
 
@@ -189,7 +189,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public void RemovePassword()
         {
             // An empty string is passed as the stored password value.
-            this.context.SavePassword(string.Empty);
+            this._context.SavePassword(string.Empty);
         }
         #endregion User data provider        
 
@@ -279,7 +279,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// </returns>
         public async Task<bool> IsUserEmailConfirmed(IUser user)
         {
-            return this.context.IsUserEmailConfirmed(user);
+            return this._context.IsUserEmailConfirmed(user);
         }
 
 
@@ -288,7 +288,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         {
             // The key is derived from both the email and the password, so a changed email alone
             // gives a different key.
-            return this.context.VerifyCredentials(Security.DeriveKey(email, password));
+            return this._context.VerifyCredentials(Security.DeriveKey(email, password));
         }
 
 

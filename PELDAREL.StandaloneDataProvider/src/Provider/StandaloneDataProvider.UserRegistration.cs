@@ -14,7 +14,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         public async Task<bool> CheckIfUserEmailConfirmedAsync(
             IUser user)
         {
-            User storedUser = this.standaloneDbContext.Users.Find(user.Id);
+            User storedUser = this._context.Users.Find(user.Id);
             // An already confirmed user skips the remote check.
             if (storedUser.EmailConfirmed)
                 return true;
@@ -22,13 +22,13 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             try
             {
                 // A failed remote check is stored as unconfirmed.
-                storedUser.EmailConfirmed = await this.standaloneIdentityApi.CheckIfUserEmailConfirmedAsync(storedUser.Id);
+                storedUser.EmailConfirmed = await this._passwordResetProvider.CheckIfUserEmailConfirmedAsync(storedUser.Id);
             }
             catch
             {
                 storedUser.EmailConfirmed = false;
             }
-            this.standaloneDbContext.SaveChanges();
+            this._context.SaveChanges();
             return storedUser.EmailConfirmed;
         }
 
@@ -37,21 +37,21 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             string password)
         {
             // First throws when no user has this email.
-            User user = this.standaloneDbContext.Users.First(u => u.Email == login);
+            User user = this._context.Users.First(u => u.Email == login);
             try
             {
                 // This is the same derivation used in InitConfig, so the remote key matches the
                 // local database key.
                 string key = Security.DeriveKey(login, password);
-                user.UserCreatedConfirmed = await this.standaloneIdentityApi.RegisterUserAsync(user.Id, login, key);
-                await this.standaloneDbContext.SaveChangesAsync();
+                user.UserCreatedConfirmed = await this._passwordResetProvider.RegisterUserAsync(user.Id, login, key);
+                await this._context.SaveChangesAsync();
                 return user.UserCreatedConfirmed;
             }
             catch
             {
                 user.DataConfirmationSent = false;
             }
-            await this.standaloneDbContext.SaveChangesAsync();
+            await this._context.SaveChangesAsync();
             return false;
         }
 
@@ -59,7 +59,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             string login,
             string password)
         {
-            this.standaloneDbContext = PPKDataContext.Create(null, false);
+            this._context = PPKDataContext.Create(null, false);
             using (StandaloneConfigurationWriter configurationWriter = StandaloneConfigurationWriter.Create())
             {
                 string str = Security.DeriveKey(login, password);
@@ -77,7 +77,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 configurationWriter.Set(PELDAREL.StandaloneDataProvider.SharedConstants.StandaloneUserIdentifierKey, user.Id);
                 try
                 {
-                    Task<bool> registerTask = this.standaloneIdentityApi.RegisterUserAsync(user.Id, user.Email, str);
+                    Task<bool> registerTask = this._passwordResetProvider.RegisterUserAsync(user.Id, user.Email, str);
                     user.DataConfirmationSent = await registerTask;
                     // Awaiting the same task twice gives the same result without a second
                     // registration call, so both flags always hold the same value.
@@ -90,9 +90,9 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 }
                 // The new database is encrypted with the key derived from login and password, the
                 // same key sent to the identity service.
-                this.standaloneDbContext.ChangeKey(str);
-                this.standaloneDbContext.Users.Add(user);
-                await this.standaloneDbContext.SaveChangesAsync();
+                this._context.ChangeKey(str);
+                this._context.Users.Add(user);
+                await this._context.SaveChangesAsync();
                 return user;
             }
         }
@@ -103,16 +103,16 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             string newLogin,
             string newPassword)
         {
-            User storedUser = this.standaloneDbContext.Users.Find(user.Id);
+            User storedUser = this._context.Users.Find(user.Id);
             string currentKey = Security.DeriveKey(user.Email, password);
             // A null new login or password keeps the current value, so the derived key matches
             // what is sent to the service.
             string newKey = Security.DeriveKey(newLogin ?? user.Email, newPassword ?? password);
             // The old key is derived from the current email and old password. On a mismatch this
             // returns null and nothing is changed.
-            if (!this.standaloneDbContext.IsCurrentKey(currentKey))
+            if (!this._context.IsCurrentKey(currentKey))
                 return null;
-            this.standaloneDbContext.ChangeKey(newKey);
+            this._context.ChangeKey(newKey);
             storedUser.Email = newLogin ?? user.Email;
             if (newLogin != null)
             {
@@ -124,7 +124,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             }
             try
             {
-                storedUser.DataConfirmationSent = await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, newLogin ?? user.Email, newKey);
+                storedUser.DataConfirmationSent = await this._passwordResetProvider.UpdateUserDataAsync(user.Id, newLogin ?? user.Email, newKey);
                 storedUser.UserAccessDataConfirmed = true;
             }
             catch
@@ -132,7 +132,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                 storedUser.DataConfirmationSent = false;
                 storedUser.UserAccessDataConfirmed = false;
             }
-            await this.standaloneDbContext.SaveChangesAsync();
+            await this._context.SaveChangesAsync();
             return storedUser;
         }
 
@@ -144,14 +144,14 @@ namespace PELDAREL.StandaloneDataProvider.Provider
             {
                 // The password opens the database. Any failure, such as a wrong password or a user
                 // count other than exactly one, returns null.
-                this.standaloneDbContext = PPKDataContext.Create(password, false);
-                User user = this.standaloneDbContext.Users.Single();
+                this._context = PPKDataContext.Create(password, false);
+                User user = this._context.Users.Single();
                 string key = Security.DeriveKey(user.Email, newPassword);
                 // The local key changes only after the identity service accepts the new key, so
                 // local and remote credentials change together.
-                if (await this.standaloneIdentityApi.UpdateUserDataAsync(user.Id, user.Email, key))
+                if (await this._passwordResetProvider.UpdateUserDataAsync(user.Id, user.Email, key))
                 {
-                    this.standaloneDbContext.ChangeKey(key);
+                    this._context.ChangeKey(key);
                     return user;
                 }
                 return null;
