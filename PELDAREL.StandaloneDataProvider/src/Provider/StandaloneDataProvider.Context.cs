@@ -22,7 +22,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// <summary>
         /// The data file the provider works on.
         /// </summary>
-        private string connectionString => PPKDataContext.Connection?.DataSource;
+        private string dataFile => PPKDataContext.Connection?.DataSource;
 
         /// <summary>
         /// Declarations of the statuses under which contributions are due: those Employee/Add, OptIn

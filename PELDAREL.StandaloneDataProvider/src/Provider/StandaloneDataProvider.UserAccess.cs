@@ -203,7 +203,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         /// <value>
         /// The provider display name.
         /// </value>
-        public string ProviderDisplayName => this.connectionString;
+        public string ProviderDisplayName => this.dataFile;
 
 
 
