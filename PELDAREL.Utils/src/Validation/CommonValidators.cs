@@ -14,10 +14,10 @@ public static class CommonValidators
         if (pesel == null || pesel.Length != 11 || pesel.Any(c => c < '0' || c > '9'))
             return false;
 
-        int[] wages = { 9, 1, 3, 7 };
+        int[] weights = { 9, 1, 3, 7 };
         int sum = 0;
         for (int i = 0; i < 10; i++)
-            sum += Int32.Parse(pesel[i].ToString()) * wages[(i + 1) % 4];
+            sum += Int32.Parse(pesel[i].ToString()) * weights[(i + 1) % 4];
 
         int diff = sum % 10;
         int lastDigit = Int32.Parse(pesel[10].ToString());
@@ -58,7 +58,7 @@ public static class CommonValidators
 
         try
         {
-            int[] wages = { 7, 3, 1, 9, 7, 3, 1, 7, 3 };
+            int[] weights = { 7, 3, 1, 9, 7, 3, 1, 7, 3 };
             Dictionary<string, int> letters = new Dictionary<string, int>
             {
                 { "A", 10 },
@@ -99,11 +99,11 @@ public static class CommonValidators
                 if (i < 3)
                 {
                     int value = letters[number];
-                    sum += value * wages[i];
+                    sum += value * weights[i];
                 }
                 else
                 {
-                    sum += Convert.ToInt32(number) * wages[i];
+                    sum += Convert.ToInt32(number) * weights[i];
                 }
             }
 
