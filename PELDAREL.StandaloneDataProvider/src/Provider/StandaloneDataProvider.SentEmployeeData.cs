@@ -182,11 +182,11 @@ namespace PELDAREL.StandaloneDataProvider.Provider
         }
 
         public void SetFinancialInstitutionId(ICompany company, string employeeId, string financialInstitutionId,
-            string fifnancialInstitutionEmployeeId)
+            string financialInstitutionEmployeeId)
         {
             // Null is stored as an empty string, so a stored institution employee id is never null
             // when written by this method.
-            fifnancialInstitutionEmployeeId = fifnancialInstitutionEmployeeId ?? string.Empty;
+            financialInstitutionEmployeeId = financialInstitutionEmployeeId ?? string.Empty;
 
             // Only an active employee of this company is updated; an unknown employee is skipped
             // without an error and nothing is saved.
@@ -201,7 +201,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     d.FinancialInstitutionId.Equals(financialInstitutionId));
                 if (fiData != null)
                 {
-                    fiData.FinancialInstitutionEmployeeId = fifnancialInstitutionEmployeeId;
+                    fiData.FinancialInstitutionEmployeeId = financialInstitutionEmployeeId;
                 }
                 else
                 {
@@ -209,7 +209,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                     {
                         EmployeeId = employee.EmployeeId,
                         FinancialInstitutionId = financialInstitutionId,
-                        FinancialInstitutionEmployeeId = fifnancialInstitutionEmployeeId,
+                        FinancialInstitutionEmployeeId = financialInstitutionEmployeeId,
                     });
                 }
 
