@@ -160,7 +160,7 @@ namespace PELDAREL.IntegrationClient
                     EmployeeId = t.EmployeeId.ToString(),
                     TransactionType = ConvertBellalinTypeToGeneric(t.Type),
                     TransactionDate = t.Date,
-                    ContributionDate = t.Payment == null ? (DateTime?)null : new DateTime(t.Payment.Year, t.Payment.Month, 1),
+                    ContributionDate = t.Payment == null ? null : new DateTime(t.Payment.Year, t.Payment.Month, 1),
                     EmployeeBase = t.Payment?.BasicContributionEmployee,
                     EmployeeExtra = t.Payment?.ExtraContributionEmployee,
                     EmployerBase = t.Payment?.BasicContributionEmployer,

@@ -590,7 +590,7 @@ namespace PELDAREL.StandaloneDataProvider
 			// The July 2023 row stays closed when a following row exists; otherwise it is reopened.
 			year2023July.ValidToDate = d.BasePays.Any(p => p.ValidFromDate == new DateTime(2024, 1, 1))
 				? new DateTime(2024, 1, 1)
-				: (DateTime?)null;
+				: null;
 
 			d.SaveChanges();
 		}

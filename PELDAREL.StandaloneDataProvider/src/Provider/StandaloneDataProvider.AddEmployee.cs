@@ -145,7 +145,7 @@ namespace PELDAREL.StandaloneDataProvider.Provider
                         employmentDateSpan.Days < 14 && checkDateOfEmployment ? ParticipationStatus.MissingDeclaration : ParticipationStatus.AutoContribution;
 
                     existingContributionDeclaration.EndDate =
-                        employmentDateSpan.Days < 14 && checkDateOfEmployment ? existingEmployee.DateOfEmployment?.AddDays(13) : (DateTime?)null;
+                        employmentDateSpan.Days < 14 && checkDateOfEmployment ? existingEmployee.DateOfEmployment?.AddDays(13) : null;
                 }
 
                 // Data zawarcia umowy przyszła, czyli deklaracja przyszła

@@ -83,7 +83,7 @@ namespace PELDAREL.FenroVan.Model.ContractApi
                 RegistrationCourtName = contract.CourtName,
                 RegistrationCourtNo = contract.CourtIdentifier,
                 ShareCapitalValue = contract.HasShareCapitalData ? contract.ShareCapital : null,
-                ShareCapitalStatus = contract.HasShareCapitalData ? (ShareCapitalStatus?) status : null,
+                ShareCapitalStatus = contract.HasShareCapitalData ? status : null,
                 ApiKey = apiKey,
                 AdditionalPaymentsAmount = additionalPayment,
                 PaymentCategories = paymentCategories,
@@ -144,7 +144,7 @@ namespace PELDAREL.FenroVan.Model.ContractApi
             if (!contract.IsGlobalAdditionalPayment) return null;
             // Parsing uses the current culture, so the decimal separator accepted depends on the
             // thread culture.
-            return decimal.TryParse(contract.AdditionalPayment.TrimEnd('%'), out var result) ? result : (decimal?) null;
+            return decimal.TryParse(contract.AdditionalPayment.TrimEnd('%'), out var result) ? result : null;
         }
 
         /// <summary>

@@ -543,8 +543,8 @@ namespace PELDAREL.StandaloneDataProvider.Models.Entities
                 EmployeePercentageExtra = data.EmployeePercentageExtra,
                 EmployerPercentageBase = data.EmployerPercentageBase,
                 EmployerPercentageExtra = data.EmployerPercentageExtra,
-                OptInDate = data.ParticipationStatus == ParticipationStatus.OptedIn || data.ParticipationStatus == ParticipationStatus.OptInPending ? (DateTime?)data.StartDate : null,
-                OptOutDate = data.ParticipationStatus == ParticipationStatus.OptedOut || data.ParticipationStatus == ParticipationStatus.OptOutPending ? (DateTime?)data.StartDate : null,
+                OptInDate = data.ParticipationStatus == ParticipationStatus.OptedIn || data.ParticipationStatus == ParticipationStatus.OptInPending ? data.StartDate : null,
+                OptOutDate = data.ParticipationStatus == ParticipationStatus.OptedOut || data.ParticipationStatus == ParticipationStatus.OptOutPending ? data.StartDate : null,
                 SendDate = data.StartDate,
                 Status = data.ParticipationStatus
             };

@@ -190,7 +190,7 @@ namespace KonektorERPOptima.Optima.Helpers
 		public static int ToClarionInt(this DateTime dateTime)
 		{
 			var start = new DateTime(1800, 12, 28, 0, 0, 0);
-			return (int)(dateTime - start).Days;
+			return (dateTime - start).Days;
 		}
 		/// <summary>
 		/// Convert DateTime to DateValue number
