@@ -23,8 +23,8 @@ namespace PELDAREL.App.Models
         #region Static methods
 
         /// <summary>
-        /// Copies fields from any IPendingAgreement into a new instance. Secret2 is not copied and
-        /// stays null. A null data argument throws NullReferenceException.
+        /// Copies fields from any IPendingAgreement into a new instance. A null data argument throws
+        /// NullReferenceException.
         /// </summary>
         public static PendingAgreement CreateFrom(IPendingAgreement data)
         {
@@ -34,6 +34,7 @@ namespace PELDAREL.App.Models
                 AgreementForm = data.AgreementForm,
                 AgreementNo = data.AgreementNo,
                 Secret = data.Secret,
+                Secret2 = data.Secret2,
                 CompanyId = data.CompanyId,
                 FinancialInstitutionName = data.FinancialInstitutionName,
                 OperatorId = data.OperatorId,
