@@ -35,10 +35,10 @@ namespace PELDAREL.App.Areas.Employee.Pages
 
             Input = new EmployeeViewModel(employee.Employee);
             // A PESEL or a foreign passport is cleared from the form so the optional-document
-            // fields start empty; the number is cleared only for a foreign passport, since line 42
-            // has already nulled the type otherwise.
-            Input.DocumentType = (Input.DocumentType.Equals(DocumentType.PESEL) || (Input.Nationality != "PL" && Input.DocumentType == DocumentType.PASSPORT)) ? null : Input.DocumentType;
+            // fields start empty; the number is cleared only for a foreign passport, and before
+            // the type, which the next line nulls.
             Input.DocumentNumber = (Input.Nationality != "PL" && Input.DocumentType == DocumentType.PASSPORT) ? string.Empty : Input.DocumentNumber;
+            Input.DocumentType = (Input.DocumentType.Equals(DocumentType.PESEL) || (Input.Nationality != "PL" && Input.DocumentType == DocumentType.PASSPORT)) ? null : Input.DocumentType;
             Guid = id;
 
             // The earliest date the form offers is the day after the plan start date; this throws
