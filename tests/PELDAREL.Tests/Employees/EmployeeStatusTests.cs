@@ -79,6 +79,38 @@ namespace PELDAREL.Tests.Employees
             });
         }
 
+        /// <summary>
+        /// A foreign employee with a passport: the edit form opens with no document type and no
+        /// number; with no stored birth date (nor PESEL) the age is not checked and opt-in goes on.
+        /// </summary>
+        [Fact]
+        public async Task EditAndOptIn_OfAForeignEmployeeWithAPassport()
+        {
+            await DemoCompanySession.Run(async user =>
+            {
+                await user.OpenNewCompany("Firma Paszport", DemoCompanySession.NewNip());
+                await user.Get("/Employee/Add");
+                await user.Post("/Employee/Add", ("Input.FirstName", "Olena"), ("Input.LastName", "Bondar"), ("Input.Sex", "K"), ("Input.Nationality", "UA"),
+                    ("Input.DocumentType", "Passport"), ("Input.DocumentNumber", "FP123456"), ("Input.DateOfBirth", "1990-05-05"),
+                    ("Input.DateOfEmployment", "2025-01-01"), ("Input.EmploymentType", "69"), ("Input.AddressImpl.Country", "PL"),
+                    ("Input.AddressImpl.City", "Kraków"), ("Input.AddressImpl.Street", "Długa"), ("Input.AddressImpl.HomeNumber", "2"),
+                    ("Input.AddressImpl.PostalCode", "30-001"), ("Input.AddressImpl.Post", "Kraków"), ("Input.IsSameMailingAddress", "true"),
+                    ("Input.ParticipationStatus", "ActiveOptOut"), ("Input.PpkOptOutDate", Today), ("Input.Eligibility", "true"),
+                    ("DeclarationInput.EmployeePercentageBase", "2"), ("DeclarationInput.EmployeePercentageExtra", "0"),
+                    ("DeclarationInput.EmployerPercentageExtra", "0"), ("DeclarationInput.AutoSendFile", "false"));
+                var olena = (string)(await EmployeeJobsTests.Employees(user)).Single()["DT_RowId"];
+                Assert.DoesNotContain("FP123456", await user.Get("/Employee/Edit?id=" + olena));
+
+                var stored = new PELDAREL.App.Models.EmployeeViewModel(user.Provider.GetEmployee(user.Current.CurrentCompany, olena).Employee) { DateOfBirth = null };
+                ((PELDAREL.Data.IStandaloneDataProvider)user.Provider).EditEmployee(user.Current.CurrentCompany, stored);
+                await user.Get("/Employee/OptIn?id=" + olena);
+                await user.Post("/Employee/OptIn?id=" + olena, ("Employee.PpkOptInDate", Today), ("Declaration.EmployeePercentageBase", "2"),
+                    ("Declaration.EmployeePercentageExtra", "0"), ("Declaration.EmployerPercentageExtra", "0"), ("Declaration.AutoSendFile", "false"));
+                Assert.Null(user.Provider.GetEmployee(user.Current.CurrentCompany, olena).Employee.DateOfBirth);
+                Assert.Equal(new[] { olena }, await Group(user, ParticipationStatus.AllOptedIn));
+            });
+        }
+
         [Fact]
         public async Task Employ_AfterTermination_KeepsTheDeclarationTypedIn()
         {

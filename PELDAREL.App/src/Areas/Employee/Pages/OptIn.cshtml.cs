@@ -88,9 +88,9 @@ namespace PELDAREL.App.Areas.Employee.Pages
             //Validacja daty urodzenia i sprawdzenie czy w poprawnym przedziale wiekowym
             var warnings = new List<string>();
             // A stored date of birth wins; the PESEL is parsed only when that date is missing.
-            // With no date and a blank PESEL this stays null and the next line throws.
+            // With no date and a blank PESEL this stays null and the age is not checked.
             var employeeBirthDate = employee.Employee.DateOfBirth ?? (string.IsNullOrWhiteSpace(employee.Employee.Pesel) ? employee.Employee.DateOfBirth : IntegrationHelper.GetDateOfBirthFromPesel(employee.Employee.Pesel));
-            int age = IntegrationHelper.GetAge(employeeBirthDate.Value, DateTime.Today);
+            int? age = employeeBirthDate?.GetAge(DateTime.Today);
             // Ages 18 to 69 pass; under 18 or 70 and over adds a warning, and any warning stops
             // the opt-in.
             if (age < 18)
