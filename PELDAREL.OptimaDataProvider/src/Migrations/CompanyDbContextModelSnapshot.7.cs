@@ -1142,7 +1142,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 });
 
             // The owned objects below reuse the columns that ZmiennaPracownikaPpk maps directly.
-            // For example, PRZELICZENIE_GODZIN_NA_DNI is a byte there and a decimal? here.
+            // For example, PRZELICZENIE_GODZIN_NA_DNI is a byte both there and here.
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.ZmiennaPracownikaPpk", b =>
                 {
                     b.OwnsOne("PPK.OptimaDataProvider.Model.PrzeliczenieGodzin", "PrzeliczenieGodzin", b1 =>
@@ -1150,10 +1150,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                             b1.Property<int>("ZmiennaPracownikaPpkId")
                                 .HasColumnName("ID");
 
-                            b1.Property<decimal?>("Dzien")
+                            b1.Property<byte>("Dzien")
                                 .HasColumnName("PRZELICZENIE_GODZIN_NA_DNI");
 
-                            b1.Property<decimal?>("Miesiac")
+                            b1.Property<byte>("Miesiac")
                                 .HasColumnName("PRZELICZENIE_GODZIN_NA_MIESIACE");
 
                             b1.ToTable("ZmiennaPracownikaPpkOptima");
