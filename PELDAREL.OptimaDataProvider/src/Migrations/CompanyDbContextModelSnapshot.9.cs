@@ -26,15 +26,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // or the differ treats it as a new table.
             modelBuilder.Entity("PELDAREL.Data.Model.Company.BankStatementItem", b =>
                 {
-                    // The key is filled in by Entity Framework before insert, not by the database.
-                    // SequenceHiLo reserves a block of values from a database sequence, so inserts
-                    // do not wait for an identity column to return a value. This setting overrides
-                    // the model-wide IdentityColumn default. If it changes, the next migration
-                    // will try to change how the key column is generated.
+                    // The key is an identity column, so the database fills it in on insert. This
+                    // matches the model-wide IdentityColumn default; no sequence is declared. If it
+                    // changes, the next migration will try to change how the key column is generated.
                     b.Property<int>("FIdbktser_Poz")
                                                                      .HasColumnName("%23idbktser _Poz")
                                                                                                     .ValueGeneratedOnAdd()
-                                                                                                                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
+                                                                                                                    .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
                     // Nullable value types such as byte?, int? and DateTime? map to nullable
                     // columns. Plain int and DateTime map to NOT NULL columns, so reading a
