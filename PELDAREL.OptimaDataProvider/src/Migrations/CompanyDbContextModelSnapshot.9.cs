@@ -198,13 +198,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             modelBuilder.Entity("PELDAREL.Data.Model.Company.BankStatementOperation", b =>
                 {
-                    // Same HiLo key generation as the statement entry key. Values come from a
-                    // sequence, not an identity column. If the two tables draw from one sequence,
-                    // their key values never collide.
+                    // Same identity key generation as the statement entry key. Each table's
+                    // identity column numbers its own rows.
                     b.Property<int>("FIdbkt_poz")
                                                .HasColumnName("%23idbkt_poz")
                                                                                .ValueGeneratedOnAdd()
-                                                                                               .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.SequenceHiLo);
+                                                                                               .HasAnnotation("SqlServer:ValueGenerationStrategy", SqlServerValueGenerationStrategy.IdentityColumn);
 
                     // Many column names repeat those of the statement entry table. Each mapping
                     // belongs to its own entity, so renaming one does not affect the other.
