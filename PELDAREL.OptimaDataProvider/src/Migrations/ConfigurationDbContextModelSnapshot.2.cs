@@ -495,16 +495,15 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("Property27")
                         .HasName("IX_MireLix_OptimaConnectorVAT_1");
 
-                    // This pair is unique on its own, so a PostName can appear only once per
-                    // ParameterID whatever the TransactionDate. The three-column unique index
-                    // below can therefore never reject a row that this one accepts.
+                    // This pair index is not unique, so a PostName can appear once per
+                    // ParameterID for each TransactionDate. Uniqueness is enforced by the
+                    // three-column unique index below.
                     b.HasIndex("PostName", "ParameterID")
-                        .IsUnique()
                         .HasName("IX_MireLix_OptimaConnectorVAT_2");
 
-                    // Any (TransactionDate, PostName, ParameterID) triple is already unique
-                    // through the pair index above. This index adds no constraint, but it can
-                    // serve lookups that filter on TransactionDate first.
+                    // Each (TransactionDate, PostName, ParameterID) triple must be unique, so a
+                    // second row for the same post, parameter and date is rejected. The index
+                    // also serves lookups that filter on TransactionDate first.
                     b.HasIndex("TransactionDate", "PostName", "ParameterID")
                         .IsUnique()
                         .HasName("IX_MireLix_OptimaConnectorVAT_3");
