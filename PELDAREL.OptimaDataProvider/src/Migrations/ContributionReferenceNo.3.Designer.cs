@@ -445,7 +445,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 {
                     b.HasOne("PPK.OptimaDataProvider.Model.Employee", "Employee")
                         .WithMany("ContributionSends")
-                        .HasForeignKey("EmployeeId")
+                        .HasForeignKey("EmployeeNumber")
                         .HasConstraintName("ContributionSend_FK2");
                 });
 #pragma warning restore 612, 618
