@@ -44,7 +44,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     CompanyId = table.Column<int>(nullable: false),
                     DeclarationName = table.Column<string>(maxLength: 128, nullable: false),
                     Version = table.Column<int>(nullable: false),
-                    State = table.Column<string>(unicode: false, maxLength: 30, nullable: true, computedColumnSql: "[PPK].PPKDekIF_stanis([ProtPrzetworz],'U')"),
+                    State = table.Column<string>(unicode: false, maxLength: 30, nullable: true, computedColumnSql: "[PPK].PPKDekIF_stanis([MonthIncomePaymentCost],'U')"),
                     OrderToken = table.Column<string>(unicode: false, maxLength: 31, nullable: false),
                     AcceptStatus = table.Column<byte>(nullable: false),
                     AdditionalInformations = table.Column<string>(maxLength: 40, nullable: false, defaultValueSql: "('')"),
