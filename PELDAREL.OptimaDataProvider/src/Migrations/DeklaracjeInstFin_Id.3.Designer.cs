@@ -121,7 +121,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.Property<string>("State")
                         .ValueGeneratedOnAddOrUpdate()
                         .HasColumnName("State")
-                        .HasComputedColumnSql("[PPK].PPKDekIF_stanis([ProtPrzetworz],'U')")
+                        .HasComputedColumnSql("[PPK].PPKDekIF_stanis([ProtPrzetworzenia],'U')")
                         .HasMaxLength(30);
 
                     b.Property<string>("OrderToken")
