@@ -76,6 +76,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     LocalTransactionStatus = table.Column<int>(nullable: true),
                     Rejected = table.Column<byte>(nullable: false),
                     RemindDay = table.Column<DateTime>(type: "datetime", nullable: true),
+                    Signature = table.Column<string>(maxLength: 30, nullable: true),
                     ApprovedDay = table.Column<DateTime>(type: "datetime", nullable: false),
                     ModifiedDay = table.Column<DateTime>(type: "datetime", nullable: false),
                     Status = table.Column<byte>(nullable: false),
