@@ -238,7 +238,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     OnStan = table.Column<decimal>(type: "numeric(15, 6)", nullable: true),
                     ProcDostawyRez = table.Column<decimal>(type: "numeric(15, 6)", nullable: false),
                     ProcDostRezMniej = table.Column<decimal>(type: "numeric(15, 6)", nullable: false),
-                    RezerwacjaInfo = table.Column<string>(type: "numeric(1, 0)", nullable: true),
+                    RezerwacjaInfo = table.Column<string>(nullable: true),
                     StanDostRezMniej = table.Column<decimal>(type: "numeric(15, 6)", nullable: true),
                     CzasDostawyRez = table.Column<decimal>(type: "numeric(15, 6)", nullable: false),
                     ZmiannaDataC = table.Column<DateTime>(type: "datetime", nullable: false),
