@@ -266,7 +266,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.Property<string>("Property51")
                 .IsRequired()
                 .ValueGeneratedOnAdd()
-                .HasColumnName("您散")
+                .HasColumnName("您敟")
                 .HasDefaultValueSql("DefaultSql")
                 .HasMaxLength(20)
                 .IsUnicode(false);
