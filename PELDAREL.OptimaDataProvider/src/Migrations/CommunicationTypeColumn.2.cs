@@ -236,7 +236,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             b.Property<string>("Property45")
                 .IsRequired()
-                .HasColumnName("您斃")
+                .HasColumnName("您敖")
                 .HasMaxLength(30);
 
             b.Property<string>("Property46")
@@ -293,7 +293,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             b.Property<string>("Property56")
                 .IsRequired()
-                .HasColumnName("您散")
+                .HasColumnName("您敥")
                 .HasMaxLength(40);
 
             b.Property<string>("Property57")
