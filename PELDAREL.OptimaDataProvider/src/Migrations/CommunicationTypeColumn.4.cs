@@ -364,16 +364,17 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "class_Oddzialy",
                 column: "oz_rodzaj");
 
-            // This unique index lists every column of class_PozFiremnaEmail, so it rejects an
-            // insert only when all the listed values match an existing row. If a column is added
+            // This index keys on the seven columns its name marks with K and includes every other
+            // column of class_PozFiremnaEmail, as SQL Server allows at most 32 key columns and no
+            // varbinary(max) key. It is not unique, so it rejects no insert. If a column is added
             // to or removed from the table, this column list and the generated index name have to
             // be updated to match. The name is kept exactly as it is because Down and any later
             // migration would refer to the index by this name.
             migrationBuilder.CreateIndex(
                 name: "_dta_index_class_PozFiremnaEmail_18_565816804__K11_K2_K1_4_5_8_9_10_12_13_15_16_17_18_19_20_21_22_23_24_25_26_27_28_29_30_31_32_33_6_K3_K15_K17_K34_7_11_14",
                 table: "class_PozFiremnaEmail",
-                columns: new[] { "fe_pfyogidtyp", "fe_akwizytor", "fe_pfyodgiddef", "fe_schemat", "fe_pfyorginalna", "fe_pfyogidfirma", "fe_pfyonazwa", "fe_pfyoopis", "fe_pfyogenformat", "fe_pfyotyp", "fe_pfyosymbArch", "fe_pfyofirma", "fe_pfyogidnumer", "fe_pfyidojca", "fe_pfyodatamod", "fe_pfyoprgmod", "fe_pfyoopermod", "fe_recguid", "fe_pfyokomentarz", "fe_pfyorozmKopia", "fe_pfyofirmaemail", "fe_pfyokodemail", "fe_pfyighostema", "fe_pfyoSMTPServer", "fe_pfyoSMTPPort", "fe_pfyoSMTPeLogin", "fe_pfyolpklastupd", "fe_pfyolpattachpdf", "fe_pfyofirmaemail2", "fe_pfyoSMTPSSL", "fe_pfyopolaczsmtp", "fe_pfyopolaczpocz", "fe_pfyolpklastupdzer", "fe_pfyougropujerodztwo", "fe_recblob", "fe_pfyoszablon", "fe_pfyoszablonkopia", "fe_pfyogidlp", "fe_pfyosellp", "fe_pfyodestlp", "fe_GUID" },
-                unique: true);
+                columns: new[] { "fe_pfyosymbArch", "fe_akwizytor", "fe_pfyodgiddef", "fe_schemat", "fe_pfyodatamod", "fe_pfyoopermod", "fe_pfyougropujerodztwo" })
+                .Annotation("SqlServer:Include", new[] { "fe_pfyogidtyp", "fe_pfyorginalna", "fe_pfyogidfirma", "fe_pfyonazwa", "fe_pfyoopis", "fe_pfyogenformat", "fe_pfyotyp", "fe_pfyofirma", "fe_pfyogidnumer", "fe_pfyidojca", "fe_pfyoprgmod", "fe_recguid", "fe_pfyokomentarz", "fe_pfyorozmKopia", "fe_pfyofirmaemail", "fe_pfyokodemail", "fe_pfyighostema", "fe_pfyoSMTPServer", "fe_pfyoSMTPPort", "fe_pfyoSMTPeLogin", "fe_pfyolpklastupd", "fe_pfyolpattachpdf", "fe_pfyofirmaemail2", "fe_pfyoSMTPSSL", "fe_pfyopolaczsmtp", "fe_pfyopolaczpocz", "fe_pfyolpklastupdzer", "fe_recblob", "fe_pfyoszablon", "fe_pfyoszablonkopia", "fe_pfyogidlp", "fe_pfyosellp", "fe_pfyodestlp", "fe_GUID" });
 
             migrationBuilder.CreateIndex(
                 name: "IX_class_PozFiremnaEmail_fe_pfyofirma",
