@@ -33,10 +33,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 name: "PPKOkresUmowy");
 
             migrationBuilder.DropTable(
-                name: "PPKDokument");
+                name: "PPKUmowa");
 
             migrationBuilder.DropTable(
-                name: "PPKUmowa");
+                name: "PPKDokument");
 
             migrationBuilder.DropTable(
                 name: "PPKEZUSReferencjaWidawnicza");
