@@ -63,7 +63,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                                                            ID_TYP_TOZSAMOSCI_PLATNIK = x.Column<int>(nullable: true),
                                                            TOZSAMOSC_PLATNIK = x.Column<string>(unicode: false, nullable: true),
                                                            FL_OSOBA_UPOWAZN = x.Column<byte>(nullable: true),
-                                                           SYMBOL_US = x.Column<string>(nullable: false)
+                                                           SYMBOL_US = x.Column<string>(maxLength: 450, nullable: false)
                                                                         .Annotation("SqlServer:Computed", true),
                                                            KWOTAZOBOW_UKRYTY = x.Column<byte>(nullable: true),
                                                            CZAS_WYST = x.Column<DateTime>(type: "btBcdDateTime", nullable: true),
