@@ -139,8 +139,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                                                                                                  type: "decimal(10, 6)", nullable: false),
                                                            PROC_KORY_ZAG_INNE = x.Column<decimal>(
                                                                                                   type: "decimal(10, 6)", nullable: false),
-                                                           ID_GRUPA_AUTO_VAT = x.Column<string>(nullable: true),
-                                                           NAZWA_AUTO_VAT = x.Column<string>(nullable: true),
+                                                           ID_GRUPA_AUTO_VAT = x.Column<string>(maxLength: 450, nullable: true),
+                                                           NAZWA_AUTO_VAT = x.Column<string>(maxLength: 450, nullable: true),
                                                            DATA_OD_AUTO_VAT = x.Column<DateTime>(type: "datetime", nullable: true),
                                                            SLOWNIK_PTU = x.Column<string>(nullable: true),
                                                            SLOWNIK_PTK = x.Column<string>(nullable: true)
