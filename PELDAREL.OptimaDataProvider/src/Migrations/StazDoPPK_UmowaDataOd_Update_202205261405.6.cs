@@ -21,12 +21,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
         /// </summary>
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // The table name is computed from the local clock when the migration runs. For
-            // example, running it in 2023 creates "2023_PPK_CDN_BazaPracownikowSkladki". EF Core
-            // applies a migration once per database, so the year of that single run is the one
-            // that sticks.
+            // Creates the table under the unprefixed dbo name the model maps the entity to.
             migrationBuilder.CreateTable(
-                            name: DateTime.Now.Year + "_PPK_CDN_BazaPracownikowSkladki",
+                            name: "PPK_CDN_BazaPracownikowSkladki",
+                            schema: "dbo",
                             columns: table => new
                             {
                                 elp = table.Column<int>(nullable: false)
@@ -152,8 +150,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                                 table.PrimaryKey("PK_PPK_CDN_BazaPracownikowSkladki", x => x.elp);
                             });
 
-            // Creates the provider info table under the same runtime year prefix as the table
-            // above. elro and else are both required here.
+            // Creates the provider info table under a name prefixed with the year the migration
+            // runs in. elro and else are both required here.
             migrationBuilder.CreateTable(
                             name: DateTime.Now.Year + "_PPK_OptimaInfo",
                             columns: table => new
@@ -491,9 +489,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasKey("Elp")
                         .HasName("PK_PPK_CDN_BazaPracownikowSkladki");
 
-                    // The snapshot maps the entity to an unprefixed name in the dbo schema.
-                    // Queries through this model target that name, not the year-prefixed table
-                    // created by Up.
+                    // The snapshot maps the entity to an unprefixed name in the dbo schema, the
+                    // table Up creates.
                     b.ToTable("PPK_CDN_BazaPracownikowSkladki", "dbo");
                 });
 
