@@ -150,10 +150,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                                 table.PrimaryKey("PK_PPK_CDN_BazaPracownikowSkladki", x => x.elp);
                             });
 
-            // Creates the provider info table under a name prefixed with the year the migration
-            // runs in. elro and else are both required here.
+            // Creates the provider info table under the unprefixed dbo name the model maps.
+            // elro and else are both required here.
             migrationBuilder.CreateTable(
-                            name: DateTime.Now.Year + "_PPK_OptimaInfo",
+                            name: "PPK_OptimaInfo",
+                            schema: "dbo",
                             columns: table => new
                             {
                                 elp = table.Column<int>(nullable: false)
@@ -175,7 +176,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // character takes one byte. elfl is a fixed decimal(18,2), and elmc is the older
             // datetime type rather than datetime2.
             migrationBuilder.CreateTable(
-                            name: DateTime.Now.Year + "_PPK_WykazUprawnionychPrzychodow",
+                            name: "PPK_WykazUprawnionychPrzychodow",
+                            schema: "dbo",
                             columns: table => new
                             {
                                 elp = table.Column<int>(nullable: false)
@@ -204,7 +206,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // Server would treat NULLs as equal and allow only one of them.
             migrationBuilder.CreateIndex(
                 name: "UN_PPK_WykazUprawnionychPrzychodow_elfs",
-                table: DateTime.Now.Year + "_PPK_WykazUprawnionychPrzychodow",
+                schema: "dbo",
+                table: "PPK_WykazUprawnionychPrzychodow",
                 column: "elfs",
                 unique: true,
                 filter: "[elfs] IS NOT NULL");
@@ -213,14 +216,16 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             // with a repeated value fails. At nvarchar(20), the key is at most 40 bytes.
             migrationBuilder.CreateIndex(
                 name: "UN_PPK_WykazUprawnionychPrzychodow_elms",
-                table: DateTime.Now.Year + "_PPK_WykazUprawnionychPrzychodow",
+                schema: "dbo",
+                table: "PPK_WykazUprawnionychPrzychodow",
                 column: "elms",
                 unique: true);
 
             // A plain, non-unique index on elro, so repeated values are accepted.
             migrationBuilder.CreateIndex(
                 name: "IX_PPK_WykazUprawnionychPrzychodow_elro",
-                table: DateTime.Now.Year + "_PPK_WykazUprawnionychPrzychodow",
+                schema: "dbo",
+                table: "PPK_WykazUprawnionychPrzychodow",
                 column: "elro");
         }
 
@@ -526,7 +531,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .IsUnique()
                         .HasName("Elfs");
 
-                    // Also maps to an unprefixed dbo table.
+                    // Also maps to the unprefixed dbo table Up creates.
                     b.ToTable("PPK_OptimaInfo", "dbo");
                 });
 
@@ -609,7 +614,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .IsUnique()
                         .HasName("UN_PPK_WykazUprawnionychPrzychodow_elms");
 
-                    // Maps to an unprefixed dbo table, like the other two entities.
+                    // Maps to the unprefixed dbo table Up creates, like the other two entities.
                     b.ToTable("PPK_WykazUprawnionychPrzychodow", "dbo");
                 });
         }
