@@ -283,10 +283,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             entity.HasIndex("ElementDokumentDodDod")
                 .HasName("DODDOD_NDX");
 
-            // Uniqueness is enforced only among rows where the value is not null. The filter lets
-            // any number of null rows coexist.
+            // Not unique: the computed value is 0 or the data length of a datetime, never null,
+            // so many rows share it and the filter leaves none out.
             entity.HasIndex("CDN_OpeIdM")
-                .IsUnique()
                 .HasName("OpeIdM_NDX")
                 .HasFilter("[CDN_OpeIdM] IS NOT NULL");
 
