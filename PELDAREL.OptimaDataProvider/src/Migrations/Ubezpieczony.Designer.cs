@@ -232,7 +232,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasFilter("([rodzaj]=(0))")
                         .HasName("ubezpiec - nazwisko");
 
-                    b.HasIndex("NazwiskoRodowe")
+                    b.HasIndex("Pesel")
                         .IsUnique()
                         .HasName("ubezpiec - pesel");
 
