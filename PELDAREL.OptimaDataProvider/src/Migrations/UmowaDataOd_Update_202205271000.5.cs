@@ -71,7 +71,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     FrPozWarunkiSpeId = table.Column<int>(type: "int", nullable: false),
                     FrPozWarunkiSpeNumer = table.Column<int>(type: "int", nullable: false),
                     FrPozFlags = table.Column<int>(type: "int", nullable: false),
-                    FrPozCena = table.Column<DateTime>(type: "datetime", nullable: false),
+                    FrPozCena = table.Column<decimal>(type: "decimal(16,2)", nullable: false),
                     FrPozIloscDou = table.Column<decimal>(type: "decimal(16,2)", nullable: false),
                     FrPozJMZId = table.Column<string>(type: "nvarchar(7)", maxLength: 7, nullable: true),
                     FrPozJMZ = table.Column<string>(type: "nvarchar(5)", maxLength: 5, nullable: true),
