@@ -722,7 +722,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("LegalBasisCode")
                         .HasName("IX_PPK_LegalBasisCode");
 
-                    b.HasIndex("LocationExternalId")
+                    b.HasIndex("Pesel")
                         .IsUnique()
                         .HasName("CK_PESELClusteredIndex")
                         .HasFilter("([PPK_PESEL]<>'')");
