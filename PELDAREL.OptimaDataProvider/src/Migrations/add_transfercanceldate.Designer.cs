@@ -267,7 +267,6 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasName("PELDAREL_TRANSFERRESOURCE_RECEIVERINDEX");
 
                     b.HasIndex("Name")
-                        .IsUnique()
                         .HasName("PELDAREL_TRANSFERRESOURCE_NAMEINDEX")
                         .HasFilter("([PELDAREL_TRANSFERRESOURCE_NAME] IS NOT NULL)");
 
