@@ -121,17 +121,15 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "TransferResource",
                 column: "TransferResourceTemplateId");
 
-            // Name is computed from StartDate formatted as yyyy-MM-dd, so this unique index allows
-            // at most one row per calendar day. A second row with StartDate 2021-06-24 08:00,
-            // after one at 2021-06-24 17:30, yields the same Name "2021-06-24" and the insert
-            // fails. The filter leaves rows whose Name is NULL outside the uniqueness check, so
-            // any number of those may coexist.
+            // Name is computed from StartDate formatted as yyyy-MM-dd, so resources that start on
+            // the same calendar day share a Name (2021-06-24 08:00 and 2021-06-24 17:30 both give
+            // "2021-06-24"). The index is therefore not unique. The filter leaves rows whose Name
+            // is NULL out of the index.
             migrationBuilder.CreateIndex(
                 name: "PELDAREL_TRANSFERRESOURCE_NAMEINDEX",
                 schema: "dbo",
                 table: "TransferResource",
                 column: "Name",
-                unique: true,
                 filter: "([PELDAREL_TRANSFERRESOURCE_NAME] IS NOT NULL)");
 
             migrationBuilder.CreateIndex(
