@@ -61,7 +61,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     ReceiverViewDescription = table.Column<string>(maxLength: 50, nullable: false, defaultValueSql: "(N'')"),
                     ReceiverViewContactNumber = table.Column<string>(unicode: false, maxLength: 20, nullable: false, defaultValueSql: "(N'')"),
                     ReceiverViewSubstitudeId = table.Column<int>(nullable: true),
-                    Name = table.Column<string>(maxLength: 30, nullable: true, computedColumnSql: "(format([PELDAREL_TRANSFERRESOURCE_STARTDATE],'yyyy-MM-dd'))"),
+                    Name = table.Column<string>(maxLength: 30, nullable: true, computedColumnSql: "(format([StartDate],'yyyy-MM-dd'))"),
                     DateArchived = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
                     ArchiveLevel = table.Column<int>(nullable: false, defaultValueSql: "((0))"),
                     InactiveDate = table.Column<DateTime>(type: "datetime2(0)", nullable: true),
@@ -130,7 +130,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 schema: "dbo",
                 table: "TransferResource",
                 column: "Name",
-                filter: "([PELDAREL_TRANSFERRESOURCE_NAME] IS NOT NULL)");
+                filter: "([Name] IS NOT NULL)");
 
             migrationBuilder.CreateIndex(
                 name: "PELDAREL_TRANSFERRESOURCE_RECEIVERVIEWSUBSTITUDEINDEX",
