@@ -377,7 +377,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("_UserGUID");
 
                     b.Property<int?>("UserGidnumer")
-                        .HasColumnName("_GIDNumer");
+                        .HasColumnName("_GIDNumer_Ur__GIDNumer");
 
                     b.Property<string>("UserID")
                         .HasColumnName("_UserID");
