@@ -384,11 +384,13 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     .WithMany()
                     .HasForeignKey("PaymentOptionId");
 
-                // Deleting a SupplierOrder also cascades to its details rows.
-                b.HasOne("PELDAREL.OptimaDataProvider.Model.SupplierOrder", "SupplierOrder")
-                    .WithMany("SupplierOrderDetails")
+                // The order's SupplierOrderDetailsId key below carries the navigations and the
+                // cascade, so this one has neither: deleting a SupplierOrder is refused while
+                // details rows point at it.
+                b.HasOne("PELDAREL.OptimaDataProvider.Model.SupplierOrder")
+                    .WithMany()
                     .HasForeignKey("SupplierOrderId")
-                    .OnDelete(DeleteBehavior.Cascade);
+                    .OnDelete(DeleteBehavior.Restrict);
 
                 b.HasOne("PELDAREL.OptimaDataProvider.Model.TransportType", "TransportType")
                     .WithMany()
