@@ -52,6 +52,7 @@ namespace PELDAREL.Tests.Views
                     Assert.Contains("value=\"\"", Tag(details, "TerminationDate")); // not 0001-01-01, which passes
 
                     Assert.Contains("data-val-remote-url=\"/Validation/EmployeePeselExists\"", Tag(await Form(user, "/Employee/Add"), "Input.Pesel"));
+                    Assert.Contains("data-val-required", Tag(await Form(user, "/Employee/Edit?id=" + jan), "Input.LastName"));
 
                     Assert.Contains("jQuery Validation Plugin", await user.Get("/lib/jquery-validation/dist/jquery.validate.js"));
                     Assert.Contains("$jQval.unobtrusive", await user.Get("/lib/jquery-validation-unobtrusive/jquery.validate.unobtrusive.js"));
