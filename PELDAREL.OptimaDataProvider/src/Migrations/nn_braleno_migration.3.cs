@@ -303,8 +303,8 @@ public partial class nn_braleno_migration : Migration
                     .HasName("idx_DatelinaTmp_IdxIndeks");
 
                 // Unique and filtered. Among rows whose StateKey is not null, two rows with the
-                // same StatusDel make the insert or update fail.
-                b.HasIndex("StatusDel")
+                // same StateKey make the insert or update fail.
+                b.HasIndex("StateKey")
                     .IsUnique()
                     .HasFilter("([StateKey] IS NOT NULL)")
                     .HasName("idx_DatelinaTmp_StateKey");
