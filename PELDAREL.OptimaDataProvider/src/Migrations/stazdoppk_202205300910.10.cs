@@ -56,6 +56,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     typWyjazdu = table.Column<byte>(nullable: false),
                     terminWyjazdu = table.Column<DateTime>(type: "datetime", nullable: true),
                     WydzialId = table.Column<int>(nullable: false),
+                    WynagrodzeniaInfo = table.Column<int>(nullable: false),
                     created_at = table.Column<DateTime>(type: "datetime", nullable: false),
                     updated_at = table.Column<DateTime>(type: "datetime", nullable: true),
                     kwalifikacje = table.Column<DateTime>(type: "datetime", nullable: false),
