@@ -57,6 +57,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     terminWyjazdu = table.Column<DateTime>(type: "datetime", nullable: true),
                     WydzialId = table.Column<int>(nullable: false),
                     WynagrodzeniaInfo = table.Column<int>(nullable: false),
+                    WynagrodzeniaKod = table.Column<int>(nullable: true),
                     created_at = table.Column<DateTime>(type: "datetime", nullable: false),
                     updated_at = table.Column<DateTime>(type: "datetime", nullable: true),
                     kwalifikacje = table.Column<DateTime>(type: "datetime", nullable: false),
