@@ -59,7 +59,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     Prac_OsobaProwadzacaDzialalnoscLeczniczą = table.Column<string>(type: "nvarchar(11)", nullable: true),
                     Prac_KategoriaPodatnika = table.Column<string>(type: "nvarchar(32)", nullable: true),
                     Prac_TypZrodlaPrzychodu = table.Column<string>(type: "nvarchar(64)", nullable: true),
-                    Prac_PodstawowyTelefonKomorkowy = table.Column<int>(type: "int", nullable: true),
+                    Prac_PodstawowyTelefonKomorkowy = table.Column<string>(type: "nvarchar(64)", nullable: true),
                     Prac_ZrodloPodstawowegoTelefonu = table.Column<string>(type: "nvarchar(32)", nullable: true),
                     Prac_ZrodloAlternatywnegoTelefonu = table.Column<int>(type: "int", nullable: true),
                     Prac_EmailPodstawowy = table.Column<string>(type: "nvarchar(256)", nullable: true),
