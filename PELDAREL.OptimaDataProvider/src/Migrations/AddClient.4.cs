@@ -116,15 +116,15 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "Client",
                 column: "ClientEmail");
 
-            // At most one Client row may hold a given ApiId, and an insert or update that repeats
-            // one fails. The plain Client_ApiId_IDX above covers the same column without that
-            // rule.
+            // At most one Client row may hold a given non-empty Signature, and an insert or update
+            // that repeats one fails. Rows with a null or empty Signature are left out, as in the
+            // stored model below.
             migrationBuilder.CreateIndex(
                 name: "UQ__Client__429B6E78F14050AE",
                 table: "Client",
-                column: "ApiId",
+                column: "Signature",
                 unique: true,
-                filter: "[ApiId] IS NOT NULL");
+                filter: "([Signature]<>'')");
 
             // ClientParentId is nullable, so top-level clients have null here and still appear in
             // the index.
