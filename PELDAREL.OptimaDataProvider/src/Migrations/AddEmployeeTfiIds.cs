@@ -30,7 +30,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     PLH_GodzOd = table.Column<decimal>(type: "decimal(10,6)", nullable: false),
                     PLH_KodPlacaPrzebuga = table.Column<int>(nullable: false),
                     PLH_KodPlacaPrzebugaZywY = table.Column<int>(nullable: true),
-                    PLH_OpisHist = table.Column<string>(nullable: true),
+                    PLH_OpisHist = table.Column<string>(maxLength: 450, nullable: true),
                     PLH_RachunekPrzedplat = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
                     PLH_RachunekBankWyplat = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
                     PLH_WyplataGotowka = table.Column<bool>(nullable: false, defaultValueSql: "((0))"),
@@ -200,9 +200,9 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 table: "Kadry_PLLogi",
                 columns: new[] { "PLH_DlaEmpId", "PLH_Kod", "PLH_CDim" });
 
-            // PLH_OpisHist is nvarchar(max). SQL Server does not allow a max-length column as an
-            // index key, so this index and the next one depend on that column keeping a bounded
-            // length.
+            // PLH_OpisHist is nvarchar(450), the width EF gives an indexed string. SQL Server does
+            // not allow a max-length column as an index key, so this index and the next one depend
+            // on that column keeping a bounded length.
             migrationBuilder.CreateIndex(
                 name: "Kadry_CentrumKosztow_IdOpis_PLLogi",
                 table: "Kadry_PLLogi",
