@@ -130,7 +130,12 @@ namespace PELDAREL.OptimaDataProvider.Models.Config
                     .HasConstraintName("FK_BAZ_MODULY_OPERATORA_OPERATORZY_OPE_ID");
             });
 
+            // Runs after the table mapping so the partial hook can add to or override any setting
+            // above.
+            OnModelCreatingPartial(modelBuilder);
         }
+
+        partial void OnModelCreatingPartial(ModelBuilder modelBuilder);
 
     }
 }
