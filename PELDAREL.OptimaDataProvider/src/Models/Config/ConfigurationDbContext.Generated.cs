@@ -8,7 +8,7 @@ namespace PELDAREL.OptimaDataProvider.Models.Config
         /// Partial method hook: if no other part of ConfigurationDbContext declares and calls it,
         /// the compiler drops this body and none of this mapping applies.
         /// </summary>
-        partial void OnModelCreatingGeneratedCore(ModelBuilder modelBuilder)
+        partial void OnModelCreatingPartial(ModelBuilder modelBuilder)
         {
             modelBuilder.Entity<Informacje>(entity =>
             {
