@@ -102,12 +102,13 @@ namespace PELDAREL.OptimaDataProvider
         public void SaveConfigKey(CfgKlucze configKey)
         {
             using var optimaContext = CompanyDb;
-            // A key with id 0 is treated as new and added. For any other id, only the save runs on
-            // this fresh context.
+            // A key with id 0 is treated as new and added. Any other id is an existing key, which
+            // this fresh context does not track, so it is marked for update.
             if (configKey.CfkCfkId == 0)
             {
                 optimaContext.CfgKlucze.Add(configKey);
             }
+            else optimaContext.CfgKlucze.Update(configKey);
             optimaContext.SaveChanges();
         }
         public CfgKlucze GetConfigKey(string key)
