@@ -33,6 +33,14 @@ namespace PELDAREL.Tests.MiviVik
         }
 
         [Fact]
+        public void ServerSql_IntegratedSecuritySspiMeansWindowsLogin()
+        {
+            var serverSql = new ServerSql("Data Source=SQL01;Initial Catalog=CDN_Firma;Integrated Security=sspi;", string.Empty);
+
+            Assert.True(new System.Data.SqlClient.SqlConnectionStringBuilder(serverSql.CompanyConnectionString).IntegratedSecurity);
+        }
+
+        [Fact]
         public void ServerSql_WithoutConnectionString_AnswersEmptyWithoutConnecting()
         {
             var serverSql = new ServerSql(string.Empty, string.Empty);

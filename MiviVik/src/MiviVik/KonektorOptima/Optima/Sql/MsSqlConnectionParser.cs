@@ -11,7 +11,7 @@ namespace MiviVik.KonektorOptima.Optima.Sql
                 {
                     {"Data Source", (cnnStr, value) => cnnStr.DataSource = value},
                     {"Initial Catalog", (cnnStr, value) => cnnStr.InitialCatalog = value},
-                    {"Integrated Security", (cnnStr, value) => cnnStr.IntegratedSecurity = !value.Equals("sspi")},
+                    {"Integrated Security", (cnnStr, value) => cnnStr.IntegratedSecurity = value.Equals("sspi")},
                     {
                         "Persist Security Info",
                         (cnnStr, value) => cnnStr.PersistSecurityInfo = value.Equals("true")
