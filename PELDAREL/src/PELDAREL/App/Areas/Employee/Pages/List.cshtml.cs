@@ -184,6 +184,7 @@ if (Model.HasAgreement == false) {
 #nullable restore
 #line (42,2)-(42,70) "D:\www\PPK\PP2-CS\PPK.App\PPK.App.Views\Areas\Employee\Pages\List.cshtml"
   await Html.RenderPartialAsync("_ToastPartial", toast);
+}
 
 #line default
 #line hidden
@@ -211,7 +212,6 @@ if (Model.HasAgreement == false) {
             WriteLiteral("\r\n");
 #nullable restore
 #line 54 "D:\www\PPK\PP2-CS\PPK.App\PPK.App.Views\Areas\Employee\Pages\List.cshtml"
-}
 
 #line default
 #line hidden
