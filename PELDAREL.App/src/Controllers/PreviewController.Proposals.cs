@@ -133,7 +133,7 @@ namespace PELDAREL.App.Controllers
             cell = row.Cells[0];
             // The company row spans both columns and is centred at row level, so the name sits in
             // the middle of the full table width.
-            cell.AddParagraph(company.FullName?.ToUpper());
+            cell.AddParagraph(company.FullName?.ToUpper() ?? string.Empty);
             row.Cells[0].MergeRight = 1;
 
             row = table.AddRow();

@@ -44,6 +44,34 @@ namespace PELDAREL.Tests.TransferJobs
         }
 
         /// <summary>
+        /// A company without a full name prints the payment proposal with its name cell empty.
+        /// </summary>
+        [Fact]
+        public async Task SaveDocument_PaymentProposalOfACompanyWithoutFullName_IsWritten()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-pdf-" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                await DemoCompanySession.Run(async user =>
+                {
+                    await user.OpenNewCompany("Firma Wniosek", DemoCompanySession.NewNip());
+                    var employeeId = await ImportFiles.ImportEmployee(user);
+                    user.Current.CurrentCompany.FullName = null;
+
+                    await user.PostJson("/Preview/SaveDocument", "{\"path\":" + Newtonsoft.Json.JsonConvert.ToString(folder) +
+                        ",\"employees\":[\"" + employeeId + "\"],\"documentType\":\"PaymentApplicationNotRegisteredEmployer\"}");
+
+                    var pdf = Assert.Single(Directory.GetFiles(folder));
+                    Assert.StartsWith("Nowak_Anna_Wniosek_o_dokonywanie_wpłat_do_PPK_", Path.GetFileName(pdf));
+                });
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        /// <summary>
         /// The contributions notice links to the month's contribution list, which opens; the
         /// short-seniority list is exported to the chosen Excel file.
         /// </summary>
