@@ -44,10 +44,12 @@ namespace PELDAREL.Tests.TransferJobs
         }
 
         /// <summary>
-        /// A company without a full name prints the payment proposal with its name cell empty.
+        /// A company without a full name prints the document with its name cell empty.
         /// </summary>
-        [Fact]
-        public async Task SaveDocument_PaymentProposalOfACompanyWithoutFullName_IsWritten()
+        [Theory]
+        [InlineData("PaymentApplicationNotRegisteredEmployer", "Nowak_Anna_Wniosek_o_dokonywanie_wpłat_do_PPK_")]
+        [InlineData("OptInApplicationNotRegisteredEmployer", "Nowak_Anna_Wniosek_o_zawarcie_umowy_o_prowadzenie_PPK_")]
+        public async Task SaveDocument_OfACompanyWithoutFullName_IsWritten(string documentType, string fileNameStart)
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-pdf-" + Guid.NewGuid().ToString("N"))).FullName;
             try
@@ -59,10 +61,10 @@ namespace PELDAREL.Tests.TransferJobs
                     user.Current.CurrentCompany.FullName = null;
 
                     await user.PostJson("/Preview/SaveDocument", "{\"path\":" + Newtonsoft.Json.JsonConvert.ToString(folder) +
-                        ",\"employees\":[\"" + employeeId + "\"],\"documentType\":\"PaymentApplicationNotRegisteredEmployer\"}");
+                        ",\"employees\":[\"" + employeeId + "\"],\"documentType\":\"" + documentType + "\"}");
 
                     var pdf = Assert.Single(Directory.GetFiles(folder));
-                    Assert.StartsWith("Nowak_Anna_Wniosek_o_dokonywanie_wpłat_do_PPK_", Path.GetFileName(pdf));
+                    Assert.StartsWith(fileNameStart, Path.GetFileName(pdf));
                 });
             }
             finally
