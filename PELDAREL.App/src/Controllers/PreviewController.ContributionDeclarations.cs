@@ -126,7 +126,7 @@ namespace PELDAREL.App.Controllers
             row.Format.SpaceAfter = "2mm";
             cell = row.Cells[0];
             // The employer name spans both columns and is centred by the row format above.
-            cell.AddParagraph(company.FullName?.ToUpper());
+            cell.AddParagraph(company.FullName?.ToUpper() ?? string.Empty);
             row.Cells[0].MergeRight = 1;
 
             row = table.AddRow();
@@ -340,7 +340,7 @@ namespace PELDAREL.App.Controllers
             row.Format.SpaceBefore = "2mm";
             row.Format.SpaceAfter = "2mm";
             cell = row.Cells[0];
-            cell.AddParagraph(company.FullName?.ToUpper());
+            cell.AddParagraph(company.FullName?.ToUpper() ?? string.Empty);
             row.Cells[0].MergeRight = 1;
 
             row = table.AddRow();
