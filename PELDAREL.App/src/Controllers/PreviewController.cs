@@ -245,7 +245,7 @@ namespace PELDAREL.App.Controllers
 
             row = AddResignationRow(table, "2mm");
             row.Format.Alignment = ParagraphAlignment.Center;
-            row.Cells[0].AddParagraph(company.FullName?.ToUpper());
+            row.Cells[0].AddParagraph(company.FullName?.ToUpper() ?? string.Empty);
             row.Cells[0].MergeRight = 1;
 
             AddResignationHeaderRow(table, "3. Oświadczenie uczestnika PPK");

@@ -52,6 +52,7 @@ namespace PELDAREL.Tests.TransferJobs
         [InlineData("BaseContributionApplicationNotRegisteredEmployer", "Nowak_Anna_Deklaracja_dotycząca_wpłat_podstawowych_do_PPK_")]
         [InlineData("ExtraContributionApplicationNotRegisteredEmployer", "Nowak_Anna_Deklaracja_dotycząca_wpłat_dodatkowych_do_PPK_")]
         [InlineData("OptInDeclarationNotRegisteredEmployer", "Nowak_Anna_Oświadczenie_o_zawartych_umowach_o_prowadzenie_PPK_")]
+        [InlineData("OptOutDeclaration", "Nowak_Anna_Rezygnacja_z_PPK_")]
         public async Task SaveDocument_OfACompanyWithoutFullName_IsWritten(string documentType, string fileNameStart)
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ppk-pdf-" + Guid.NewGuid().ToString("N"))).FullName;
