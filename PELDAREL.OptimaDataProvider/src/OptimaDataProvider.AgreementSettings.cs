@@ -80,21 +80,21 @@ namespace PELDAREL.OptimaDataProvider
             {
                 var schemaPlatnosci = GetIdSchematPlatnosci();
 
-                // Looks up an existing counterparty by its code matched against the agreement's
-                // short institution name, so repeated calls with the same name reuse one
-                // counterparty row.
+                // The counterparty's code is the agreement's short institution name, substituted
+                // when it contains "twoj emerytalny" in any letter case.
+                var kod = agreement.InstitutionName.ToLower().Contains("twoj emerytalny")
+                    ? "Nowe Towarzystwo Emerytalne"
+                    : agreement.InstitutionName;
+
+                // Looks up an existing counterparty by that code, so repeated calls with the same
+                // name reuse one counterparty row.
                 var kontrahenci = db.Kontrahenci
-                    .FirstOrDefault(ck => ck.KntKod == agreement.InstitutionName);
+                    .FirstOrDefault(ck => ck.KntKod == kod);
 
                 if (kontrahenci == null)
                 {
-                    // A newly created counterparty takes a substituted code when the short name
-                    // contains "twoj emerytalny" in any letter case, so a later lookup by that
-                    // same short name will not find it and another row is created on each call.
                     kontrahenci = Kontrahenci.CreateFrom(
-                        (agreement.InstitutionName.ToLower().Contains("twoj emerytalny")
-                            ? "Nowe Towarzystwo Emerytalne"
-                            : agreement.InstitutionName),
+                        kod,
                         agreement.InstitutionNameFull,
                         agreement.BankAccountNumber ?? string.Empty,
                         schemaPlatnosci,
