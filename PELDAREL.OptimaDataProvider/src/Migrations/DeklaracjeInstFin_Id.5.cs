@@ -232,11 +232,10 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 
             modelBuilder.Entity("PPK.OptimaDataProvider.Model.DeklaracjeInstFin", b =>
                 {
-                    // The key is recorded here as nvarchar(450). 450 characters at 2 bytes each
-                    // make 900 bytes, which keeps the column within SQL Server's index key size.
-                    b.Property<string>("DeklaracjaInstFin_Id")
+                    // The key is recorded here as int, the type Up gives the column.
+                    b.Property<int>("DeklaracjaInstFin_Id")
                         .ValueGeneratedOnAdd()
-                        .HasColumnType("nvarchar(450)");
+                        .HasColumnType("int");
 
                     b.Property<DateTime?>("DT_Utworz")
                         .HasColumnType("datetime2");
