@@ -279,16 +279,16 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                 column: "ON_CDN_Magazyn_Id",
                 filter: "([ON_CDN_Magazyn_Id] IS NOT NULL)");
 
-            // ON_Guid is nullable, but this unique index has no filter. SQL Server treats NULL as
-            // one value inside a unique index, so at most one row may have a NULL ON_Guid. A
-            // second row without a GUID is rejected. Compare the filtered index on
-            // ON_CDN_Magazyn_Id, which leaves NULL rows out.
+            // ON_Guid is nullable, so this unique index is filtered like the one on
+            // ON_CDN_Magazyn_Id and leaves NULL rows out. Only GUID values must be distinct, and
+            // any number of rows may have no GUID.
             migrationBuilder.CreateIndex(
                 name: "OFSran0143_ix6",
                 schema: "cdn",
                 table: "Nabywcy",
                 column: "ON_Guid",
-                unique: true);
+                unique: true,
+                filter: "([ON_Guid] IS NOT NULL)");
 
             // This non-unique index does the same for ON_MalyObrazek_Id. Shared values and NULLs
             // are both allowed.
