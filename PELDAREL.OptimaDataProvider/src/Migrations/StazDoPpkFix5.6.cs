@@ -46,7 +46,7 @@ BEGIN
                         LEFT OUTER JOIN cdn.KursyWalut(nolock) R ON J.TwC_WalId=R.TWK_TwrID and R.TWK_DataKursu=convert(VARCHAR(10),convert(datetime,ZN.ZAM_DataRealizacji,102),112)
                         where ZP.ZAM_TyzbGrupaMinorId in (SELECT TyTp_TypId FROM [ppk_StazDoPpk] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId)
                           AND MM.MAG_MagId IN (SELECT TyTp_TypId FROM [ppk_StazDoPpkGrupy] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId ) 
-                          AND SUR.pslp_BO_ZAMZId > 0 AND ist_kosztprzedzialowy=1
+                          AND SUR.pslp_BO_ZAMZId > 0 AND ist_kosztprzedzialowy=1 AND SUR.pslp_Typ=Surowce.pslp_Typ AND SUR.pslp_ID=Surowce.pslp_ID
   GROUP BY ZP.ZAM_TyzbGrupaMinorId,MM.MAG_MagId,ZP.ZAM_TwrId,SUR.pslp_BO_DEKLId,pslp_BO_DEKZNumer,pslp_BO_DEKZId,ZN.ZAM_Id,ZP.ZAM_Zrodlo,ZP.ZAM_Lp,ZP.ZAM_Ilosc,ZP.ZAM_IloscMag,MM.MAG_Koszt,MM.MAG_StanPrzedzialowy,MM.MAG_KosztPrzedzialowy,IST_MAG_KOSZT)
 from ppk_StazDoPpk Surowce
 WHERE Surowce.PSLp_BO_DEKLId IN (SELECT TyTp_TypId FROM [ppk_StazDoPpkGrupy] SUR (NOLOCK) INNER JOIN CDN.Typy (nolock) Typy ON Typy.TyTp_DeklRodzaj=SUR.pslp_BO_DEKLId)
