@@ -227,7 +227,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasKey("IdUbezpieczony")
                         .HasName("PK__ubezpiec__A9DE5C2F9D0E8F6C");
 
-                    b.HasIndex("Imie")
+                    b.HasIndex("Nazwisko")
                         .IsUnique()
                         .HasFilter("([rodzaj]=(0))")
                         .HasName("ubezpiec - nazwisko");
