@@ -734,7 +734,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasName("CK_CorrespondenceDistrictClusteredIndex");
 
                     b.HasIndex("LocationStreet")
-                        .IsUnique()
+                        .IsUnique(false)
                         .HasName("LocationStreet");
 
                     b.HasIndex("MarChar");
