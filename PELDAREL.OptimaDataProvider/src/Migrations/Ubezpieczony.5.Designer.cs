@@ -745,7 +745,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     b.HasIndex("SortName")
                         .HasName("SortName");
 
-                    b.HasIndex("LocationRegCountryCode", "LocationStreet")
+                    b.HasIndex("PostCodeCity", "LegalBasisScopeEnd")
                         .IsUnique()
                         .HasName("COMPOSITE_CK_ID_LegalBasisScopeEnd");
 
