@@ -123,10 +123,11 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     "TSCDH_AuxAnalysisCode",
                     "TSCDH_AuxAnalysisCode <> '' ");
 
-                // There is no filter here, and the column defaults to N''. At most one row can
-                // therefore rely on the default; a second row with an empty export symbol breaks
-                // the index.
-                migrationBuilder.CreateIndexUnique("IDX_TempStockCountingDocHeaders_sExportRefSymbol", TABLE_NAME, "TSCDH_ExportRefSymbol");
+                // The column defaults to N''. As above, the filter keeps empty symbols out of the
+                // index, so any number of rows may rely on the default; only non-empty export
+                // symbols must be unique.
+                migrationBuilder.CreateIndexUnique("IDX_TempStockCountingDocHeaders_sExportRefSymbol", TABLE_NAME, "TSCDH_ExportRefSymbol",
+                    "TSCDH_ExportRefSymbol <> '' ");
         }
 
         /// <summary>
@@ -259,8 +260,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                         .HasColumnName("TSCDH_HashMD5");
 
                     // Required and defaulted to N''. When no value is set, the server stores an
-                    // empty string rather than NULL, and that empty value counts toward the unique
-                    // index on this column.
+                    // empty string rather than NULL, and the unique index on this column filters
+                    // that empty value out.
                     b.Property<string>("sExportRefSymbol")
                         .IsRequired()
                         .ValueGeneratedOnAdd()
@@ -385,7 +386,8 @@ namespace PELDAREL.OptimaDataProvider.Migrations
                     // one here makes the next migration drop and recreate the index.
                     b.HasIndex("sExportRefSymbol")
                         .IsUnique()
-                        .HasName("IDX_TempStockCountingDocHeaders_sExportRefSymbol");
+                        .HasName("IDX_TempStockCountingDocHeaders_sExportRefSymbol")
+                        .HasFilter("([TSCDH_ExportRefSymbol]<>'')");
 
                     b.HasIndex("sVatRegisterCode", "sCarrierName", "sPlaceOfSaleStockID", "sCarrierNIP")
                         .IsUnique()
