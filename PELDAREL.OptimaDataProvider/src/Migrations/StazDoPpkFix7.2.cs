@@ -41,7 +41,7 @@ namespace PELDAREL.OptimaDataProvider.Migrations
 				        KontaktTel = table.Column<string>(name: "KontaktTel", maxLength: 35, unicode: false, nullable: false),
 				        Miesiac = table.Column<byte>(name: "Miesiac", nullable: false),
 				        Rok = table.Column<short>(name: "Rok", nullable: false),
-				        UCompanyNip = table.Column<string>(name: "UCompanyNIP", maxLength: 5, unicode: false, nullable: true),
+				        UCompanyNip = table.Column<string>(name: "UCompanyNIP", maxLength: 13, unicode: false, nullable: true),
 				        UCompanyRegon = table.Column<string>(name: "UCompanyRegon", maxLength: 36, unicode: false, nullable: true),
 				        UFirmaName = table.Column<string>(name: "UFirmaName", maxLength: 20, unicode: false, nullable: false),
 				        UFirmaName2 = table.Column<string>(name: "UFirmaName2", maxLength: 20, unicode: false, nullable: false),
@@ -156,12 +156,12 @@ namespace PELDAREL.OptimaDataProvider.Migrations
             b.Property<short>("Rok")
                 .HasColumnName("Rok");
 
-            // Non-unicode with length 5 maps to varchar(5), so a longer value is rejected by the
-            // database or truncated depending on the provider's checks; characters outside the
-            // column's code page are not preserved.
+            // Non-unicode with length 13 maps to varchar(13), the width of a company's NIP
+            // column elsewhere in this migration, so a ten-digit NIP fits even with its dashes;
+            // characters outside the column's code page are not preserved.
             b.Property<string>("UCompanyNip")
                 .HasColumnName("UCompanyNIP")
-                .HasMaxLength(5)
+                .HasMaxLength(13)
                 .IsUnicode(false);
 
             b.Property<string>("UCompanyRegon")
